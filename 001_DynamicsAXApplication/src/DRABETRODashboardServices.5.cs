@@ -1,0 +1,310 @@
+namespace Dynamics.AX.Application
+{
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class DRABETRODashboardServices : XppObjectBase
+    {
+        /// <summary>
+        /// Public entry point for the dashboard. When extensions are registered for this method the
+        /// call goes through the extension chain; otherwise it goes straight to cls. Either way the
+        /// parameters have already been resolved by the flag checks below.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+        [System.Diagnostics.DebuggerHidden]
+        public virtual DRABETRODashboardDC getDashboard([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] DRABETRODevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _LanguageId, [In] [DefaultParameterValue(true)] bool e, [In] [DefaultParameterValue(true)] bool @as, [In] [DefaultParameterValue(true)] bool by, [In] [DefaultParameterValue(true)] bool @do, [In] [DefaultParameterValue(true)] bool id)
+        {
+            // Each flag defaults to true, and a true flag replaces the matching argument with its
+            // default. A caller must pass false to keep its own value. For example, passing a
+            // model name with e left true sends an empty model name on.
+            if ((bool)e) {
+                _modelName = "";
+            }
+            if ((bool)@as) {
+                _OSVersion = "";
+            }
+            if ((bool)by) {
+                _appVersion = "";
+            }
+            if ((bool)@do) {
+                _deviceName = "";
+            }
+            if ((bool)id) {
+                // The default language here is "en-us". getDashboard_Home uses "En-Us", so the two
+                // entry points default to differently cased identifiers.
+                _LanguageId = "en-us";
+            }
+            // Only a non-empty extension list routes through the helper. With no extensions the
+            // stack below is never touched.
+            if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboardList.Count > 0)) {
+                System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
+                try {
+                    callStack = this.clx((string)("getDashboard"));
+                    // Each call pushes onto the per-method stack so that nested calls through the
+                    // chain are counted. cly runs only after the outermost call pops and the stack
+                    // becomes empty.
+                    callStack.Push(0);
+                    return (Dynamics.AX.Application.DRABETRODashboardDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.lcw((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
+                } finally {
+                    callStack.Pop();
+                    if ((callStack.Count <= 0)) {
+                        this.cly((string)("getDashboard"));
+                    }
+                }
+            }
+            else {
+                return (Dynamics.AX.Application.DRABETRODashboardDC)(this.cls((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
+            }
+        }
+
+        /// <summary>Get the dashboard information.</summary>
+        /// <param name="_workerRecid"></param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+        public DRABETRODashboardDC cls([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] DRABETRODevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _LanguageId, [In] [DefaultParameterValue(true)] bool e, [In] [DefaultParameterValue(true)] bool @as, [In] [DefaultParameterValue(true)] bool by, [In] [DefaultParameterValue(true)] bool @do, [In] [DefaultParameterValue(true)] bool id)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool inPublisherScope = false;
+            DRABETRODashboardDC result = default(DRABETRODashboardDC);
+            try {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getDashboard"), 716u);
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope((string)("class:DRABETRODashboardServices.getDashboard"), (int)(1), (string)("Brivanor"));
+                // args is created only when at least one handler exists. The post block relies on
+                // this, because it runs only when cli is non-null.
+                if (((clh != null) 
+                            || (cli != null))) {
+                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)(this));
+                    if ((clh != null)) {
+                        args.addArg((string)("_workerRecid"), (object)(_workerRecid));
+                        // Strings are cut to their extended data type length before the pre
+                        // handler sees them.
+                        args.addArg((string)("_dataAreaId"), (object)(EdtHelper.GetEdtStringTruncated((string)(_dataAreaId), (string)("DataAreaId"))));
+                        args.addArg((string)("_deviceId"), (object)(EdtHelper.GetEdtStringTruncated((string)(_deviceId), (string)("DRABETRODeviceId"))));
+                        args.addArg((string)("_appToken"), (object)(EdtHelper.GetEdtStringTruncated((string)(_appToken), (string)("DRABETROAppToken"))));
+                        args.addArg((string)("_devicePlatform"), (object)(_devicePlatform));
+                        args.addArg((string)("_modelName"), (object)(EdtHelper.GetEdtStringTruncated((string)(_modelName), (string)("String255"))));
+                        args.addArg((string)("_OSVersion"), (object)(EdtHelper.GetEdtStringTruncated((string)(_OSVersion), (string)("String255"))));
+                        args.addArg((string)("_appVersion"), (object)(EdtHelper.GetEdtStringTruncated((string)(_appVersion), (string)("String255"))));
+                        args.addArg((string)("_deviceName"), (object)(EdtHelper.GetEdtStringTruncated((string)(_deviceName), (string)("String255"))));
+                        args.addArg((string)("_LanguageId"), (object)(EdtHelper.GetEdtStringTruncated((string)(_LanguageId), (string)("LanguageId"))));
+                        // The pre handler may rewrite any argument. Every value is read back, so
+                        // changes made by the handler take effect in the build below.
+                        clh.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
+                        _workerRecid = (long)(CastHelper.ObjectToInt64((object)(args.getArg((string)("_workerRecid")))));
+                        _dataAreaId = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_dataAreaId")))));
+                        _deviceId = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_deviceId")))));
+                        _appToken = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_appToken")))));
+                        _devicePlatform = (DRABETRODevicePlatform)(CastHelper.ObjectToInt((object)(args.getArg((string)("_devicePlatform")))));
+                        _modelName = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_modelName")))));
+                        _OSVersion = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_OSVersion")))));
+                        _appVersion = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_appVersion")))));
+                        _deviceName = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_deviceName")))));
+                        _LanguageId = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_LanguageId")))));
+                    }
+                }
+                DRABETRODashboardDC dashboard = DRABETRODashboardDC.construct();
+                // Truncation is repeated because the pre handler may have set values longer than
+                // their type allows. This is also the only truncation applied when there is no
+                // handler.
+                _dataAreaId = (string)(EdtHelper.GetEdtStringTruncated((string)(_dataAreaId), (string)("DataAreaId")));
+                _deviceId = (string)(EdtHelper.GetEdtStringTruncated((string)(_deviceId), (string)("DRABETRODeviceId")));
+                _appToken = (string)(EdtHelper.GetEdtStringTruncated((string)(_appToken), (string)("DRABETROAppToken")));
+                _modelName = (string)(EdtHelper.GetEdtStringTruncated((string)(_modelName), (string)("String255")));
+                _OSVersion = (string)(EdtHelper.GetEdtStringTruncated((string)(_OSVersion), (string)("String255")));
+                _appVersion = (string)(EdtHelper.GetEdtStringTruncated((string)(_appVersion), (string)("String255")));
+                _deviceName = (string)(EdtHelper.GetEdtStringTruncated((string)(_deviceName), (string)("String255")));
+                _LanguageId = (string)(EdtHelper.GetEdtStringTruncated((string)(_LanguageId), (string)("LanguageId")));
+                ((xInfo)(Info)(XppObjectBase.GetInfologVar())).language((string)(_LanguageId));
+                // Everything until the finally block runs under _dataAreaId. Disposing the scope
+                // in finally restores the previous company even if one of the sub-dashboards
+                // throws.
+                System.IDisposable companyScope = PredefinedFunctions.changecompany((string)(_dataAreaId));
+                try {
+                    // Task counts are fetched once and shared by the employee and home dashboards,
+                    // so both show the same figures.
+                    var addClr = Dynamics.AX.Application.DRABETROGlobal.getTaskCounts();
+                    dashboard.parmEmployeeDashboard((System.Collections.ArrayList)(this.getEmployeeDashboard((long)(_workerRecid), (object[])(addClr))));
+                    dashboard.parmManagerDashboard((System.Collections.ArrayList)(this.getManagerDashboard((long)(_workerRecid))));
+                    dashboard.parmHomeDashboard((Dynamics.AX.Application.DRABETRODashboard_HomeDC)(this.getDashboard_Home((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), "", "", (object[])(addClr), (string)(_LanguageId))));
+                } finally {
+                    if (((System.IDisposable)(companyScope) != null)) {
+                        companyScope.Dispose();
+                    }
+                }
+                // result is set before the post handler runs, so the handler receives the built
+                // dashboard and can replace it through its return value.
+                result = (Dynamics.AX.Application.DRABETRODashboardDC)(dashboard);
+                if ((cli != null)) {
+                    // The post handler receives the final parameter values, meaning those after
+                    // truncation and any rewrite by the pre handler, not the raw inputs.
+                    args.setArg((string)("_workerRecid"), (object)(_workerRecid));
+                    args.setArg((string)("_dataAreaId"), (object)(_dataAreaId));
+                    args.setArg((string)("_deviceId"), (object)(_deviceId));
+                    args.setArg((string)("_appToken"), (object)(_appToken));
+                    args.setArg((string)("_devicePlatform"), (object)(_devicePlatform));
+                    args.setArg((string)("_modelName"), (object)(_modelName));
+                    args.setArg((string)("_OSVersion"), (object)(_OSVersion));
+                    args.setArg((string)("_appVersion"), (object)(_appVersion));
+                    args.setArg((string)("_deviceName"), (object)(_deviceName));
+                    args.setArg((string)("_LanguageId"), (object)(_LanguageId));
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue((object)(result));
+                    cli.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
+                    result = (Dynamics.AX.Application.DRABETRODashboardDC)(args.getReturnValue());
+                }
+            } finally {
+                // The exit trace is always written. The publisher scope is left only if entering
+                // it succeeded, which keeps enter and leave paired.
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getDashboard"), 716u);
+                if ((bool)(inPublisherScope)) {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope((string)("class:DRABETRODashboardServices.getDashboard"), (int)(1), (string)("Brivanor"));
+                }
+            }
+            return (Dynamics.AX.Application.DRABETRODashboardDC)(result);
+        }
+
+        /// <summary>Get the worker status for checking.</summary>
+        /// <param name="_workerRecid"></param>
+        [System.Diagnostics.DebuggerHidden]
+        public virtual bool getWorkerPresent([In] long _workerRecid)
+        {
+            if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getWorkerPresentList.Count > 0)) {
+                System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
+                try {
+                    callStack = this.clx((string)("getWorkerPresent"));
+                    callStack.Push(0);
+                    return (bool)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.lcx((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid)));
+                } finally {
+                    callStack.Pop();
+                    if ((callStack.Count <= 0)) {
+                        this.cly((string)("getWorkerPresent"));
+                    }
+                }
+            }
+            else {
+                return (bool)(this.clt((long)(_workerRecid)));
+            }
+        }
+
+        /// <summary>Get the worker status for checking.
+        /// The worker is present when no absence is found for today. <see cref="DRABETROInquiryServices.checkAbsentProcesses" />
+        /// </summary>
+        /// <param name="_workerRecid"></param>
+        public bool clt([In] long _workerRecid)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool inPublisherScope = false;
+            bool result = default(bool);
+            try {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getWorkerPresent"), 731u);
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope((string)("class:DRABETRODashboardServices.getWorkerPresent"), (int)(1), (string)("Brivanor"));
+                if (((clj != null) 
+                            || (clk != null))) {
+                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)(this));
+                    if ((clj != null)) {
+                        args.addArg((string)("_workerRecid"), (object)(_workerRecid));
+                        // The pre handler may substitute a different worker record id, which is
+                        // then used for the absence check.
+                        clj.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
+                        _workerRecid = (long)(CastHelper.ObjectToInt64((object)(args.getArg((string)("_workerRecid")))));
+                    }
+                }
+                // The empty container is only a placeholder. It is always overwritten by the
+                // result of checkAbsentProcesses.
+                var absentProcessClr = ContainerHelper.connull;
+                bool checkProlongList = false;
+                Dynamics.AX.Application.DRABETROInquiryServices drabeTroInquiryServices = new Dynamics.AX.Application.DRABETROInquiryServices();
+                // Only absences on today's date are checked. Absences on other dates do not affect
+                // the result.
+                absentProcessClr = (object[])(drabeTroInquiryServices.checkAbsentProcesses((long)(_workerRecid), (System.DateTime)(PredefinedFunctions.Today())));
+                // Containers are 1-based, so index 1 is the first element of the returned
+                // container. That element is treated as the flag saying an absence was found.
+                checkProlongList = (bool)(CastHelper.ToBoolean((object)(PredefinedFunctions.qpeek((object)(absentProcessClr), (int)(1)))));
+                // The flag is inverted. A found absence means not present, and no absence means
+                // present.
+                result = (bool)(!(checkProlongList));
+                if ((clk != null)) {
+                    args.setArg((string)("_workerRecid"), (object)(_workerRecid));
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue((object)(result));
+                    clk.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
+                    // The post handler can override the present/absent answer. Its return value is
+                    // converted back to a boolean.
+                    result = (bool)(CastHelper.ToBoolean((object)(args.getReturnValue())));
+                }
+            } finally {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getWorkerPresent"), 731u);
+                if ((bool)(inPublisherScope)) {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope((string)("class:DRABETRODashboardServices.getWorkerPresent"), (int)(1), (string)("Brivanor"));
+                }
+            }
+            return (bool)(result);
+        }
+
+        /// <summary>Get the home dashboard information.</summary>
+        /// <param name="_workerRecid"></param>
+        /// <param name="_dataAreaId"></param>
+        /// <param name="_deviceId"></param>
+        /// <param name="_appToken"></param>
+        /// <param name="_devicePlatform"></param>
+        /// <param name="_modelName"></param>
+        /// <param name="_OSVersion"></param>
+        /// <param name="_appVersion"></param>
+        /// <param name="_deviceName"></param>
+        /// <param name="_city"></param>
+        /// <param name="_country"></param>
+        /// <param name="_counts"></param>
+        /// <param name="_LanguageId"></param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+        [System.Diagnostics.DebuggerHidden]
+        public virtual DRABETRODashboard_HomeDC getDashboard_Home([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] DRABETRODevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _city, [In] string _country, [In] object[] _counts, [In] string _LanguageId, [In] [DefaultParameterValue(true)] bool e, [In] [DefaultParameterValue(true)] bool @as, [In] [DefaultParameterValue(true)] bool by, [In] [DefaultParameterValue(true)] bool @do, [In] [DefaultParameterValue(true)] bool id, [In] [DefaultParameterValue(true)] bool @if, [In] [DefaultParameterValue(true)] bool @in, [In] [DefaultParameterValue(true)] bool @is)
+        {
+            if ((bool)e) {
+                _modelName = "";
+            }
+            if ((bool)@as) {
+                _OSVersion = "";
+            }
+            if ((bool)by) {
+                _appVersion = "";
+            }
+            if ((bool)@do) {
+                _deviceName = "";
+            }
+            if ((bool)id) {
+                _city = "";
+            }
+            if ((bool)@if) {
+                _country = "";
+            }
+            if ((bool)@in) {
+                // An in flag of true empties _counts, so any counts the caller passed are dropped.
+                _counts = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
+            }
+            if ((bool)@is) {
+                _LanguageId = "En-Us";
+            }
+            // Routing mirrors getDashboard. The nesting stack is keyed by "getDashboard_Home", so
+            // it is counted separately from the outer getDashboard call.
+            if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard_HomeList.Count > 0)) {
+                System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
+                try {
+                    callStack = this.clx((string)("getDashboard_Home"));
+                    callStack.Push(0);
+                    return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.lcy((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
+                } finally {
+                    callStack.Pop();
+                    if ((callStack.Count <= 0)) {
+                        this.cly((string)("getDashboard_Home"));
+                    }
+                }
+            }
+            else {
+                return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(this.clu((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
+            }
+        }
+    }
+}

@@ -1,0 +1,647 @@
+namespace Dynamics.AX.Application.Forms
+{
+    using System.Collections.Generic;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+    
+    
+    /// <summary>
+    /// The MPPenaltyTableSummaryListPage form.
+    /// </summary>
+    [CompilerTypeAttribute(CompilerElementType.Form)]
+    public partial class MPPenaltyTableSummaryListPage : FormRun
+    {
+        #pragma warning restore 1591
+
+        public MPPenaltyTableSummaryListPage()
+        {
+            Args args;
+            this.__InitFields();
+            args = new Args();
+            args.name("MPPenaltyTableSummaryListPage");
+            this.__SetupArgs(args);
+        }
+
+        void __InitFields()
+        {
+            this.argsPenaltyTable = new MPPenaltyTable();
+            this.argsFromDate = PredefinedFunctions.GetNullDate();
+            this.argsToDate = PredefinedFunctions.GetNullDate();
+        }
+
+        public override int handle()
+        {
+            return dpo;
+        }
+
+        public override int kernelhandle()
+        {
+            return dpo;
+        }
+
+        #pragma warning disable 1591
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        static MPPenaltyTableSummaryListPage()
+        {
+            try
+            {
+                dpo = PredefinedFunctions.ClassName2Id("FormRun");
+                ReflectionCallHelper.InitializeXppType("Form.MPPenaltyTableSummaryListPage");
+            }
+            catch (System.Exception ex)
+            {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+            }
+        }
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int dpo;
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpq;
+
+        [System.Diagnostics.DebuggerHidden]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        public override object[] getCurrentList()
+        {
+            if (MPPenaltyTableSummaryListPageCoCHelper.getCurrentListList.Count <= 0)
+            {
+                return this.dqw();
+            }
+            Stack<int> _recursion = null;
+            try
+            {
+                _recursion = this._loopStackList("getCurrentList");
+                _recursion.Push(0);
+                return MPPenaltyTableSummaryListPageCoCHelper.getCurrentListInvoke(this);
+            }
+            finally
+            {
+                _recursion.Pop();
+                if (_recursion.Count <= 0) this._destroyLoopStackList("getCurrentList");
+            }
+        }
+
+        public object[] dqw()
+        {
+            XppPrePostArgs xppPrePostArgs_getCurrentList = null;
+            
+            bool publisherScopeEntered = false;
+            object[] returnValue;
+        
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::getCurrentList", 16);
+        
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.getCurrentList", 1, "Brivanor");
+        
+                if (dpp != null || dpq != null)
+                {
+                    xppPrePostArgs_getCurrentList = new XppPrePostArgs(this);
+        
+                    if (dpp != null)
+                        dpp(xppPrePostArgs_getCurrentList);
+                }
+
+                {
+                    NoYes getCurrentListNY = showAbsences;        // 0 = No, 1 = Yes
+                    NoYes showTaxTotal = showDelay;                // 0 = No, 1 = Yes
+                    NoYes showLevyTotal = showEarlyLeave;                    // 0 = No, 1 = Yes
+                    NoYes showTotalDays = showPunchIssue;                 // 0 = No, 1 = Yes
+                    NoYes showTotalHours = showDisciplinary;               // 0 = No, 1 = Yes
+                    returnValue = new object[]{getCurrentListNY, showTaxTotal, showLevyTotal, showTotalDays, showTotalHours};
+                }
+        
+                if (dpq != null)
+                {
+                    xppPrePostArgs_getCurrentList.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs_getCurrentList.setReturnValue(returnValue);
+                    dpq(xppPrePostArgs_getCurrentList);
+        
+                    returnValue = CastHelper.ObjectToContainer(xppPrePostArgs_getCurrentList.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::getCurrentList", 16);
+                if (publisherScopeEntered)
+                    ManagedSessionState.LeavePublisherScope("form:MPPenaltyTableSummaryListPage.getCurrentList", 1, "Brivanor");
+            }
+            return returnValue;
+        }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dps;
+
+        [System.Diagnostics.DebuggerHidden]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        public override void setCurrentList(
+            [System.Runtime.InteropServices.InAttribute()]
+            object[] c)
+        {
+            if (MPPenaltyTableSummaryListPageCoCHelper.setCurrentListList.Count <= 0)
+            {
+                this.dqx(c);
+                return;
+            }
+            Stack<int> _recursion = null;
+            try
+            {
+                _recursion = this._loopStackList("setCurrentList");
+                _recursion.Push(0);
+                MPPenaltyTableSummaryListPageCoCHelper.setCurrentListInvoke(this, c);
+            }
+            finally
+            {
+                _recursion.Pop();
+                if (_recursion.Count <= 0) this._destroyLoopStackList("setCurrentList");
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        public void dqx(
+            [System.Runtime.InteropServices.InAttribute()]
+            object[] c)
+        {
+            bool publisherScopeEntered = false;
+            XppPrePostArgs xppPrePostArgs_setCurrentList = null;
+        
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::setCurrentList", 21);
+        
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.setCurrentList", 1, "Brivanor");
+        
+                if (dpr != null || dps != null)
+                {
+                    xppPrePostArgs_setCurrentList = new XppPrePostArgs(this);
+        
+                    if (dpr != null)
+                    {
+                        xppPrePostArgs_setCurrentList.addArg("c", c);
+                        dpr(xppPrePostArgs_setCurrentList);
+                        c = CastHelper.ObjectToContainer(xppPrePostArgs_setCurrentList.getArg("c"));
+                    }
+                }
+
+                {
+                    object[] setCurrentListObject = c;
+        
+                    showAbsences = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(setCurrentListObject, 1));              // 0 = No, 1 = Yes
+                    showDelay = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(setCurrentListObject, 2));                  // 0 = No, 1 = Yes
+                    showEarlyLeave = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(setCurrentListObject, 3));              // 0 = No, 1 = Yes
+                    showPunchIssue = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(setCurrentListObject, 4));               // 0 = No, 1 = Yes
+                    showDisciplinary = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(setCurrentListObject, 5));             // 0 = No, 1 = Yes
+                }
+        
+                if (dps != null)
+                {
+                    xppPrePostArgs_setCurrentList.setArg("c", c);
+        
+                    xppPrePostArgs_setCurrentList.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    dps(xppPrePostArgs_setCurrentList);
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::setCurrentList", 21);
+                if (publisherScopeEntered)
+                    ManagedSessionState.LeavePublisherScope("form:MPPenaltyTableSummaryListPage.setCurrentList", 1, "Brivanor");
+            }
+        }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpu;
+
+        [System.Diagnostics.DebuggerHidden]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        public override object[] pack()
+        {
+            if (MPPenaltyTableSummaryListPageCoCHelper.packList.Count <= 0)
+            {
+                return this.dqy();
+            }
+            Stack<int> _recursion = null;
+            try
+            {
+                _recursion = this._loopStackList("pack");
+                _recursion.Push(0);
+                return MPPenaltyTableSummaryListPageCoCHelper.packInvoke(this);
+            }
+            finally
+            {
+                _recursion.Pop();
+                if (_recursion.Count <= 0) this._destroyLoopStackList("pack");
+            }
+        }
+
+        public object[] dqy()
+        {
+            XppPrePostArgs xppPrePostArgs_pack = null;
+            
+            bool publisherScopeEntered = false;
+            object[] ret;
+        
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::pack", 26);
+        
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.pack", 1, "Brivanor");
+        
+                if (dpt != null || dpu != null)
+                {
+                    xppPrePostArgs_pack = new XppPrePostArgs(this);
+        
+                    if (dpt != null)
+                        dpt(xppPrePostArgs_pack);
+                }
+
+                const int getCurrentListVer = 1;
+                int getCurrentListAdd = getCurrentListVer;
+
+                NoYes packShowAbsences = showAbsences;        // 0 = No, 1 = Yes
+                NoYes packShowDelay = showDelay;             // 0 = No, 1 = Yes
+                NoYes showLateCount = showEarlyLeave;         // 0 = No, 1 = Yes
+                NoYes showEarlyLeaveCount = showPunchIssue;    // 0 = No, 1 = Yes
+                NoYes showPunchIssueCount = showDisciplinary;  // 0 = No, 1 = Yes
+
+                ret = new object[] { 
+
+                    getCurrentListAdd,
+
+                    packShowAbsences,
+
+                    packShowDelay,
+
+                    showLateCount,
+
+                    showEarlyLeaveCount,
+
+                    showPunchIssueCount
+                };
+        
+                if (dpu != null)
+                {
+                    xppPrePostArgs_pack.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs_pack.setReturnValue(ret);
+                    dpu(xppPrePostArgs_pack);
+        
+                    ret = CastHelper.ObjectToContainer(xppPrePostArgs_pack.getReturnValue());
+                }
+
+                return ret;
+
+
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::pack", 26);
+                if (publisherScopeEntered)
+                    ManagedSessionState.LeavePublisherScope("form:MPPenaltyTableSummaryListPage.pack", 1, "Brivanor");
+            }
+        }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpw;
+
+        [System.Diagnostics.DebuggerHidden]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        public override bool unpack(
+            [System.Runtime.InteropServices.InAttribute()]
+            object[] packedClass)
+        {
+            if (MPPenaltyTableSummaryListPageCoCHelper.unpackList.Count <= 0)
+            {
+                return this.dqz(packedClass);
+            }
+            Stack<int> _recursion = null;
+            try
+            {
+                _recursion = this._loopStackList("unpack");
+                _recursion.Push(0);
+                return MPPenaltyTableSummaryListPageCoCHelper.unpackInvoke(this, packedClass);
+            }
+            finally
+            {
+                _recursion.Pop();
+                if (_recursion.Count <= 0) this._destroyLoopStackList("unpack");
+            }
+        }
+
+        public bool dqz(
+            [System.Runtime.InteropServices.InAttribute()]
+            object[] packedClass)
+        {
+            XppPrePostArgs xppPrePostArgs_unpack = null;
+        
+            bool publisherScopeEntered = false;
+            bool ret;
+        
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::unpack", 41);
+        
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.unpack", 1, "Brivanor");
+
+                if (dpv != null || dpw != null)
+                {
+                    xppPrePostArgs_unpack = new XppPrePostArgs(this);
+        
+                    if (dpv != null)
+                    {
+                        xppPrePostArgs_unpack.addArg("packedClass", packedClass);
+                        dpv(xppPrePostArgs_unpack);
+                        packedClass = CastHelper.ObjectToContainer(xppPrePostArgs_unpack.getArg("packedClass"));
+                    }
+                }
+        
+                {
+                    object[] unpackedClass = packedClass;
+        
+                    int version = Runbase.getVersion(packedClass);
+        
+                    switch (version)
+                    {
+                        case 1:
+                            version = CastHelper.ObjectToInt(PredefinedFunctions.qpeek(unpackedClass, 1));
+                            showAbsences = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(unpackedClass, 2));        // 0 = No, 1 = Yes
+                            showDelay = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(unpackedClass, 3));             // 0 = No, 1 = Yes
+                            showEarlyLeave = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(unpackedClass, 4));         // 0 = No, 1 = Yes
+                            showPunchIssue = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(unpackedClass, 5));     // 0 = No, 1 = Yes
+                            showDisciplinary = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(unpackedClass, 6));      // 0 = No, 1 = Yes
+        
+                            ret = true;
+                            break;
+                        default :
+                            ret = false;
+                            break;
+                    }
+                }
+        
+                if (dpw != null)
+                {
+                    xppPrePostArgs_unpack.setArg("packedClass", packedClass);
+        
+                    xppPrePostArgs_unpack.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs_unpack.setReturnValue(ret);
+                    dpw(xppPrePostArgs_unpack);
+        
+                    ret = CastHelper.ToBoolean(xppPrePostArgs_unpack.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::unpack", 41);
+                if (publisherScopeEntered)
+                    ManagedSessionState.LeavePublisherScope("form:MPPenaltyTableSummaryListPage.unpack", 1, "Brivanor");
+            }
+
+            return ret;
+        }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpy;
+
+        [System.Diagnostics.DebuggerHidden]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        public override string lastValueDataAreaId()
+        {
+            if (MPPenaltyTableSummaryListPageCoCHelper.lastValueDataAreaIdList.Count <= 0)
+            {
+                return this.dra();
+            }
+            Stack<int> _recursion = null;
+            try
+            {
+                _recursion = this._loopStackList("lastValueDataAreaId");
+                _recursion.Push(0);
+                return MPPenaltyTableSummaryListPageCoCHelper.lastValueDataAreaIdInvoke(this);
+            }
+            finally
+            {
+                _recursion.Pop();
+                if (_recursion.Count <= 0) this._destroyLoopStackList("lastValueDataAreaId");
+            }
+        }
+
+        public string dra()
+        {
+            XppPrePostArgs xppPrePostArgs_lastValueDataAreaId = null;
+        
+            bool publisherScopeEntered = false;
+            string ret;
+        
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueDataAreaId", 46);
+        
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.lastValueDataAreaId", 1, "Brivanor");
+
+                if (dpx != null || dpy != null)
+                {
+                    xppPrePostArgs_lastValueDataAreaId = new XppPrePostArgs(this);
+        
+                    if (dpx != null)
+                        dpx(xppPrePostArgs_lastValueDataAreaId);
+                }
+        
+                {
+                    ret = PredefinedFunctions.curext();
+                }
+        
+                if (dpy != null)
+                {
+                    xppPrePostArgs_lastValueDataAreaId.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs_lastValueDataAreaId.setReturnValue(ret);
+                    dpy(xppPrePostArgs_lastValueDataAreaId);
+        
+                    ret = CastHelper.ObjectToString(xppPrePostArgs_lastValueDataAreaId.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueDataAreaId", 46);
+                if (publisherScopeEntered)
+                    ManagedSessionState.LeavePublisherScope("form:MPPenaltyTableSummaryListPage.lastValueDataAreaId", 1, "Brivanor");
+            }
+
+            return ret;
+        }
+
+        private string lastValueUserId()
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueUserId", 51);
+                return PredefinedFunctions.curusrid();
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueUserId", 51);
+            }
+        }
+
+        private UtilElementType lastValueType()
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueType", 56);
+                return UtilElementType.Form;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueType", 56);
+            }
+        }
+
+        private string lastValueElementName()
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueElementName", 61);
+                return this.name();
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueElementName", 61);
+            }
+        }
+
+        private string lastValueDesignName()
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueDesignName", 66);
+                return this.args().menuItemName();
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::lastValueDesignName", 66);
+            }
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        public override void initParmDefault()
+        {
+            if (MPPenaltyTableSummaryListPageCoCHelper.initParmDefaultList.Count <= 0)
+            {
+                this.drb();
+                return;
+            }
+            Stack<int> _recursion = null;
+            try
+            {
+                _recursion = this._loopStackList("initParmDefault");
+                _recursion.Push(0);
+                MPPenaltyTableSummaryListPageCoCHelper.initParmDefaultInvoke(this);
+            }
+            finally
+            {
+                _recursion.Pop();
+                if (_recursion.Count <= 0) this._destroyLoopStackList("initParmDefault");
+            }
+        }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqe;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dql;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqo;
+        #pragma warning restore 1591
+        
+        public MPPenaltyTable argsPenaltyTable;
+        
+        public Date argsFromDate;
+        
+        public Date argsToDate;
+        
+        public NoYes showAbsences;
+        
+        public NoYes showDelay;
+        
+        public NoYes showEarlyLeave;
+        
+        public NoYes showPunchIssue;
+        
+        public NoYes showDisciplinary;
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private MPPenaltyTableSummaryTmp _MPPenaltyTableSummaryTmp;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private Query _MPPenaltyTableSummaryTmp_q;
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private QueryRun _MPPenaltyTableSummaryTmp_qr;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormDropDialogButtonControl ViewSections;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormStringControl PenaltyTransNoCtrl;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormDropDialogButtonControl ViewSectionsCopy1;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormStringControl MPPayCycleAccrualSummaryTmp_HcmPersonnelNumberId;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormReferenceGroupControl MPPayCycleAccrualSummaryTmp_Worker;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormStringControl MPPayCycleAccrualSummaryTmp_DimensionValue;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormStringControl MPPayCycleAccrualSummaryTmp_DimensionValueName;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormIntControl MPPayCycleAccrualSummaryTmp_DimCount;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormGroupControl AbsenceGroup;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormRealControl MPPenaltyTableSummaryTmp_AbsenceAmount;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormGroupControl LateGroup;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormRealControl MPPenaltyTableSummaryTmp_LatenessAmount;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormGroupControl EarlyGroup;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormRealControl MPPenaltyTableSummaryTmp_EarlyLeaveAmount;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormGroupControl PunchGroup;
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public FormGroupControl DisciplineGroup;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> dqp;
+        
+        public Form form;
+        
+        public MPPenaltyTableSummaryListPage element;
+        
+        private xArgs xArgs;
+        
+        private static System.Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
+    }
+}

@@ -1,0 +1,36 @@
+namespace Dynamics.AX.Application.Forms
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System;
+
+    public partial class DRABETROLeaveSetup
+    {
+        private class RequestWF : FormDataObject
+        {
+            private DRABETROLeaveSetup form { get; set; }
+            private DRABETROLeaveSetup element { get; set; }
+
+            public RequestWF()
+            {
+            }
+
+            public RequestWF(IntPtr handle, object formRun) : base(handle)
+            {
+                form = (DRABETROLeaveSetup)formRun;
+                element = form;
+            }
+
+            public RequestWF(IntPtr handle) : base(handle)
+            {
+            }
+
+            /// <summary>
+            /// Uses the same leave request workflow type lookup as the other workflow fields.
+            /// </summary>
+            public override void lookup(FormControl _formControl, string _filterStr)
+            {
+                WorkflowTable.lookupSequenceId((FormStringControl)_formControl, Dynamics.AX.Application.ExtensibleEnumValues.ModuleAxapta_Extension_Values.DRABETRO, NoYes.Yes, "DRABETROLeaveReqWF");
+            }
+        }
+    }
+}

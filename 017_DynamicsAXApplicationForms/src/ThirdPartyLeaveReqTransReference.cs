@@ -1,0 +1,37 @@
+namespace Dynamics.AX.Application.Forms
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System;
+
+    public partial class DRABETROLeaveSetup
+    {
+        private class ThirdPartyLeaveReqTransReference : FormDataObject
+        {
+            private DRABETROLeaveSetup form { get; set; }
+            private DRABETROLeaveSetup element { get; set; }
+
+            public ThirdPartyLeaveReqTransReference()
+            {
+            }
+
+            public ThirdPartyLeaveReqTransReference(IntPtr handle, object formRun) : base(handle)
+            {
+                form = (DRABETROLeaveSetup)formRun;
+                element = form;
+            }
+
+            public ThirdPartyLeaveReqTransReference(IntPtr handle) : base(handle)
+            {
+            }
+
+            /// <summary>
+            /// Offers transaction setups of the Leave worker type; the import fills this field from
+            /// the same type.
+            /// </summary>
+            public override void lookup(FormControl _formControl, string _filterStr)
+            {
+                DRABETROReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.Leave);
+            }
+        }
+    }
+}
