@@ -1,0 +1,1 @@
+namespace Microsoft.Dynamics.Ax.Xpp { }
