@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool checkCrossWithLeaveAndBusinessTripRequest()
+		public bool checkCrossWithLeaveAndBusinessTripRequest()
 		{
 			if (DRABETROExcuseRequest.DRABETROExcuseRequestCoCHelper.checkCrossWithLeaveAndBusinessTripRequestList.Count > 0)
 			{

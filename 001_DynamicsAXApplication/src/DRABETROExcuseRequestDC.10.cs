@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         public partial class DRABETROExcuseRequestDCCoCHelper
         {
             /// <summary>
-            /// Runs the next matching parmAllowDelete handler, or gdj once none is left. The top of
+            /// Runs the next matching parmAllowDelete handler, or __parmAllowDelete once none is left. The top of
             /// the stack returned by gfj holds the index of the next handler to try. Because each
             /// handler call moves that index past itself, a handler that calls back into this
             /// method continues with the entries after it and does not start over.
@@ -25,13 +25,13 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> s;
                 // A null stack, a null handler list or an empty stack sends the call straight to
-                // gdj. No handler runs and the stack is left unchanged.
+                // __parmAllowDelete. No handler runs and the stack is left unchanged.
                 if ((s = instance.gfj("parmAllowDelete")) != null && parmAllowDeleteList != null && s.Count > 0)
                 {
                     int i;
                     // An index already at or past the end of the list skips the scan and leaves
                     // the top as it is, so every later call at this depth also goes straight to
-                    // gdj.
+                    // __parmAllowDelete.
                     if ((i = s.Peek()) < parmAllowDeleteList.Count)
                     {
                         while (i < parmAllowDeleteTypeList.Count && !(instance.GetType().Equals(parmAllowDeleteTypeList[i]) || instance.GetType().IsSubclassOf(parmAllowDeleteTypeList[i]))) i++;
@@ -39,14 +39,14 @@ namespace Dynamics.AX.Application
                         // type or is a base class of it. Example: entry types [A, B, A], an
                         // instance of A, and A not derived from B. The first call runs handler 0
                         // and leaves 1 on top. The next call skips entry 1, runs handler 2 and
-                        // leaves 3. The third call finds 3 past the end and goes to gdj.
+                        // leaves 3. The third call finds 3 past the end and goes to __parmAllowDelete.
                         if (i < parmAllowDeleteList.Count)
                         {
                             // The top is replaced before the handler is invoked, since the handler
                             // may re-enter here and must then see the advanced index.
                             s.Pop();
                             s.Push(i + 1);
-                            // The handler's result is returned as is and gdj is not called from
+                            // The handler's result is returned as is and __parmAllowDelete is not called from
                             // here afterwards. arg0 reaches the handler; e does not.
                             return parmAllowDeleteList[i](instance, arg0);
                         }
@@ -57,12 +57,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // This is the only call that receives e.
-                return instance.gdj(arg0, e);
+                return instance.__parmAllowDelete(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmSourceType. Handlers are in parmSourceTypeList, with
-            /// their types at the same index in parmSourceTypeTypeList, and gdk runs when none is
+            /// their types at the same index in parmSourceTypeTypeList, and __parmSourceType runs when none is
             /// left.
             /// </summary>
             [DebuggerHidden]
@@ -85,12 +85,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdk(arg0, e);
+                return instance.__parmSourceType(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmAllowEdit. Handlers are in parmAllowEditList, types in
-            /// parmAllowEditTypeList, and gdl is the final call.
+            /// parmAllowEditTypeList, and __parmAllowEdit is the final call.
             /// </summary>
             [DebuggerHidden]
             public static NoYes mch(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
@@ -112,12 +112,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdl(arg0, e);
+                return instance.__parmAllowEdit(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmAttachmentfile. Handlers are in
-            /// parmAttachmentfileList, types in parmAttachmentfileTypeList, and gdm is the final
+            /// parmAttachmentfileList, types in parmAttachmentfileTypeList, and parmAttachmentfileImpl is the final
             /// call.
             /// </summary>
             [DebuggerHidden]
@@ -140,12 +140,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdm(arg0, e);
+                return instance.parmAttachmentfileImpl(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmAttachmentPhoto. Handlers are in
-            /// parmAttachmentPhotoList, types in parmAttachmentPhotoTypeList, and gdn is the final
+            /// parmAttachmentPhotoList, types in parmAttachmentPhotoTypeList, and parmAttachmentPhotoImpl is the final
             /// call.
             /// </summary>
             [DebuggerHidden]
@@ -168,12 +168,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdn(arg0, e);
+                return instance.parmAttachmentPhotoImpl(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmAttachmentWeb. Handlers are in parmAttachmentWebList,
-            /// types in parmAttachmentWebTypeList, and gdo is the final call.
+            /// types in parmAttachmentWebTypeList, and parmAttachmentWebImpl is the final call.
             /// </summary>
             [DebuggerHidden]
             public static DRABETROAttachmentWeb mck(DRABETROExcuseRequestDC instance, DRABETROAttachmentWeb arg0, bool e)
@@ -195,12 +195,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdo(arg0, e);
+                return instance.parmAttachmentWebImpl(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmComments. Handlers are in parmCommentsList, types in
-            /// parmCommentsTypeList, and gdp is the final call.
+            /// parmCommentsTypeList, and parmCommentsImpl is the final call.
             /// </summary>
             [DebuggerHidden]
             public static string mcl(DRABETROExcuseRequestDC instance, string arg0, bool e)
@@ -222,12 +222,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdp(arg0, e);
+                return instance.parmCommentsImpl(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmCourseName. Handlers are in parmCourseNameList, types
-            /// in parmCourseNameTypeList, and gdq is the final call.
+            /// in parmCourseNameTypeList, and parmCourseNameImpl is the final call.
             /// </summary>
             [DebuggerHidden]
             public static string mcm(DRABETROExcuseRequestDC instance, string arg0, bool e)
@@ -249,12 +249,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdq(arg0, e);
+                return instance.parmCourseNameImpl(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmExceedLimit. Handlers are in parmExceedLimitList,
-            /// types in parmExceedLimitTypeList, and gdr is the final call.
+            /// types in parmExceedLimitTypeList, and parmExceedLimitImpl is the final call.
             /// </summary>
             [DebuggerHidden]
             public static NoYes mcn(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
@@ -276,12 +276,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdr(arg0, e);
+                return instance.parmExceedLimitImpl(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmExcusenature. Handlers are in parmExcusenatureList,
-            /// types in parmExcusenatureTypeList, and gds is the final call.
+            /// types in parmExcusenatureTypeList, and parmExcusenatureImpl is the final call.
             /// </summary>
             [DebuggerHidden]
             public static DRABETROExcuseNature mco(DRABETROExcuseRequestDC instance, DRABETROExcuseNature arg0, bool e)
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gds(arg0, e);
+                return instance.parmExcusenatureImpl(arg0, e);
             }
 
             /// <summary>
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Same dispatch as mcf, for parmRequestdate. Handlers are in parmRequestdateList,
-            /// types in parmRequestdateTypeList, and geb is the final call.
+            /// types in parmRequestdateTypeList, and parmRequestdateImpl is the final call.
             /// </summary>
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date mcx(DRABETROExcuseRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool e)
@@ -548,12 +548,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.geb(arg0, e);
+                return instance.parmRequestdateImpl(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmRequestId. Handlers are in parmRequestIdList, types in
-            /// parmRequestIdTypeList, and gec is the final call.
+            /// parmRequestIdTypeList, and parmRequestIdImpl is the final call.
             /// </summary>
             [DebuggerHidden]
             public static string mcy(DRABETROExcuseRequestDC instance, string arg0, bool e)
@@ -575,12 +575,12 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gec(arg0, e);
+                return instance.parmRequestIdImpl(arg0, e);
             }
 
             /// <summary>
             /// Same dispatch as mcf, for parmTableId. Handlers are in parmTableIdList, types in
-            /// parmTableIdTypeList, and ged is the final call.
+            /// parmTableIdTypeList, and parmTableIdImpl is the final call.
             /// </summary>
             [DebuggerHidden]
             public static int mcz(DRABETROExcuseRequestDC instance, int arg0, bool e)
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ged(arg0, e);
+                return instance.parmTableIdImpl(arg0, e);
             }
         }
     }

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                     iStack.Push(0);
                     // The chain receives _requestdate after the e substitution above, so
                     // extensions see the stored value on getter calls.
-                    return DRABETROExcuseRequestDCCoCHelper.parmRequestdateChain(this, _requestdate, e);
+                    return DRABETROExcuseRequestDCCoCHelper.mcx(this, _requestdate, e);
                 }
                 finally
                 {
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                     // parmRequestdate.
                     iStack = this.pushCoCCallInfo(@"parmRequestId");
                     iStack.Push(0);
-                    return DRABETROExcuseRequestDCCoCHelper.parmRequestIdChain(this, _requestId, e);
+                    return DRABETROExcuseRequestDCCoCHelper.mcy(this, _requestId, e);
                 }
                 finally
                 {
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                 {
                     iStack = this.pushCoCCallInfo(@"parmTableId");
                     iStack.Push(0);
-                    return DRABETROExcuseRequestDCCoCHelper.parmTableIdChain(this, _tableId, e);
+                    return DRABETROExcuseRequestDCCoCHelper.mcz(this, _tableId, e);
                 }
                 finally
                 {
@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.parmTrainingToDateImpl(_trainingToDate, e);
+            return this.emp_parmTrainingToDate(_trainingToDate, e);
         }
     }
 }

@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public decimal gep([System.Runtime.InteropServices.In] decimal _LeaveBalance, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public decimal emp_parmLeaveBalance([System.Runtime.InteropServices.In] decimal _LeaveBalance, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             decimal result;
             XppPrePostArgs @do = null;

@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
 			{
 				stack = gfj("parmNoOfAttachment");
 				stack.Push(0);
-				return DRABETROExcuseRequestDCCoCHelper.mdu(this, _noOfAttachment, e);
+				return DRABETROExcuseRequestDCCoCHelper.parmNoOfAttachment(this, _noOfAttachment, e);
 			}
 			finally
 			{
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
 			{
 				stack = gfj("parmAllowCancel");
 				stack.Push(0);
-				return DRABETROExcuseRequestDCCoCHelper.mdv(this, _allowCancel, e);
+				return DRABETROExcuseRequestDCCoCHelper.parmAllowCancel(this, _allowCancel, e);
 			}
 			finally
 			{
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
 			{
 				stack = gfj("parmConfirmation");
 				stack.Push(0);
-				return DRABETROExcuseRequestDCCoCHelper.mdw(this, _confirmation, e);
+				return DRABETROExcuseRequestDCCoCHelper.parmConfirmation(this, _confirmation, e);
 			}
 			finally
 			{
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
 			{
 				stack = gfj("parmConfirmationEnglish");
 				stack.Push(0);
-				return DRABETROExcuseRequestDCCoCHelper.mdx(this, _confirmationEnglish, e);
+				return DRABETROExcuseRequestDCCoCHelper.parmConfirmationEnglish(this, _confirmationEnglish, e);
 			}
 			finally
 			{
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
 			{
 				stack = gfj("parmConfirmationArabic");
 				stack.Push(0);
-				return DRABETROExcuseRequestDCCoCHelper.mdy(this, _confirmationArabic, e);
+				return DRABETROExcuseRequestDCCoCHelper.parmConfirmationArabic(this, _confirmationArabic, e);
 			}
 			finally
 			{
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
 			{
 				stack = gfj("parmWorkflowComment");
 				stack.Push(0);
-				return DRABETROExcuseRequestDCCoCHelper.mdz(this, _workflowComment, e);
+				return DRABETROExcuseRequestDCCoCHelper.parmWorkflowComment(this, _workflowComment, e);
 			}
 			finally
 			{
@@ -588,14 +588,14 @@ namespace Dynamics.AX.Application
 			}
 			if (DRABETROExcuseRequestDCCoCHelper.parmShiftTimeList.Count <= 0)
 			{
-				return gff(_concatShiftTime, e);
+				return parmShiftTimeInner(_concatShiftTime, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
 				stack = gfj("parmShiftTime");
 				stack.Push(0);
-				return DRABETROExcuseRequestDCCoCHelper.mea(this, _concatShiftTime, e);
+				return DRABETROExcuseRequestDCCoCHelper.parmShiftTime(this, _concatShiftTime, e);
 			}
 			finally
 			{

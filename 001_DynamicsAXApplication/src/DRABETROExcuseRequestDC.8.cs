@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
 				{
 					currentMethodStack = this.getCurrentCoCCallStack("parmShiftRecId");
 					currentMethodStack.Push(0);
-					return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.meb(this, _shiftLineRecId, e);
+					return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmShiftRecId(this, _shiftLineRecId, e);
 				}
 				finally
 				{
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
 				{
 					currentMethodStack = this.getCurrentCoCCallStack("parmShowReportPrint");
 					currentMethodStack.Push(0);
-					return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mec(this, _showReportPrint, e);
+					return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmShowReportPrint(this, _showReportPrint, e);
 				}
 				finally
 				{
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
 					}
 					
 					DRABETROExcuseRequestDC.getStaticCoCCallStack().Push(0);
-					return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.med(null, _excuseRequest);
+					return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.newTableFromRecord(null, _excuseRequest);
 				}
 				finally
 				{

@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.__GetFuncScopeStack("parmAllowDelete");
                 stack.Push(0);
-                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.invokeParmAllowDelete(this, _allowDelete, flag);
+                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcf(this, _allowDelete, flag);
             }
             finally
             {
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.__GetFuncScopeStack("parmSourceType");
                 stack.Push(0);
-                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.invokeParmSourceType(this, _sourceType, flag);
+                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcg(this, _sourceType, flag);
             }
             finally
             {
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.__GetFuncScopeStack("parmAllowEdit");
                 stack.Push(0);
-                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.invokeParmAllowEdit(this, _allowEdit, flag);
+                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mch(this, _allowEdit, flag);
             }
             finally
             {
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAttachmentfileList.Count <= 0)
             {
-                return this.__parmAttachmentfile(_attachmentfile, flag);
+                return this.parmAttachmentfileImpl(_attachmentfile, flag);
             }
             Stack<int> stack = default(Stack<int>);
             string result;
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.__GetFuncScopeStack("parmAttachmentfile");
                 stack.Push(0);
-                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.invokeParmAttachmentfile(this, _attachmentfile, flag);
+                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mci(this, _attachmentfile, flag);
             }
             finally
             {

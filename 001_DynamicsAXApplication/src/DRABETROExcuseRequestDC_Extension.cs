@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                         // delegate count. Any later entry into this method with the same stack
                         // fails the guard and goes straight to the base.
                         counterStack.Push(index);
-                        return instance._parmNoOfAttachment(_NoOfAttachment, _defaultArgument);
+                        return instance.gez(_NoOfAttachment, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 
                 // The base accessor, reached when no chain state exists or every delegate has
                 // already run.
-                return instance._parmNoOfAttachment(_NoOfAttachment, _defaultArgument);
+                return instance.gez(_NoOfAttachment, _defaultArgument);
             }
 
             // Call all delegates for parmAllowCancel method
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                         // As in parmNoOfAttachment, the top is left at the unmatched position so
                         // later entries skip straight to the base.
                         counterStack.Push(index);
-                        return instance._parmAllowCancel(_AllowCancel, _defaultArgument);
+                        return instance.gfa(_AllowCancel, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     return parmAllowCancelList[index](instance, _AllowCancel);
                 }
 
-                return instance._parmAllowCancel(_AllowCancel, _defaultArgument);
+                return instance.gfa(_AllowCancel, _defaultArgument);
             }
 
             // Call all delegates for parmConfirmation method
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance._parmConfirmation(_Confirmation, _defaultArgument);
+                        return instance.gfb(_Confirmation, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                     return parmConfirmationList[index](instance, _Confirmation);
                 }
 
-                return instance._parmConfirmation(_Confirmation, _defaultArgument);
+                return instance.gfb(_Confirmation, _defaultArgument);
             }
 
             // Call all delegates for parmConfirmationEnglish method
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance._parmConfirmationEnglish(_ConfirmationEnglish, _defaultArgument);
+                        return instance.gfc(_ConfirmationEnglish, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                     return parmConfirmationEnglishList[index](instance, _ConfirmationEnglish);
                 }
 
-                return instance._parmConfirmationEnglish(_ConfirmationEnglish, _defaultArgument);
+                return instance.gfc(_ConfirmationEnglish, _defaultArgument);
             }
 
             // Call all delegates for parmConfirmationArabic method
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance._parmConfirmationArabic(_ConfirmationArabic, _defaultArgument);
+                        return instance.gfd(_ConfirmationArabic, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                     return parmConfirmationArabicList[index](instance, _ConfirmationArabic);
                 }
 
-                return instance._parmConfirmationArabic(_ConfirmationArabic, _defaultArgument);
+                return instance.gfd(_ConfirmationArabic, _defaultArgument);
             }
 
             // Call all delegates for parmWorkflowComment method
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance._parmWorkflowComment(_WorkflowComment, _defaultArgument);
+                        return instance.gfe(_WorkflowComment, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                     return parmWorkflowCommentList[index](instance, _WorkflowComment);
                 }
 
-                return instance._parmWorkflowComment(_WorkflowComment, _defaultArgument);
+                return instance.gfe(_WorkflowComment, _defaultArgument);
             }
 
             // Call all delegates for parmShiftTime method
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance._parmShiftTime(_ShiftTime, _defaultArgument);
+                        return instance.parmShiftTimeInner(_ShiftTime, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                     return parmShiftTimeList[index](instance, _ShiftTime);
                 }
 
-                return instance._parmShiftTime(_ShiftTime, _defaultArgument);
+                return instance.parmShiftTimeInner(_ShiftTime, _defaultArgument);
             }
 
             // Call all delegates for parmShiftRecId method
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance._parmShiftRecId(_ShiftRecId, _defaultArgument);
+                        return instance.parmShiftRecIdInner(_ShiftRecId, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     return parmShiftRecIdList[index](instance, _ShiftRecId);
                 }
 
-                return instance._parmShiftRecId(_ShiftRecId, _defaultArgument);
+                return instance.parmShiftRecIdInner(_ShiftRecId, _defaultArgument);
             }
 
             // Call all delegates for parmShowReportPrint method
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance._parmShowReportPrint(_ShowReportPrint, _defaultArgument);
+                        return instance.parmShowReportPrintInner(_ShowReportPrint, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                     return parmShowReportPrintList[index](instance, _ShowReportPrint);
                 }
 
-                return instance._parmShowReportPrint(_ShowReportPrint, _defaultArgument);
+                return instance.parmShowReportPrintInner(_ShowReportPrint, _defaultArgument);
             }
 
             // Call all delegates for newTableFromRecord method
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Reached on a null or empty stack, a null list, or once all delegates have run.
-                return DRABETROExcuseRequestDC._newTableFromRecord(_record);
+                return DRABETROExcuseRequestDC.newTableFromRecordInner(_record);
             }
         }
 

@@ -31,6 +31,8 @@ namespace MPAzureMapV1
             apiURL = apiURL.Replace("@coordinates", longitude + "," + latitude);
             apiURL = apiURL.Replace("@address", address);
             apiURL = apiURL.Replace("@subkey", subscriptionKey);
+            // AZURE_MAPS_URL, where set, takes the place of the service's base address.
+            apiURL = apiURL.Replace("https://atlas.microsoft.com", Environment.GetEnvironmentVariable("AZURE_MAPS_URL") ?? "https://atlas.microsoft.com");
 
             HttpClient httpClient = new HttpClient();
             // Blocks on the async calls with .Result, so the method stays synchronous for its

@@ -28,6 +28,8 @@ namespace TelleMex
                     ""client_x509_cert_url"": ""<CLIENT_X509_CERT_URL>""
                 }";
 
+                // FIREBASE_CREDENTIALS, where set, names a credentials JSON file to use instead.
+                if (Environment.GetEnvironmentVariable("FIREBASE_CREDENTIALS") is string path) credentialsJson = File.ReadAllText(path);
 
                 var credentials = GoogleCredential.FromJson(credentialsJson);
                 // The token is limited to the Firebase Cloud Messaging scope the send endpoint
@@ -61,6 +63,8 @@ namespace TelleMex
                 // A new token is fetched on every call; none is cached here.
                 string bearerToken = GetBearerToken();
                 string firebaseApiUrl = "https://fcm.googleapis.com/v1/projects/<PROJECT_ID>/messages:send";
+                // FIREBASE_URL, where set, takes the place of the service's base address.
+                firebaseApiUrl = firebaseApiUrl.Replace("https://fcm.googleapis.com", Environment.GetEnvironmentVariable("FIREBASE_URL") ?? "https://fcm.googleapis.com");
 
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(firebaseApiUrl);
                 request.ContentType = "application/json";

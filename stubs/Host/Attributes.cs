@@ -1,0 +1,83 @@
+// Stands in for the attributes the platform's compiler puts on the generated classes and members.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class OptionalParameterGeneratedMethodAttribute : Attribute { }
+
+    public enum CompilerElementType { Class = 0, Table = 1, Form = 2 }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class CompilerTypeAttribute : Attribute
+    {
+        public CompilerTypeAttribute(CompilerElementType _type) { }
+        public CompilerTypeAttribute(CompilerElementType _type, int _n) { }
+    }
+
+    // A static method run by the record operations of table `TableName` for event `EventType`.
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class DataEventHandlerAttribute : Attribute
+    {
+        public DataEventHandlerAttribute(string _table, DataEventType _type) { TableName = _table; EventType = _type; }
+        public string TableName { get; }
+        public DataEventType EventType { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class SubscribesToAttribute : Attribute
+    {
+        public SubscribesToAttribute(string _class, string _delegate) { ClassName = _class; DelegateName = _delegate; }
+        public string ClassName { get; }
+        public string DelegateName { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class PreHandlerForAttribute : Attribute
+    {
+        public PreHandlerForAttribute(string _class, string _method) { ClassName = _class; MethodName = _method; }
+        public string ClassName { get; }
+        public string MethodName { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class PostHandlerForAttribute : Attribute
+    {
+        public PostHandlerForAttribute(string _class, string _method) { ClassName = _class; MethodName = _method; }
+        public string ClassName { get; }
+        public string MethodName { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class ExtensionOfAttribute : Attribute
+    {
+        public ExtensionOfAttribute(string _name) { }
+    }
+}
+
+namespace Microsoft.Dynamics.BusinessPlatform.SharedTypes
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class InternalUseOnlyAttribute : Attribute { }
+}
+
+namespace Dynamics.AX.Application.Attributes
+{
+    // The name a data-contract member is sent under.
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class DataMemberAttribute : Attribute
+    {
+        public DataMemberAttribute() { }
+        public DataMemberAttribute(string _name) { Name = _name; }
+        public string Name { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class DataContractAttribute : Attribute
+    {
+        public DataContractAttribute() { }
+        public DataContractAttribute(string _name) { Name = _name; }
+        public string Name { get; set; }
+    }
+}

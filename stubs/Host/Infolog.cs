@@ -1,0 +1,41 @@
+// Stands in for the platform's infolog (Global.error/warning/info/checkFailed, the Info/xInfo
+// object) and its labels (LabelHelper gives the label id back; nothing is decoded).
+using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    internal static class InfologStore
+    {
+        internal static readonly List<string> Messages = new List<string>();
+        internal static string Language = "en-us";
+        internal static readonly global::Dynamics.AX.Application.xInfo Info = new global::Dynamics.AX.Application.xInfo();
+    }
+
+    public static class LabelHelper
+    {
+        public static string GetLabel(string _labelId) => _labelId;
+        public static string GetLabel(string _module, string _labelId) => _labelId;
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    public partial class Info : XppObjectBase
+    {
+    }
+
+    public partial class xInfo : Info
+    {
+        public string language() => InfologStore.Language;
+        public string language(string _language) { InfologStore.Language = _language; return _language; }
+    }
+
+    public static partial class Global
+    {
+        public static int error(string _text) { InfologStore.Messages.Add("Error: " + _text); return 0; }
+        public static int warning(string _text) { InfologStore.Messages.Add("Warning: " + _text); return 0; }
+        public static int info(string _text) { InfologStore.Messages.Add("Info: " + _text); return 0; }
+        public static bool checkFailed(string _text) { warning(_text); return false; }
+    }
+}

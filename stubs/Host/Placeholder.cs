@@ -1,1 +1,0 @@
-namespace Microsoft.Dynamics.Ax.Xpp { }

@@ -1,0 +1,90 @@
+// Stands in for the platform's generated-code plumbing: the X++ object base, pre/post handler
+// arguments, cast and EDT helpers, type initialisation.
+using System;
+using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class XppObjectBase
+    {
+        private Dictionary<string, Stack<int>> callersMemberNames;
+
+        public virtual int handle() => 0;
+        public object VerifyKernelClass() => this;
+        protected virtual bool __shouldCallNew(Type e) => false;
+
+        // The per-member call stack used by chain-of-command dispatch: nested calls share it.
+        public Stack<int> xpp_pushCallersMemberName(string _member)
+        {
+            if (callersMemberNames == null) callersMemberNames = new Dictionary<string, Stack<int>>();
+            if (!callersMemberNames.TryGetValue(_member, out var stack)) callersMemberNames[_member] = stack = new Stack<int>();
+            return stack;
+        }
+
+        public void xpp_popCallersMemberName(string _member) { callersMemberNames?.Remove(_member); }
+
+        public static object GetInfologVar() => InfologStore.Info;
+    }
+
+    public delegate void XppPrePostDelegate(XppPrePostArgs _args);
+
+    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1, XppEventHandlerCalledWhen_Pre = 0, XppEventHandlerCalledWhen_Post = 1 }
+
+    public class XppPrePostArgs
+    {
+        private readonly object caller;
+        private readonly List<KeyValuePair<string, object>> args = new List<KeyValuePair<string, object>>();
+        private object returnValue;
+        private XppEventHandlerCalledWhen calledWhen = XppEventHandlerCalledWhen.Pre;
+
+        public XppPrePostArgs(object _caller) { caller = _caller; }
+
+        public void addArg(string _name, object _value) { args.Add(new KeyValuePair<string, object>(_name, _value)); }
+        public object getArg(string _name) => args.Find(a => a.Key == _name).Value;
+        public void setArg(string _name, object _value)
+        {
+            int i = args.FindIndex(a => a.Key == _name);
+            if (i >= 0) args[i] = new KeyValuePair<string, object>(_name, _value); else addArg(_name, _value);
+        }
+        public object getThis() => caller;
+        public void setReturnValue(object _value) { returnValue = _value; }
+        public object getReturnValue() => returnValue;
+        public void setCalledWhen(XppEventHandlerCalledWhen _when) { calledWhen = _when; }
+        public XppEventHandlerCalledWhen getCalledWhen() => calledWhen;
+    }
+
+    public static class CastHelper
+    {
+        public static int ObjectToInt(object _v) => _v == null ? 0 : Convert.ToInt32(_v);
+        public static long ObjectToInt64(object _v) => _v == null ? 0 : Convert.ToInt64(_v);
+        public static string ObjectToString(object _v) => _v == null ? "" : _v.ToString();
+        public static decimal ObjectToReal(object _v) => _v == null ? 0m : Convert.ToDecimal(_v);
+        public static Date ObjectToDate(object _v) => _v is Date d ? d : Date.Null;
+        public static Common ObjectToCommon(object _v) => _v as Common;
+        public static Guid ObjectToGuid(object _v) => _v is Guid g ? g : Guid.Empty;
+        public static bool ToBoolean(object _v) => _v is bool b ? b : _v != null && Convert.ToInt64(_v) != 0;
+    }
+
+    // No EDT lengths are known here: strings pass unchanged.
+    public static class EdtHelper
+    {
+        public static object GetEdtStringTruncated(string _value, string _edtName) => _value;
+    }
+
+    public static class ReflectionCallHelper
+    {
+        public static void InitializeXppType(string _name) { }
+    }
+
+    public static class ExtensionClassDebugSupport
+    {
+        public static object GetExtensionsOnObject(Type _type, object _instance) => null;
+    }
+
+    public static partial class PredefinedFunctions
+    {
+        public static string GetNullString() => "";
+        public static Date GetNullDate() => Date.Null;
+    }
+}
