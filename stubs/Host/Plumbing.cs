@@ -69,7 +69,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     // No EDT lengths are known here: strings pass unchanged.
     public static class EdtHelper
     {
-        public static object GetEdtStringTruncated(string _value, string _edtName) => _value;
+        public static string GetEdtStringTruncated(string _value, string _edtName) => _value;
     }
 
     public static class ReflectionCallHelper
