@@ -6,7 +6,6 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    [Collection("host")]
     public class ExcuseRequestServicesTests
     {
         const long W1 = 5637144576;

@@ -1,6 +1,7 @@
 // A piece of the project's class DRABETROExcuseRequestServices: the generated chain-of-command
 // plumbing that DRABETROExcuseRequestServices.cs calls and no piece held (the pre/post handler fields
-// iom..iot and the CoC helper with its lists and delegate types).
+// iom..iot, the CoC helper with its lists and delegate types) and the overloads the compiler makes
+// for the optional language (left out: "en-us" with the flag true; given: passed on, flag false).
 using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -18,6 +19,58 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate ior;
         public static XppPrePostDelegate ios;
         public static XppPrePostDelegate iot;
+
+        [DebuggerHidden]
+        public DRABETROExcuseRequestListDC getAllExcuseReqeustByNature(long _workerRecid, DRABETROExcuseNature _excuseNature, string _dataAreaid)
+        {
+            string languageId = "en-us";
+            return this.getAllExcuseReqeustByNature(_workerRecid, _excuseNature, _dataAreaid, languageId, true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROExcuseRequestListDC getAllExcuseReqeustByNature(long _workerRecid, DRABETROExcuseNature _excuseNature, string _dataAreaid, string _LanguageId)
+        {
+            return this.getAllExcuseReqeustByNature(_workerRecid, _excuseNature, _dataAreaid, _LanguageId, false);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttendanceLogLookUpList getAttendanceLogList(string _excuseId, long _workerRecid, Date _transDate, string _dataAreaid)
+        {
+            string languageId = "en-us";
+            return this.getAttendanceLogList(_excuseId, _workerRecid, _transDate, _dataAreaid, languageId, true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttendanceLogLookUpList getAttendanceLogList(string _excuseId, long _workerRecid, Date _transDate, string _dataAreaid, string _LanguageId)
+        {
+            return this.getAttendanceLogList(_excuseId, _workerRecid, _transDate, _dataAreaid, _LanguageId, false);
+        }
+
+        [DebuggerHidden]
+        public DRABETROExcuse_CourseLocationListDC getExcuseCourseLocation(string _dataAreaid)
+        {
+            string languageId = "en-us";
+            return this.getExcuseCourseLocation(_dataAreaid, languageId, true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROExcuse_CourseLocationListDC getExcuseCourseLocation(string _dataAreaid, string _LanguageId)
+        {
+            return this.getExcuseCourseLocation(_dataAreaid, _LanguageId, false);
+        }
+
+        [DebuggerHidden]
+        public DRABETROExcuse_CourseTypeListDC getExcuseCourseTypeId(string _dataAreaid)
+        {
+            string languageId = "en-us";
+            return this.getExcuseCourseTypeId(_dataAreaid, languageId, true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROExcuse_CourseTypeListDC getExcuseCourseTypeId(string _dataAreaid, string _LanguageId)
+        {
+            return this.getExcuseCourseTypeId(_dataAreaid, _LanguageId, false);
+        }
 
         public class DRABETROExcuseRequestServicesCoCHelper
         {

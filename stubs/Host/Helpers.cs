@@ -55,6 +55,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return s;
         }
 
+        // An enum value's name (the platform shows its label; labels are not decoded here).
+        public static string Enum2Str(object _value) => _value == null ? "" : _value.ToString();
         public static string Strupr(string _s) => (_s ?? "").ToUpperInvariant();
         public static decimal Decround(decimal _value, int _decimals) => Math.Round(_value, _decimals, MidpointRounding.AwayFromZero);
         public static decimal Abs(decimal _value) => Math.Abs(_value);

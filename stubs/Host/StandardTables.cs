@@ -46,11 +46,13 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_DirPersonId;
         public static readonly int __k_Name_ID;
+        public static readonly int __k_NameAlias_ID;
 
         static DirPerson()
         {
             __k_DirPersonId = PredefinedFunctions.Tablename2id("DirPerson");
             __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonId, "Name");
+            __k_NameAlias_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonId, "NameAlias");
         }
 
         public DirPerson() : base(__k_DirPersonId) { }
@@ -60,6 +62,7 @@ namespace Dynamics.AX.Application
         public override int __tablehandle() => __k_DirPersonId;
 
         public string Name { get => (string)Field(__k_Name_ID); set => FieldSet(value, __k_Name_ID); }
+        public string NameAlias { get => (string)Field(__k_NameAlias_ID); set => FieldSet(value, __k_NameAlias_ID); }
 
         public static DirPerson find(long _recId)
         {
@@ -120,10 +123,14 @@ namespace Dynamics.AX.Application
     public class WorkflowTrackingCommentTable : Common
     {
         public static readonly int __k_WorkflowTrackingCommentTableId;
+        public static readonly int __k_WorkflowTrackingTable_ID;
+        public static readonly int __k_Comment_ID;
 
         static WorkflowTrackingCommentTable()
         {
             __k_WorkflowTrackingCommentTableId = PredefinedFunctions.Tablename2id("WorkflowTrackingCommentTable");
+            __k_WorkflowTrackingTable_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingCommentTableId, "WorkflowTrackingTable");
+            __k_Comment_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingCommentTableId, "Comment");
         }
 
         public WorkflowTrackingCommentTable() : base(__k_WorkflowTrackingCommentTableId) { }
@@ -131,6 +138,9 @@ namespace Dynamics.AX.Application
         public WorkflowTrackingCommentTable(ICursor cursor) : base(cursor) { }
         public override Common makeRecord() => new WorkflowTrackingCommentTable();
         public override int __tablehandle() => __k_WorkflowTrackingCommentTableId;
+
+        public long WorkflowTrackingTable { get => (long)Field(__k_WorkflowTrackingTable_ID); set => FieldSet(value, __k_WorkflowTrackingTable_ID); }
+        public string Comment { get => (string)Field(__k_Comment_ID); set => FieldSet(value, __k_Comment_ID); }
     }
 
     public class WorkflowTrackingArgumentTable : Common
@@ -186,5 +196,128 @@ namespace Dynamics.AX.Application
         public int RefTableId { get => (int)Field(__k_RefTableId_ID); set => FieldSet(value, __k_RefTableId_ID); }
         public long RefRecId { get => (long)Field(__k_RefRecId_ID); set => FieldSet(value, __k_RefRecId_ID); }
         public string ActualCompanyId { get => (string)Field(__k_ActualCompanyId_ID); set => FieldSet(value, __k_ActualCompanyId_ID); }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    // The link of a user id to the person (party) it belongs to.
+    public class DirPersonUser : Common
+    {
+        public static readonly int __k_DirPersonUserId;
+        public static readonly int __k_User_ID;
+        public static readonly int __k_PersonParty_ID;
+
+        static DirPersonUser()
+        {
+            __k_DirPersonUserId = PredefinedFunctions.Tablename2id("DirPersonUser");
+            __k_User_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonUserId, "User");
+            __k_PersonParty_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonUserId, "PersonParty");
+        }
+
+        public DirPersonUser() : base(__k_DirPersonUserId) { }
+        public DirPersonUser(int cursorId) : base(cursorId) { }
+        public DirPersonUser(ICursor cursor) : base(cursor) { }
+        public override Common makeRecord() => new DirPersonUser();
+        public override int __tablehandle() => __k_DirPersonUserId;
+
+        public string User { get => (string)Field(__k_User_ID); set => FieldSet(value, __k_User_ID); }
+        public long PersonParty { get => (long)Field(__k_PersonParty_ID); set => FieldSet(value, __k_PersonParty_ID); }
+
+        public static DirPersonUser find(string _user)
+        {
+            DirPersonUser personUser = new DirPersonUser();
+            personUser.Find(personUser.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(personUser, __k_User_ID), new valueNode(_user), 18), personUser);
+            personUser.EndFind();
+            return personUser;
+        }
+    }
+
+    public static class SysWorkflowHelper
+    {
+        // The name of the person the user id belongs to ("" when the user has no person).
+        public static string getDirPartyNameFromUserId(string _userId) => DirPerson.find(DirPersonUser.find(_userId).PersonParty).Name;
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    // Work item states; Pending is 0 (DRABETRODashboardServices.10.cs filters pending items as (WorkflowWorkItemStatus)0).
+    public enum WorkflowWorkItemStatus { Pending = 0 }
+
+    // A workflow work item: the record it is about, its state and the user it is assigned to.
+    public class WorkflowWorkItemTable : Common
+    {
+        public static readonly int __k_WorkflowWorkItemTableId;
+        public static readonly int __k_RefTableId_ID;
+        public static readonly int __k_RefRecId_ID;
+        public static readonly int __k_Status_ID;
+        public static readonly int __k_UserId_ID;
+
+        static WorkflowWorkItemTable()
+        {
+            __k_WorkflowWorkItemTableId = PredefinedFunctions.Tablename2id("WorkflowWorkItemTable");
+            __k_RefTableId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "RefTableId");
+            __k_RefRecId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "RefRecId");
+            __k_Status_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "Status");
+            __k_UserId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "UserId");
+        }
+
+        public WorkflowWorkItemTable() : base(__k_WorkflowWorkItemTableId) { }
+        public WorkflowWorkItemTable(int cursorId) : base(cursorId) { }
+        public WorkflowWorkItemTable(ICursor cursor) : base(cursor) { }
+        public override Common makeRecord() => new WorkflowWorkItemTable();
+        public override int __tablehandle() => __k_WorkflowWorkItemTableId;
+
+        public int RefTableId { get => (int)Field(__k_RefTableId_ID); set => FieldSet(value, __k_RefTableId_ID); }
+        public long RefRecId { get => (long)Field(__k_RefRecId_ID); set => FieldSet(value, __k_RefRecId_ID); }
+        public WorkflowWorkItemStatus Status { get => (WorkflowWorkItemStatus)Field(__k_Status_ID); set => FieldSet(value, __k_Status_ID); }
+        public string UserId { get => (string)Field(__k_UserId_ID); set => FieldSet(value, __k_UserId_ID); }
+    }
+
+    // The workflow tracking header of a record.
+    public class WorkflowTrackingStatusTable : Common
+    {
+        public static readonly int __k_WorkflowTrackingStatusTableId;
+        public static readonly int __k_ContextTableId_ID;
+        public static readonly int __k_ContextRecId_ID;
+
+        static WorkflowTrackingStatusTable()
+        {
+            __k_WorkflowTrackingStatusTableId = PredefinedFunctions.Tablename2id("WorkflowTrackingStatusTable");
+            __k_ContextTableId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "ContextTableId");
+            __k_ContextRecId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "ContextRecId");
+        }
+
+        public WorkflowTrackingStatusTable() : base(__k_WorkflowTrackingStatusTableId) { }
+        public WorkflowTrackingStatusTable(int cursorId) : base(cursorId) { }
+        public WorkflowTrackingStatusTable(ICursor cursor) : base(cursor) { }
+        public override Common makeRecord() => new WorkflowTrackingStatusTable();
+        public override int __tablehandle() => __k_WorkflowTrackingStatusTableId;
+
+        public int ContextTableId { get => (int)Field(__k_ContextTableId_ID); set => FieldSet(value, __k_ContextTableId_ID); }
+        public long ContextRecId { get => (long)Field(__k_ContextRecId_ID); set => FieldSet(value, __k_ContextRecId_ID); }
+    }
+
+    // One workflow tracking entry under a tracking header.
+    public class WorkflowTrackingTable : Common
+    {
+        public static readonly int __k_WorkflowTrackingTableId;
+        public static readonly int __k_WorkflowTrackingStatusTable_ID;
+
+        static WorkflowTrackingTable()
+        {
+            __k_WorkflowTrackingTableId = PredefinedFunctions.Tablename2id("WorkflowTrackingTable");
+            __k_WorkflowTrackingStatusTable_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingTableId, "WorkflowTrackingStatusTable");
+        }
+
+        public WorkflowTrackingTable() : base(__k_WorkflowTrackingTableId) { }
+        public WorkflowTrackingTable(int cursorId) : base(cursorId) { }
+        public WorkflowTrackingTable(ICursor cursor) : base(cursor) { }
+        public override Common makeRecord() => new WorkflowTrackingTable();
+        public override int __tablehandle() => __k_WorkflowTrackingTableId;
+
+        public long WorkflowTrackingStatusTable { get => (long)Field(__k_WorkflowTrackingStatusTable_ID); set => FieldSet(value, __k_WorkflowTrackingStatusTable_ID); }
     }
 }

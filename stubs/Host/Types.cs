@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
     // An X++ date: day precision; the null date is 1900-01-01; prints as yyyy-MM-dd.
     public struct Date : IComparable<Date>, IComparable
     {
-        private readonly DateTime day;
+        private DateTime day;
         private static readonly DateTime NullDay = new DateTime(1900, 1, 1);
 
         public Date(DateTime d) { day = d.Date; }
@@ -19,6 +19,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
         public static Date Null => new Date(NullDay);
         private DateTime Day => day == default ? NullDay : day;
         public DateTime ToDateTime() => Day;
+        public DateTime DateValue { get => Day; set => day = value.Date; }
         public bool IsNull => Day == NullDay;
 
         public static Date Parse(string s) => string.IsNullOrEmpty(s) ? Null : new Date(DateTime.Parse(s, CultureInfo.InvariantCulture));
