@@ -163,6 +163,7 @@ namespace Backend.Host
             if (o is string || t.IsPrimitive || o is decimal) return new JValue(o);
             if (t.IsEnum) return new JValue(o.ToString());
             if (o is DateTime dt) return new JValue(dt.ToString("s"));
+            if (o is Guid g) return new JValue(g.ToString());
             if (o is byte[] bytes) return new JValue(System.Convert.ToBase64String(bytes));
             if (o is Stream s)
             {

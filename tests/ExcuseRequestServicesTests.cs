@@ -15,7 +15,7 @@ namespace Backend.Tests
  'DirPerson': [{'RecId': 1, 'DataAreaId': 'usmf', 'Name': 'Worker One'}],
  'DRABETROExcuseRequest': [
   {'DataAreaId': 'usmf', 'ExcuseReqId': 'B', 'Worker': 5637144576, 'ExcuseNature': 1, 'CreatedDateTime': '2024-03-10T09:00:00'},
-  {'DataAreaId': 'usmf', 'ExcuseReqId': 'A', 'Worker': 5637144576, 'ExcuseNature': 1, 'CreatedDateTime': '2024-02-01T08:00:00'},
+  {'DataAreaId': 'usmf', 'ExcuseReqId': 'A', 'Worker': 5637144576, 'ExcuseNature': 1, 'CreatedDateTime': '2024-02-01T08:00:00', 'TrainingFromDate': '2024-02-05', 'TrainingToDate': '2024-02-07'},
   {'DataAreaId': 'usmf', 'ExcuseReqId': 'other nature', 'Worker': 5637144576, 'ExcuseNature': 0},
   {'DataAreaId': 'usmf', 'ExcuseReqId': 'other worker', 'Worker': 5637144577, 'ExcuseNature': 1},
   {'DataAreaId': 'dat', 'ExcuseReqId': 'other company', 'Worker': 5637144576, 'ExcuseNature': 1}],
@@ -32,13 +32,18 @@ namespace Backend.Tests
 
         static JToken Run(string method, string json)
         {
+            return JToken.Parse(Start(new StringWriter(), "--company", "dat", "DRABETROExcuseRequestServices", method, json));
+        }
+
+        static string Start(StringWriter error, params string[] args)
+        {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, Data);
             var output = new StringWriter();
-            int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", "dat", "DRABETROExcuseRequestServices", method, json }, output);
+            int exit = Backend.Host.Program.Run(new[] { "--data", path }.Concat(args).ToArray(), output, error);
             File.Delete(path);
             Assert.Equal(0, exit);
-            return JToken.Parse(output.ToString());
+            return output.ToString();
         }
 
         [Fact]
@@ -73,6 +78,17 @@ namespace Backend.Tests
             JToken result = Run("getExcuseCourseTypeId", "{'_dataAreaid':'usmf'}");
             Assert.Equal("Internal", (string)result["CourseTypeList"].Single()["Description"]);
             Assert.Equal("en-us", Language);
+        }
+
+        [Fact]
+        public void AnOvertimePeriodThatATrainingExcuseCoversCannotBeDeleted()
+        {
+            string[] period(string from, string to) => new[] { "--company", "usmf", "MPCalculatedOvertimeForPeriod",
+                "set_Worker", "{\"value\":" + W1 + "}", "set_FromDate", "{\"value\":\"" + from + "\"}", "set_ToDate", "{\"value\":\"" + to + "\"}", "validateDelete" };
+            var error = new StringWriter();
+            Assert.Equal("true", Start(error, period("2024-02-08", "2024-02-20")).Trim());
+            Assert.Equal("false", Start(error, period("2024-02-06", "2024-02-20")).Trim());
+            Assert.Contains("@DRABETRO4555", error.ToString());
         }
     }
 }

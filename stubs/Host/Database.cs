@@ -32,9 +32,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return rows;
         }
 
-        // The rows of a table that the current company sees (every table is a company table).
+        // Tables whose records the platform keeps once for all companies; every other table is a
+        // company table.
+        private static readonly HashSet<string> sharedTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "HcmWorker", "DirPerson", "DirPersonUser" };
+
+        private static bool Shared(int tableId) => sharedTables.Contains(Ids.TableName(tableId));
+
+        // The rows of a table that the current company sees.
         internal static IEnumerable<Dictionary<int, object>> Rows(int tableId)
         {
+            if (Shared(tableId)) return Table(tableId).ToList();
             string company = StandIn.Company ?? "";
             return Table(tableId).Where(r => string.Equals(r.TryGetValue(DataAreaIdField, out object c) ? c as string : "", company, StringComparison.OrdinalIgnoreCase)).ToList();
         }
@@ -42,7 +49,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal static void Insert(Common record)
         {
             record.RecId = nextRecId++;
-            record.DataAreaId = StandIn.Company;
+            record.DataAreaId = Shared(record.__tablehandle()) ? "" : StandIn.Company;
             record.CreatedDateTime = record.ModifiedDateTime = new utcdatetime(DateTime.UtcNow);
             record.CreatedBy = record.ModifiedBy = StandIn.UserId;
             record.RecVersion = 1;
@@ -95,7 +102,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                         Type type = proto.FieldType(fieldId);
                         row[fieldId] = FromJson(f.Value, type);
                     }
-                    if (!row.ContainsKey(DataAreaIdField) || (row[DataAreaIdField] as string) == "") row[DataAreaIdField] = "dat";
+                    if (!Shared(tableId) && (!row.ContainsKey(DataAreaIdField) || (row[DataAreaIdField] as string) == "")) row[DataAreaIdField] = "dat";
                     if (!row.ContainsKey(RecIdField) || (long)row[RecIdField] == 0) row[RecIdField] = nextRecId++;
                     nextRecId = Math.Max(nextRecId, (long)row[RecIdField] + 1);
                     Table(tableId).Add(row);
