@@ -73,7 +73,12 @@ namespace Backend.Host
                         return 2;
                     }
                     if (!m.IsStatic && target == null) target = Create(type);
-                    result = m.Invoke(m.IsStatic ? null : target, Arguments(m, json));
+                    // What the called code writes to the console goes with the infolog, so that
+                    // standard output holds the result alone.
+                    TextWriter console = Console.Out;
+                    Console.SetOut(error);
+                    try { result = m.Invoke(m.IsStatic ? null : target, Arguments(m, json)); }
+                    finally { Console.SetOut(console); }
                 }
                 output.WriteLine(ToJson(result, 0).ToString(Formatting.Indented));
             }
