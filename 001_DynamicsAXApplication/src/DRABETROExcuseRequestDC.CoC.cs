@@ -179,485 +179,111 @@ namespace Dynamics.AX.Application
 
         public partial class DRABETROExcuseRequestDCCoCHelper
         {
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmToTime; parmToTimeImpl is the final call.
+            // The dispatch of mcf (DRABETROExcuseRequestDC.10.cs), shared by the helpers below that no
+            // piece held: the next handler in the member's list whose type is the instance's type or a
+            // base of it runs, with the index on top of the member's call stack moved past it;
+            // when none is left the member's own body runs (the only call that receives e).
+            private static T Next<T, TD>(DRABETROExcuseRequestDC instance, string member, List<TD> list, List<Type> types, Func<TD, T> call, Func<T> body)
+            {
+                Stack<int> s;
+                if ((s = instance.gfj(member)) != null && list != null && s.Count > 0)
+                {
+                    int i;
+                    if ((i = s.Peek()) < list.Count)
+                    {
+                        while (i < types.Count && !(instance.GetType().Equals(types[i]) || instance.GetType().IsSubclassOf(types[i]))) i++;
+                        if (i < list.Count)
+                        {
+                            s.Pop();
+                            s.Push(i + 1);
+                            return call(list[i]);
+                        }
+                        s.Pop();
+                        s.Push(i);
+                    }
+                }
+                return body();
+            }
+
             [DebuggerHidden]
             public static int parmToTimeChain(DRABETROExcuseRequestDC instance, int arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmToTime")) != null && parmToTimeList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmToTimeList.Count)
-                    {
-                        while (i < parmToTimeTypeList.Count && !(instance.GetType().Equals(parmToTimeTypeList[i]) || instance.GetType().IsSubclassOf(parmToTimeTypeList[i]))) i++;
-                        if (i < parmToTimeList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmToTimeList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.parmToTimeImpl(arg0, e);
-            }
+                => Next(instance, "parmToTime", parmToTimeList, parmToTimeTypeList, d => d(instance, arg0), () => instance.parmToTimeImpl(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmTrainingDeadline; parmTrainingDeadlineImpl is the final call.
             [DebuggerHidden]
             public static Date parmTrainingDeadlineChain(DRABETROExcuseRequestDC instance, Date arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmTrainingDeadline")) != null && parmTrainingDeadlineList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmTrainingDeadlineList.Count)
-                    {
-                        while (i < parmTrainingDeadlineTypeList.Count && !(instance.GetType().Equals(parmTrainingDeadlineTypeList[i]) || instance.GetType().IsSubclassOf(parmTrainingDeadlineTypeList[i]))) i++;
-                        if (i < parmTrainingDeadlineList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmTrainingDeadlineList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.parmTrainingDeadlineImpl(arg0, e);
-            }
+                => Next(instance, "parmTrainingDeadline", parmTrainingDeadlineList, parmTrainingDeadlineTypeList, d => d(instance, arg0), () => instance.parmTrainingDeadlineImpl(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmTrainingFee; parmTrainingFeeImpl is the final call.
             [DebuggerHidden]
             public static decimal parmTrainingFeeChain(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmTrainingFee")) != null && parmTrainingFeeList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmTrainingFeeList.Count)
-                    {
-                        while (i < parmTrainingFeeTypeList.Count && !(instance.GetType().Equals(parmTrainingFeeTypeList[i]) || instance.GetType().IsSubclassOf(parmTrainingFeeTypeList[i]))) i++;
-                        if (i < parmTrainingFeeList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmTrainingFeeList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.parmTrainingFeeImpl(arg0, e);
-            }
+                => Next(instance, "parmTrainingFee", parmTrainingFeeList, parmTrainingFeeTypeList, d => d(instance, arg0), () => instance.parmTrainingFeeImpl(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmTrainingFromDate; parmTrainingFromDateImpl is the final call.
             [DebuggerHidden]
             public static Date parmTrainingFromDateChain(DRABETROExcuseRequestDC instance, Date arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmTrainingFromDate")) != null && parmTrainingFromDateList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmTrainingFromDateList.Count)
-                    {
-                        while (i < parmTrainingFromDateTypeList.Count && !(instance.GetType().Equals(parmTrainingFromDateTypeList[i]) || instance.GetType().IsSubclassOf(parmTrainingFromDateTypeList[i]))) i++;
-                        if (i < parmTrainingFromDateList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmTrainingFromDateList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.parmTrainingFromDateImpl(arg0, e);
-            }
+                => Next(instance, "parmTrainingFromDate", parmTrainingFromDateList, parmTrainingFromDateTypeList, d => d(instance, arg0), () => instance.parmTrainingFromDateImpl(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmTrainingToDate; emp_parmTrainingToDate is the final call.
             [DebuggerHidden]
             public static Date parmTrainingToDateChain(DRABETROExcuseRequestDC instance, Date arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmTrainingToDate")) != null && parmTrainingToDateList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmTrainingToDateList.Count)
-                    {
-                        while (i < parmTrainingToDateTypeList.Count && !(instance.GetType().Equals(parmTrainingToDateTypeList[i]) || instance.GetType().IsSubclassOf(parmTrainingToDateTypeList[i]))) i++;
-                        if (i < parmTrainingToDateList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmTrainingToDateList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.emp_parmTrainingToDate(arg0, e);
-            }
+                => Next(instance, "parmTrainingToDate", parmTrainingToDateList, parmTrainingToDateTypeList, d => d(instance, arg0), () => instance.emp_parmTrainingToDate(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmWorker; emp_parmWorker is the final call.
             [DebuggerHidden]
             public static long invokeParmWorker(DRABETROExcuseRequestDC instance, long arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmWorker")) != null && parmWorkerList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmWorkerList.Count)
-                    {
-                        while (i < parmWorkerTypeList.Count && !(instance.GetType().Equals(parmWorkerTypeList[i]) || instance.GetType().IsSubclassOf(parmWorkerTypeList[i]))) i++;
-                        if (i < parmWorkerList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmWorkerList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.emp_parmWorker(arg0, e);
-            }
+                => Next(instance, "parmWorker", parmWorkerList, parmWorkerTypeList, d => d(instance, arg0), () => instance.emp_parmWorker(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmWorkerNameAr; emp_parmWorkerNameAr is the final call.
             [DebuggerHidden]
             public static string invokeParmWorkerNameAr(DRABETROExcuseRequestDC instance, string arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmWorkerNameAr")) != null && parmWorkerNameArList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmWorkerNameArList.Count)
-                    {
-                        while (i < parmWorkerNameArTypeList.Count && !(instance.GetType().Equals(parmWorkerNameArTypeList[i]) || instance.GetType().IsSubclassOf(parmWorkerNameArTypeList[i]))) i++;
-                        if (i < parmWorkerNameArList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmWorkerNameArList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.emp_parmWorkerNameAr(arg0, e);
-            }
+                => Next(instance, "parmWorkerNameAr", parmWorkerNameArList, parmWorkerNameArTypeList, d => d(instance, arg0), () => instance.emp_parmWorkerNameAr(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmWorkerNameEn; emp_parmWorkerNameEn is the final call.
             [DebuggerHidden]
             public static string invokeParmWorkerNameEn(DRABETROExcuseRequestDC instance, string arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmWorkerNameEn")) != null && parmWorkerNameEnList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmWorkerNameEnList.Count)
-                    {
-                        while (i < parmWorkerNameEnTypeList.Count && !(instance.GetType().Equals(parmWorkerNameEnTypeList[i]) || instance.GetType().IsSubclassOf(parmWorkerNameEnTypeList[i]))) i++;
-                        if (i < parmWorkerNameEnList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmWorkerNameEnList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.emp_parmWorkerNameEn(arg0, e);
-            }
+                => Next(instance, "parmWorkerNameEn", parmWorkerNameEnList, parmWorkerNameEnTypeList, d => d(instance, arg0), () => instance.emp_parmWorkerNameEn(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmleaveTypeId; emp_parmleaveTypeId is the final call.
             [DebuggerHidden]
             public static string invokeParmleaveTypeId(DRABETROExcuseRequestDC instance, string arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmleaveTypeId")) != null && parmleaveTypeIdList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmleaveTypeIdList.Count)
-                    {
-                        while (i < parmleaveTypeIdTypeList.Count && !(instance.GetType().Equals(parmleaveTypeIdTypeList[i]) || instance.GetType().IsSubclassOf(parmleaveTypeIdTypeList[i]))) i++;
-                        if (i < parmleaveTypeIdList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmleaveTypeIdList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.emp_parmleaveTypeId(arg0, e);
-            }
+                => Next(instance, "parmleaveTypeId", parmleaveTypeIdList, parmleaveTypeIdTypeList, d => d(instance, arg0), () => instance.emp_parmleaveTypeId(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmisCompensatory; emp_parmisCompensatory is the final call.
             [DebuggerHidden]
             public static NoYes invokeParmisCompensatory(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmisCompensatory")) != null && parmisCompensatoryList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmisCompensatoryList.Count)
-                    {
-                        while (i < parmisCompensatoryTypeList.Count && !(instance.GetType().Equals(parmisCompensatoryTypeList[i]) || instance.GetType().IsSubclassOf(parmisCompensatoryTypeList[i]))) i++;
-                        if (i < parmisCompensatoryList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmisCompensatoryList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.emp_parmisCompensatory(arg0, e);
-            }
+                => Next(instance, "parmisCompensatory", parmisCompensatoryList, parmisCompensatoryTypeList, d => d(instance, arg0), () => instance.emp_parmisCompensatory(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmCompensatoryLeaveType; emp_parmCompensatoryLeaveType is the final call.
             [DebuggerHidden]
             public static string invokeParmCompensatoryLeaveType(DRABETROExcuseRequestDC instance, string arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmCompensatoryLeaveType")) != null && parmCompensatoryLeaveTypeList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmCompensatoryLeaveTypeList.Count)
-                    {
-                        while (i < parmCompensatoryLeaveTypeTypeList.Count && !(instance.GetType().Equals(parmCompensatoryLeaveTypeTypeList[i]) || instance.GetType().IsSubclassOf(parmCompensatoryLeaveTypeTypeList[i]))) i++;
-                        if (i < parmCompensatoryLeaveTypeList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmCompensatoryLeaveTypeList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.emp_parmCompensatoryLeaveType(arg0, e);
-            }
+                => Next(instance, "parmCompensatoryLeaveType", parmCompensatoryLeaveTypeList, parmCompensatoryLeaveTypeTypeList, d => d(instance, arg0), () => instance.emp_parmCompensatoryLeaveType(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmLeaveBalance; emp_parmLeaveBalance is the final call.
             [DebuggerHidden]
             public static decimal invokeParmLeaveBalance(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmLeaveBalance")) != null && parmLeaveBalanceList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmLeaveBalanceList.Count)
-                    {
-                        while (i < parmLeaveBalanceTypeList.Count && !(instance.GetType().Equals(parmLeaveBalanceTypeList[i]) || instance.GetType().IsSubclassOf(parmLeaveBalanceTypeList[i]))) i++;
-                        if (i < parmLeaveBalanceList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmLeaveBalanceList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.emp_parmLeaveBalance(arg0, e);
-            }
+                => Next(instance, "parmLeaveBalance", parmLeaveBalanceList, parmLeaveBalanceTypeList, d => d(instance, arg0), () => instance.emp_parmLeaveBalance(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmNewLeaveBalance; geq is the final call.
             [DebuggerHidden]
             public static decimal mdm(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmNewLeaveBalance")) != null && parmNewLeaveBalanceList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmNewLeaveBalanceList.Count)
-                    {
-                        while (i < parmNewLeaveBalanceTypeList.Count && !(instance.GetType().Equals(parmNewLeaveBalanceTypeList[i]) || instance.GetType().IsSubclassOf(parmNewLeaveBalanceTypeList[i]))) i++;
-                        if (i < parmNewLeaveBalanceList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmNewLeaveBalanceList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.geq(arg0, e);
-            }
+                => Next(instance, "parmNewLeaveBalance", parmNewLeaveBalanceList, parmNewLeaveBalanceTypeList, d => d(instance, arg0), () => instance.geq(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmcalcHrs; ger is the final call.
             [DebuggerHidden]
             public static decimal mdn(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmcalcHrs")) != null && parmcalcHrsList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmcalcHrsList.Count)
-                    {
-                        while (i < parmcalcHrsTypeList.Count && !(instance.GetType().Equals(parmcalcHrsTypeList[i]) || instance.GetType().IsSubclassOf(parmcalcHrsTypeList[i]))) i++;
-                        if (i < parmcalcHrsList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmcalcHrsList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.ger(arg0, e);
-            }
+                => Next(instance, "parmcalcHrs", parmcalcHrsList, parmcalcHrsTypeList, d => d(instance, arg0), () => instance.ger(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmcalcNoOfUnits; ges is the final call.
             [DebuggerHidden]
             public static decimal mdo(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmcalcNoOfUnits")) != null && parmcalcNoOfUnitsList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmcalcNoOfUnitsList.Count)
-                    {
-                        while (i < parmcalcNoOfUnitsTypeList.Count && !(instance.GetType().Equals(parmcalcNoOfUnitsTypeList[i]) || instance.GetType().IsSubclassOf(parmcalcNoOfUnitsTypeList[i]))) i++;
-                        if (i < parmcalcNoOfUnitsList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmcalcNoOfUnitsList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.ges(arg0, e);
-            }
+                => Next(instance, "parmcalcNoOfUnits", parmcalcNoOfUnitsList, parmcalcNoOfUnitsTypeList, d => d(instance, arg0), () => instance.ges(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmWorkerPhoto; geu is the final call.
             [DebuggerHidden]
             public static string mdp(DRABETROExcuseRequestDC instance, string arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmWorkerPhoto")) != null && parmWorkerPhotoList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmWorkerPhotoList.Count)
-                    {
-                        while (i < parmWorkerPhotoTypeList.Count && !(instance.GetType().Equals(parmWorkerPhotoTypeList[i]) || instance.GetType().IsSubclassOf(parmWorkerPhotoTypeList[i]))) i++;
-                        if (i < parmWorkerPhotoList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmWorkerPhotoList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.geu(arg0, e);
-            }
+                => Next(instance, "parmWorkerPhoto", parmWorkerPhotoList, parmWorkerPhotoTypeList, d => d(instance, arg0), () => instance.geu(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmWorkflowState; gev is the final call.
             [DebuggerHidden]
             public static DRABETROWorkflowState mdq(DRABETROExcuseRequestDC instance, DRABETROWorkflowState arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmWorkflowState")) != null && parmWorkflowStateList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmWorkflowStateList.Count)
-                    {
-                        while (i < parmWorkflowStateTypeList.Count && !(instance.GetType().Equals(parmWorkflowStateTypeList[i]) || instance.GetType().IsSubclassOf(parmWorkflowStateTypeList[i]))) i++;
-                        if (i < parmWorkflowStateList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmWorkflowStateList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.gev(arg0, e);
-            }
+                => Next(instance, "parmWorkflowState", parmWorkflowStateList, parmWorkflowStateTypeList, d => d(instance, arg0), () => instance.gev(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmWorkItemInstanceId; gew is the final call.
             [DebuggerHidden]
             public static Guid mdr(DRABETROExcuseRequestDC instance, Guid arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmWorkItemInstanceId")) != null && parmWorkItemInstanceIdList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmWorkItemInstanceIdList.Count)
-                    {
-                        while (i < parmWorkItemInstanceIdTypeList.Count && !(instance.GetType().Equals(parmWorkItemInstanceIdTypeList[i]) || instance.GetType().IsSubclassOf(parmWorkItemInstanceIdTypeList[i]))) i++;
-                        if (i < parmWorkItemInstanceIdList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmWorkItemInstanceIdList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.gew(arg0, e);
-            }
+                => Next(instance, "parmWorkItemInstanceId", parmWorkItemInstanceIdList, parmWorkItemInstanceIdTypeList, d => d(instance, arg0), () => instance.gew(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmAssignedTo; gex is the final call.
             [DebuggerHidden]
             public static string mds(DRABETROExcuseRequestDC instance, string arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmAssignedTo")) != null && parmAssignedToList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmAssignedToList.Count)
-                    {
-                        while (i < parmAssignedToTypeList.Count && !(instance.GetType().Equals(parmAssignedToTypeList[i]) || instance.GetType().IsSubclassOf(parmAssignedToTypeList[i]))) i++;
-                        if (i < parmAssignedToList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmAssignedToList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.gex(arg0, e);
-            }
+                => Next(instance, "parmAssignedTo", parmAssignedToList, parmAssignedToTypeList, d => d(instance, arg0), () => instance.gex(arg0, e));
 
-            // Same dispatch as mcf (DRABETROExcuseRequestDC.10.cs), for parmHasAttachment; gey is the final call.
             [DebuggerHidden]
             public static NoYes mdt(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj("parmHasAttachment")) != null && parmHasAttachmentList != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < parmHasAttachmentList.Count)
-                    {
-                        while (i < parmHasAttachmentTypeList.Count && !(instance.GetType().Equals(parmHasAttachmentTypeList[i]) || instance.GetType().IsSubclassOf(parmHasAttachmentTypeList[i]))) i++;
-                        if (i < parmHasAttachmentList.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return parmHasAttachmentList[i](instance, arg0);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return instance.gey(arg0, e);
-            }
+                => Next(instance, "parmHasAttachment", parmHasAttachmentList, parmHasAttachmentTypeList, d => d(instance, arg0), () => instance.gey(arg0, e));
 
         }
 

@@ -37,9 +37,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             lock (gate) return tableNames.TryGetValue(id, out string n) ? n : "";
         }
 
+        private static int SystemFieldIndex(string name) => Array.FindIndex(SystemFields, s => string.Equals(s, name, StringComparison.OrdinalIgnoreCase));
+
         internal static int Field(int tableId, string name)
         {
-            int sys = Array.FindIndex(SystemFields, s => string.Equals(s, name, StringComparison.OrdinalIgnoreCase));
+            int sys = SystemFieldIndex(name);
             if (sys >= 0) return FirstSystemFieldId + sys;
             lock (gate)
             {
@@ -60,7 +62,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal static bool HasField(int tableId, string name)
         {
-            if (Array.FindIndex(SystemFields, s => string.Equals(s, name, StringComparison.OrdinalIgnoreCase)) >= 0) return true;
+            if (SystemFieldIndex(name) >= 0) return true;
             lock (gate) return fields.TryGetValue(tableId, out var map) && map.ContainsKey(name);
         }
 
