@@ -1,8 +1,9 @@
 // The start: does the platform's part at start-up (loads the data file, sets company and user,
 // registers the project's event handlers), then creates one class of the build, calls its methods
 // in order with their arguments by parameter name, prints the last result as JSON and saves the
-// data file back.
-//   host [--data FILE] [--company C] [--user U] CLASS METHOD [JSON] [METHOD [JSON]]...
+// data file back; or opens a form, carries out a user's actions on it and prints its state.
+//   host [--data FILE] [--company C] [--user U] [--out DIR] [--file PATH] [--dialog JSON] CLASS METHOD [JSON] [METHOD [JSON]]...
+//   host [--data FILE] [--company C] [--user U] form FORMNAME [JSON]
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -26,18 +28,22 @@ namespace Backend.Host
         public static int Run(string[] args, TextWriter output, TextWriter error = null)
         {
             error = error ?? Console.Error;
-            string data = null, company = "dat", user = "Admin";
+            string data = null, company = "dat", user = "Admin", outDir = null, inputFile = null, dialog = null;
             var rest = new List<string>();
             for (int i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--data" && i + 1 < args.Length) data = args[++i];
                 else if (args[i] == "--company" && i + 1 < args.Length) company = args[++i];
                 else if (args[i] == "--user" && i + 1 < args.Length) user = args[++i];
+                else if (args[i] == "--out" && i + 1 < args.Length) outDir = args[++i];
+                else if (args[i] == "--file" && i + 1 < args.Length) inputFile = args[++i];
+                else if (args[i] == "--dialog" && i + 1 < args.Length) dialog = args[++i];
                 else rest.Add(args[i]);
             }
             if (rest.Count < 2)
             {
-                error.WriteLine("usage: host [--data FILE] [--company C] [--user U] CLASS METHOD [JSON] [METHOD [JSON]]...");
+                error.WriteLine("usage: host [--data FILE] [--company C] [--user U] [--out DIR] [--file PATH] [--dialog JSON] CLASS METHOD [JSON] [METHOD [JSON]]...");
+                error.WriteLine("       host [--data FILE] [--company C] [--user U] form FORMNAME [JSON]");
                 return 2;
             }
 
@@ -46,9 +52,32 @@ namespace Backend.Host
             StandIn.Company = company;
             StandIn.UserId = user;
             StandIn.RegisterHandlers(app);
+            StandIn.OutputFolder = outDir ?? StandIn.OutputFolder;
+            StandIn.InputFile = inputFile;
+            if (dialog != null)
+                foreach (JProperty p in JObject.Parse(dialog).Properties()) StandIn.DialogValues[p.Name] = (p.Value as JValue)?.Value;
 
             try
             {
+                if (rest[0] == "form")
+                {
+                    if (!StandIn.FormExists(rest[1]))
+                    {
+                        error.WriteLine("no form " + rest[1]);
+                        return 2;
+                    }
+                    try { output.WriteLine(OpenForm(rest[1], rest.Count > 2 ? JObject.Parse(rest[2]) : new JObject()).ToString(Formatting.Indented)); }
+                    catch (Exception e)
+                    {
+                        Exception inner = e is TargetInvocationException t ? t.InnerException ?? e : e;
+                        error.WriteLine(inner.GetType().Name + ": " + inner.Message);
+                        foreach (string line in StandIn.Infolog) error.WriteLine(line);
+                        return 1;
+                    }
+                    foreach (string line in StandIn.Infolog) error.WriteLine(line);
+                    if (data != null) StandIn.Save(data);
+                    return 0;
+                }
                 Type type = FindType(app, rest[0]);
                 if (type == null)
                 {
@@ -82,7 +111,7 @@ namespace Backend.Host
                 }
                 output.WriteLine(ToJson(result, 0).ToString(Formatting.Indented));
             }
-            catch (TargetInvocationException e)
+            catch (Exception e) when (e is TargetInvocationException || e is InvalidOperationException)
             {
                 Exception inner = e.InnerException ?? e;
                 error.WriteLine(inner.GetType().Name + ": " + inner.Message);
@@ -92,6 +121,74 @@ namespace Backend.Host
             foreach (string line in StandIn.Infolog) error.WriteLine(line);
             if (data != null) StandIn.Save(data);
             return 0;
+        }
+
+        // form FORMNAME {"args":{...},"actions":[...]}: opens the form (init, run) with the args,
+        // carries out the actions in order and prints the form's state, with every form opened
+        // from it.
+        static JObject OpenForm(string name, JObject json)
+        {
+            xFormRun form = StandIn.OpenForm(name, FormArgs(json["args"] as JObject));
+            foreach (JObject action in (json["actions"] as JArray ?? new JArray()).OfType<JObject>())
+            {
+                JProperty verb = action.Properties().First(p => p.Name != "value" && p.Name != "rows" && p.Name != "RecId");
+                object value = action["value"] is JValue v ? v.Value : null;
+                var rows = (action["rows"] as JArray)?.Select(r => (int)r).ToList();
+                if (action["rows"] is JValue one) rows = new List<int> { (int)one };
+                StandIn.FormAction(form, verb.Name, verb.Value.Type == JTokenType.String ? (string)verb.Value : "", value, rows, (long?)action["RecId"] ?? 0);
+            }
+            var result = (JObject)ToJson(StandIn.FormState(form), 0);
+            var opened = new JArray(StandIn.OpenedForms.Where(f => f != form && f != ((xArgs)form.args())?.caller()).Select(f => ToJson(StandIn.FormState(f), 0)));
+            if (opened.Count > 0) result["opened"] = opened;
+            return result;
+        }
+
+        // The Args a form or a main(Args) reads: {"record":{"table":T,"RecId":N}, "caller":{"form":F}
+        // or {"class":C}, "menuItemName", "parm", "parmEnum", "parmEnumType", "parmObject":{"class":C,
+        // "parmX":value,...}, "openMode"}.
+        static Args FormArgs(JObject json)
+        {
+            var args = new Args();
+            if (json == null) return args;
+            if (json["record"] is JObject rec)
+            {
+                Common record = StandIn.FindRecord((string)rec["table"], (long)rec["RecId"]);
+                if (record == null) throw new InvalidOperationException("No " + rec["table"] + " record " + rec["RecId"] + " in company " + StandIn.Company + ".");
+                args.record(record);
+            }
+            if (json["caller"] is JObject caller)
+            {
+                if (caller["form"] != null) args.caller(StandIn.OpenForm((string)caller["form"], FormArgs(caller["args"] as JObject)));
+                else args.caller(Contract(caller, FindType(Assembly.Load("Backend"), (string)caller["class"])));
+            }
+            if (json["menuItemName"] != null) args.menuItemName((string)json["menuItemName"]);
+            if (json["parm"] != null) args.parm((string)json["parm"]);
+            if (json["parmEnum"] != null) args.parmEnum((int)json["parmEnum"]);
+            if (json["parmEnumType"] != null) args.parmEnumType((int)json["parmEnumType"]);
+            if (json["parmObject"] is JObject obj) args.parmObject(Contract(obj, FindType(Assembly.Load("Backend"), (string)obj["class"])));
+            if (json["openMode"] != null) args.openMode((OpenMode)Convert(json["openMode"], typeof(OpenMode)));
+            return args;
+        }
+
+        // An object of the class, each other property of the JSON a parm method (or data member) to
+        // call with that value.
+        static object Contract(JObject json, Type type)
+        {
+            if (type == null) throw new InvalidOperationException("no class " + json["class"]);
+            object target = Create(type);
+            foreach (JProperty p in json.Properties().Where(p => p.Name != "class"))
+            {
+                MethodInfo m = type.GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                    .Where(x => x.GetParameters().Length > 0 && (x.Name == p.Name || x.GetCustomAttributes(true).OfType<Attribute>()
+                        .Any(a => a.GetType().Name == "DataMemberAttribute" && a.GetType().GetProperty("Name")?.GetValue(a) as string == p.Name)))
+                    .OrderBy(x => x.GetParameters().Length).FirstOrDefault();
+                if (m == null) throw new InvalidOperationException("no method " + type.Name + "." + p.Name);
+                // the value given: a trailing flag (left-out argument) is false
+                ParameterInfo[] ps = m.GetParameters();
+                m.Invoke(target, ps.Select((x, i) => i == 0 ? Convert(p.Value, x.ParameterType)
+                    : x.ParameterType == typeof(bool) ? false : x.HasDefaultValue ? x.DefaultValue : null).ToArray());
+            }
+            return target;
         }
 
         static IEnumerable<Type> Types(Assembly app)
@@ -142,6 +239,7 @@ namespace Backend.Host
             {
                 if (IsFlag(m, p) && json[p.Name] == null) return (object)leftOut;
                 JToken v = json[p.Name];
+                if ((v == null || v.Type == JTokenType.Null) && typeof(xArgs).IsAssignableFrom(p.ParameterType)) return new Args();
                 if (v == null || v.Type == JTokenType.Null)
                     return p.HasDefaultValue && p.DefaultValue != DBNull.Value ? p.DefaultValue
                         : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null;
@@ -152,6 +250,8 @@ namespace Backend.Host
         static object Convert(JToken v, Type t)
         {
             if (t == typeof(Stream) || t == typeof(MemoryStream)) return new MemoryStream(Encoding.UTF8.GetBytes((string)v));
+            if (typeof(xArgs).IsAssignableFrom(t)) return FormArgs(v as JObject);
+            if (v is JObject contract && t.GetCustomAttributes(true).Any(a => a.GetType().Name == "DataContractAttribute")) return Contract(contract, t);
             if (t == typeof(byte[]) && v.Type == JTokenType.String) return Encoding.UTF8.GetBytes((string)v);
             if (t.IsEnum) return v.Type == JTokenType.String ? Enum.Parse(t, (string)v, true) : Enum.ToObject(t, (long)v);
             if (t.IsPrimitive || t == typeof(string) || t == typeof(decimal)) return v.ToObject(t);
@@ -192,6 +292,12 @@ namespace Backend.Host
                     dc[string.IsNullOrEmpty(name) ? p.Name : name] = ToJson(p.GetValue(o), depth + 1);
                 }
                 return dc;
+            }
+            if (o is IDictionary<string, object> map)
+            {
+                var m = new JObject();
+                foreach (var kv in map) m[kv.Key] = ToJson(kv.Value, depth + 1);
+                return m;
             }
             if (o is IEnumerable list) return new JArray(list.Cast<object>().Select(x => ToJson(x, depth + 1)));
             PropertyInfo[] props = t.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0).ToArray();

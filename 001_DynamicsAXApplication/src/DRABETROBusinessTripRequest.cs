@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         /// falls straight through to the standard overlap check.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkNoOverLap()
+        public virtual bool checkNoOverLap()
         {
             if (DRABETROBusinessTripRequestCoCHelper.checkNoOverLapList.Count <= 0)
             {

@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
 
 						// The delegate is taken at the same index that matched in the type list,
 						// so entry i of the type list is the type for delegate i.
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmtrainingExcuseRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmtrainingExcuseRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmtrainingExcuseRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAPR_PeriodicPaymentDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_PeriodicPaymentList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_PeriodicPaymentList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmInq_EOSBalancesDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmInq_EOSBalancesList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmInq_EOSBalancesList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmInq_LeaveBalancesDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmInq_LeaveBalancesList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmInq_LeaveBalancesList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAPR_ModifyDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_ModifyList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_ModifyList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmModifyRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmModifyRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmModifyRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmMngPromotionRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngPromotionRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngPromotionRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmMngIncentiveRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngIncentiveRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngIncentiveRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmEducationRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEducationRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEducationRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmMngTransferWorkerRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngTransferWorkerRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngTransferWorkerRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmMngDisciplinaryRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngDisciplinaryRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngDisciplinaryRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmTransportationRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTransportationRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTransportationRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmMedicalRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMedicalRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMedicalRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmGrievanceRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrievanceRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrievanceRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAbsenceRequestDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAbsenceRequestList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAbsenceRequestList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAPR_BusinessTripDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_BusinessTripList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_BusinessTripList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAPR_EndOfServiceDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_EndOfServiceList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_EndOfServiceList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -728,7 +728,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAPR_ExcuseDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_ExcuseList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_ExcuseList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -767,7 +767,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAPR_GeneralDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_GeneralList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_GeneralList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -806,7 +806,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAPR_LeaveDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_LeaveList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_LeaveList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;
@@ -845,7 +845,7 @@ namespace Dynamics.AX.Application
 							break;
 						}
 
-						Dynamics.AX.Application.DRABETROConfigurationDC.parmAPR_LoanDelegate invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_LoanList[num];
+						var invoke = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_LoanList[num];
 						DRABETROConfigurationDC thisInstance = instance;
 						DRABETROPermission _canEdit2 = _canEdit;
 						Stack<int> stack;

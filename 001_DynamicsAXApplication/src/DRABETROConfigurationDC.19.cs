@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
-    [System.Runtime.Serialization.DataContractAttribute(Name = @"Configuration")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute(@"Configuration")]
     public partial class DRABETROConfigurationDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {

@@ -1,7 +1,6 @@
 using System;
 namespace Dynamics.AX.Application
 {
-    [System.Runtime.Serialization.DataContractAttribute(Name = @"Configuration")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute(@"Configuration")]
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                         // index below the link count is called.
                         if (__i < parmMngRecruitmentRequestList.Count)
                         {
-                            ParmMngRecruitmentRequestDelegate baseFunc;
+                            DRABETROConfigurationDC.ti baseFunc;
                             baseFunc = parmMngRecruitmentRequestList[__i];
 
                             // These locals alias the arguments. __stackLevRef is the same Stack
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTicketEncashmentList.Count)
                         {
-                            ParmTicketEncashmentDelegate baseFunc;
+                            DRABETROConfigurationDC.tj baseFunc;
                             baseFunc = parmTicketEncashmentList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTicketRequestList.Count)
                         {
-                            ParmTicketRequestDelegate baseFunc;
+                            DRABETROConfigurationDC.tk baseFunc;
                             baseFunc = parmTicketRequestList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTrainingPlanRequestList.Count)
                         {
-                            ParmTrainingPlanRequestDelegate baseFunc;
+                            DRABETROConfigurationDC.tl baseFunc;
                             baseFunc = parmTrainingPlanRequestList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTrainingRequestList.Count)
                         {
-                            ParmTrainingRequestDelegate baseFunc;
+                            DRABETROConfigurationDC.tm baseFunc;
                             baseFunc = parmTrainingRequestList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTrainingReturnRequestList.Count)
                         {
-                            ParmTrainingReturnRequestDelegate baseFunc;
+                            DRABETROConfigurationDC.tn baseFunc;
                             baseFunc = parmTrainingReturnRequestList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmWorkitemAssingedToList.Count)
                         {
-                            ParmWorkitemAssingedToDelegate baseFunc;
+                            DRABETROConfigurationDC.to baseFunc;
                             baseFunc = parmWorkitemAssingedToList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmAnnouncementList.Count)
                         {
-                            ParmAnnouncementDelegate baseFunc;
+                            DRABETROConfigurationDC.tp baseFunc;
                             baseFunc = parmAnnouncementList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmCompanyDocumentList.Count)
                         {
-                            ParmCompanyDocumentDelegate baseFunc;
+                            DRABETROConfigurationDC.tq baseFunc;
                             baseFunc = parmCompanyDocumentList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmAttendanceSourceList.Count)
                         {
-                            ParmAttendanceSourceDelegate baseFunc;
+                            DRABETROConfigurationDC.tr baseFunc;
                             baseFunc = parmAttendanceSourceList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamPositionDetailsList.Count)
                         {
-                            ParmTeamPositionDetailsDelegate baseFunc;
+                            DRABETROConfigurationDC.ts baseFunc;
                             baseFunc = parmTeamPositionDetailsList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamList.Count)
                         {
-                            ParmTeamDelegate baseFunc;
+                            DRABETROConfigurationDC.tt baseFunc;
                             baseFunc = parmTeamList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamSkillList.Count)
                         {
-                            ParmTeamSkillDelegate baseFunc;
+                            DRABETROConfigurationDC.tu baseFunc;
                             baseFunc = parmTeamSkillList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamEducationList.Count)
                         {
-                            ParmTeamEducationDelegate baseFunc;
+                            DRABETROConfigurationDC.tv baseFunc;
                             baseFunc = parmTeamEducationList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamCourseList.Count)
                         {
-                            ParmTeamCourseDelegate baseFunc;
+                            DRABETROConfigurationDC.tw baseFunc;
                             baseFunc = parmTeamCourseList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -808,7 +808,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamLoanedItemsList.Count)
                         {
-                            ParmTeamLoanedItemsDelegate baseFunc;
+                            DRABETROConfigurationDC.tx baseFunc;
                             baseFunc = parmTeamLoanedItemsList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -856,7 +856,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamCertificatesList.Count)
                         {
-                            ParmTeamCertificatesDelegate baseFunc;
+                            DRABETROConfigurationDC.ty baseFunc;
                             baseFunc = parmTeamCertificatesList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -904,7 +904,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamEosbalanceList.Count)
                         {
-                            ParmTeamEosbalanceDelegate baseFunc;
+                            DRABETROConfigurationDC.tz baseFunc;
                             baseFunc = parmTeamEosbalanceList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -952,7 +952,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamAttendancelogList.Count)
                         {
-                            ParmTeamAttendancelogDelegate baseFunc;
+                            DRABETROConfigurationDC.ua baseFunc;
                             baseFunc = parmTeamAttendancelogList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -1000,7 +1000,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamEmployeebalanceList.Count)
                         {
-                            ParmTeamEmployeebalanceDelegate baseFunc;
+                            DRABETROConfigurationDC.ub baseFunc;
                             baseFunc = parmTeamEmployeebalanceList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -1048,7 +1048,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamPaysilpList.Count)
                         {
-                            ParmTeamPaysilpDelegate baseFunc;
+                            DRABETROConfigurationDC.uc baseFunc;
                             baseFunc = parmTeamPaysilpList[__i];
 
                             DRABETROConfigurationDC _instanceRef;

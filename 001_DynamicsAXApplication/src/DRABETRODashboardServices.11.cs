@@ -12,8 +12,7 @@ namespace Dynamics.AX.Application
     /// Dashboard queries for the HR and payroll workspace. Each query reads request tables directly
     /// and returns a plain number for display.
     /// </summary>
-    [CompilerType(CompilerElementType.Class)]
-    public class DRABETRODashboardServices : XppObjectBase
+    public partial class DRABETRODashboardServices : XppObjectBase
     {
         /// <summary>
         /// Returns how many of one worker's requests, across eight request tables, are in workflow

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 // Position 0 starts the walk at the first registered extension. Nested calls of
                 // the same method share this stack, and each call pushes its own position.
                 getDashboard_EosServicePeriodCallStack.Push(0);
-                return DRABETRODashboardServicesCoCHelper.lda(this, _workerRecid, _dataAreaId);
+                return DRABETRODashboardServicesCoCHelper.getDashboard_EosServicePeriodNext(this, _workerRecid, _dataAreaId);
             }
             finally
             {
@@ -241,23 +241,23 @@ namespace Dynamics.AX.Application
             /// Each extension list pairs by index with the TypeList after it, which records the
             /// class the extension was registered for.
             /// </summary>
-            public static System.Collections.Generic.List<DRABETRODashboardServices.fp> getDashboardList = new System.Collections.Generic.List<DRABETRODashboardServices.fp>(4);
+            public static System.Collections.Generic.List<DRABETRODashboardServices.getDashboardDelegate> getDashboardList = new System.Collections.Generic.List<DRABETRODashboardServices.getDashboardDelegate>(4);
 
             public static System.Collections.Generic.List<Type> getDashboardTypeList = new System.Collections.Generic.List<Type>(4);
 
-            public static System.Collections.Generic.List<DRABETRODashboardServices.fq> getWorkerPresentList = new System.Collections.Generic.List<DRABETRODashboardServices.fq>(4);
+            public static System.Collections.Generic.List<DRABETRODashboardServices.getWorkerPresentDelegate> getWorkerPresentList = new System.Collections.Generic.List<DRABETRODashboardServices.getWorkerPresentDelegate>(4);
 
             public static System.Collections.Generic.List<Type> getWorkerPresentTypeList = new System.Collections.Generic.List<Type>(4);
 
-            public static System.Collections.Generic.List<DRABETRODashboardServices.fr> getDashboard_HomeList = new System.Collections.Generic.List<DRABETRODashboardServices.fr>(4);
+            public static System.Collections.Generic.List<DRABETRODashboardServices.getDashboard_HomeDelegate> getDashboard_HomeList = new System.Collections.Generic.List<DRABETRODashboardServices.getDashboard_HomeDelegate>(4);
 
             public static System.Collections.Generic.List<Type> getDashboard_HomeTypeList = new System.Collections.Generic.List<Type>(4);
 
-            public static System.Collections.Generic.List<DRABETRODashboardServices.fs> getUICustomFieldsList = new System.Collections.Generic.List<DRABETRODashboardServices.fs>(4);
+            public static System.Collections.Generic.List<DRABETRODashboardServices.getUICustomFieldsDelegate> getUICustomFieldsList = new System.Collections.Generic.List<DRABETRODashboardServices.getUICustomFieldsDelegate>(4);
 
             public static System.Collections.Generic.List<Type> getUICustomFieldsTypeList = new System.Collections.Generic.List<Type>(4);
 
-            public static System.Collections.Generic.List<DRABETRODashboardServices.ft> getDashboard_EosServicePeriodList = new System.Collections.Generic.List<DRABETRODashboardServices.ft>(4);
+            public static System.Collections.Generic.List<DRABETRODashboardServices.getDashboard_EosServicePeriodDelegate> getDashboard_EosServicePeriodList = new System.Collections.Generic.List<DRABETRODashboardServices.getDashboard_EosServicePeriodDelegate>(4);
 
             public static System.Collections.Generic.List<Type> getDashboard_EosServicePeriodTypeList = new System.Collections.Generic.List<Type>(4);
 
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                             arrayPos++;
                         if (arrayPos < DRABETRODashboardServicesCoCHelper.getDashboardList.Count)
                         {
-                            DRABETRODashboardServices.fp getDashboardExtension = DRABETRODashboardServicesCoCHelper.getDashboardList[arrayPos];
+                            DRABETRODashboardServices.getDashboardDelegate getDashboardExtension = DRABETRODashboardServicesCoCHelper.getDashboardList[arrayPos];
                             DRABETRODashboardServices _instance = instance;
                             System.Int64 _workerRecid = arg0;
                             System.String _dataAreaId = arg1;
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                             arrayPos++;
                         if (arrayPos < DRABETRODashboardServicesCoCHelper.getWorkerPresentList.Count)
                         {
-                            DRABETRODashboardServices.fq getWorkerPresentExtension = DRABETRODashboardServicesCoCHelper.getWorkerPresentList[arrayPos];
+                            DRABETRODashboardServices.getWorkerPresentDelegate getWorkerPresentExtension = DRABETRODashboardServicesCoCHelper.getWorkerPresentList[arrayPos];
                             DRABETRODashboardServices _instance = instance;
                             System.Int64 _workerRecid = arg0;
                             System.Collections.Generic.Stack<int> getWorkerPresentCallStackExtension = getWorkerPresentCallStackCreated;

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                     // chain are counted. cly runs only after the outermost call pops and the stack
                     // becomes empty.
                     callStack.Push(0);
-                    return (Dynamics.AX.Application.DRABETRODashboardDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.lcw((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
+                    return (Dynamics.AX.Application.DRABETRODashboardDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
@@ -125,8 +125,8 @@ namespace Dynamics.AX.Application
                     // Task counts are fetched once and shared by the employee and home dashboards,
                     // so both show the same figures.
                     var addClr = Dynamics.AX.Application.DRABETROGlobal.getTaskCounts();
-                    dashboard.parmEmployeeDashboard((System.Collections.ArrayList)(this.getEmployeeDashboard((long)(_workerRecid), (object[])(addClr))));
-                    dashboard.parmManagerDashboard((System.Collections.ArrayList)(this.getManagerDashboard((long)(_workerRecid))));
+                    dashboard.parmEmployeeDashboard((this.getEmployeeDashboard((long)(_workerRecid), (object[])(addClr))));
+                    dashboard.parmManagerDashboard((this.getManagerDashboard((long)(_workerRecid))));
                     dashboard.parmHomeDashboard((Dynamics.AX.Application.DRABETRODashboard_HomeDC)(this.getDashboard_Home((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), "", "", (object[])(addClr), (string)(_LanguageId))));
                 } finally {
                     if (((System.IDisposable)(companyScope) != null)) {
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                 try {
                     callStack = this.clx((string)("getWorkerPresent"));
                     callStack.Push(0);
-                    return (bool)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.lcx((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid)));
+                    return (bool)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getWorkerPresent((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid)));
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.DRABETROInquiryServices drabeTroInquiryServices = new Dynamics.AX.Application.DRABETROInquiryServices();
                 // Only absences on today's date are checked. Absences on other dates do not affect
                 // the result.
-                absentProcessClr = (object[])(drabeTroInquiryServices.checkAbsentProcesses((long)(_workerRecid), (System.DateTime)(PredefinedFunctions.Today())));
+                absentProcessClr = (object[])(drabeTroInquiryServices.checkAbsentProcesses((long)(_workerRecid), PredefinedFunctions.Today()));
                 // Containers are 1-based, so index 1 is the first element of the returned
                 // container. That element is treated as the flag saying an absence was found.
                 checkProlongList = (bool)(CastHelper.ToBoolean((object)(PredefinedFunctions.qpeek((object)(absentProcessClr), (int)(1)))));
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                 try {
                     callStack = this.clx((string)("getDashboard_Home"));
                     callStack.Push(0);
-                    return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.lcy((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
+                    return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard_HomeNext((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                 }
             }
             else {
-                return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(this.clu((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
+                return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(this.getDashboard_Home_for_interception((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
             }
         }
     }

@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
         /// and only the aggregated field is meaningful afterwards. If no row matches, COUNT yields
         /// 0 in RecId. The other aggregates leave their field at its default value.
         /// </summary>
-        private static void findAttendanceLog(MPAttendanceLog _attendanceLog, int _fieldId, int _aggregate, long _workerRecid, DateTime _transDate)
+        private static void findAttendanceLog(MPAttendanceLog _attendanceLog, int _fieldId, int _aggregate, long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
         {
             // Common is a reference to the same buffer, so the result of the select lands in the
             // caller's variable.

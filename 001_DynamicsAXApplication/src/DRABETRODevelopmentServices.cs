@@ -452,8 +452,8 @@ namespace Dynamics.AX.Application
 
                     hRMCourseTable = HRMCourseTable.find(hRMCourseAttendeeCheckAttendee.hrmCourseId);
                     int courseDueCount = SysQuery.countLoops((QueryRun)ReflectionCallHelper.MakeNewQueryRunObj(@"DRABETROOpenCourseListPage", null));
-                    int attendedCourseCount = Global.int642int(hRMCourseAttendeeWaitingList.RecId);
-                    int waitingListCourseCount = Global.int642int(hRMCourseAttendeeRegister.RecId);
+                    int attendedCourseCount = Global.int642int(hRMCourseAttendeeRegister.RecId);
+                    int waitingListCourseCount = Global.int642int(hRMCourseAttendeeWaitingList.RecId);
                     drabeTroCourseDC = DRABETROCourseDC.newTableFromRecord(courseDueCount, attendedCourseCount, waitingListCourseCount, hRMCourseTable.description, hRMCourseTable.lastDateOfSignUp);
                 }
 

@@ -106,15 +106,14 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Fieldname2id(hcmWorkerBankAccount.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(attachmentRef,
                    DocuRef.__k_RefRecId_ID), 18), 13), hcmWorkerBankAccount);
 
-                // The worker join compares the worker's RecId with the bank account's own RecId,
-                // and _workerRecId is never used in this query, so the result does not depend on
-                // the parameter.
+                // The bank account belongs to the worker with RecId _workerRecId.
                 hcmWorker.Join(2, hcmWorkerBankAccount, hcmWorker.__tablehandle());
                 HcmWorker workerJoin = hcmWorker;
                 binNode workerNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerJoin,
                     PredefinedFunctions.Fieldname2id(workerJoin.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(hcmWorkerBankAccount,
-                    PredefinedFunctions.Fieldname2id(hcmWorkerBankAccount.__tablehandle(), "RecId")), 18);
-                PredefinedFunctions.Where(workerNode, hcmWorker);
+                    HcmWorkerBankAccount.__k_Worker_ID), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerJoin,
+                    PredefinedFunctions.Fieldname2id(workerJoin.__tablehandle(), "RecId")), new valueNode(_workerRecId), 18), 13), hcmWorker);
 
                 docuRef.EndFind();
                 // As above, RecId holds the aggregate and is narrowed to int.

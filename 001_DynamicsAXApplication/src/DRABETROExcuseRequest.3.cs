@@ -696,6 +696,49 @@ namespace Dynamics.AX.Application
             return trackingComment.Comment;
         }
 
+        // The body of checkMaxHoursPerMonth (DRABETROExcuseRequest.cs): the hours of the worker's
+        // excuses of this type in the month of this one (cancelled and rejected ones aside), with
+        // this one's, stay within the setup's monthly maximum (none when it is 0).
+        public bool superCheckMaxHoursPerMonth(DRABETROExcuseSetup _setup)
+        {
+            if (_setup.MaxHrPerMonth <= 0)
+            {
+                return true;
+            }
+            DateTime day = this.TransDate.ToDateTime();
+            Date monthStart = new Date(day.Year, day.Month, 1);
+            Date monthEnd = new Date(day.Year, day.Month, DateTime.DaysInMonth(day.Year, day.Month));
+            DRABETROExcuseRequest other = new DRABETROExcuseRequest();
+            other.Search(other.__tablehandle());
+            binNode workerNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, __k_Worker_ID), new valueNode(this.Worker), 18);
+            binNode excuseNode = PredefinedFunctions.newBinNode(workerNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, __k_ExcuseId_ID), new valueNode(this.ExcuseId), 18), 13);
+            binNode selfNode = PredefinedFunctions.newBinNode(excuseNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, PredefinedFunctions.Fieldname2id(__k_DRABETROExcuseRequestId, "RecId")), new valueNode(this.RecId), 19), 13);
+            binNode fromNode = PredefinedFunctions.newBinNode(selfNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, __k_TransDate_ID), new valueNode(monthStart), 21), 13);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fromNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, __k_TransDate_ID), new valueNode(monthEnd), 17), 13), other);
+            int seconds = this.ToTime - this.FromTime;
+            while (other.NextRec())
+            {
+                if (other.WorkflowState != DRABETROWorkflowState.Cancelled && other.WorkflowState != DRABETROWorkflowState.Rejected)
+                {
+                    seconds += other.ToTime - other.FromTime;
+                }
+            }
+            if (seconds > _setup.MaxHrPerMonth * 3600)
+            {
+                return Global.checkFailed(PredefinedFunctions.strfmt("The excuses of type %1 exceed %2 hours in the month of %3.", this.ExcuseId, _setup.MaxHrPerMonth, this.TransDate));
+            }
+            return true;
+        }
+
+        // The platform validates the record before it is written: the monthly maximum of its excuse
+        // type and the leave and business trip requests it must not cross.
+        public override bool validateWrite()
+        {
+            bool ret = base.validateWrite();
+            ret = ret && this.checkMaxHoursPerMonth(DRABETROExcuseSetup.find(this.ExcuseId));
+            return ret && this.checkCrossWithLeaveAndBusinessTripRequest();
+        }
+
         // The body of checkCrossWithLeaveAndBusinessTripRequest (DRABETROExcuseRequest.2.cs). The
         // leave and business trip request tables it checks against are not in the build yet, so
         // no crossing request can be found.
@@ -757,6 +800,20 @@ namespace Dynamics.AX.Application
             public static List<DRABETROExcuseRequest.IsOvertimePeriodRequestExistsForWorkerHandler> MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerList = new List<DRABETROExcuseRequest.IsOvertimePeriodRequestExistsForWorkerHandler>(4);
             public static List<DRABETROExcuseRequest.OnValidatingDeleteHandler> MPCalculatedOvertimeForPeriod_onValidatingDeleteList = new List<DRABETROExcuseRequest.OnValidatingDeleteHandler>(4);
             public static List<DRABETROExcuseRequest.CheckCrossWithLeaveAndBusinessTripRequestHandler> checkCrossWithLeaveAndBusinessTripRequestList = new List<DRABETROExcuseRequest.CheckCrossWithLeaveAndBusinessTripRequestHandler>(4);
+            public static List<DRABETROExcuseRequest.CheckMaxHoursPerMonthHandler> checkMaxHoursPerMonthList = new List<DRABETROExcuseRequest.CheckMaxHoursPerMonthHandler>(4);
+
+            [DebuggerHidden]
+            public static bool checkMaxHoursPerMonth(DRABETROExcuseRequest instance, DRABETROExcuseSetup _setup)
+            {
+                var callStack = instance.pushDisableNotifyListeners("checkMaxHoursPerMonth");
+                if (callStack.Count != 0 && callStack.Peek() < checkMaxHoursPerMonthList.Count)
+                {
+                    var position = callStack.Pop();
+                    callStack.Push(position + 1);
+                    return checkMaxHoursPerMonthList[position](instance, _setup);
+                }
+                return instance.superCheckMaxHoursPerMonth(_setup);
+            }
 
             [DebuggerHidden]
             public static void nch(DRABETROExcuseRequest instance, long arg0, Date arg1, Date arg2, EventHandlerResult arg3)
@@ -823,5 +880,6 @@ namespace Dynamics.AX.Application
         public delegate void OnValidatingDeleteHandler(Common sender, DataEventArgs e);
 
         public delegate bool CheckCrossWithLeaveAndBusinessTripRequestHandler(DRABETROExcuseRequest _this);
+        public delegate bool CheckMaxHoursPerMonthHandler(DRABETROExcuseRequest _this, DRABETROExcuseSetup _setup);
     }
 }

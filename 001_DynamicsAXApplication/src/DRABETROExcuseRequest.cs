@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application {
     public partial class DRABETROExcuseRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMaxHoursPerMonth(DRABETROExcuseSetup _setup)
+        public virtual bool checkMaxHoursPerMonth(DRABETROExcuseSetup _setup)
         {
             if (DRABETROExcuseRequest.DRABETROExcuseRequestCoCHelper.checkMaxHoursPerMonthList.Count > 0)
             {

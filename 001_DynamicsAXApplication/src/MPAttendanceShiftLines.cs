@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [Serializable]
-    public class MPAttendanceShiftLines : Common
+    public partial class MPAttendanceShiftLines : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_MPAttendanceShiftLinesId;

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dynamics.AX;
+using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.BusinessPlatform.SharedTypes;
 

@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
         /// Returns true when any position that reports to this worker's primary position has a
         /// worker assigned as of now; vacant subordinate positions do not count.
         /// </summary>
-        public override bool isManager(long _manangerWorkerRecid)
+        public bool isManager(long _manangerWorkerRecid)
         {
             HcmWorker worker = HcmWorker.find(_manangerWorkerRecid);
             HcmPosition workerPosition = new HcmPosition();
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
         /// Only the primary identification number of the worker's person is used; if none exists
         /// the result stays the null string.
         /// </summary>
-        public override string getPrimaryDocument(HcmWorker _worker)
+        public string getPrimaryDocument(HcmWorker _worker)
         {
             string ret = PredefinedFunctions.GetNullString();
             HcmPersonIdentificationNumber identityNumberTable = new HcmPersonIdentificationNumber();

@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
         // Gets the License count attached in the DB
         // </summary>
         // <returns>License Count</returns>
-        public override int ulc()
+        public int ulc()
         {
             int                 userCount;
             SysConfig           sysConfig = new SysConfig();
@@ -164,9 +164,11 @@ namespace Dynamics.AX.Application
             return userCount;
         }
 
+#if false // A copy of checkLicenseCount that only returns true; the real check in DRABETROUserInfo.2.cs is built.
         public override bool checkLicenseCount()
         {
             return true;
         }
+#endif
     }
 }

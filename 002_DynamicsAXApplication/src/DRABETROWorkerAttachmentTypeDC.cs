@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
     [Dynamics.AX.Application.Attributes.DataContractAttribute("WorkerAttachmentType")]
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
     [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    public class DRABETROWorkerAttachmentTypeDC : XppObjectBase
+    public partial class DRABETROWorkerAttachmentTypeDC : XppObjectBase
     {
         
         
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("WorkerAttachmentType")]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public virtual DRABETROWorkerAttachmentType parmWorkerAttachmentType([In] DRABETROWorkerAttachmentType _workerAttachmentType = default(DRABETROWorkerAttachmentType), [In] [Optional] [DefaultParameterValue(true)] bool setArg)
+        public virtual DRABETROWorkerAttachmentType parmWorkerAttachmentType([In] DRABETROWorkerAttachmentType _workerAttachmentType, [In] [Optional] [DefaultParameterValue(true)] bool setArg)
         {
             if(setArg)
             {
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DRABETROWorkerAttachmentType parmWorkerAttachmentType_WrappableCoCBody([In] DRABETROWorkerAttachmentType _workerAttachmentType = default(DRABETROWorkerAttachmentType), [In] [Optional] [DefaultParameterValue(true)] bool setArg)
+        public DRABETROWorkerAttachmentType parmWorkerAttachmentType_WrappableCoCBody([In] DRABETROWorkerAttachmentType _workerAttachmentType, [In] [Optional] [DefaultParameterValue(true)] bool setArg)
         {
             XppPrePostArgs __xppPrePostArgs = default(XppPrePostArgs);
             bool xppScopeExited = false;
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("WorkerAttachmentCount")]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public virtual int parmWorkerAttachmentsCount([In] int _attachmentCount = 0, [In] [Optional] [DefaultParameterValue(true)] bool setArg)
+        public virtual int parmWorkerAttachmentsCount([In] int _attachmentCount, [In] [Optional] [DefaultParameterValue(true)] bool setArg)
         {
             if(setArg)
             {
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public int parmWorkerAttachmentsCount_WrappableCoCBody([In] int _attachmentCount = 0, [In] [Optional] [DefaultParameterValue(true)] bool setArg)
+        public int parmWorkerAttachmentsCount_WrappableCoCBody([In] int _attachmentCount, [In] [Optional] [DefaultParameterValue(true)] bool setArg)
         {
             XppPrePostArgs __xppPrePostArgs = default(XppPrePostArgs);
             bool xppScopeExited = false;

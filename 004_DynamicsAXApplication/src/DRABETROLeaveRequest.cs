@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override decimal balanceRemaining()
+        public virtual decimal balanceRemaining()
         {
             // Without registered extensions the core method is called directly, with no depth
             // tracking.
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void calcNumberOfDays()
+        public virtual void calcNumberOfDays()
         {
             if (DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.calcNumberOfDaysList.Count <= 0)
             {
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool canSubmit()
+        public virtual bool canSubmit()
         {
             if (DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.canSubmitList.Count <= 0)
             {
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override bool canSubmitToWorkflow(string _workflowType, bool useDefaultWorkflowType = true)
+        public virtual bool canSubmitToWorkflow(string _workflowType, bool useDefaultWorkflowType = true)
         {
             if (useDefaultWorkflowType)
             {
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                 // A request qualifies only when it is saved (RecId not 0), has a workflow type,
                 // and is either not yet in workflow or Closed with no DRABETROModifyRequest referring
                 // to it. Anything else returns false without calling checkClosedPaycyle.
-                if (this.RecId != 0 && !String.IsNullOrEmpty(this.getWorkflowType()) && (this.WorkflowState == DRABETROWorkflowState.None || (this.WorkflowState == DRABETROWorkflowState.Closed && !DRABETROModifyRequest.existsRefRequest(this.RecId, this.__k_DRABETROLeaveRequestId))))
+                if (this.RecId != 0 && !String.IsNullOrEmpty(this.getWorkflowType()) && (this.WorkflowState == DRABETROWorkflowState.None || (this.WorkflowState == DRABETROWorkflowState.Closed && !DRABETROModifyRequest.existsRefRequest(this.RecId, __k_DRABETROLeaveRequestId))))
                 {
                     xCPPPubLexDB_canSubmitToWorkflow = true;
                     // A qualifying request is still refused when checkClosedPaycyle returns false.
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool checkAttachment()
+        public virtual bool checkAttachment()
         {
             if (DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.checkAttachmentList.Count <= 0)
             {
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override AxShared.Date getNextWorkingDay(MPLegalCommitment _commitment, string _calenderId, AxShared.Date _asOnDate, int _incValue)
+        public virtual AxShared.Date getNextWorkingDay(MPLegalCommitment _commitment, string _calenderId, AxShared.Date _asOnDate, int _incValue)
         {
             if (DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.getNextWorkingDayList.Count <= 0)
             {
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override bool isContinuousLeaveExistsForDay(string _restrictLeaveType, AxShared.Date _date, AxShared.Date _continuityDt, bool _fwdChk, bool useDefaultContinuityDt = true, bool useDefaultFwdChk = true)
+        public virtual bool isContinuousLeaveExistsForDay(string _restrictLeaveType, AxShared.Date _date, AxShared.Date _continuityDt, bool _fwdChk, bool useDefaultContinuityDt = true, bool useDefaultFwdChk = true)
         {
             // Omitted arguments default to a null continuity date and a forward check.
             if (useDefaultContinuityDt)

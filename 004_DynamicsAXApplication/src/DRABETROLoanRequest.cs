@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override
+        public virtual
         bool checkReasonCode()
         {
             // This follows the same dispatch as update. Registered extensions run through the
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override
+        public virtual
         bool hasAttachment()
         {
             // This follows the same dispatch as update, falling back to hasAttachmentImpl when no
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override
+        public virtual
         int noOfAttachments()
         {
             // This follows the same dispatch as update, falling back to noOfAttachmentsImpl when
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override
+        public virtual
         void convertLoanReqToTransEmail([In]DRABETROLoanRequest _request)
         {
             // This follows the same dispatch as update. _request is passed through unchanged to

@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void updateModifyReqStatusinSource()
+		public virtual void updateModifyReqStatusinSource()
 		{
 			if (DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.updateModifyReqStatusinSourceList.Count > 0)
 			{
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override DRABETROModifyRequestLine lineHasPaid()
+		public virtual DRABETROModifyRequestLine lineHasPaid()
 		{
 			if (DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.lineHasPaidList.Count > 0)
 			{
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool readyToApprove()
+		public virtual bool readyToApprove()
 		{
 			if (DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.readyToApproveList.Count > 0)
 			{
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool hasAttachment()
+		public virtual bool hasAttachment()
 		{
 			if (DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.hasAttachmentList.Count > 0)
 			{

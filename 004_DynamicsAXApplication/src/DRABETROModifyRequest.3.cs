@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override int noOfAttachments()
+        public virtual int noOfAttachments()
         {
             // When extensions exist, the call is routed through the helper. Otherwise it falls
             // straight to knc. The push and pop must stay paired so that knh runs exactly once,
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override object[] postAdditionTransactions([In()] DRABETROModifyRequest _request, [In()] string _transTypeId, [In()] MPWorkerTransHeader _trans, [In()] int _days, [In()] decimal _amount)
+        public virtual object[] postAdditionTransactions([In()] DRABETROModifyRequest _request, [In()] string _transTypeId, [In()] MPWorkerTransHeader _trans, [In()] int _days, [In()] decimal _amount)
         {
             if (DRABETROModifyRequestCoCHelper.postAdditionTransactionsList.Count > 0)
             {

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
         /// released only when the outermost call unwinds.
         /// </summary>
         [DebuggerHidden]
-        public override bool allowEdit()
+        public virtual bool allowEdit()
         {
             if (DRABETROModifyRequestCoCHelper.allowEditList.Count <= 0)
             {
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
         /// extensions are registered for canSubmit.
         /// </summary>
         [DebuggerHidden]
-        public override bool canSubmit()
+        public virtual bool canSubmit()
         {
             if (DRABETROModifyRequestCoCHelper.canSubmitList.Count <= 0)
             {
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
         /// decision.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
-        public override bool canSubmitToWorkflow([In] string _workflowType, [In, DefaultParameterValue(true)] bool _workflowTypeDefaulted)
+        public virtual bool canSubmitToWorkflow([In] string _workflowType, [In, DefaultParameterValue(true)] bool _workflowTypeDefaulted)
         {
             if (_workflowTypeDefaulted)
             {

@@ -1672,7 +1672,7 @@ namespace Dynamics.AX.Application
                 }
 
                 DRABETROModifyRequestHeaderDC drabetroModifyRequestHeaderDC = DRABETROModifyRequestHeaderDC.construct();
-                drabetroModifyRequestHeaderDC.parmModifyRequestID(_request.RefReqId);
+                drabetroModifyRequestHeaderDC.parmModifyRequestID(_request.ModifyReqId);
                 drabetroModifyRequestHeaderDC.parmTransDate(_request.RequestDate);
                 drabetroModifyRequestHeaderDC.parmModifyReqType(_request.ReqType);
                 drabetroModifyRequestHeaderDC.parmComments(_request.Comments);

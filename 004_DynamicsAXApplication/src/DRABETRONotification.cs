@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                     {
                         if ((string.IsNullOrEmpty(userDevice.AppToken) != true))
                         {
-                            DRABETROMobilePushNotificationV4.FirebasePushNotification.PushNotificationV4(userDevice.AppToken, _title, _body, _requestId, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(_tableId), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(_recId), _type);
+                            TelleMex.FirebasePushNotification.PushNotificationV3(userDevice.AppToken, _title, _body, _requestId, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(_tableId), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(_recId), _type);
                         }
                     }
                 }

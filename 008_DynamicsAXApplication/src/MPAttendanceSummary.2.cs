@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string netOverTime()
+        public virtual string netOverTime()
         {
             // With nothing registered in the list, the core runs directly and the stack below is
             // never touched.
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string approvedExcuseHours()
+        public virtual string approvedExcuseHours()
         {
             if (MPAttendanceSummaryCoCHelper.approvedExcuseHoursList.Count <= 0)
             {
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void reCalculateLine()
+        public virtual void reCalculateLine()
         {
             if (MPAttendanceSummaryCoCHelper.reCalculateLineList.Count <= 0)
             {
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string totalhr()
+        public virtual string totalhr()
         {
             if (MPAttendanceSummaryCoCHelper.totalhrList.Count <= 0)
             {
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void Update()
+        public new void Update()
         {
             if (MPAttendanceSummaryCoCHelper.updateList.Count <= 0)
             {

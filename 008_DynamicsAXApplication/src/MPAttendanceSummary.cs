@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string delay()
+        public virtual string delay()
         {
             // When no chain-of-command extension is registered, the core method runs directly.
             // Otherwise the per-method stack tracks nested calls and is released when the
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string earlyLLeave()
+        public virtual string earlyLLeave()
         {
             if (MPAttendanceSummary.MPAttendanceSummaryCoCHelper.earlyLLeaveList.Count <= 0)
             {
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
-        public override void insert(
+        public virtual void insert(
             [System.Runtime.InteropServices.In] MPWorkflowState state,
             [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int loginTime()
+        public virtual int loginTime()
         {
             if (MPAttendanceSummary.MPAttendanceSummaryCoCHelper.loginTimeList.Count <= 0)
             {
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int logouttime()
+        public virtual int logouttime()
         {
             if (MPAttendanceSummary.MPAttendanceSummaryCoCHelper.logouttimeList.Count <= 0)
             {
@@ -895,7 +895,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string overtime()
+        public virtual string overtime()
         {
             if (MPAttendanceSummary.MPAttendanceSummaryCoCHelper.overtimeList.Count <= 0)
             {

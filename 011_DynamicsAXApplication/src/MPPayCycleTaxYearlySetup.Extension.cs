@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     public partial class MPPayCycleTaxYearlySetup
     {
         [DebuggerHidden]
-        public override object[] getTaxableAmountForPaycycleWorkerRecord(long _paycycleWorker, Date _refDate)
+        public virtual object[] getTaxableAmountForPaycycleWorkerRecord(long _paycycleWorker, Date _refDate)
         {
             // With no registered extensions, skip the chain and its stack tracking.
             if (MPPayCycleTaxYearlySetupCoCHelper.getTaxableAmountForPaycycleWorkerRecordList.Count <= 0)

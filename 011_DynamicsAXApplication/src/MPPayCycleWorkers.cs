@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void DeleteDetails()
+        public virtual void DeleteDetails()
         {
             if (MPPayCycleWorkersCoCHelper.DeleteDetailsList.Count <= 0)
             {
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void resetTotals()
+        public virtual void resetTotals()
         {
             if (MPPayCycleWorkersCoCHelper.resetTotalsList.Count <= 0)
             {
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override NoYes fullyPaid()
+        public virtual NoYes fullyPaid()
         {
             if (MPPayCycleWorkersCoCHelper.fullyPaidList.Count <= 0)
             {

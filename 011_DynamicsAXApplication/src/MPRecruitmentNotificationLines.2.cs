@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                     // Pushed before the wrapper call and popped in finally, so a throwing
                     // extension still leaves the depth balanced.
                     getCocCallStack().Push(0);
-                    expr_23 = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getPlaceHolderList(null as RALRANORRecruitmentStep, _step);
+                    expr_23 = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getPlaceHolderListNext(null, _step);
                 }
                 finally
                 {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override MPWorkerTmp getWorkersForApplication(Date _refDate, string _hrmApplication,
+        public virtual MPWorkerTmp getWorkersForApplication(Date _refDate, string _hrmApplication,
                                             bool _refDateTaken_Post = true, bool _hrmApplicationTaken_Post = true) {
             if (_refDateTaken_Post)
                 _refDate = PredefinedFunctions.Today();

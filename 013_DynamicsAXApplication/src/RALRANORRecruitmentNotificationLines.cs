@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// the standard lookup.
         /// </summary>
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, System.Diagnostics.DebuggerHidden, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public override Dynamics.AX.Application.MPWorkerTmp getWorkersForApplication(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, string _hrmApplication, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _getSessionRefDate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _getSessionHRMApplication)
+        public virtual Dynamics.AX.Application.MPWorkerTmp getWorkersForApplication(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, string _hrmApplication, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _getSessionRefDate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _getSessionHRMApplication)
         {
             // When the flag is true, any passed date is replaced with today's date, so the
             // caller's value counts only when the flag is false.

@@ -49,6 +49,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string MethodName { get; }
     }
 
+    // Marks the static XppPrePostDelegate field in which a class's dispatcher keeps the pre or post
+    // handlers of one of its methods (the generated fields have hashed names): start-up adds each
+    // [PreHandlerFor]/[PostHandlerFor] method of that class and method to it.
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
+    public class PrePostHandlerFieldAttribute : Attribute
+    {
+        public PrePostHandlerFieldAttribute(string _method, XppEventHandlerCalledWhen _when) { MethodName = _method; When = _when; }
+        public string MethodName { get; }
+        public XppEventHandlerCalledWhen When { get; }
+    }
+
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class ExtensionOfAttribute : Attribute
     {
@@ -71,6 +82,14 @@ namespace Dynamics.AX.Application.Attributes
         public DataMemberAttribute() { }
         public DataMemberAttribute(string _name) { Name = _name; }
         public string Name { get; set; }
+    }
+
+    // A service operation the platform may call from outside (a marker only).
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class SysEntryPointAttribute : Attribute
+    {
+        public SysEntryPointAttribute() { }
+        public SysEntryPointAttribute(bool _checkPermissions) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

@@ -71,6 +71,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void FieldSet(object value, int fieldId) { values[fieldId] = value; }
 
+        // Field values by id or name (the generated code's LoadField / getFieldValue / debugger view).
+        public object LoadField(int fieldId) => Field(fieldId);
+        public object getFieldValue(string _fieldName) => Field(Ids.Field(__tablehandle(), _fieldName));
+        public object GetDebuggerDisplay(string _fieldName) => getFieldValue(_fieldName);
+        public void SetNullableFieldValue(string _fieldName, object _value) => FieldSet(_value, Ids.Field(__tablehandle(), _fieldName));
+        public void SetInt64FieldValue(string _fieldName, object _value) => FieldSet(System.Convert.ToInt64(_value), Ids.Field(__tablehandle(), _fieldName));
+
+        // A field is set when a value was given to it (by a select, a load or an assignment).
+        public bool isFieldSet(int fieldId) => values.ContainsKey(fieldId);
+        public void trackFieldExternallySet(bool _track) { }
+        public void checkInvalidFieldAccess(bool _check) { }
+
+        // Empties the buffer (X++ clear()).
+        public void Clear() { values = new Dictionary<int, object>(); original = null; select = null; }
+        public void clear() => Clear();
+
+        // Plain hints to the database: nothing to do in memory.
+        public int concurrencyModel(int _model) => _model;
+        public bool readPast(bool _readPast) => _readPast;
+        public string getPhysicalTableName() => Ids.TableName(__tablehandle()).ToUpperInvariant();
+
         // X++ fields never hold null: a field not yet set gives its type's empty value.
         internal static object DefaultOf(Type type)
         {
@@ -178,6 +199,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
         public virtual bool validateField(int _fieldId) => true;
         public virtual void modifiedField(int _fieldId) { }
+
+        // The capitalised forms are the base behaviour (what super() reaches from an override).
+        public void Insert() => doInsert();
+        public void Update() => doUpdate();
+        public void Delete() => doDelete();
+        public void Initvalue() { }
+        public void Modifiedfield(int _fieldId) { }
+        public bool Validatefield(int _fieldId) => true;
 
         public virtual void insert() { doInsert(); }
         public virtual void update() { doUpdate(); }

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using File = System.IO.File;
 using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -32,18 +33,34 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return rows;
         }
 
+        // Every table that holds rows, and a table's rows of all companies (direct SQL sees them all).
+        internal static IEnumerable<int> TableIds() => tables.Keys.ToList();
+        internal static List<Dictionary<int, object>> AllRows(int tableId) => Table(tableId);
+        internal static long NewRecId() => nextRecId++;
+
         // Tables whose records the platform keeps once for all companies; every other table is a
         // company table.
-        private static readonly HashSet<string> sharedTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "HcmWorker", "DirPerson", "DirPersonUser" };
+        private static readonly HashSet<string> sharedTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "HcmWorker", "DirPerson", "DirPersonUser",
+            "WorkflowTable", "WorkflowVersionTable", "WorkflowElementTable", "WorkflowElementLinkTable", "WorkflowActionTable", "WorkflowWorkItemTable",
+            "WorkflowTrackingStatusTable", "WorkflowTrackingTable", "WorkflowTrackingCommentTable", "WorkflowTrackingArgumentTable", "WorkflowTrackingWorkItem",
+            "WorkflowWorkItemQueue", "WorkflowWorkItemQueueAssignee", "NumberSequenceTable", "NumberSequenceReference", "NumberSequenceDatatype", "NumberSequenceScope", "DataArea",
+            "UserInfo", "SecurityRole", "SecurityUserRole", "SysConfig", "ConfigurationKey",
+            "DirPartyTable", "DirPartyLocation", "DirPartyPostalAddressView", "LogisticsLocation", "LogisticsElectronicAddress", "LogisticsAddressCountryRegion",
+            "LogisticsAddressCountryRegionTranslation", "LogisticsAddressZipCode", "LogisticsAddressCity", "LogisticsAddressState", "LogisticsAddressDistrict",
+            "LogisticsLocationRole", "DirRelationshipTypeTable", "HcmPersonImage", "HcmPersonIdentificationNumber", "HcmEmployment", "DRABETROUserInfo" };
 
         private static bool Shared(int tableId) => sharedTables.Contains(Ids.TableName(tableId));
 
         // The rows of a table that the current company sees.
-        internal static IEnumerable<Dictionary<int, object>> Rows(int tableId)
+        internal static IEnumerable<Dictionary<int, object>> Rows(int tableId) => Rows(tableId, null);
+
+        // The rows of a table in the given companies (crosscompany): null = the current company,
+        // empty = all companies.
+        internal static IEnumerable<Dictionary<int, object>> Rows(int tableId, string[] companies)
         {
-            if (Shared(tableId)) return Table(tableId).ToList();
-            string company = StandIn.Company ?? "";
-            return Table(tableId).Where(r => string.Equals(r.TryGetValue(DataAreaIdField, out object c) ? c as string : "", company, StringComparison.OrdinalIgnoreCase)).ToList();
+            if (Shared(tableId) || (companies != null && companies.Length == 0)) return Table(tableId).ToList();
+            companies = companies ?? new[] { StandIn.Company ?? "" };
+            return Table(tableId).Where(r => companies.Contains(r.TryGetValue(DataAreaIdField, out object c) ? c as string ?? "" : "", StringComparer.OrdinalIgnoreCase)).ToList();
         }
 
         internal static void Insert(Common record)
@@ -100,7 +117,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     {
                         int fieldId = Ids.Field(tableId, f.Key);
                         Type type = proto.FieldType(fieldId);
-                        row[fieldId] = FromJson(f.Value, type);
+                        // A table id may be given by the table's name ("RefTableId":"HcmWorker").
+                        if (type == typeof(int) && f.Key.EndsWith("TableId", StringComparison.OrdinalIgnoreCase) && f.Value is JsonValue tv && tv.GetValueKind() == JsonValueKind.String && !int.TryParse(tv.GetValue<string>(), out _))
+                            row[fieldId] = Ids.Table(tv.GetValue<string>());
+                        else
+                            row[fieldId] = FromJson(f.Value, type);
                     }
                     if (!Shared(tableId) && (!row.ContainsKey(DataAreaIdField) || (row[DataAreaIdField] as string) == "")) row[DataAreaIdField] = "dat";
                     if (!row.ContainsKey(RecIdField) || (long)row[RecIdField] == 0) row[RecIdField] = nextRecId++;

@@ -23,8 +23,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void xpp_popCallersMemberName(string _member) { callersMemberNames?.Remove(_member); }
+        public Stack<int> CreateOrUseCoCFlow(string _member) => xpp_pushCallersMemberName(_member);
+        public void ReplaceCoCFlow(string _member) => xpp_popCallersMemberName(_member);
+        public Stack<int> CreateCallstackForCoCHandlers(string _member) => xpp_pushCallersMemberName(_member);
+        public void CoCCleanupCallstack(string _member) => xpp_popCallersMemberName(_member);
 
         public static object GetInfologVar() => InfologStore.Info;
+        public static object MakeReflectionCallOnObjectType(object _object, string _method, object[] _args) => FormReflection.Call(_object, _method, _args);
     }
 
     public delegate void XppPrePostDelegate(XppPrePostArgs _args);
@@ -64,6 +69,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static Common ObjectToCommon(object _v) => _v as Common;
         public static Guid ObjectToGuid(object _v) => _v is Guid g ? g : Guid.Empty;
         public static bool ToBoolean(object _v) => _v is bool b ? b : _v != null && Convert.ToInt64(_v) != 0;
+        public static object[] ObjectToContainer(object _v) => _v as object[] ?? (_v == null ? new object[0] : new object[] { _v });
+        public static int RealToInt(decimal _v) => (int)decimal.Truncate(_v);
+        public static long RealToInt64(decimal _v) => (long)decimal.Truncate(_v);
+        public static decimal ToDecimal(object _v) => ObjectToReal(_v);
+        public static utcdatetime ObjectToDateTime(object _v) => _v is utcdatetime u ? u : _v is DateTime d ? new utcdatetime(d) : utcdatetime.Parse("");
     }
 
     // No EDT lengths are known here: strings pass unchanged.
@@ -72,7 +82,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string GetEdtStringTruncated(string _value, string _edtName) => _value;
     }
 
-    public static class ReflectionCallHelper
+    public static partial class ReflectionCallHelper
     {
         public static void InitializeXppType(string _name) { }
     }

@@ -30,6 +30,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void SetObjectInSession(string _key, object _value) { statics[_key] = _value; }
     }
 
+    // The traces as the generated code names them through `using Microsoft.Dynamics.AX;`
+    // (XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEvent...): no-ops too.
+    public static class XppExecutionTraces
+    {
+        public static class Microsoft_Dynamics_AX_XppExecutionTraces
+        {
+            public static void WriteEventXppMethodEnter(string _source, string _method, uint _line) { }
+            public static void WriteEventXppMethodExit(string _source, string _method, uint _line) { }
+        }
+    }
+
     // Publisher scopes only matter to the platform's event tracing: entering always succeeds so the
     // callers' finally blocks leave it again.
     public static class ManagedSessionState

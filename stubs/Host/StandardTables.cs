@@ -1,7 +1,9 @@
 // Stands in for the platform's standard application tables that the project reads (workers,
 // persons, course types and locations, workflow tracking), each with only the fields the code uses
 // and the static finds it calls, as selects over the in-memory database.
+using System;
 using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 
 namespace Dynamics.AX.Application
@@ -34,6 +36,16 @@ namespace Dynamics.AX.Application
             HcmWorker worker = new HcmWorker();
             worker.Find(worker.__tablehandle());
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(worker, Database.RecIdField), new valueNode(_recId), 18), worker);
+            worker.EndFind();
+            return worker;
+        }
+
+        // The worker who is this person (an empty buffer when there is none).
+        public static HcmWorker findByPerson(long _person)
+        {
+            HcmWorker worker = new HcmWorker();
+            worker.Find(worker.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(worker, __k_Person_ID), new valueNode(_person), 18), worker);
             worker.EndFind();
             return worker;
         }
@@ -120,7 +132,7 @@ namespace Dynamics.AX.Application
         public string Description { get => (string)Field(__k_Description_ID); set => FieldSet(value, __k_Description_ID); }
     }
 
-    public class WorkflowTrackingCommentTable : Common
+    public partial class WorkflowTrackingCommentTable : Common
     {
         public static readonly int __k_WorkflowTrackingCommentTableId;
         public static readonly int __k_WorkflowTrackingTable_ID;
@@ -143,7 +155,7 @@ namespace Dynamics.AX.Application
         public string Comment { get => (string)Field(__k_Comment_ID); set => FieldSet(value, __k_Comment_ID); }
     }
 
-    public class WorkflowTrackingArgumentTable : Common
+    public partial class WorkflowTrackingArgumentTable : Common
     {
         public static readonly int __k_WorkflowTrackingArgumentTableId;
         public static readonly int __k_WorkflowTrackingCommentTable_ID;
@@ -172,7 +184,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application
 {
-    public class DocuRef : Common
+    public partial class DocuRef : Common
     {
         public static readonly int __k_DocuRefId;
         public static readonly int __k_RefTableId_ID;
@@ -234,7 +246,7 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public static class SysWorkflowHelper
+    public static partial class SysWorkflowHelper
     {
         // The name of the person the user id belongs to ("" when the user has no person).
         public static string getDirPartyNameFromUserId(string _userId) => DirPerson.find(DirPersonUser.find(_userId).PersonParty).Name;
@@ -243,17 +255,25 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application
 {
-    // Work item states; Pending is 0 (DRABETRODashboardServices.10.cs filters pending items as (WorkflowWorkItemStatus)0).
-    public enum WorkflowWorkItemStatus { Pending = 0 }
+    // Work item states; Pending is 0 (DRABETRODashboardServices.10.cs filters pending items as (WorkflowWorkItemStatus)0);
+    // a work item ends Completed when a user acted on it, Canceled when its workflow was cancelled.
+    public enum WorkflowWorkItemStatus { Pending = 0, Completed = 1, Canceled = 2 }
 
     // A workflow work item: the record it is about, its state and the user it is assigned to.
-    public class WorkflowWorkItemTable : Common
+    public partial class WorkflowWorkItemTable : Common
     {
         public static readonly int __k_WorkflowWorkItemTableId;
         public static readonly int __k_RefTableId_ID;
         public static readonly int __k_RefRecId_ID;
         public static readonly int __k_Status_ID;
         public static readonly int __k_UserId_ID;
+        public static readonly int __k_Id_ID;
+        public static readonly int __k_ElementId_ID;
+        public static readonly int __k_CorrelationId_ID;
+        public static readonly int __k_Queue_ID;
+        public static readonly int __k_Subject_ID;
+        public static readonly int __k_DueDateTime_ID;
+        public static readonly int __k_CompanyId_ID;
 
         static WorkflowWorkItemTable()
         {
@@ -262,6 +282,13 @@ namespace Dynamics.AX.Application
             __k_RefRecId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "RefRecId");
             __k_Status_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "Status");
             __k_UserId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "UserId");
+            __k_Id_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "Id");
+            __k_ElementId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "ElementId");
+            __k_CorrelationId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "CorrelationId");
+            __k_Queue_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "Queue");
+            __k_Subject_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "Subject");
+            __k_DueDateTime_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "DueDateTime");
+            __k_CompanyId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowWorkItemTableId, "CompanyId");
         }
 
         public WorkflowWorkItemTable() : base(__k_WorkflowWorkItemTableId) { }
@@ -274,20 +301,44 @@ namespace Dynamics.AX.Application
         public long RefRecId { get => (long)Field(__k_RefRecId_ID); set => FieldSet(value, __k_RefRecId_ID); }
         public WorkflowWorkItemStatus Status { get => (WorkflowWorkItemStatus)Field(__k_Status_ID); set => FieldSet(value, __k_Status_ID); }
         public string UserId { get => (string)Field(__k_UserId_ID); set => FieldSet(value, __k_UserId_ID); }
+        public Guid Id { get => (Guid)Field(__k_Id_ID); set => FieldSet(value, __k_Id_ID); }
+        public string ElementId { get => (string)Field(__k_ElementId_ID); set => FieldSet(value, __k_ElementId_ID); }
+        public Guid CorrelationId { get => (Guid)Field(__k_CorrelationId_ID); set => FieldSet(value, __k_CorrelationId_ID); }
+        public long Queue { get => (long)Field(__k_Queue_ID); set => FieldSet(value, __k_Queue_ID); }
+        public string Subject { get => (string)Field(__k_Subject_ID); set => FieldSet(value, __k_Subject_ID); }
+        public utcdatetime DueDateTime { get => (utcdatetime)Field(__k_DueDateTime_ID); set => FieldSet(value, __k_DueDateTime_ID); }
+        public string CompanyId { get => (string)Field(__k_CompanyId_ID); set => FieldSet(value, __k_CompanyId_ID); }
+
+        // The work item with this id (an empty buffer when there is none), in any company.
+        public static WorkflowWorkItemTable find(Guid _id) => Workflow.FindBy(new WorkflowWorkItemTable(), __k_Id_ID, _id);
     }
 
     // The workflow tracking header of a record.
-    public class WorkflowTrackingStatusTable : Common
+    public partial class WorkflowTrackingStatusTable : Common
     {
         public static readonly int __k_WorkflowTrackingStatusTableId;
         public static readonly int __k_ContextTableId_ID;
         public static readonly int __k_ContextRecId_ID;
+        public static readonly int __k_CorrelationId_ID;
+        public static readonly int __k_Originator_ID;
+        public static readonly int __k_Document_ID;
+        public static readonly int __k_DocumentType_ID;
+        public static readonly int __k_ContextCompanyId_ID;
+        public static readonly int __k_TrackingStatus_ID;
+        public static readonly int __k_WorkflowType_ID;
 
         static WorkflowTrackingStatusTable()
         {
             __k_WorkflowTrackingStatusTableId = PredefinedFunctions.Tablename2id("WorkflowTrackingStatusTable");
             __k_ContextTableId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "ContextTableId");
             __k_ContextRecId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "ContextRecId");
+            __k_CorrelationId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "CorrelationId");
+            __k_Originator_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "Originator");
+            __k_Document_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "Document");
+            __k_DocumentType_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "DocumentType");
+            __k_ContextCompanyId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "ContextCompanyId");
+            __k_TrackingStatus_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "TrackingStatus");
+            __k_WorkflowType_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingStatusTableId, "WorkflowType");
         }
 
         public WorkflowTrackingStatusTable() : base(__k_WorkflowTrackingStatusTableId) { }
@@ -298,18 +349,34 @@ namespace Dynamics.AX.Application
 
         public int ContextTableId { get => (int)Field(__k_ContextTableId_ID); set => FieldSet(value, __k_ContextTableId_ID); }
         public long ContextRecId { get => (long)Field(__k_ContextRecId_ID); set => FieldSet(value, __k_ContextRecId_ID); }
+        public Guid CorrelationId { get => (Guid)Field(__k_CorrelationId_ID); set => FieldSet(value, __k_CorrelationId_ID); }
+        public string Originator { get => (string)Field(__k_Originator_ID); set => FieldSet(value, __k_Originator_ID); }
+        public string Document { get => (string)Field(__k_Document_ID); set => FieldSet(value, __k_Document_ID); }
+        public string DocumentType { get => (string)Field(__k_DocumentType_ID); set => FieldSet(value, __k_DocumentType_ID); }
+        public string ContextCompanyId { get => (string)Field(__k_ContextCompanyId_ID); set => FieldSet(value, __k_ContextCompanyId_ID); }
+        public WorkflowTrackingStatus TrackingStatus { get => (WorkflowTrackingStatus)Field(__k_TrackingStatus_ID); set => FieldSet(value, __k_TrackingStatus_ID); }
+        public string WorkflowType { get => (string)Field(__k_WorkflowType_ID); set => FieldSet(value, __k_WorkflowType_ID); }
+
+        // The tracking header of the workflow instance with this correlation id, in any company.
+        public static WorkflowTrackingStatusTable findByCorrelation(Guid _correlationId) => Workflow.FindBy(new WorkflowTrackingStatusTable(), __k_CorrelationId_ID, _correlationId);
     }
 
     // One workflow tracking entry under a tracking header.
-    public class WorkflowTrackingTable : Common
+    public partial class WorkflowTrackingTable : Common
     {
         public static readonly int __k_WorkflowTrackingTableId;
         public static readonly int __k_WorkflowTrackingStatusTable_ID;
+        public static readonly int __k_Name_ID;
+        public static readonly int __k_User_ID;
+        public static readonly int __k_TrackingId_ID;
 
         static WorkflowTrackingTable()
         {
             __k_WorkflowTrackingTableId = PredefinedFunctions.Tablename2id("WorkflowTrackingTable");
             __k_WorkflowTrackingStatusTable_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingTableId, "WorkflowTrackingStatusTable");
+            __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingTableId, "Name");
+            __k_User_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingTableId, "User");
+            __k_TrackingId_ID = PredefinedFunctions.Fieldname2id(__k_WorkflowTrackingTableId, "TrackingId");
         }
 
         public WorkflowTrackingTable() : base(__k_WorkflowTrackingTableId) { }
@@ -319,5 +386,8 @@ namespace Dynamics.AX.Application
         public override int __tablehandle() => __k_WorkflowTrackingTableId;
 
         public long WorkflowTrackingStatusTable { get => (long)Field(__k_WorkflowTrackingStatusTable_ID); set => FieldSet(value, __k_WorkflowTrackingStatusTable_ID); }
+        public string Name { get => (string)Field(__k_Name_ID); set => FieldSet(value, __k_Name_ID); }
+        public string User { get => (string)Field(__k_User_ID); set => FieldSet(value, __k_User_ID); }
+        public Guid TrackingId { get => (Guid)Field(__k_TrackingId_ID); set => FieldSet(value, __k_TrackingId_ID); }
     }
 }

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 
 namespace Microsoft.Dynamics.Ax.Xpp.AxShared
 {
@@ -75,6 +76,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object addStart(object _item) { items.Insert(0, _item); return _item; }
         public int elements() => items.Count;
         public IEnumerator GetEnumerator() => items.GetEnumerator();
+        public ListEnumerator getEnumerator() => new ListEnumerator(this);
+
+        // A data contract's List member as the .NET list it is serialized as, and back.
+        public static List<T> XppCollectionToDotNetCollection<T>(List _list) => _list == null ? null : _list.items.Cast<T>().ToList();
+        public static List DotNetCollectionToXppCollection<T>(IEnumerable<T> _items, Types _type)
+        {
+            var list = new List(_type);
+            if (_items != null) foreach (T item in _items) list.addEnd(item);
+            return list;
+        }
     }
 }
 
