@@ -101,7 +101,9 @@ namespace Backend.Host
                         error.WriteLine("no method " + type.Name + "." + method + " for arguments " + json.ToString(Formatting.None));
                         return 2;
                     }
-                    if (!m.IsStatic && target == null) target = Create(type);
+                    // An instance method after a call that gave a record or object of the class runs on it
+                    // (TABLE find {...} METHOD); else on a new one.
+                    if (!m.IsStatic && target == null) target = type.IsInstanceOfType(result) ? result : Create(type);
                     // What the called code writes to the console goes with the infolog, so that
                     // standard output holds the result alone.
                     TextWriter console = Console.Out;

@@ -42,13 +42,14 @@ namespace Backend.Tests
  'KMCollectionQuestion': [{'DataAreaId': 'usmf', 'kmCollectionId': 'Q-01', 'kmQuestionId': 'QN-1'}, {'DataAreaId': 'usmf', 'kmCollectionId': 'Q-01', 'kmQuestionId': 'QN-2'}]
 }".Replace('\'', '"');
 
-        static JToken Run(string company, string cls, string method, string json)
+        // Runs CLASS METHOD JSON from the start on the data (the file at keep is left for the caller to read).
+        static JToken Run(string company, string cls, string method, string json, string data = null, string keep = null)
         {
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, Data);
+            string path = keep ?? Path.GetTempFileName();
+            File.WriteAllText(path, data ?? Data);
             var output = new StringWriter();
             int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, cls, method, json.Replace('\'', '"') }, output, new StringWriter());
-            File.Delete(path);
+            if (keep == null) File.Delete(path);
             Assert.Equal(0, exit);
             return JToken.Parse(output.ToString());
         }

@@ -63,9 +63,9 @@ namespace Dynamics.AX.Application
             payCycleWorkers.Find(payCycleWorkers.__tablehandle());
             payCycleWorkers.FirstOnly();
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(payCycleWorkers, MPPayCycleWorkers.__k_Worker_ID), new valueNode(_workerRecid), OperatorEqual), payCycleWorkers);
-            FieldList orderFields = new FieldList();
-            orderFields.Add(PredefinedFunctions.Fieldname2id(payCycleWorkers.__tablehandle(), "RecId"), 1);
-            payCycleWorkers.Order(orderFields);
+            var orderFields = PredefinedFunctions.GetFieldQCollection();
+            PredefinedFunctions.AddFieldQ(orderFields, payCycleWorkers, payCycleWorkers.__tablehandle(), PredefinedFunctions.Fieldname2id(payCycleWorkers.__tablehandle(), "RecId"), 0, 1);
+            PredefinedFunctions.OrderQ(orderFields);
             payCycleWorkers.EndFind();
             return payCycleWorkers.GrossSalaryCur;
         }

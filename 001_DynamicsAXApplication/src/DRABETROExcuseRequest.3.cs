@@ -1,7 +1,9 @@
 // A piece of the project's table DRABETROExcuseRequest (its other pieces: DRABETROExcuseRequest.cs,
 // .2.cs): the table plumbing and the fields the code uses, following
 // 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs; the generated chain-of-command plumbing
-// the pieces call; and the methods DRABETROExcuseRequestDC.newTableFromRecord calls that no piece holds.
+// the pieces call; the methods DRABETROExcuseRequestDC.newTableFromRecord calls that no piece holds;
+// and the bodies of the rules checkMaxHoursPerMonth and checkCrossWithLeaveAndBusinessTripRequest,
+// which validateWrite runs.
 // CompensatoryLeaveType is kept as the enum's number: the code does not name its enum.
 namespace Dynamics.AX.Application
 {
@@ -739,11 +741,37 @@ namespace Dynamics.AX.Application
             return ret && this.checkCrossWithLeaveAndBusinessTripRequest();
         }
 
-        // The body of checkCrossWithLeaveAndBusinessTripRequest (DRABETROExcuseRequest.2.cs). The
-        // leave and business trip request tables it checks against are not in the build yet, so
-        // no crossing request can be found.
+        // The body of checkCrossWithLeaveAndBusinessTripRequest (DRABETROExcuseRequest.2.cs): the
+        // days of the excuse (the training dates of a training excuse, else its date) may not fall in
+        // a leave or a business trip of the worker that is not cancelled or rejected.
         public bool jql()
         {
+            Date fromDate = this.ExcuseNature == DRABETROExcuseNature.Training ? this.TrainingFromDate : this.TransDate;
+            Date toDate = this.ExcuseNature == DRABETROExcuseNature.Training ? this.TrainingToDate : this.TransDate;
+            DRABETROLeaveRequest leave = new DRABETROLeaveRequest();
+            leave.Search(leave.__tablehandle());
+            binNode leaveWorker = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leave, DRABETROLeaveRequest.__k_Worker_ID), new valueNode(this.Worker), 18);
+            binNode leaveFrom = PredefinedFunctions.newBinNode(leaveWorker, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leave, DRABETROLeaveRequest.__k_FromDate_ID), new valueNode(toDate), 17), 13);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(leaveFrom, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leave, DRABETROLeaveRequest.__k_ToDate_ID), new valueNode(fromDate), 21), 13), leave);
+            while (leave.NextRec())
+            {
+                if (leave.WorkflowState != DRABETROWorkflowState.Cancelled && leave.WorkflowState != DRABETROWorkflowState.Rejected)
+                {
+                    return Global.checkFailed(PredefinedFunctions.strfmt("The excuse crosses leave request %1 (%2 to %3).", leave.LeaveReqId, leave.FromDate, leave.ToDate));
+                }
+            }
+            DRABETROBusinessTripRequest trip = new DRABETROBusinessTripRequest();
+            trip.Search(trip.__tablehandle());
+            binNode tripWorker = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(trip, DRABETROBusinessTripRequest.__k_Worker_ID), new valueNode(this.Worker), 18);
+            binNode tripFrom = PredefinedFunctions.newBinNode(tripWorker, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(trip, DRABETROBusinessTripRequest.__k_FromDate_ID), new valueNode(toDate), 17), 13);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(tripFrom, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(trip, DRABETROBusinessTripRequest.__k_ToDate_ID), new valueNode(fromDate), 21), 13), trip);
+            while (trip.NextRec())
+            {
+                if (trip.WorkflowState != DRABETROWorkflowState.Cancelled && trip.WorkflowState != DRABETROWorkflowState.Rejected)
+                {
+                    return Global.checkFailed(PredefinedFunctions.strfmt("The excuse crosses business trip request %1 (%2 to %3).", trip.BusinessReqid, trip.FromDate, trip.ToDate));
+                }
+            }
             return true;
         }
 

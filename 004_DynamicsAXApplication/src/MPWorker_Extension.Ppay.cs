@@ -12,6 +12,7 @@ namespace Dynamics.AX.Application
         public static CompanyInfo getLegalEntity(long _worker, utcdatetime _asOf)
         {
             HcmEmployment employment = new HcmEmployment();
+            Common.ValidTimeState(_asOf, 1);
             employment.Search(employment.__tablehandle());
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_Worker_ID), new valueNode(_worker), 18), employment);
             while (employment.NextRec())
@@ -24,20 +25,20 @@ namespace Dynamics.AX.Application
             return new CompanyInfo();
         }
 
-        // The worker's calendar: the CalendarId of the worker's employment (in force at _asOf, else any).
+        // The worker's calendar: the CalendarId of the worker's employment in force at _asOf (now
+        // when not given).
         public static string getDefaultCalendar(HcmWorker _worker, long _legalEntity = 0, utcdatetime _asOf = default)
         {
             HcmEmployment employment = new HcmEmployment();
-            string calendar = "";
-            employment.Search(employment.__tablehandle());
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_Worker_ID), new valueNode(_worker.RecId), 18), employment);
-            while (employment.NextRec())
+            if (_asOf != default(utcdatetime))
             {
-                string id = CastHelper.ObjectToString(employment.getFieldValue("CalendarId"));
-                bool inForce = employment.ValidFrom.CompareTo(_asOf) <= 0 && employment.ValidTo.CompareTo(_asOf) >= 0;
-                if (id != "" && (calendar == "" || inForce)) calendar = id;
+                Common.ValidTimeState(_asOf, 1);
             }
-            return calendar;
+            employment.Find(employment.__tablehandle());
+            employment.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_Worker_ID), new valueNode(_worker.RecId), 18), employment);
+            employment.EndFind();
+            return CastHelper.ObjectToString(employment.getFieldValue("CalendarId"));
         }
 
         // The default dimension of the department of the worker's primary position.

@@ -45,6 +45,7 @@ namespace Dynamics.AX.Application
         {
             MPBenefitWorkerAssignment assignment = new MPBenefitWorkerAssignment();
             decimal total = 0;
+            Common.ValidTimeState(_date, 1);
             assignment.Search(assignment.__tablehandle());
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(assignment, __k_Worker_ID), new valueNode(_worker), 18), assignment);
             while (assignment.NextRec())

@@ -56,11 +56,12 @@ namespace Dynamics.AX.Application
 
         // The worker's contract in force during _fromDate.._toDate (valid from no later than the
         // period's end and to no earlier than its start; an empty ValidTo is open-ended): the one
-        // that starts last.
+        // that starts last. The table is valid-time: the select sees the contracts of the period.
         public static MPLegalCommitment GetWorkerCommitmentAsOfDates(long _worker, Date _fromDate, Date _toDate)
         {
             MPLegalCommitment commitment = new MPLegalCommitment();
             MPLegalCommitment found = new MPLegalCommitment();
+            Common.ValidTimeState(_fromDate, _toDate, 2);
             commitment.Search(commitment.__tablehandle());
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(commitment, __k_Worker_ID), new valueNode(_worker), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(commitment, __k_ValidFrom_ID), new valueNode(_toDate), 17), 13), commitment);
             while (commitment.NextRec())

@@ -99,6 +99,7 @@ namespace Dynamics.AX.Application
             {
                 long worker = 0;
                 HcmPositionWorkerAssignment assignment = new HcmPositionWorkerAssignment();
+                Common.ValidTimeState(periodFrom, periodTo, 2);
                 assignment.Search(assignment.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(assignment, HcmPositionWorkerAssignment.__k_Position_ID), new valueNode(position.RecId), 18), assignment);
                 while (assignment.NextRec())

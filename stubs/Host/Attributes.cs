@@ -7,7 +7,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class OptionalParameterGeneratedMethodAttribute : Attribute { }
 
-    public enum CompilerElementType { Class = 0, Table = 1, Form = 2 }
+    public enum CompilerElementType { Class = 0, Table = 1, Form = 2, Query = 3 }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class CompilerTypeAttribute : Attribute
@@ -58,6 +58,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public PrePostHandlerFieldAttribute(string _method, XppEventHandlerCalledWhen _when) { MethodName = _method; When = _when; }
         public string MethodName { get; }
         public XppEventHandlerCalledWhen When { get; }
+    }
+
+    // A table relation (the table metadata a query data source with relations(true) joins by): this
+    // field of the table refers to field RelatedField of table RelatedTable.
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
+    public class TableRelationAttribute : Attribute
+    {
+        public TableRelationAttribute(string _relatedTable, string _relatedField) { RelatedTable = _relatedTable; RelatedField = _relatedField; }
+        public string RelatedTable { get; }
+        public string RelatedField { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]

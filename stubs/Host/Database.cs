@@ -47,7 +47,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             "UserInfo", "SecurityRole", "SecurityUserRole", "SysConfig", "ConfigurationKey",
             "DirPartyTable", "DirPartyLocation", "DirPartyPostalAddressView", "LogisticsLocation", "LogisticsElectronicAddress", "LogisticsAddressCountryRegion",
             "LogisticsAddressCountryRegionTranslation", "LogisticsAddressZipCode", "LogisticsAddressCity", "LogisticsAddressState", "LogisticsAddressDistrict",
-            "LogisticsLocationRole", "DirRelationshipTypeTable", "HcmPersonImage", "HcmPersonIdentificationNumber", "HcmEmployment", "DRABETROUserInfo" };
+            "LogisticsLocationRole", "DirRelationshipTypeTable", "HcmPersonImage", "HcmPersonIdentificationNumber", "HcmEmployment", "DRABETROUserInfo",
+            "HcmPosition", "HcmPositionDetail", "HcmPositionWorkerAssignment", "HcmPositionHierarchy", "HcmPositionHierarchyType", "HcmPersonPrivateDetails", "HcmJob", "HcmJobDetail", "HcmJobPreferredEducationDiscipline",
+            "HcmEducationDiscipline", "HcmJobPreferredCertificate", "HcmCertificateType", "HcmJobTaskAssignment", "HcmJobTask", "HcmJobResponsibility", "HcmResponsibility" };
 
         private static bool Shared(int tableId) => sharedTables.Contains(Ids.TableName(tableId));
 

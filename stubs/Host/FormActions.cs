@@ -76,8 +76,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormDataObject field = ds.@object(fieldId);
             if (verb == "lookup") { field.lookup(form.control(form.controlId(target)), ""); return; }
             Type type = ds.cursorRecord.FieldType(fieldId);
+            object before = ds.cursorRecord.Field(fieldId);
             ds.cursorRecord.FieldSet(type == null ? value : Common.Convert(value, type), fieldId);
+            // A value the field's validate refuses is not taken: the field keeps its value.
             if (field.validate()) field.modified();
+            else ds.cursorRecord.FieldSet(before, fieldId);
         }
 
         private static object ControlValue(FormControl control, object value)

@@ -146,15 +146,28 @@ namespace Dynamics.AX.Application
         public FormListControl() { } public FormListControl(IntPtr _h) : base(_h) { }
         public int addItem(FormListItem _item) { listItems.Add(_item); return listItems.Count - 1; }
         public void deleteAll() { listItems.Clear(); }
-        public FormListItem getItem(int _index) => _index >= 0 && _index < listItems.Count ? listItems[_index] : null;
-        public int getNextItem(int _flags, int _index = -1) => _index + 1 < listItems.Count ? _index + 1 : -1;
+        public FormListItem getItem(int _index, int _column = 0) => _index >= 0 && _index < listItems.Count ? listItems[_index] : null;
+        public int getNextItem(FormListNext _flags, int _index = -1) => _index + 1 < listItems.Count ? _index + 1 : -1;
+        public void setText(int _index, string _text, int _column = 0) { if (_index >= 0 && _index < listItems.Count) listItems[_index].columns[_column] = _text; }
+        public void addColumn(int _index, FormListColumn _column) { }
     }
+    public enum FormListNext { All = 0, Focused = 1, Selected = 2 }
+
+    public class FormListColumn : XppObjectBase
+    {
+        public FormListColumn(string _text, int _index = 0, int _width = 0) { }
+    }
+
     public class FormListItem : XppObjectBase
     {
         private readonly string itemText;
+        private int index;
+        internal readonly Dictionary<int, string> columns = new Dictionary<int, string>();
         public FormListItem(string _text, int _image = 0, object _data = null) { itemText = _text; data = _data; }
         public object data;
         public string text() => itemText;
+        public int idx() => index;
+        public int idx(int _index) => index = _index;
     }
     public class FormTableControl : FormControl
     {
@@ -182,6 +195,8 @@ namespace Dynamics.AX.Application
         internal FormDesign(xFormRun _owner) { owner = _owner; ctlName = "Design"; }
         public FormControl controlName(string _name) => owner?.control(_name);
         public int viewEditMode(int _mode = 0) => _mode;
+        public int showNewButton(int _value) => _value;
+        public int showDeleteButton(int _value) => _value;
     }
 
     // ----- the design as built: kept by name only -----
@@ -198,26 +213,40 @@ namespace Dynamics.AX.Application
         public int width(int _value = 0, int _mode = 0) => _value;
         public bool visible(bool _value = true) => _value;
         public string label(string _value = null) => _value ?? "";
-        public object addControlEx(string _type, string _name, FormBuildControl _after = null, bool _e = true) => Child(QuickFilterType(_type), _name);
-        public object addControl(FormControlType _type, string _name) => Child(_type == FormControlType.Button ? typeof(FormBuildButtonControl) : typeof(FormBuildControl), _name);
-        private static Type QuickFilterType(string _type) => _type == "QuickFilterControl" ? typeof(QuickFilterControlBuild) : typeof(FormBuildControl);
-        private object Child(Type _type, string _name)
+        public FormBuildControl addControlEx(string _type, string _name, FormBuildControl _after = null, bool _e = true) => Child(QuickFilterType(_type), _name);
+        public FormBuildControl addControl(FormControlType _type, string _name) => Child(_type == FormControlType.Button ? typeof(FormBuildButtonControl) : typeof(FormBuildControl), _name);
+        public void autoDeclaration(bool _value) { }
+        private static Type QuickFilterType(string _type) => _type == "QuickFilterControl" ? typeof(QuickFilterControlBuild) : _type == "FileUpload" ? typeof(FileUploadBuild) : typeof(FormBuildControl);
+        private FormBuildControl Child(Type _type, string _name)
         {
             var c = (FormBuildControl)Activator.CreateInstance(_type);
             c.name(_name);
             children.Add(c);
             return c;
         }
-        public FormBuildControl control(string _name) => children.FirstOrDefault(c => c.name() == _name) ?? (FormBuildControl)Child(typeof(FormBuildControl), _name);
+        public FormBuildControl control(string _name) => children.FirstOrDefault(c => c.name() == _name) ?? Child(typeof(FormBuildControl), _name);
+        public FormBuildControl control(object _name) => control(System.Convert.ToString(_name) ?? "");
+        internal IEnumerable<FormBuildControl> Descendants() => children.SelectMany(c => new[] { c }.Concat(c.Descendants()));
     }
 
     public class FormBuildDesign : FormBuildControl { }
-    public class FormBuildButtonControl : FormBuildControl { }
+    public class FormBuildButtonControl : FormBuildControl
+    {
+        private string buttonText = "";
+        public string text(string _text) => buttonText = _text ?? "";
+        // The method of _object that runs when the button is clicked (not clicked in a dialog here).
+        public void registerOverrideMethod(string _method, string _handlerMethod, object _object) { }
+    }
     public class FormBuildGridControl : FormBuildControl { }
     public class FormBuildTabControl : FormBuildControl { }
     public class FormBuildContainerControl : FormBuildControl { }
-    public class FormBuildPartControl : FormBuildControl { }
-    public class FormBuildPartReferenceControl : FormBuildControl
+    public enum FormPartControlRunMode { Local = 0, Remote = 1 }
+    public class FormBuildPartControl : FormBuildControl
+    {
+        public FormPartControlRunMode parmRunMode(FormPartControlRunMode _mode) => _mode;
+        public string datasourceRelation(string _relation) => _relation;
+    }
+    public class FormBuildPartReferenceControl : FormBuildPartControl
     {
         public string targetName(string _value = null) => _value ?? "";
         public string datasource(string _value = null) => _value ?? "";

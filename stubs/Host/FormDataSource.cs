@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
         public int foreColor(int _color) => fore = _color;
         public void fontBold(bool _value) { }
         public void fontItalic(bool _value) { }
-        public void affectedElementsByControl(int _controlId) { }
+        public void affectedElementsByControl(int _controlId, object _elements = null) { }
     }
 
     public class FormDataSourceEventArgs : XppObjectBase { }

@@ -53,6 +53,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
         public FormControl control(int _id) => FormRunner.Control(this, _id);
         public FormControl control(string _name) => FormRunner.Control(this, controlId(_name));
+        // The decompiled forms pass the names as object.
+        public FormObjectSet dataSource(object _name) => _name is int i ? dataSource(i) : dataSource(_name?.ToString());
+        public int controlId(object _name) => controlId(_name?.ToString());
 
         // ----- life cycle -----
         public virtual void init()
@@ -96,6 +99,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class FormRun : xFormRun
     {
+        // Whether the form's record may be submitted to workflow; a form with a workflow overrides it.
+        public virtual bool canSubmitToWorkflow() => false;
+
         public FormRun() { }
         public FormRun(xArgs _args) : base(_args) { }
     }

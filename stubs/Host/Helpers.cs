@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Globalization;
+using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Microsoft.Dynamics.Ax.Xpp
@@ -10,7 +11,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class TrueFalseHelper
     {
         // X++ truth: a record is true when it holds a row, a string when not empty, a number when
-        // not zero, a date when not the null date, a byte array/container when not empty.
+        // not zero, a date when not the null date, a byte array/container when not empty, a guid when
+        // not the empty guid.
         public static bool TrueFalse(object _v)
         {
             switch (_v)
@@ -21,6 +23,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case string s: return s.Length > 0;
                 case Date d: return !d.IsNull;
                 case byte[] bytes: return bytes.Length > 0;
+                case Guid g: return g != Guid.Empty;
                 case Enum e: return Convert.ToInt64(e) != 0;
                 case ICollection col: return col.Count > 0;
                 case IConvertible n: return Convert.ToDecimal(n, CultureInfo.InvariantCulture) != 0;
@@ -79,6 +82,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // ----- strings -----
         public static int Strlen(string _s) => (_s ?? "").Length;
+        // strRem: the text without any of the characters given.
+        public static string remove(string _s, string _characters) => new string((_s ?? "").Where(c => (_characters ?? "").IndexOf(c) < 0).ToArray());
         // substr(text, position, length): position counts from 1.
         public static string Substr(string _s, int _position, int _length)
         {

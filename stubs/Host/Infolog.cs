@@ -8,6 +8,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     internal static class InfologStore
     {
         internal static readonly List<string> Messages = new List<string>();
+        // setPrefix: the headings the messages added meanwhile stand under ("heading: message").
+        internal static readonly List<string> Prefixes = new List<string>();
+        internal static string Prefixed(string _text) => string.Concat(Prefixes.ConvertAll(p => p + ": ")) + _text;
         internal static string Language = "en-us";
         internal static readonly global::Dynamics.AX.Application.xInfo Info = new global::Dynamics.AX.Application.xInfo();
     }
@@ -33,9 +36,9 @@ namespace Dynamics.AX.Application
 
     public static partial class Global
     {
-        public static int error(string _text) { InfologStore.Messages.Add("Error: " + _text); return 0; }
-        public static int warning(string _text) { InfologStore.Messages.Add("Warning: " + _text); return 0; }
-        public static int info(string _text) { InfologStore.Messages.Add("Info: " + _text); return 0; }
+        public static int error(string _text) { InfologStore.Messages.Add("Error: " + InfologStore.Prefixed(_text)); return 0; }
+        public static int warning(string _text) { InfologStore.Messages.Add("Warning: " + InfologStore.Prefixed(_text)); return 0; }
+        public static int info(string _text) { InfologStore.Messages.Add("Info: " + InfologStore.Prefixed(_text)); return 0; }
         public static bool checkFailed(string _text) { warning(_text); return false; }
     }
 }

@@ -27,13 +27,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private readonly List<global::Dynamics.AX.Application.QueryBuildRange> ranges;
         internal rangeNode(Common _buffer, List<global::Dynamics.AX.Application.QueryBuildRange> _ranges) { buffer = _buffer; ranges = _ranges; }
 
-        // Ranges on one field: any of them may match; ranges on different fields all must.
+        // The ranges on one field read as one range of their values (a,b: either; !a,!b: neither);
+        // ranges on different fields all must hold.
         internal override object Eval(SelectState state)
         {
             foreach (var byField in ranges.GroupBy(r => r.field()))
             {
                 object v = new fieldExpr(buffer, byField.Key).Eval(state);
-                if (!byField.Any(r => RangeValue.Matches(r.value(), v, buffer.FieldType(byField.Key)))) return false;
+                if (!RangeValue.Matches(string.Join(",", byField.Select(r => r.value())), v, buffer.FieldType(byField.Key))) return false;
             }
             return true;
         }
@@ -238,6 +239,7 @@ namespace Dynamics.AX.Application
             var c = new QueryBuildDataSource(q, parent, tableId, dsName) { mode = mode, isEnabled = isEnabled, useRelations = useRelations, firstOnlyFlag = firstOnlyFlag };
             foreach (var r in ranges) c.ranges.Add(new QueryBuildRange(c, r.field()) { rangeValue = r.value(), rangeStatus = r.rangeStatus, isEnabled = r.enabled() });
             foreach (var l in links) c.links.Add(new QueryBuildLink(l.field(), l.relatedField(), l.relatedTable()));
+            c.dynalinks.AddRange(dynalinks);
             c.sortFields.AddRange(sortFields);
             foreach (var ch in children) c.children.Add(ch.CopyTo(q, c));
             return c;
@@ -275,6 +277,12 @@ namespace Dynamics.AX.Application
         public QueryBuildLink addLink(int _parentField, int _field) { var l = new QueryBuildLink(_parentField, _field, parentDs?.table() ?? 0); links.Add(l); return l; }
         public QueryBuildLink addLink(int _parentField, int _field, string _parentDataSource) { var l = new QueryBuildLink(_parentField, _field, owner.dataSourceName(_parentDataSource)?.table() ?? parentDs?.table() ?? 0); links.Add(l); return l; }
         public void clearLinks() { links.Clear(); }
+
+        // A dynamic link: this data source's field equals the field of an outside record (its value
+        // when the query runs).
+        internal readonly List<(int Field, Common Record, int RecordField)> dynalinks = new List<(int, Common, int)>();
+        public void addDynalink(int _field, Common _record, int _recordField) { dynalinks.Add((_field, _record, _recordField)); }
+        public void clearDynalinks() { dynalinks.Clear(); }
         public int linkCount() => links.Count;
         public QueryBuildLink link(int _no) => links.Skip(_no - 1).FirstOrDefault();
 
@@ -382,21 +390,47 @@ namespace Dynamics.AX.Application
             foreach (var child in ds.children) Join(child, b);
         }
 
-        // The buffer's where: its links to the parent and its enabled, non-empty ranges.
+        // The buffer's where: its links to the parent (or, with relations(true) and no links, the
+        // relation between the two tables) and its enabled, non-empty ranges.
         private static void Where(QueryBuildDataSource ds, Common b, Common parent = null)
         {
             exprNode where = null;
             foreach (var l in ds.links)
                 where = And(where, new binNode(new fieldExpr(parent ?? b, l.field()), new fieldExpr(b, l.relatedField()), 18));
             if (ds.links.Count == 0 && ds.relations() && parent != null)
+                foreach (var (parentField, childField) in Relation(parent, b))
+                    where = And(where, new binNode(new fieldExpr(parent, parentField), new fieldExpr(b, childField), 18));
+            if (ds.links.Count == 0 && ds.relations() && parent != null)
                 foreach (var (pf, f) in TableRelations.Between(parent.__tablehandle(), b.__tablehandle()))
                     where = And(where, new binNode(new fieldExpr(parent, pf), new fieldExpr(b, f), 18));
+            foreach (var d in ds.dynalinks)
+                where = And(where, new binNode(new fieldExpr(b, d.Field), new fieldExpr(d.Record, d.RecordField), 18));
             var active = ds.ranges.Where(r => r.enabled() && !string.IsNullOrWhiteSpace(r.value())).ToList();
             if (active.Count > 0) where = And(where, new rangeNode(b, active));
             if (where != null) PredefinedFunctions.Where(where, b);
         }
 
         private static exprNode And(exprNode a, exprNode b) => a == null ? b : new binNode(a, b, 13);
+
+        // The relation between two tables: a field marked [TableRelation] on either table class that
+        // names the other; else a field named as the other table holding its RecId.
+        private static List<(int Parent, int Child)> Relation(Common parent, Common child)
+        {
+            var result = new List<(int, int)>();
+            string parentName = Ids.TableName(parent.__tablehandle()), childName = Ids.TableName(child.__tablehandle());
+            foreach (var p in child.GetType().GetProperties())
+                foreach (TableRelationAttribute a in p.GetCustomAttributes(typeof(TableRelationAttribute), true))
+                    if (string.Equals(a.RelatedTable, parentName, StringComparison.OrdinalIgnoreCase))
+                        result.Add((Ids.Field(parent.__tablehandle(), a.RelatedField), Ids.Field(child.__tablehandle(), p.Name)));
+            foreach (var p in parent.GetType().GetProperties())
+                foreach (TableRelationAttribute a in p.GetCustomAttributes(typeof(TableRelationAttribute), true))
+                    if (string.Equals(a.RelatedTable, childName, StringComparison.OrdinalIgnoreCase))
+                        result.Add((Ids.Field(parent.__tablehandle(), p.Name), Ids.Field(child.__tablehandle(), a.RelatedField)));
+            if (result.Count > 0) return result;
+            if (child.GetType().GetProperty(parentName) != null) result.Add((Ids.RecIdFieldId, Ids.Field(child.__tablehandle(), parentName)));
+            else if (parent.GetType().GetProperty(childName) != null) result.Add((Ids.Field(parent.__tablehandle(), childName), Ids.RecIdFieldId));
+            return result;
+        }
 
         public bool next()
         {

@@ -1,7 +1,8 @@
 // Stands in for the platform's query definitions (the queries of the application's model): a query
 // by name, new Query("X"), is read from the definition file X.json that the project ships in a
 // queries/ folder of its part (006_DynamicsAXApplicationQueries/queries/X.json). The start finds it
-// in the queries/ folder beside the program, else in <part>/queries/ of the source tree above it.
+// in the queries/ folder beside the program, else in <part>/queries/ of the source tree (found above
+// the program, above the working folder, or where the stand-in was built from).
 //
 // Format (README "Query definitions"): tables and fields by name; nested DataSources are joined to
 // their parent; a link joins Field of the parent to RelatedField of the data source.
@@ -26,13 +27,19 @@ namespace Dynamics.AX.Application
             string file = name + ".json";
             string beside = Path.Combine(AppContext.BaseDirectory, "queries", file);
             if (System.IO.File.Exists(beside)) return beside;
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                if (!System.IO.File.Exists(Path.Combine(dir.FullName, "Backend.sln"))) continue;
-                return Directory.GetDirectories(dir.FullName, "0*").Select(p => Path.Combine(p, "queries", file)).FirstOrDefault(System.IO.File.Exists);
-            }
+            // the source tree: above the program, above the working folder, or where this file was built from
+            foreach (string start in new[] { AppContext.BaseDirectory, Environment.CurrentDirectory, Path.GetDirectoryName(SourceFile()) })
+                for (var dir = string.IsNullOrEmpty(start) ? null : new DirectoryInfo(start); dir != null; dir = dir.Parent)
+                {
+                    if (!System.IO.File.Exists(Path.Combine(dir.FullName, "Backend.sln"))) continue;
+                    string found = Directory.GetDirectories(dir.FullName, "0*").Select(p => Path.Combine(p, "queries", file)).FirstOrDefault(System.IO.File.Exists);
+                    if (found != null) return found;
+                    break;
+                }
             return null;
         }
+
+        private static string SourceFile([System.Runtime.CompilerServices.CallerFilePath] string _path = "") => _path;
 
         internal static void Load(Query query, string name)
         {

@@ -85,6 +85,7 @@ namespace Dynamics.AX.Application
         private readonly string text;
         public DialogGroup(string _caption = "") { text = _caption; }
         public string caption() => text;
+        public string name() => "Group_" + text;
         public void columns(int _columns) { }
         public bool visible(bool _value) => _value;
         public bool frameType(int _value) => true;
@@ -126,6 +127,28 @@ namespace Dynamics.AX.Application
 
         public bool closedOk() => true;
         public bool wait() => true;
+
+        // The controls added to the dialog's design (formBuildDesign) are the controls of the
+        // dialog's form (formRun) by their names: an upload control gives the file given to the start.
+        private FormBuildDesign buildDesign;
+        private xFormRun dialogForm;
+        public FormBuildDesign formBuildDesign() => buildDesign ?? (buildDesign = new FormBuildDesign());
+        public xFormRun formRun()
+        {
+            if (dialogForm == null)
+            {
+                dialogForm = new xFormRun();
+                foreach (FormBuildControl built in formBuildDesign().Descendants())
+                {
+                    if (built is FileUploadBuild)
+                    {
+                        int id = dialogForm.controlId(built.name());
+                        dialogForm.controls[id] = new FileUpload { owner = dialogForm, ctlName = built.name(), controlIdValue = id };
+                    }
+                }
+            }
+            return dialogForm;
+        }
     }
 
     public class DialogRunbase : Dialog

@@ -117,10 +117,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
     // OrderAscending in DRABETROInquiryServices.body.cs) or the selected fields/aggregates (0 a
     // plain field, grouped by when the list has aggregates; 119 sum, 120 avg, 121 count, 122 min,
     // 123 max).
-    public class FieldList
+    public class FieldList : System.Collections.IEnumerable
     {
         internal readonly List<KeyValuePair<int, int>> Items = new List<KeyValuePair<int, int>>();
         public void Add(int fieldId, int code) { Items.Add(new KeyValuePair<int, int>(fieldId, code)); }
+        public System.Collections.IEnumerator GetEnumerator() => Items.GetEnumerator();
     }
 
     internal class SortKey

@@ -40,6 +40,16 @@ namespace Dynamics.AX.Application
             return worker;
         }
 
+        // The worker with this personnel number (an empty buffer when there is none).
+        public static HcmWorker findByPersonnelNumber(string _personnelNumber)
+        {
+            HcmWorker worker = new HcmWorker();
+            worker.Find(worker.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(worker, __k_PersonnelNumber_ID), new valueNode(_personnelNumber), 18), worker);
+            worker.EndFind();
+            return worker;
+        }
+
         // The worker who is this person (an empty buffer when there is none).
         public static HcmWorker findByPerson(long _person)
         {

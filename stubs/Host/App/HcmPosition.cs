@@ -36,6 +36,9 @@ namespace Dynamics.AX.Application
             return position;
         }
 
+        // The position's description (its detail record).
+        public string description() => HcmPositionDetail.findByPosition(this.RecId).Description;
+
         public static HcmPosition findByPositionId(string _positionId, bool _forUpdate = false)
         {
             HcmPosition position = new HcmPosition();

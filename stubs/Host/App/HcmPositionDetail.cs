@@ -1,4 +1,4 @@
-// Stands in for the standard application's table HcmPositionDetail (a position's description and job): the
+// Stands in for the standard application's table HcmPositionDetail (a position's description, job and department): the
 // fields the code reads and findByPosition.
 namespace Dynamics.AX.Application
 {
@@ -16,6 +16,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_Job_ID;
         public static readonly int __k_ValidFrom_ID;
         public static readonly int __k_ValidTo_ID;
+        public static readonly int __k_Department_ID;
 
         static HcmPositionDetail()
         {
@@ -25,6 +26,7 @@ namespace Dynamics.AX.Application
             __k_Job_ID = PredefinedFunctions.Fieldname2id(__k_HcmPositionDetailId, "Job");
             __k_ValidFrom_ID = PredefinedFunctions.Fieldname2id(__k_HcmPositionDetailId, "ValidFrom");
             __k_ValidTo_ID = PredefinedFunctions.Fieldname2id(__k_HcmPositionDetailId, "ValidTo");
+            __k_Department_ID = PredefinedFunctions.Fieldname2id(__k_HcmPositionDetailId, "Department");
         }
 
         public HcmPositionDetail() : base(__k_HcmPositionDetailId) { }
@@ -38,6 +40,7 @@ namespace Dynamics.AX.Application
         public long Job { get => (long)Field(__k_Job_ID); set => FieldSet(value, __k_Job_ID); }
         public utcdatetime ValidFrom { get => (utcdatetime)Field(__k_ValidFrom_ID); set => FieldSet(value, __k_ValidFrom_ID); }
         public utcdatetime ValidTo { get => (utcdatetime)Field(__k_ValidTo_ID); set => FieldSet(value, __k_ValidTo_ID); }
+        public long Department { get => (long)Field(__k_Department_ID); set => FieldSet(value, __k_Department_ID); }
 
         public static HcmPositionDetail findByPosition(long _position)
         {

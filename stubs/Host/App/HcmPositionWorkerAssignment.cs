@@ -38,5 +38,21 @@ namespace Dynamics.AX.Application
         public NoYes IsPrimaryPosition { get => (NoYes)Field(__k_IsPrimaryPosition_ID); set => FieldSet(value, __k_IsPrimaryPosition_ID); }
         public utcdatetime ValidFrom { get => (utcdatetime)Field(__k_ValidFrom_ID); set => FieldSet(value, __k_ValidFrom_ID); }
         public utcdatetime ValidTo { get => (utcdatetime)Field(__k_ValidTo_ID); set => FieldSet(value, __k_ValidTo_ID); }
+
+        // The worker's assignment valid now: the primary one, else the first.
+        public static HcmPositionWorkerAssignment getActivePositionWorkerAssignment(long _worker)
+        {
+            HcmPositionWorkerAssignment assignment = new HcmPositionWorkerAssignment(), found = new HcmPositionWorkerAssignment();
+            assignment.Search(assignment.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(assignment, __k_Worker_ID), new valueNode(_worker), 18), assignment);
+            while (assignment.NextRec())
+            {
+                if (found.RecId == 0 || assignment.IsPrimaryPosition == NoYes.Yes)
+                {
+                    found = (HcmPositionWorkerAssignment)assignment.data();
+                }
+            }
+            return found;
+        }
     }
 }

@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application
         public static long getDefaultDimension(HcmWorker _worker, long _legalEntity, utcdatetime _asOf)
         {
             HcmEmployment employment = new HcmEmployment();
+            Common.ValidTimeState(_asOf, 1);
             employment.Search(employment.__tablehandle());
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_Worker_ID), new valueNode(_worker.RecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_LegalEntity_ID), new valueNode(_legalEntity), 18), 13), employment);
             while (employment.NextRec())

@@ -19,9 +19,11 @@ namespace Dynamics.AX.Application
         }
 
         // The next number; the counter moves on.
-        public string num()
+        public string num() => NextOf(sequenceId);
+
+        internal string NextOf(long _sequenceId)
         {
-            NumberSequenceTable sequence = NumberSequenceTable.find(sequenceId, true);
+            NumberSequenceTable sequence = NumberSequenceTable.find(_sequenceId, true);
             if (sequence.RecId == 0 || sequence.Manual == NoYes.Yes) return "";
             long next = Math.Max(sequence.NextRec, sequence.Lowest);
             if (sequence.Highest != 0 && next > sequence.Highest)

@@ -23,5 +23,14 @@ namespace Dynamics.AX.Application
             }
             return found;
         }
+
+        // The references of the scope with their sequences, for the parameter forms' data source.
+        public static QueryRun buildQueryRunMulti(NumberSequenceReference _reference, TmpIdRef _tmpIdRef, NumberSequenceTable _sequence, object[] _modules, NumberSeqScope _scope)
+        {
+            Query query = new Query();
+            QueryBuildDataSource references = query.addDataSource(NumberSequenceReference.__k_NumberSequenceReferenceId);
+            references.addRange(NumberSequenceReference.__k_NumberSequenceScope_ID).value(_scope.getId(true).ToString());
+            return new QueryRun(query);
+        }
     }
 }

@@ -34,5 +34,7 @@ namespace Dynamics.AX.Application
         public long NumberSequenceScope { get => (long)Field(__k_NumberSequenceScope_ID); set => FieldSet(value, __k_NumberSequenceScope_ID); }
         public NoYes AllowSameAs { get => (NoYes)Field(__k_AllowSameAs_ID); set => FieldSet(value, __k_AllowSameAs_ID); }
 
+        // The configuration keys of the modules' number sequences (none are known here).
+        public static TmpIdRef configurationKeyTableMulti(object[] _modules) => new TmpIdRef();
     }
 }

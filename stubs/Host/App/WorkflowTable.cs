@@ -44,5 +44,18 @@ namespace Dynamics.AX.Application
                 if (WorkflowVersionTable.findActive(workflow.RecId).RecId != 0) return workflow;
             return new WorkflowTable();
         }
+
+        // The lookup of a workflow field: the configurations of the workflow type (sequence number, name).
+        public static void lookupSequenceId(FormStringControl _control, object _module, NoYes _onlyActive, string _templateName)
+        {
+            var rows = new System.Collections.Generic.List<System.Collections.Generic.IDictionary<string, object>>();
+            WorkflowTable workflow = new WorkflowTable();
+            workflow.Search(workflow.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workflow, __k_TemplateName_ID), new valueNode(_templateName), 18), workflow);
+            while (workflow.NextRec())
+                if (_onlyActive == NoYes.No || WorkflowVersionTable.findActive(workflow.RecId).RecId != 0)
+                    rows.Add(new System.Collections.Generic.Dictionary<string, object> { ["SequenceNumber"] = workflow.SequenceNumber, ["Name"] = workflow.Name });
+            _control.lookupRows = rows;
+        }
     }
 }

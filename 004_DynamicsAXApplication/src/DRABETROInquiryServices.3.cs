@@ -1,0 +1,215 @@
+// A piece of the project's class DRABETROInquiryServices: what its other pieces call and no piece held,
+// written from the names and the callers (DRABETROInquiryServices.2.cs, .body.cs,
+// DRABETRODashboardServices.5.cs:221 and .6.cs:107, MPAttendanceSummary.2.cs:374,
+// RALRANORAttendanceTeamStatusService.cs:292, :367-369): the team attendance buffers and the builders
+// of their two levels, the other half of the nested bnk, the remote-work closure, the day's absence
+// processes, remote work, the home screen's leave balance, the overloads for left-out flags, and the
+// public operations that fill the team attendance and hand it to the list builders.
+namespace Dynamics.AX.Application
+{
+    using System;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class DRABETROInquiryServices : XppObjectBase
+    {
+        // The team attendance: first-level rows per worker (workerList), second-level rows per day
+        // (workerList1); both are the one temporary table, told apart by ShowSecondLevel.
+        private DRABETROWorkerStatusTmp workerList = new DRABETROWorkerStatusTmp();
+        private DRABETROWorkerStatusTmp workerList1 = new DRABETROWorkerStatusTmp();
+        public int maxI;
+
+        // The day's absence process of the worker, as a container: whether one was found, the day's
+        // status, the transaction type and its number. An approved leave request covering the day is a
+        // leave (remote work is no absence); with none the day counts as absent until a punch says more.
+        public object[] checkAbsentProcesses(long _workerRecId, Date _transDate)
+        {
+            DRABETROLeaveRequest leaveRequest = this.approvedLeaveRequest(_workerRecId, _transDate, false);
+            if (leaveRequest.RecId != 0)
+            {
+                return new object[] { true, MPAttStatus.Leave, leaveRequest.LeaveTypeId, leaveRequest.LeaveReqId };
+            }
+            return new object[] { false, MPAttStatus.Absent, "", "" };
+        }
+
+        // Whether the worker works remotely on the day: an approved remote-work request covers it.
+        public bool isRemoteWork(long _workerRecId, MPAttendanceGroup _attendanceGroup, Date _transDate, MPAttStatus _attStatus)
+        {
+            return this.approvedLeaveRequest(_workerRecId, _transDate, true).RecId != 0;
+        }
+
+        private DRABETROLeaveRequest approvedLeaveRequest(long _workerRecId, Date _transDate, bool _remoteWork)
+        {
+            DRABETROLeaveRequest leaveRequest = new DRABETROLeaveRequest();
+            leaveRequest.Search(leaveRequest.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newFieldExpr(leaveRequest, DRABETROLeaveRequest.__k_Worker_ID), new valueNode(_workerRecId), NodeEqual),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leaveRequest, DRABETROLeaveRequest.__k_FromDate_ID), new valueNode(_transDate), 17),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leaveRequest, DRABETROLeaveRequest.__k_ToDate_ID), new valueNode(_transDate), 21), NodeAnd), NodeAnd), leaveRequest);
+            while (leaveRequest.NextRec())
+            {
+                bool approved = leaveRequest.WorkflowState == DRABETROWorkflowState.Approved || leaveRequest.WorkflowState == DRABETROWorkflowState.Completed || leaveRequest.WorkflowState == DRABETROWorkflowState.Posted;
+                if (approved && (leaveRequest.LeaveReqNature == DRABETROLeaveReqNature.RemoteWork) == _remoteWork)
+                {
+                    return leaveRequest;
+                }
+            }
+            return new DRABETROLeaveRequest();
+        }
+
+        // The first-level row of the worker: present (planned or remote) or not, over the period.
+        public void prepareDateList_Lvl1(HcmWorker _worker, MPAttStatus _attStatus, Date _fromDate, Date _toDate)
+        {
+            bool present = _attStatus == MPAttStatus.Planned || _attStatus == MPAttStatus.RemoteWork;
+            DRABETROWorkerStatusTmp row = new DRABETROWorkerStatusTmp();
+            row.Find(row.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newFieldExpr(row, DRABETROWorkerStatusTmp.__k_Worker_ID), new valueNode(_worker.RecId), NodeEqual),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(row, DRABETROWorkerStatusTmp.__k_ShowSecondLevel_ID), new valueNode(NoYes.No), NodeEqual), NodeAnd), row);
+            row.EndFind();
+            if (row.RecId != 0 && (row.IsPresent == NoYes.Yes) == present)
+            {
+                return;
+            }
+            this.workerList.Clear();
+            this.workerList.Worker = _worker.RecId;
+            this.workerList.Name = _worker.name();
+            this.workerList.FromDate = _fromDate;
+            this.workerList.ToDate = _toDate;
+            this.workerList.IsPresent = present ? NoYes.Yes : NoYes.No;
+            this.workerList.MPAttStatus = _attStatus;
+            this.workerList.ShowSecondLevel = NoYes.No;
+            this.workerList.insert();
+        }
+
+        // The second-level row of the worker's day, with the hours of the day's attendance summary.
+        public void prepareDateList_Lvl2(HcmWorker _worker, Date _trDate, MPAttendanceSummary _summary, MPAttStatus _attStatus, string _transType, string _concatTimes, string _transactionNumber)
+        {
+            bnk day = new bnk(this);
+            day._worker = _worker;
+            day._trDate = _trDate;
+            day._attStatus = _attStatus;
+            day._transType = _transType;
+            day._shiftId = _concatTimes;
+            day._transactionNumber = _transactionNumber;
+            day.summary = _summary;
+            day.frTime = MPAttendanceShiftLines.find(_summary.AttendanceShiftsRecId).StartTime;
+            day.toTime = _summary.PlannedLogout;
+            day.loadSummaryHours();
+            day.insertWorkerList(_summary);
+        }
+
+        private sealed partial class bnk
+        {
+            public DRABETROInquiryServices nlu;
+            public HcmWorker _worker;
+            public Date _trDate;
+            public MPAttStatus _attStatus;
+            public string _transType, _shiftId, _transactionNumber;
+            public MPAttendanceSummary summary;
+            public MPAttendanceExcusesLog excuseLog;
+            public decimal OT, EL, late;
+            public int frTime, toTime;
+
+            public bnk(DRABETROInquiryServices _services) { nlu = _services; }
+        }
+
+        private sealed class RemoteWorkListClosure
+        {
+            public DRABETROInquiryServices services;
+            public DRABETROAttendanceRemoteWorkDC contract, remoteWorkSingle;
+            public DRABETROAttendanceRemoteWorkListDC remoteWorkList;
+            public HcmPositionWorkerAssignment workerAssignment;
+            public DRABETRORemoteWorkDateListDC remoteWorkDateListDC;
+            public MPAttendanceSummary attendanceSummaryPresent;
+
+            public RemoteWorkListClosure(DRABETROInquiryServices _services) { services = _services; }
+
+            // The worker's days of remote work, from the second-level rows.
+            public DRABETRORemoteWorkDateListDC getRemoteWorkDateList(long _workerRecId)
+            {
+                DRABETRORemoteWorkDateListDC dates = DRABETRORemoteWorkDateListDC.construct();
+                DRABETROWorkerStatusTmp day = services.workerList1;
+                day.Search(day.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newFieldExpr(day, DRABETROWorkerStatusTmp.__k_Worker_ID), new valueNode(_workerRecId), NodeEqual),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(day, DRABETROWorkerStatusTmp.__k_MPAttStatus_ID), new valueNode(MPAttStatus.RemoteWork), NodeEqual), NodeAnd), day);
+                while (day.NextRec())
+                {
+                    dates.remoteWorkDateList(day.TransDate);
+                }
+                return dates;
+            }
+        }
+
+        private DRABETROAttendancePresentListDC getAttendancePresentList() => this.getAttendancePresentList(false, true);
+        private DRABETROAttendancePresentListDC getAttendancePresentList(bool _v2Call) => this.getAttendancePresentList(_v2Call, false);
+        private DRABETROPresentDateListDC getPresentDateList(long _workerRecId, bool _v2Call) => this.getPresentDateList(_workerRecId, _v2Call, false);
+
+        // The team's attendance over the period (the manager's team by the position hierarchy, or one
+        // searched worker of it), each worker's days through the day-status engine; then the builder
+        // makes the list, and the temporary rows are removed.
+        private T teamAttendance<T>(long _managerWorkerRecid, Date _fromDate, Date _toDate, bool _present, RALRANORAttDayType _attDayType, long _searchedWorker, Func<T> _build)
+        {
+            this.clearWorkerLists();
+            try
+            {
+                this.maxI = 0;
+                foreach (object o in DRABETROParameters.getTeamWorkers(DRABETROTeamWorkersListConsumer.Inquiry, DRABETROInquiryFor.MyTeam, _managerWorkerRecid, true))
+                {
+                    long workerRecId = CastHelper.ObjectToInt64(o);
+                    if (workerRecId <= 0 || (_searchedWorker != 0 && this.teamWorkerExists(_managerWorkerRecid, _searchedWorker) != workerRecId))
+                    {
+                        continue;
+                    }
+                    AttendanceDayProcessor processor = new AttendanceDayProcessor(this);
+                    processor._worker = HcmWorker.find(workerRecId);
+                    processor._frDate = _fromDate;
+                    processor._toDate = _toDate;
+                    processor._present = _present;
+                    processor._showDetails = false;
+                    processor._attDayType = _attDayType;
+                    processor._skipIndex = -1;
+                    processor.considerAttSummary = true;
+                    processor.attendanceLog = new MPAttendanceLog();
+                    processor.attGroup = MPAttendanceGroup.find(MPWorkerAttendanceSetup.find(workerRecId).AttendanceGroup);
+                    for (DateTime day = _fromDate.ToDateTime(); day <= _toDate.ToDateTime(); day = day.AddDays(1))
+                    {
+                        processor._trDate = new Date(day);
+                        processor.funcProcess();
+                    }
+                }
+                return _build();
+            }
+            finally
+            {
+                this.clearWorkerLists();
+            }
+        }
+
+        private void clearWorkerLists()
+        {
+            DRABETROWorkerStatusTmp rows = new DRABETROWorkerStatusTmp();
+            rows.Search(rows.__tablehandle());
+            while (rows.NextRec())
+            {
+                rows.doDelete();
+            }
+        }
+
+        public DRABETROAttendancePresentListDC getAttendancePresent(long _managerWorkerRecid, Date _fromDate, Date _toDate, long _searchedWorker = 0)
+            => this.teamAttendance(_managerWorkerRecid, _fromDate, _toDate, true, RALRANORAttDayType.WorkDay, _searchedWorker, () => this.getAttendancePresentList());
+
+        public DRABETROAttendanceAbsentListDC getAttendanceAbsent(long _managerWorkerRecid, Date _fromDate, Date _toDate, long _searchedWorker = 0)
+            => this.teamAttendance(_managerWorkerRecid, _fromDate, _toDate, false, RALRANORAttDayType.WorkDay, _searchedWorker, this.getAttendanceAbsentList);
+
+        public DRABETROAttendanceRemoteWorkListDC getRemoteWork(long _managerWorkerRecid, Date _fromDate, Date _toDate, long _searchedWorker = 0)
+            => this.teamAttendance(_managerWorkerRecid, _fromDate, _toDate, true, RALRANORAttDayType.RemoteWork, _searchedWorker, this.getRemoteWorkList);
+
+        public long isTeamWorker(long _managerWorkerRecid, long _searchedWorker) => this.teamWorkerExists(_managerWorkerRecid, _searchedWorker);
+
+        public DRABETROInquiry_Dashboard_BusinessTripDCList getBusinessTripDashboard(long _workerRecid) => this.getDashboard_BusinessTrip(_workerRecid);
+        public DRABETROInquiry_Dashboard_AdditionsDCList getAdditionsDashboard(long _workerRecid) => this.getDashboard_Additions(_workerRecid);
+        public DRABETROInquiry_Posted_TransactionsDC getPostedTransactions(long _workerRecid) => this.getPostedTransactionCount(_workerRecid);
+    }
+}

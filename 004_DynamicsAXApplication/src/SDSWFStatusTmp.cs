@@ -1,0 +1,10 @@
+// The project's enum SDSWFStatusTmp (missing from the repo): the kind of an absence line of the team
+// attendance (DRABETROInquiryServices.bnk.insertWorkerList).
+namespace Dynamics.AX.Application
+{
+    public enum SDSWFStatusTmp
+    {
+        None = 0,
+        Transaction = 1
+    }
+}
