@@ -16,14 +16,10 @@ namespace Backend.Tests
     {
         const long W1 = 5637144576, W2 = 5637144577;
 
-        static string DataFile()
+        // The example beside the start, found from this file's place in the tree.
+        static string DataFile([System.Runtime.CompilerServices.CallerFilePath] string source = "")
         {
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                string path = Path.Combine(dir.FullName, "host", "examples", "001-trip.json");
-                if (System.IO.File.Exists(path)) return path;
-            }
-            throw new FileNotFoundException("host/examples/001-trip.json");
+            return Path.Combine(Path.GetDirectoryName(source), "..", "host", "examples", "001-trip.json");
         }
 
         static string Start(StringWriter error, params string[] args)

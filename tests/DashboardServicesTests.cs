@@ -100,11 +100,15 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void BlobLocationKeepsItsDownloadUrlOnlyWhenGiven()
+        public void DataContractsNoServiceBuildsComeFromTheirFactories()
         {
-            JToken result = Run("dat", "CytaRaDC", "newTableFromRecord", "{'_connectionString':'UseDevelopmentStorage=true','_storageAccount':'acc','_storageContainer':'docs','_storageDirectory':'hr','_fileName':'a.pdf'}");
-            Assert.Equal("docs", (string)result["StorageContainer"]);
-            Assert.Equal("", (string)result["FileServerDownloadURL"]);
+            JToken blob = Run("dat", "CytaRaDC", "newTableFromRecord", "{'_connectionString':'UseDevelopmentStorage=true','_storageAccount':'acc','_storageContainer':'docs','_storageDirectory':'hr','_fileName':'a.pdf'}");
+            Assert.Equal("docs", (string)blob["StorageContainer"]);
+            Assert.Equal("", (string)blob["FileServerDownloadURL"]);
+            JToken day = Run("dat", "DRABETROAttendanceShiftHistoryDC", "newFromTableShiftHistory", "{'_transDate':'2026-03-02','_strNoHrs':'08:30','_noOfHoursInSec':30600,'_netWorkingours':'08:00','_minCheckIn':'08:00','_maxCheckOut':'16:30'}");
+            Assert.Equal("08:00", (string)day["checkin"]);
+            Assert.Equal("16:30", (string)day["checkout"]);
+            Assert.Equal(30600, (int)day["NoHrsinSec"]);
         }
 
         static int WorkerTableId => Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("HcmWorker");

@@ -65,8 +65,9 @@ namespace Backend.Tests
             var lines = ((JArray)data["MPIncrementTrans"]).ToDictionary(l => (string)l["MPBenefitId"], l => (decimal)l["NewAmt"]);
             Assert.Equal(1200m, lines["BASIC"]);
             Assert.Equal(440m, lines["HOUSING"]);
-            Assert.Contains("999999", error);
-            Assert.Contains("/3 Records processed successfully", error);
+            // The unknown personnel number is reported (label @MPL4811) and the row left out.
+            Assert.Contains("Error: @MPL425: @MPL4811", error);
+            Assert.Contains("4/3 Records processed successfully", error);
         }
 
         [Fact]
@@ -76,7 +77,7 @@ namespace Backend.Tests
             var (exit, data, error) = Start(sheet, Path.GetTempPath(), "RALRANORIncrementWorkersImportLines", "main", MainArgs(10).Replace('\'', '"'));
             Assert.True(exit == 0, error);
             Assert.Null(data["MPIncrementTrans"]);
-            Assert.Contains("Warning: 000001", error);
+            Assert.Contains("Warning: @MPL425: @MPL4810", error);
         }
 
         [Fact]
@@ -86,7 +87,7 @@ namespace Backend.Tests
             var (exit, _, error) = Start(null, outDir, "RALRANORIncrementWorkersImportLines", "main", MainArgs(11).Replace('\'', '"'));
             Assert.True(exit == 0, error);
             using var package = new ExcelPackage(new FileInfo(Path.Combine(outDir, "Benefit.xlsx")));
-            ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+            ExcelWorksheet sheet = package.Workbook.Worksheets.First();
             Assert.Equal(3, sheet.Dimension.End.Column);
             Assert.Equal(1, sheet.Dimension.End.Row);
         }

@@ -72,6 +72,27 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ARejectedAddressChangeStaysOutOfTheAddresses()
+        {
+            long request = CreateRequest("PersonAddress", "{'PartyRecId':" + SaraPerson + ",'Street':'Tahlia St','City':'Jeddah'}");
+            Assert.True((bool)Run(Services, "reject", "{'_workItem':'" + InboxWorkItem(Omar) + "','_workerRecid':" + Omar + ",'_workflowComment':'no'}")["Status"]);
+            Assert.Equal("Rejected", (string)Table("MPPersonalInfoEss").Single(r => (long)r["RecId"] == request)["ApprovalStatus"]);
+            JToken addresses = Run(Services, "getPersonContact_AddressList", "{'_workerRecid':" + Sara + ",'_recordType':'PersonAddress','_dataAreaid':'usmf'}");
+            Assert.Equal("King Fahd Rd", (string)addresses["PersonContactAddressList"].Single()["Street"]);
+        }
+
+        [Fact]
+        public void APendingRequestCanBeEditedAndDeleted()
+        {
+            long request = CreateRequest("PersonAddress", "{'PartyRecId':" + SaraPerson + ",'Street':'Tahlia St','City':'Jeddah'}");
+            Run(Services, "editPersonContact_Address", "{'_contract':{'RecId':" + request + ",'PartyRecId':" + SaraPerson + ",'Street':'Corniche Rd','City':'Jeddah'},'_personalInfoRecordType':'PersonAddress','_dataAreaid':'usmf'}");
+            JToken pending = Run(Services, "getEssPendingList", "{'_workerRecid':" + Sara + ",'_recordType':'PersonAddress','_dataAreaid':'usmf'}");
+            Assert.Equal("Corniche Rd", (string)pending["PersonContactAddressList"].Single()["Street"]);
+            Assert.Equal("@DRABETRO4407", (string)Run(Services, "delete", "{'_recId':" + request + ",'_dataAreaid':'usmf'}")["Message"]);
+            Assert.Empty(Run(Services, "getEssPendingList", "{'_workerRecid':" + Sara + ",'_recordType':'PersonAddress','_dataAreaid':'usmf'}")["PersonContactAddressList"]);
+        }
+
+        [Fact]
         public void AWorkItemOfAnotherUserCannotBeApproved()
         {
             CreateRequest("PersonAddress", "{'PartyRecId':" + SaraPerson + ",'Street':'Tahlia St','City':'Jeddah'}");
@@ -114,6 +135,16 @@ namespace Backend.Tests
             Assert.Equal(SaraPerson, (long)image["Person"]);
             Assert.Equal("iVBORw0KGgo=", (string)image["Image"]);
             Assert.Equal("R0lGODlh", (string)image["Signature"]);
+        }
+
+        [Fact]
+        public void NoPhotoIsStoredWhileTheSelfServiceConfigurationKeyIsOff()
+        {
+            File.WriteAllText(data, File.ReadAllText(data).Replace("\"Name\": \"DRABETRO\", \"Enabled\": 1", "\"Name\": \"DRABETRO\", \"Enabled\": 0"));
+            var (exit, _) = Start("DRABETROPersonalInfoService", "uploadWorkerImage", "{\"_workerRecid\":" + Sara + ",\"_imageBase64\":\"iVBORw0KGgo=\",\"_dataAreaId\":\"usmf\"}");
+            Assert.Equal(1, exit);
+            Assert.Contains("@DRABETRO4865", error);
+            Assert.Null(Table("HcmPersonImage"));
         }
 
         [Fact]

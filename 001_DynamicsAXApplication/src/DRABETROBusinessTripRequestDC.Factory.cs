@@ -9,19 +9,19 @@ namespace Dynamics.AX.Application
     public partial class DRABETROBusinessTripRequestDC
     {
         [Attributes.DataMember("DaysBeforeTravel")]
-        public virtual int parmdaysBeforeTravel(int _daysBeforeTravel, bool e) { return this.hjx(_daysBeforeTravel, e); }
-        public int parmdaysBeforeTravel() { return this.hjx(default(int), true); }
-        public int parmdaysBeforeTravel(int _daysBeforeTravel) { return this.hjx(_daysBeforeTravel, false); }
+        public virtual int parmdaysBeforeTravel(int _daysBeforeTravel, bool e) { if (e) { _daysBeforeTravel = this.daysBeforeTravel; } return this.hjx(_daysBeforeTravel, e); }
+        public int parmdaysBeforeTravel() { return this.parmdaysBeforeTravel(default(int), true); }
+        public int parmdaysBeforeTravel(int _daysBeforeTravel) { return this.parmdaysBeforeTravel(_daysBeforeTravel, false); }
 
         [Attributes.DataMember("BusinessTripTypeId")]
-        public virtual string parmBusinessTripTypeId(string _businessTripTypeId, bool e) { return this.hks(_businessTripTypeId, e); }
-        public string parmBusinessTripTypeId() { return this.hks(default(string), true); }
-        public string parmBusinessTripTypeId(string _businessTripTypeId) { return this.hks(_businessTripTypeId, false); }
+        public virtual string parmBusinessTripTypeId(string _businessTripTypeId, bool e) { if (e) { _businessTripTypeId = this.businessTripTypeId; } return this.hks(_businessTripTypeId, e); }
+        public string parmBusinessTripTypeId() { return this.parmBusinessTripTypeId(default(string), true); }
+        public string parmBusinessTripTypeId(string _businessTripTypeId) { return this.parmBusinessTripTypeId(_businessTripTypeId, false); }
 
         [Attributes.DataMember("Reasoncode")]
-        public virtual string parmReasoncode(string _reasoncode, bool e) { return this.hln(_reasoncode, e); }
-        public string parmReasoncode() { return this.hln(default(string), true); }
-        public string parmReasoncode(string _reasoncode) { return this.hln(_reasoncode, false); }
+        public virtual string parmReasoncode(string _reasoncode, bool e) { if (e) { _reasoncode = this.Reasoncode; } return this.hln(_reasoncode, e); }
+        public string parmReasoncode() { return this.parmReasoncode(default(string), true); }
+        public string parmReasoncode(string _reasoncode) { return this.parmReasoncode(_reasoncode, false); }
 
         // The overloads the compiler makes for the optional flag of the members of
         // DRABETROBusinessTripRequestDC.7.cs: parmX() reads, parmX(v) stores v.

@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override bool canSubmitToWorkflow([In] string _workflowType, [In] [DefaultParameterValue(true)] bool _useDefaultWorkflowType)
+        public virtual bool canSubmitToWorkflow([In] string _workflowType, [In] [DefaultParameterValue(true)] bool _useDefaultWorkflowType)
         {
             if (_useDefaultWorkflowType)
             {
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkOnBehalfOf()
+        public virtual bool checkOnBehalfOf()
         {
             if (DRABETROEosRequestCoCHelper.checkOnBehalfOfList.Count <= 0)
             {
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool hasAttachment()
+        public virtual bool hasAttachment()
         {
             if (DRABETROEosRequestCoCHelper.hasAttachmentList.Count <= 0)
             {

@@ -1,33 +1,12 @@
 // A piece of the project's class DRABETROGlobal: the members the parts call that no piece held, written
 // from their names and callers (DRABETROModifyRequest.cs:320, DRABETRODashboardServices.5.cs:127,
-// RALRANORAttendanceTeamStatusService.cs:615), and the bodies of getFooterImage and attachFile that
-// DRABETROGlobal.cs wraps.
+// RALRANORAttendanceTeamStatusService.cs:615).
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
     public partial class DRABETROGlobal : XppObjectBase
     {
-        // The footer image of the terms and conditions, as base64 (getFooterImageInternal reads it).
-        public static string getFooterImage()
-        {
-            return DRABETROGlobal.getFooterImageInternal();
-        }
-
-        // Attaches the file to the record: a document reference of the record, in the current company.
-        public static bool attachFileInternal(int _tableId, long _refRecId, string _filename, string _filePath)
-        {
-            DocuRef docuRef = new DocuRef();
-            docuRef.RefTableId = _tableId;
-            docuRef.RefRecId = _refRecId;
-            docuRef.RefCompanyId = PredefinedFunctions.curext();
-            docuRef.ActualCompanyId = PredefinedFunctions.curext();
-            docuRef.Name = _filename;
-            docuRef.Notes = _filePath;
-            docuRef.insert();
-            return docuRef.RecId != 0;
-        }
-
         // The user licence check before a worker's request is saved: the worker's app user must be
         // within the licensed user count (DRABETROUserInfo.checkLicenseCount), else the save stops.
         public static void ulc(long _worker)

@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROGlobal: the generated plumbing its pieces call and no piece
 // held (the pre/post handler fields, the call stacks of the wrappers, the CoC helper with its lists and
-// next calls).
+// next calls), and the public getFooterImage and the body of attachFile that DRABETROGlobal.cs lacks.
 namespace Dynamics.AX.Application
 {
     using System;
@@ -26,6 +26,26 @@ namespace Dynamics.AX.Application
         private static void setTicketBalanceStack(Stack<int> _stack) { ticketBalanceStack = _stack; }
         private static Stack<int> getAttachFileStack() => attachFileStack;
         private static void setAttachFileStack(Stack<int> _stack) { attachFileStack = _stack; }
+
+        // The footer image of the terms and conditions, as base64 (getFooterImageInternal reads it).
+        public static string getFooterImage()
+        {
+            return DRABETROGlobal.getFooterImageInternal();
+        }
+
+        // Attaches the file to the record: a document reference of the record, in the current company.
+        public static bool attachFileInternal(int _tableId, long _refRecId, string _filename, string _filePath)
+        {
+            DocuRef docuRef = new DocuRef();
+            docuRef.RefTableId = _tableId;
+            docuRef.RefRecId = _refRecId;
+            docuRef.RefCompanyId = PredefinedFunctions.curext();
+            docuRef.ActualCompanyId = PredefinedFunctions.curext();
+            docuRef.Name = _filename;
+            docuRef.Notes = _filePath;
+            docuRef.insert();
+            return docuRef.RecId != 0;
+        }
 
         public partial class DRABETROGlobalCoCHelper
         {

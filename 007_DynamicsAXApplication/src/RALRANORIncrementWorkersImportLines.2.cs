@@ -53,8 +53,9 @@ namespace Dynamics.AX.Application
                         {
                             excelPackage = new ExcelPackage(stream);
                             excelPackage.Load(stream);
-                            // This is the first worksheet. EPPlus indexes worksheets from 1 here.
-                            ExcelWorksheet workSheet = excelPackage.Workbook.Worksheets[1];
+                            // This is the first worksheet (EPPlus numbers worksheets from 1 on the
+                            // .NET Framework and from 0 here, so it is taken as the first).
+                            ExcelWorksheet workSheet = System.Linq.Enumerable.First(excelPackage.Workbook.Worksheets);
                             cells = workSheet.Cells;
                             // The row count is taken from the span of the used range. For a sheet
                             // whose used range is rows 1 to 11, this gives 11: one header row plus

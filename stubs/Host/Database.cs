@@ -49,7 +49,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             "LogisticsAddressCountryRegionTranslation", "LogisticsAddressZipCode", "LogisticsAddressCity", "LogisticsAddressState", "LogisticsAddressDistrict",
             "LogisticsLocationRole", "DirRelationshipTypeTable", "HcmPersonImage", "HcmPersonIdentificationNumber", "HcmEmployment", "DRABETROUserInfo",
             "HcmPosition", "HcmPositionDetail", "HcmPositionWorkerAssignment", "HcmPositionHierarchy", "HcmPositionHierarchyType", "HcmPersonPrivateDetails", "HcmJob", "HcmJobDetail", "HcmJobPreferredEducationDiscipline",
-            "HcmEducationDiscipline", "HcmJobPreferredCertificate", "HcmCertificateType", "HcmJobTaskAssignment", "HcmJobTask", "HcmJobResponsibility", "HcmResponsibility" };
+            "HcmEducationDiscipline", "HcmJobPreferredCertificate", "HcmCertificateType", "HcmJobTaskAssignment", "HcmJobTask", "HcmJobResponsibility", "HcmResponsibility",
+            "HcmPersonSkill", "HcmPersonLoan", "HcmPersonEducation", "HcmPersonCourse", "HcmPersonCertificate", "HcmPersonProfessionalExperience", "HcmWorkerBankAccount" };
 
         private static bool Shared(int tableId) => sharedTables.Contains(Ids.TableName(tableId));
 

@@ -52,7 +52,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string lookupValue() => lookupValueValue;
         public string lookupValue(string _value) => lookupValueValue = _value ?? "";
         public void copyCallerQuery(int _value) { }
-        public void formViewOption(int _value) { }
+        public void formViewOption(FormViewOption _value) { }
     }
 }
 
@@ -60,6 +60,7 @@ namespace Dynamics.AX.Application
 {
     public enum MenuItemType { Display = 0, Output = 1, Action = 2 }
     public enum OpenMode { Auto = 0, View = 1, Edit = 2, New = 3 }
+    public enum FormViewOption { Auto = 0, Details = 1, Grid = 2, View = 3 }
 
     public class Args : xArgs
     {
@@ -81,6 +82,8 @@ namespace Dynamics.AX.Application
         public MenuFunction(string _menuItemName, MenuItemType _type) { menuItem = _menuItemName; type = _type; }
 
         public string name() => menuItem;
+        // the object the item opens: the form or class of the item's name
+        public string @object() => menuItem;
         public string label() => menuItem;
 
         public void run(xArgs _args = null)

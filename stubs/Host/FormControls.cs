@@ -213,10 +213,16 @@ namespace Dynamics.AX.Application
         public int width(int _value = 0, int _mode = 0) => _value;
         public bool visible(bool _value = true) => _value;
         public string label(string _value = null) => _value ?? "";
-        public FormBuildControl addControlEx(string _type, string _name, FormBuildControl _after = null, bool _e = true) => Child(QuickFilterType(_type), _name);
+        public FormBuildControl addControlEx(string _type, string _name, FormBuildControl _after = null, bool _e = true) => Child(BuildType(_type), _name);
         public FormBuildControl addControl(FormControlType _type, string _name) => Child(_type == FormControlType.Button ? typeof(FormBuildButtonControl) : typeof(FormBuildControl), _name);
         public void autoDeclaration(bool _value) { }
-        private static Type QuickFilterType(string _type) => _type == "QuickFilterControl" ? typeof(QuickFilterControlBuild) : _type == "FileUpload" ? typeof(FileUploadBuild) : typeof(FormBuildControl);
+        // "QuickFilterControl" -> QuickFilterControlBuild, "FileUpload" -> FileUploadBuild,
+        // "FormPartReferenceControl" -> FormBuildPartReferenceControl
+        private static Type BuildType(string _type)
+        {
+            string name = _type.StartsWith("Form") ? "FormBuild" + _type.Substring(4) : _type + "Build";
+            return typeof(FormBuildControl).Assembly.GetType("Dynamics.AX.Application." + name) ?? typeof(FormBuildControl);
+        }
         private FormBuildControl Child(Type _type, string _name)
         {
             var c = (FormBuildControl)Activator.CreateInstance(_type);
@@ -241,16 +247,14 @@ namespace Dynamics.AX.Application
     public class FormBuildTabControl : FormBuildControl { }
     public class FormBuildContainerControl : FormBuildControl { }
     public enum FormPartControlRunMode { Local = 0, Remote = 1 }
-    public class FormBuildPartControl : FormBuildControl
+    public class FormBuildPartControl : FormBuildContainerControl
     {
         public FormPartControlRunMode parmRunMode(FormPartControlRunMode _mode) => _mode;
         public string datasourceRelation(string _relation) => _relation;
-    }
-    public class FormBuildPartReferenceControl : FormBuildPartControl
-    {
         public string targetName(string _value = null) => _value ?? "";
         public string datasource(string _value = null) => _value ?? "";
     }
+    public class FormBuildPartReferenceControl : FormBuildPartControl { }
 
     public class QuickFilterControlBuild : FormBuildControl
     {

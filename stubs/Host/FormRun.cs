@@ -82,7 +82,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool closed() => isClosed;
         public bool closedOk() => isClosedOk;
         public virtual int task(int _task) => 0;
-        public void wait() { }
+        public void wait(bool _value = false) { }
         public void detach() { }
         public void redraw() { }
         public void @lock() { }
@@ -124,15 +124,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return ds;
         }
         public FormBuildDataSource dataSource(int _index) => buildDataSources.Values.ElementAtOrDefault(_index - 1);
+        public FormBuildDataSource dataSource(object _name) => _name is int i ? dataSource(i) : dataSource(_name?.ToString());
         internal FormBuildDataSource FindBuildDataSource(string _name) => buildDataSources.TryGetValue(_name, out var ds) ? ds : null;
     }
 
     // Chain-of-command on the forms' nested elements: no extension classes are loaded here.
     public static class FormNestedElementsCoCSubscriptionsManager
     {
-        public static bool HasExtensionMethod(string _method, string _form, string _element) => false;
-        public static void InitializeCoCState(object _element, string _method, string _form, string _element2) { }
-        public static object MakeCoCNextCallOnNonOverridenMethod(string _method, object[] _args) => null;
+        public static bool HasExtensionMethod(string methodname, string elementname, string parentelementname) => false;
+        public static void InitializeCoCState(object element, string methodname, string elementname, string parentelementname) { }
+        public static object MakeCoCNextCallOnNonOverridenMethod(string methodname, params object[] args) => null;
     }
 
     public static class FormExtensionDataMethodResolver

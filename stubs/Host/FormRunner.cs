@@ -35,7 +35,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Type type = FormType(name) ?? throw new InvalidOperationException("Form " + name + " is not in the build.");
             args = args ?? new Args();
             if (args.name() == "") args.name(name);
-            var form = (FormRun)Activator.CreateInstance(type, All, null, new object[] { args }, null);
+            FormRun form;
+            if (type.GetConstructor(All, null, new[] { typeof(xArgs) }, null) != null) form = (FormRun)Activator.CreateInstance(type, All, null, new object[] { args }, null);
+            else { form = (FormRun)Activator.CreateInstance(type, true); form.@new(args); }
             Opened.Add(form);
             return form;
         }

@@ -38,5 +38,16 @@ namespace Dynamics.AX.Application
             company.EndFind();
             return company;
         }
+
+        // The RecId of the current company's record.
+        public static long current()
+        {
+            CompanyInfo company = new CompanyInfo();
+            company.Find(company.__tablehandle());
+            company.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(company, __k_DataArea_ID), new valueNode(PredefinedFunctions.curext()), 18), company);
+            company.EndFind();
+            return company.RecId;
+        }
     }
 }

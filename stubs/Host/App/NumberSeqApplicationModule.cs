@@ -6,6 +6,9 @@ namespace Dynamics.AX.Application
 {
     public partial class NumberSeqApplicationModule : XppObjectBase
     {
+        // Whether references may take their numbers from another reference ("same as"): not here.
+        public bool sameAsActive() => false;
+
         public static void createReferencesMulti(object[] _modules, NumberSeqScope _scope)
         {
             long scope = _scope.getId(true);

@@ -19,7 +19,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // The transaction level the try block starts at; 0 lets its catch block handle the error.
         public static int TryStart(out IntPtr _handle) { _handle = IntPtr.Zero; return ttsLevel; }
-        public static void delprefix(IntPtr _handle) { }
+        public static int delprefix(IntPtr _handle) => 0;
         public static int TryBlockLevelCount() => tryBlockLevel;
         public static void EnterTryBlock() { tryBlockLevel++; }
         public static void SetTryBlockLevelCount(int _level) { tryBlockLevel = _level; }

@@ -1,0 +1,11 @@
+// Stands in for the kernel's attribute on a generated method's date parameter: a marker only.
+using System;
+
+namespace Microsoft.Dynamics.Ax.Xpp.AxShared
+{
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = true)]
+    public class DateAttribute : Attribute
+    {
+        public DateAttribute() { }
+    }
+}
