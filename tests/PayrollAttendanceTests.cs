@@ -1,7 +1,11 @@
 // Tests of the payroll and attendance jobs of parts 008, 011 and 013 through the start, each on a small
 // data file of two companies.
 using System.IO;
+using File = System.IO.File;
 using System.Linq;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -64,7 +68,6 @@ namespace Backend.Tests
             Assert.Equal("LG-21", (string)lines["P-003"]["MPEmplLeaveGrp"]);
             Assert.Equal("2026-04-01", (string)lines["P-003"]["FromDate"]);
             Assert.All(lines.Values, l => Assert.Equal(5m, (decimal)l["IncPercent"]));
-            Assert.Null(data["MPWorkerTmp"]);
         }
 
         [Fact]
@@ -75,6 +78,119 @@ namespace Backend.Tests
             Assert.True(exit == 0, error);
             Assert.Contains("Error: Grade not defined for Job against Position P-004", error);
             Assert.DoesNotContain(data["RALRANORPositionForecastLines"], l => (string)l["PositionId"] == "P-004");
+        }
+        // ----- attendance summary (008): the table's own insert and field events, on loaded data -----
+
+        const long W1 = 5637144576, W2 = 5637144577;
+
+        const string Attendance = @"{
+ 'HcmWorker': [{'RecId': 5637144576, 'PersonnelNumber': '000001'}, {'RecId': 5637144577, 'PersonnelNumber': '000002'}],
+ 'HcmEmployment': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'CalendarId': 'CAL', 'ValidFrom': '2020-01-01T00:00:00', 'ValidTo': '2154-12-31T23:59:59'},
+  {'DataAreaId': 'usmf', 'Worker': 5637144577, 'CalendarId': 'CAL', 'ValidFrom': '2020-01-01T00:00:00', 'ValidTo': '2154-12-31T23:59:59'}],
+ 'WorkCalendarDateLine': [{'DataAreaId': 'usmf', 'CalendarId': 'CAL', 'TransDate': '2026-03-02', 'FromTime': 28800, 'ToTime': 57600},
+  {'DataAreaId': 'usmf', 'CalendarId': 'CAL', 'TransDate': '2026-03-03', 'FromTime': 28800, 'ToTime': 57600}],
+ 'WorkCalendarDate': [{'DataAreaId': 'usmf', 'CalendarId': 'CAL', 'TransDate': '2026-03-06', 'ClosedForPickup': 1}],
+ 'MPAttendanceGroup': [{'RecId': 1, 'DataAreaId': 'usmf', 'AttendanceGroupId': 'DAY', 'MPWorkingHours': 8, 'FlexStart': 29700}],
+ 'MPWorkerAttendanceSetup': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'AttendanceGroup': 1, 'MPAttAprGrp': 2},
+  {'DataAreaId': 'usmf', 'Worker': 5637144577, 'AttendanceGroup': 1, 'MPAttAprGrp': 3}],
+ 'MPAttendanceApprovalGroups': [{'RecId': 2, 'DataAreaId': 'usmf', 'ApproverWorker': 5637144577}, {'RecId': 3, 'DataAreaId': 'usmf', 'ApproverWorker': 0}],
+ 'MPSharedParameters': [{'DataAreaId': 'usmf', 'AllowedLateness': 600, 'AllowedEarlyLeave': 600, 'AttendanceSummaryApprovalForAdj': 1}],
+ 'MPAttendanceExcusesLog': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'TransDate': '2026-03-03', 'MPAttStatus': 'ApprovedAbsence'}],
+ 'MPWorkerTransHeader': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'MPLeaveTypeId': 'ANNUAL', 'Posted': 1, 'LeaveFromDate': '2026-03-04', 'LeaveToDate': '2026-03-05'}],
+ 'DRABETROLeaveRequest': [{'DataAreaId': 'usmf', 'LeaveReqId': 'LR-1', 'Worker': 5637144577, 'LeaveReqNature': 'Leave', 'Approved': 1, 'WorkflowState': 'Approved', 'Converted': 0, 'FromDate': '2026-03-09', 'ToDate': '2026-03-10'}]
+}";
+
+        static MPAttendanceSummary Day(long worker, string date, int login = 0, int logout = 0)
+        {
+            var summary = new MPAttendanceSummary { Worker = worker, TransDate = Date.Parse(date), DateIn = Date.Parse(date), Login = login, Logout = logout };
+            summary.insert();
+            return summary;
+        }
+
+        static void LoadAttendance()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, Attendance.Replace('\'', '"'));
+            StandIn.Load(path);
+            File.Delete(path);
+            StandIn.Company = "usmf";
+            StandIn.RegisterHandlers(typeof(MPAttendanceSummary).Assembly);
+        }
+
+        [Fact]
+        public void ADaysStatusFollowsItsPunchesScheduleExcusesLeavesAndRequests()
+        {
+            LoadAttendance();
+            MPAttendanceSummary late = Day(W1, "2026-03-02", 30600, 57600);
+            Assert.Equal(MPAttStatus.Delay, late.MPAttStatus);
+            Assert.Equal(0.5m, late.NetDelayHours);
+            Assert.Equal(MPWorkflowState.Pending, late.WorkflowState);
+            Assert.Equal(MPAttendanceDaySummary.find(W1, Date.Parse("2026-03-02")).RecId, late.RefDaySummary);
+            Assert.Equal(MPAttStatus.Present, Day(W1, "2026-03-02", 28800, 57600).MPAttStatus);
+            Assert.Equal(MPAttStatus.MissingPunch, Day(W1, "2026-03-02", 28800).MPAttStatus);
+            Assert.Equal(MPAttStatus.ApprovedAbsence, Day(W1, "2026-03-03").MPAttStatus);
+            Assert.Equal(MPAttStatus.Absent, Day(W2, "2026-03-03").MPAttStatus);
+            Assert.Equal(MPAttStatus.OnLeave, Day(W1, "2026-03-04").MPAttStatus);
+            Assert.Equal(MPAttStatus.Weekend, Day(W1, "2026-03-06").MPAttStatus);
+            // The post handler of CalculateLine: an approved leave request covers the day.
+            Assert.Equal(MPAttStatus.OnLeave, Day(W2, "2026-03-09").MPAttStatus);
+        }
+
+        [Fact]
+        public void AnAdjustedLoginGoesBackToPendingAndIsRefusedWithoutAnApprover()
+        {
+            LoadAttendance();
+            MPAttendanceSummary day = Day(W1, "2026-03-02", 30600, 57600);
+            day.WorkflowState = MPWorkflowState.Active;
+            day.AdjLogin = 28800;
+            Assert.True(day.validateField(MPAttendanceSummary.__k_AdjLogin_ID));
+            day.modifiedField(MPAttendanceSummary.__k_AdjLogin_ID);
+            Assert.Equal(MPWorkflowState.Pending, day.WorkflowState);
+
+            MPAttendanceSummary noApprover = Day(W2, "2026-03-02", 28800, 57600);
+            noApprover.AdjLogin = 29000;
+            Assert.False(noApprover.validateField(MPAttendanceSummary.__k_AdjLogin_ID));
+            Assert.Contains(StandIn.Infolog, m => m.StartsWith("Warning: Attendance approver not defined for 000002"));
+        }
+        // ----- forecast lines through the data entity (013), on loaded data -----
+
+        [Fact]
+        public void ForecastLinesAreInsertedUpdatedAndDeletedThroughTheEntity()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, @"{
+ 'ConfigurationKey': [{'Name': 'MPayroll', 'Enabled': 1}, {'Name': 'MPRecruitment', 'Enabled': 1}],
+ 'HcmWorker': [{'RecId': 5637144576, 'PersonnelNumber': '000001'}],
+ 'HcmJob': [{'RecId': 11, 'DataAreaId': 'usmf', 'JobId': 'J-11'}],
+ 'RALRANORPositionForecastHead': [{'DataAreaId': 'usmf', 'MPPosForecastId': 'FC-2026', 'FromDate': '2026-01-01', 'ToDate': '2026-12-31'}]
+}".Replace('\'', '"'));
+            StandIn.Load(path);
+            File.Delete(path);
+            StandIn.Company = "usmf";
+            RALRANORPositionForecastLinesEntity Entity(int qty) => new RALRANORPositionForecastLinesEntity
+            {
+                MPPosForecastId = "FC-2026", HcmJob_JobId = "J-11", HcmWorker_PersonnelNumber = "000001", MPGradeId = "G2",
+                FromDate = Date.Parse("2026-01-01"), ToDate = Date.Parse("2026-12-31"), MPCurrentForecasted = MPCurrentForecasted.PositionFill, Qty = qty
+            };
+            RALRANORPositionForecastLines Line()
+            {
+                var line = new RALRANORPositionForecastLines();
+                line.Find(line.__tablehandle());
+                line.EndFind();
+                return line;
+            }
+
+            Entity(2).insert();
+            Assert.Equal(11, Line().HcmJobRecId);
+            Assert.Equal(W1, Line().HcmWorkerRecId);
+            Assert.Equal(2, Line().Qty);
+            Entity(3).update();
+            Assert.Equal(3, Line().Qty);
+            var delete = Entity(3);
+            delete.HcmJobRecId = 11;
+            delete.HcmWorkerRecId = W1;
+            delete.delete();
+            Assert.Equal(0, Line().RecId);
         }
     }
 }

@@ -169,9 +169,5 @@ namespace Dynamics.AX.Application
             => this.teamAttendance(_managerWorkerRecid, _fromDate, _toDate, true, RALRANORAttDayType.RemoteWork, _searchedWorker, this.getRemoteWorkList);
 
         public long isTeamWorker(long _managerWorkerRecid, long _searchedWorker) => this.teamWorkerExists(_managerWorkerRecid, _searchedWorker);
-
-        public DRABETROInquiry_Dashboard_BusinessTripDCList getBusinessTripDashboard(long _workerRecid) => this.getDashboard_BusinessTrip(_workerRecid);
-        public DRABETROInquiry_Dashboard_AdditionsDCList getAdditionsDashboard(long _workerRecid) => this.getDashboard_Additions(_workerRecid);
-        public DRABETROInquiry_Posted_TransactionsDC getPostedTransactions(long _workerRecid) => this.getPostedTransactionCount(_workerRecid);
     }
 }

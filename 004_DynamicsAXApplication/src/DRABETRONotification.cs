@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
                     generalRequestTrans);
                     generalRequestTrans.EndFind();
                     DRABETROWorkflowState = 
-                    generalRequestTrans.WorkflowState;
+                    (global::Dynamics.AX.Application.DRABETROWorkflowState)generalRequestTrans.WorkflowState;
                     leaveRequestNature = 
                     global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", 
                     generalRequestTrans.GeneralNature);

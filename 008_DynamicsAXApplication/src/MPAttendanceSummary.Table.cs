@@ -104,13 +104,7 @@ namespace Dynamics.AX.Application
                 args = new XppPrePostArgs(this);
                 __n3bfa7c1d0e69e83e23e0f248?.Invoke(args);
             }
-            MPAttStatus preset = this.MPAttStatus;
             this.resetLine();
-            if (preset == MPAttStatus.OnSchedule && this.MPAttStatus == MPAttStatus.None)
-            {
-                // A pre handler's scheduled day stays scheduled.
-                this.MPAttStatus = preset;
-            }
             MPAttendanceGroup group = MPAttendanceGroup.find(MPWorkerAttendanceSetup.find(this.Worker).AttendanceGroup);
             int start = 0, end = 0, flexStart = group.FlexStart, flexEnd = group.FlexEnd;
             if (this.AttendanceShiftsRecId != 0)

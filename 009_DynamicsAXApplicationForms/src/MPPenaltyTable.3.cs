@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
 	using System.ComponentModel;
 	using Microsoft.Dynamics.AX.Metadata.Core.Extensions;
 	using System.Collections.Generic;
-	using Microsoft.Dynamics.Ax.Xpp.Form;
+	using static Microsoft.Dynamics.Ax.Xpp.Form;
 	using FormRun = Microsoft.Dynamics.Ax.Xpp.FormRun;
 	using System.CodeDom.Compiler;
 	using System.Diagnostics;

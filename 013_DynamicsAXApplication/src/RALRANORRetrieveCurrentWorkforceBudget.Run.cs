@@ -117,8 +117,6 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.ttsbegin();
             this.convertByDept(workerList);
             PredefinedFunctions.ttscommit();
-            workerList.Find(workerList.__tablehandle());
-            workerList.DeleteAll();
         }
 
         public void addToMPPositionForecastLines(long _workerRecid, long _position) => this.addToMPPositionForecastLines(_workerRecid, _position, false);

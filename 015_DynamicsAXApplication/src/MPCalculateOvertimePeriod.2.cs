@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPCalculateOvertimePeriod : RunBaseBatch
     {
-        public void updateHeaderInRange(
+        public void ccd(
             [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate,
             [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {

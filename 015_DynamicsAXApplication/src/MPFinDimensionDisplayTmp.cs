@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void populateTable(
+        public virtual void populateTable(
             [In] System.String filterTableName,
             [In] System.String filterColumnName,
             [In] Date _asOnDate,
@@ -798,7 +798,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void populateTableDimensionAttributeFromPaycycle(
+        public virtual void populateTableDimensionAttributeFromPaycycle(
             [In] System.String _paycycle,
             [In] DimensionAttribute dimAttribute,
             [In] System.String filterTableName,
@@ -937,7 +937,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void populateTableDimensionAttribute(
+        public virtual void populateTableDimensionAttribute(
             [In] DimensionAttribute dimAttribute,
             [In] System.String filterTableName,
             [In] System.String filterColumnName,
@@ -1059,7 +1059,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override System.String dispDimensionValue1()
+        public virtual System.String dispDimensionValue1()
         {
             if (MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue1List.Count <= 0)
             {
@@ -1141,7 +1141,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override System.String dispDimensionValue2()
+        public virtual System.String dispDimensionValue2()
         {
             if (MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue2List.Count <= 0)
             {
@@ -1219,7 +1219,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override System.String dispDimensionValue3()
+        public virtual System.String dispDimensionValue3()
         {
             if (MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue3List.Count <= 0)
             {
@@ -1297,7 +1297,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override System.String dispDimensionValue4()
+        public virtual System.String dispDimensionValue4()
         {
             if (MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue4List.Count <= 0)
             {
@@ -1375,7 +1375,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override System.String dispDimensionValue5()
+        public virtual System.String dispDimensionValue5()
         {
             if (MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue5List.Count <= 0)
             {
@@ -1453,7 +1453,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override System.String dispDimensionValue6()
+        public virtual System.String dispDimensionValue6()
         {
             if (MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue6List.Count <= 0)
             {
@@ -1531,7 +1531,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override System.String dispDimensionValue7()
+        public virtual System.String dispDimensionValue7()
         {
             if (MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue7List.Count <= 0)
             {
@@ -1609,7 +1609,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override System.String dispDimensionValue8()
+        public virtual System.String dispDimensionValue8()
         {
             if (MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue8List.Count <= 0)
             {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// so the call only reads; pass e false to store the argument.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public virtual int parmCalDays(int _calDays, bool e = true)
+        public virtual int parmCalDays(int _calDays, bool e)
         {
             // e true means the caller supplied no value: the argument is overwritten by the field,
             // making the assignment below a no-op.
@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public virtual Date parmFromdate(Date _fromdate, bool e = true)
+        public virtual Date parmFromdate(Date _fromdate, bool e)
         {
             if (e)
             {
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public virtual decimal parmLeaveBalance(decimal _leaveBalance, bool e = true)
+        public virtual decimal parmLeaveBalance(decimal _leaveBalance, bool e)
         {
             if (e)
             {
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public virtual int parmLeaveDays(int _balanceToAdd, bool e = true)
+        public virtual int parmLeaveDays(int _balanceToAdd, bool e)
         {
             if (e)
             {
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public virtual string parmleaveTypeId(string _leaveTypeId, bool e = true)
+        public virtual string parmleaveTypeId(string _leaveTypeId, bool e)
         {
             if (e)
             {
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public virtual decimal parmPaymAmt(decimal _amountToAccrue, bool e = true)
+        public virtual decimal parmPaymAmt(decimal _amountToAccrue, bool e)
         {
             if (e)
             {
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public virtual Date parmToDate(Date _toDate, bool e = true)
+        public virtual Date parmToDate(Date _toDate, bool e)
         {
             if (e)
             {
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public virtual Date parmTransDate(Date _transDate, bool e = true)
+        public virtual Date parmTransDate(Date _transDate, bool e)
         {
             if (e)
             {

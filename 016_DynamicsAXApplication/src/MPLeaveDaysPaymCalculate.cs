@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
             };
         }
 
-        public virtual decimal parmAllowedDays(decimal _allowedDays, bool _useDefault = true)
+        public virtual decimal parmAllowedDays(decimal _allowedDays, bool _useDefault)
         {
             // With the default flag set, the argument is ignored and the stored value is returned
             // unchanged, so a caller must pass false to actually set it.
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
             return AllowedDays;
         }
 
-        public virtual int parmPayAdjustedDays(int _payAdjustedDays, bool _useDefault = true)
+        public virtual int parmPayAdjustedDays(int _payAdjustedDays, bool _useDefault)
         {
             if (_useDefault)
             {
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
             return payAdjustedDays;
         }
 
-        public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmLeaveBalancePeriodEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveBalancePeriodEndDate, bool _useDefault = true)
+        public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmLeaveBalancePeriodEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveBalancePeriodEndDate, bool _useDefault)
         {
             if (_useDefault)
             {

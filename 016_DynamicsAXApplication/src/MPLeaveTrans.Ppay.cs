@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
 
-    public partial class MPLeaveTrans
+    public partial class MPLeaveTrans : Common
     {
         public static readonly int __k_MPLeaveTransId = PredefinedFunctions.Tablename2id("MPLeaveTrans");
         public static readonly int __k_Worker_ID = PredefinedFunctions.Fieldname2id(__k_MPLeaveTransId, "Worker");

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPParameters : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public bool validateField(int _fieldIdToCheck)
+        public bool fbz(int _fieldIdToCheck)
         {
             const int opAnd = 13;
             const int opOr = 14;

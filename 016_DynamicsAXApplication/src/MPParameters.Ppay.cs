@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
 
-    public partial class MPParameters
+    public partial class MPParameters : Common
     {
         public static readonly int __k_MPParametersId = PredefinedFunctions.Tablename2id("MPParameters");
         public static readonly int __k_EnablePenaltyCalculation_ID = PredefinedFunctions.Fieldname2id(__k_MPParametersId, "EnablePenaltyCalculation");

@@ -783,10 +783,10 @@ namespace Dynamics.AX.Application
 		[System.Diagnostics.DebuggerHiddenAttribute()]
 		public static NumberSequenceReference numRefMPCalcId()
 		{
-			// With no extensions registered, this goes straight to numRefMPCalcId_Wrapper.
+			// With no extensions registered, this goes straight to numRefMPCalcIdImpl.
 			if (Dynamics.AX.Application.MPParameters.MPParametersCoCHelper.numRefMPCalcIdList.Count <= 0)
 			{
-				return numRefMPCalcId_Wrapper();
+				return numRefMPCalcIdImpl();
 			}
 			try
 			{

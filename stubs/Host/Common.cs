@@ -20,12 +20,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal Dictionary<int, object> values = new Dictionary<int, object>();
         internal Dictionary<int, object> original;   // values as last read from or written to the database
         internal SelectState select;
+        internal List<Dictionary<int, object>> tmpRows;   // a temporary table's rows (Database.IsTemp)
+
+        internal List<Dictionary<int, object>> TmpRows() => tmpRows ?? (tmpRows = new List<Dictionary<int, object>>());
+
+        // The temporary rows of another buffer become this buffer's too (setTmpData / linkPhysicalTableInstance).
+        public void setTmpData(Common _other) { if (_other != null) tmpRows = _other.TmpRows(); }
+        public void linkPhysicalTableInstance(Common _other) => setTmpData(_other);
+        public bool isTmp() => Database.IsTemp(__tablehandle());
+        public void setTmp() { }
 
         public Common() { }
         public Common(int cursorId) { tableId = cursorId; }
         public Common(ICursor cursor)
         {
-            if (cursor is Common c) { tableId = c.__tablehandle(); values = new Dictionary<int, object>(c.values); original = c.original; }
+            if (cursor is Common c) { tableId = c.__tablehandle(); values = new Dictionary<int, object>(c.values); original = c.original; tmpRows = c.TmpRows(); }
         }
 
         public virtual int __tablehandle() => tableId;
@@ -164,6 +173,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             Common r = makeRecord();
             if (original != null) { r.values = new Dictionary<int, object>(original); r.original = original; }
+            r.tmpRows = tmpRows;
             return r;
         }
 
@@ -172,6 +182,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Common r = makeRecord();
             r.values = new Dictionary<int, object>(values);
             r.original = original;
+            r.tmpRows = tmpRows;
             return r;
         }
 
@@ -214,6 +225,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual void doInsert()
         {
+            if (IsDataEntity) { __doInsert(); return; }
             Handlers.RaiseData(this, DataEventType.Inserting);
             Database.Insert(this);
             Handlers.RaiseData(this, DataEventType.Inserted);
@@ -221,6 +233,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual void doUpdate()
         {
+            if (IsDataEntity) { __doUpdate(); return; }
             Handlers.RaiseData(this, DataEventType.Updating);
             Database.Update(this);
             Handlers.RaiseData(this, DataEventType.Updated);
@@ -228,6 +241,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual void doDelete()
         {
+            if (IsDataEntity) { __doDelete(); return; }
             Handlers.RaiseData(this, DataEventType.Deleting);
             Database.Delete(this);
             Handlers.RaiseData(this, DataEventType.Deleted);

@@ -66,6 +66,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return Table(tableId).Where(r => companies.Contains(r.TryGetValue(DataAreaIdField, out object c) ? c as string ?? "" : "", StringComparer.OrdinalIgnoreCase)).ToList();
         }
 
+        // Temporary tables (names with "Tmp", or ending in "Temp": DRABETROWorkerStatusTmp,
+        // WorkflowTmpWorkListSummary, MPFilterIdTemp) keep their rows in the buffer, not in the
+        // database: each buffer has its own rows, shared with its copies and with setTmpData; they
+        // are not saved to the data file.
+        private static readonly System.Text.RegularExpressions.Regex tempName = new System.Text.RegularExpressions.Regex("Tmp(?![a-z])|Temp$");
+        internal static bool IsTemp(int tableId) => tempName.IsMatch(Ids.TableName(tableId));
+
+        // The rows a record's operations work on: its table's, or its own temporary rows.
+        private static List<Dictionary<int, object>> Store(Common record)
+            => IsTemp(record.__tablehandle()) ? record.TmpRows() : Table(record.__tablehandle());
+
         internal static void Insert(Common record)
         {
             record.RecId = nextRecId++;
@@ -74,13 +85,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             record.CreatedBy = record.ModifiedBy = StandIn.UserId;
             record.RecVersion = 1;
             var row = new Dictionary<int, object>(record.values);
-            Table(record.__tablehandle()).Add(row);
+            Store(record).Add(row);
             record.original = new Dictionary<int, object>(row);
         }
 
         internal static void Update(Common record)
         {
-            var rows = Table(record.__tablehandle());
+            var rows = Store(record);
             int i = rows.FindIndex(r => Equals(r.GetValueOrDefault(RecIdField), record.RecId));
             if (i < 0) throw new InvalidOperationException("Cannot edit a record in " + Ids.TableName(record.__tablehandle()) + ": the record has not been selected.");
             record.ModifiedDateTime = new utcdatetime(DateTime.UtcNow);
@@ -92,7 +103,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal static void Delete(Common record)
         {
-            Table(record.__tablehandle()).RemoveAll(r => Equals(r.GetValueOrDefault(RecIdField), record.RecId));
+            Store(record).RemoveAll(r => Equals(r.GetValueOrDefault(RecIdField), record.RecId));
         }
 
         // A record object of the table's class (Dynamics.AX.Application.<name>), used for field types.

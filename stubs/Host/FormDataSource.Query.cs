@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             var q = new Query();
             q.addDataSource(tableId).addRange(Ids.Field(0, "RecId")).value(cursorRecord.RecId.ToString());
             var qr = new QueryRun(q);
-            if (qr.next()) { Load(qr.get(tableId)); if (current >= 0) rows[current] = Copy(cursorRecord); }
+            if (qr.next()) { Load(qr.get(tableId)); Store(); }
         }
     }
 }

@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
         {
             if (cursorRecord == null) return;
             if (cursorRecord.RecId == 0) cursorRecord.insert(); else cursorRecord.update();
-            if (current >= 0 && current < rows.Count) rows[current] = Copy(cursorRecord);
+            Store();
         }
 
         public virtual void delete() => DeleteKernel();
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
             current = at;
             Load(record);
             initValue();
-            rows[current] = Copy(cursorRecord);
+            Store();
             active();
         }
 
@@ -143,6 +143,14 @@ namespace Dynamics.AX.Application
             if (cursorRecord == null) cursorRecord = NewRecord();
             cursorRecord.values = row == null ? new Dictionary<int, object>() : new Dictionary<int, object>(row.values);
             cursorRecord.original = row?.original == null ? null : new Dictionary<int, object>(row.original);
+        }
+
+        // The cursor's values back into its row (the row object stays, so it stays marked).
+        private void Store()
+        {
+            if (current < 0 || current >= rows.Count) return;
+            rows[current].values = new Dictionary<int, object>(cursorRecord.values);
+            rows[current].original = cursorRecord.original == null ? null : new Dictionary<int, object>(cursorRecord.original);
         }
 
         internal void MoveTo(int index)

@@ -51,13 +51,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         // A display/output menu item opens the form of its name; an action item (or an item with no
-        // form of its name) runs the class of its name through its static main(Args).
+        // form of its name) runs the class of its name through its static main(Args); an item with
+        // neither in the build opens nothing and says so in the infolog.
         internal static void RunMenuItem(string menuItem, MenuItemType type, xArgs args)
         {
             if (type != MenuItemType.Action && FormType(menuItem) != null) { Open(menuItem, args); return; }
             MethodInfo main = AppTypes("Dynamics.AX.Application." + menuItem)
                 .Select(t => t.GetMethod("main", BindingFlags.Public | BindingFlags.Static)).FirstOrDefault(m => m != null);
-            if (main == null) throw new InvalidOperationException("Menu item " + menuItem + ": no form or class of that name is in the build.");
+            if (main == null) { Global.warning("Menu item " + menuItem + ": no form or class of that name is in the build; nothing opened."); return; }
             main.Invoke(null, new object[] { args });
         }
 

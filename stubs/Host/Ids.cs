@@ -60,7 +60,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal static string TableName(int id) => NameOf("T", id);
         internal static bool IsTable(string name) { lock (gate) return byName.TryGetValue("T", out var t) && t.ContainsKey(name ?? ""); }
 
-        private static int SystemFieldIndex(string name) => Array.FindIndex(SystemFields, s => string.Equals(s, name, StringComparison.OrdinalIgnoreCase));
+        private static int SystemFieldIndex(string name) => System.Array.FindIndex(SystemFields, s => string.Equals(s, name, StringComparison.OrdinalIgnoreCase));
         private static int SystemFieldId(int index) => index == 0 ? RecIdFieldId : FirstSystemFieldId + index;
         private static bool IsSystemFieldId(int id) => id == RecIdFieldId || (id > FirstSystemFieldId && id < FirstSystemFieldId + SystemFields.Length);
 

@@ -347,16 +347,23 @@ namespace Dynamics.AX.Application
         private readonly HashSet<int> changedTables = new HashSet<int>();
 
         public QueryRun() { runQuery = new Query(); }
-        // new QueryRun(query), or a query by name
-        public QueryRun(object _query) { runQuery = _query as Query ?? new Query(_query?.ToString()); }
+        // new QueryRun(query), a query by name, or (a query class's own QueryRun, given its args)
+        // the query the class is named after
+        public QueryRun(object _query)
+        {
+            runQuery = _query as Query ?? (_query is string name ? new Query(name) : GetType() != typeof(QueryRun) ? new Query(GetType().Name) : new Query());
+        }
 
         public Query query() => runQuery;
         public Query query(Query _query) { runQuery = _query; reset(); return runQuery; }
         public void reset() { root = null; buffers.Clear(); lastRecIds.Clear(); }
         public bool prompt() => true;
 
-        // The buffer of a data source: a record of the table's class.
-        private static Common Buffer(int tableId) => Database.Prototype(Ids.TableName(tableId), tableId);
+        // The buffer of a data source: the one given by setCursor (a temporary table's rows come
+        // with it), else a new record of the table's class.
+        private readonly Dictionary<int, Common> cursors = new Dictionary<int, Common>();
+        public void setCursor(Common _cursor) { if (_cursor != null) cursors[_cursor.__tablehandle()] = _cursor; }
+        private Common Buffer(int tableId) => cursors.TryGetValue(tableId, out Common c) ? c : Database.Prototype(Ids.TableName(tableId), tableId);
 
         private void Start()
         {
@@ -463,6 +470,7 @@ namespace Dynamics.AX.Application
         internal int Count()
         {
             var counter = new QueryRun(new Query(runQuery));
+            foreach (var c in cursors.Values) { Common copy = c.makeRecord(); copy.tmpRows = c.tmpRows; counter.setCursor(copy); }
             int n = 0;
             while (counter.next()) n++;
             return n;

@@ -3,7 +3,8 @@
 // prompt() builds the class's dialog, gives its fields the values handed to the start
 // (StandIn.DialogValues, by field label or type name), calls getFromDialog() and says yes;
 // runOperation() packs the object, unpacks the container into a new instance and runs that one,
-// as a batch server would; getLast()/saveLast() keep the last packed values for the session.
+// as a batch server would; getLast()/saveLast() (and xSysLastValue for forms) keep the last packed
+// values for the session.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -69,6 +70,19 @@ namespace Dynamics.AX.Application
         public void saveLast() { LastValues[GetType().FullName] = pack(); }
         public void progressInit(string _caption, int _total, object _animation = null) { }
         public void progressUpdate(string _text) { }
+    }
+
+    // The user's last values of a class or form (SysLastValue): saveLast keeps the object's pack(),
+    // getLast hands it back to unpack(), or calls initParmDefault() when none was kept.
+    public static class xSysLastValue
+    {
+        public static void saveLast(object _caller) { Runbase.LastValues[_caller.GetType().FullName] = (object[])FormReflection.Call(_caller, "pack", new object[0]); }
+
+        public static void getLast(object _caller)
+        {
+            if (!Runbase.LastValues.TryGetValue(_caller.GetType().FullName, out object[] packed) || !CastHelper.ToBoolean(FormReflection.Call(_caller, "unpack", new object[] { packed })))
+                FormReflection.Call(_caller, "initParmDefault", new object[0]);
+        }
     }
 
     public class RunBaseBatch : Runbase

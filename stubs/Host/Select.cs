@@ -250,9 +250,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             SelectState s = RootSelect();
             s.Single = false; s.FirstOnly = false;
             s.Root.Run(s);
+            var done = new HashSet<object>();
             foreach (var combo in s.Results)
             {
+                if (!done.Add(combo[s.Root].GetValueOrDefault(Database.RecIdField) ?? done.Count)) continue;   // a row joined more than once goes once
                 Common record = s.Root.makeRecord();
+                record.tmpRows = s.Root.tmpRows;
                 record.values = new Dictionary<int, object>(combo[s.Root]);
                 record.original = new Dictionary<int, object>(record.values);
                 record.delete();
@@ -282,7 +285,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // The rows of this buffer's table the statement may see: company, crosscompany, valid time.
         private IEnumerable<Dictionary<int, object>> Candidates(SelectState root)
         {
-            var rows = Database.Rows(__tablehandle(), root.Companies);
+            var rows = Database.IsTemp(__tablehandle()) ? TmpRows().ToList() : Database.Rows(__tablehandle(), root.Companies);
             var validFromProp = GetType().GetProperty("ValidFrom");
             var validToProp = GetType().GetProperty("ValidTo");
             if (validFromProp == null || validToProp == null || !Ids.HasField(__tablehandle(), "ValidFrom")) return rows;

@@ -5,5 +5,6 @@ namespace Dynamics.AX.Application
     public partial class SysLabel : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         public static string labelId2String2(string _labelId, string _languageId) => _labelId;
+        public static string labelId2String(string _labelId, string _languageId) => _labelId;
     }
 }

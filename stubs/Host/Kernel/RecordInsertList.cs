@@ -14,6 +14,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             Common copy = _record.makeRecord();
             copy.values = new Dictionary<int, object>(_record.values);
+            copy.tmpRows = _record.tmpRows;
             records.Add(copy);
             return records.Count;
         }

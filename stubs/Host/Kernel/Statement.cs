@@ -44,22 +44,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         private static int Run(string _sql, Func<NpgsqlCommand, int> _execute, bool _writeBack)
         {
-            using NpgsqlConnection connection = Connection.Open();
-            List<Copy> copies = NamedTables(_sql);
-            foreach (Copy copy in copies) CopyIn(connection, copy);
-            int result;
             try
             {
+                using NpgsqlConnection connection = Connection.Open();
+                List<Copy> copies = NamedTables(_sql);
+                foreach (Copy copy in copies) CopyIn(connection, copy);
                 using var command = new NpgsqlCommand(_sql, connection);
-                result = _execute(command);
+                int result = _execute(command);
+                if (_writeBack) foreach (Copy copy in copies) CopyOut(connection, copy);
+                return result;
             }
-            catch (PostgresException e)
+            catch (NpgsqlException e)
             {
-                global::Dynamics.AX.Application.Global.error("SQL: " + e.MessageText);
+                global::Dynamics.AX.Application.Global.error("SQL: " + (e is PostgresException refused ? refused.MessageText : e.Message));
                 throw;
             }
-            if (_writeBack) foreach (Copy copy in copies) CopyOut(connection, copy);
-            return result;
         }
 
         // The tables of the database whose names stand as words in the SQL.

@@ -1,7 +1,8 @@
 // A piece of the project's class DRABETROInquiryServices: the day's absence processes and remote work of
 // a worker, which the day-status engine (DRABETROInquiryServices.2.cs) and other parts ask for
 // (DRABETRODashboardServices.5.cs:221, MPAttendanceSummary.2.cs:374,
-// RALRANORAttendanceTeamStatusService.cs:292, :367-369), written from the names and the callers.
+// RALRANORAttendanceTeamStatusService.cs:292, :367-369), written from the names and the callers; and
+// the public operations of the inquiry dashboards, which hand the worker to their builders.
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
@@ -46,5 +47,9 @@ namespace Dynamics.AX.Application
             }
             return new DRABETROLeaveRequest();
         }
+
+        public DRABETROInquiry_Dashboard_BusinessTripDCList getBusinessTripDashboard(long _workerRecid) => this.getDashboard_BusinessTrip(_workerRecid);
+        public DRABETROInquiry_Dashboard_AdditionsDCList getAdditionsDashboard(long _workerRecid) => this.getDashboard_Additions(_workerRecid);
+        public DRABETROInquiry_Posted_TransactionsDC getPostedTransactions(long _workerRecid) => this.getPostedTransactionCount(_workerRecid);
     }
 }
