@@ -160,5 +160,35 @@ namespace Backend.Tests
             Assert.Equal(new Date(2026, 2, 5), dc.parmToDate());
             Assert.Equal(1000m, dc.parmTotalAmount());
         }
+
+        [Fact]
+        public void AnEndOfServiceRequestOnBehalfOfOneselfIsRefused()
+        {
+            string[] eos(long worker) => new[] { "--company", "dat", "DRABETROEosRequest", "set_Worker", "{\"value\":" + worker + "}",
+                "set_OnBehalfOf", "{\"value\":\"Yes\"}", "set_WorkerOnBehalfOf", "{\"value\":" + W1 + "}", "validateWrite" };
+            Assert.Equal("true", Start(new StringWriter(), eos(W2)));
+            string path = Path.GetTempFileName();
+            System.IO.File.Copy(DataFile(), path, true);
+            var error = new StringWriter();
+            Assert.NotEqual(0, Backend.Host.Program.Run(new[] { "--data", path }.Concat(eos(W1)).ToArray(), new StringWriter(), error));
+            Assert.Contains("@DRABETRO560", error.ToString());
+        }
+
+        [Fact]
+        public void ApprovingAnEndOfServiceRequestStartsTheWorkersTerminationInHR()
+        {
+            Load("usmf");
+            var eos = new DRABETROEosRequest { Worker = W1, EosReqId = "EOS-9", ReasonCode = "RESIGN", LastWorkingDate = new Date(2026, 4, 30) };
+            eos.insert();
+            Assert.False(eos.canSubmitToWorkflow("", true));
+            eos.WorkflowState = DRABETROWorkflowState.Approved;
+            eos.update();
+            var terminate = new HcmWorkerActionTerminate();
+            terminate.Find(terminate.__tablehandle());
+            terminate.FirstOnly();
+            terminate.EndFind();
+            Assert.Equal(new Date(2026, 4, 30), terminate.FixedCompEndDate);
+            Assert.Equal(HcmReasonCode.findByReasonCode("RESIGN").RecId, terminate.TerminationReasonCode);
+        }
     }
 }

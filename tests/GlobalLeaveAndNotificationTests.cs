@@ -34,15 +34,21 @@ namespace Backend.Tests
   {'DataAreaId': 'dat', 'Worker': 5637144577, 'WorkerTransID': 'WT-3', 'TransTypeId': 'BT', 'EndValue': 800, 'Posted': 'Yes', 'Paid': 'No'}],
  'DRABETROUserInfo': [{'Worker': 5637144576, 'AXUserId': 'mgr1', 'Enable': 'Yes'}, {'Worker': 5637144577, 'AXUserId': 'wrk2', 'Enable': 'Yes'}],
  'SecurityRole': [{'RecId': 61, 'AotName': 'HcmHumanResourceManager'}],
- 'SecurityUserRole': [{'User': 'mgr1', 'SecurityRole': 61}]
+ 'SecurityUserRole': [{'User': 'mgr1', 'SecurityRole': 61}],
+ 'DRABETROLoanSetup': [{'DataAreaId': 'dat', 'LoanType': 'PERS', 'ReasonCode': 'Yes'}, {'DataAreaId': 'usmf', 'LoanType': 'PERS', 'ReasonCode': 'No'}],
+ 'MPParameters': [{'DataAreaId': 'dat', 'LocalCitizenship': 'SAU'}],
+ 'HcmPersonPrivateDetails': [{'Person': 2, 'NationalityCountryRegion': 'SAU'}, {'Person': 3, 'NationalityCountryRegion': 'EGY'}],
+ 'MPLoanPolicyLines': [{'DataAreaId': 'dat', 'RefRecId': 71, 'CitizenExpatEnum': 'Local', 'MaximumInstallmentDeductionPercent': 33}, {'DataAreaId': 'dat', 'RefRecId': 71, 'CitizenExpatEnum': 'Expat', 'MaximumInstallmentDeductionPercent': 25}]
 }".Replace('\'', '"');
 
-        static JToken Run(string company, params string[] args)
+        static JToken Run(string company, params string[] args) => Run(company, new StringWriter(), args);
+
+        static JToken Run(string company, StringWriter infolog, params string[] args)
         {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, Data);
             var output = new StringWriter();
-            int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company }.Concat(args).ToArray(), output, new StringWriter());
+            int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company }.Concat(args).ToArray(), output, infolog);
             File.Delete(path);
             Assert.Equal(0, exit);
             return JToken.Parse(output.ToString());
@@ -86,6 +92,34 @@ namespace Backend.Tests
         {
             Assert.True((bool)Run("dat", "DRABETROGlobal", "isHRManager", "{'_worker':" + Mgr + "}"));
             Assert.False((bool)Run("dat", "DRABETROGlobal", "isHRManager", "{'_worker':" + W2 + "}"));
+        }
+
+        [Fact]
+        public void TeamAbsencesListEachAbsentWorkerWithTheDaysAndTheLeaveBehindThem()
+        {
+            var absent = (JArray)Run("dat", "DRABETROInquiryServices", "getAttendanceAbsent", "{'_managerWorkerRecid':" + Mgr + ",'_fromDate':'2026-03-10','_toDate':'2026-03-12'}")["AttendanceAbsentList"];
+            Assert.Equal(new[] { "Two", "Three" }, absent.Select(a => (string)a["WorkerName"]));
+            Assert.Equal(new[] { "LR-1", "LR-1", "LR-1" }, absent[0]["AbsentDates"]["AbsentDates"].Select(d => (string)d["ReferenceNumber"]));
+            Assert.Equal(new[] { "2026-03-10", "2026-03-12" }, absent[1]["AbsentDates"]["AbsentDates"].Select(d => (string)d["TransDate"]));
+            var remote = Run("dat", "DRABETROInquiryServices", "getRemoteWork", "{'_managerWorkerRecid':" + Mgr + ",'_fromDate':'2026-03-10','_toDate':'2026-03-12'}")["RemoteWorkList"].Single();
+            Assert.Equal("2026-03-11", (string)remote["RemoteWorkDates"]["RemoteWorkDates"].Single());
+        }
+
+        [Fact]
+        public void ALoanOfATypeThatNeedsAReasonCodeIsRefusedWithoutOne()
+        {
+            var infolog = new StringWriter();
+            Assert.False((bool)Run("dat", infolog, "DRABETROLoanRequest", "set_LoanType", "{'value':'PERS'}", "checkReasonCode"));
+            Assert.Contains("@DRABETRO4015", infolog.ToString());
+            Assert.True((bool)Run("dat", "DRABETROLoanRequest", "set_LoanType", "{'value':'PERS'}", "set_ReasonCode", "{'value':'MED'}", "checkReasonCode"));
+            Assert.True((bool)Run("usmf", "DRABETROLoanRequest", "set_LoanType", "{'value':'PERS'}", "checkReasonCode"));
+        }
+
+        [Fact]
+        public void TheInstalmentCapIsTheCitizensOrTheExpatriatesByNationality()
+        {
+            Assert.Equal(33m, (decimal)Run("dat", "DRABETROLoanRequest", "getLoanPolicyLinesCitizenship", "{'_worker':" + W2 + ",'_loanPolicyRecId':71}"));
+            Assert.Equal(25m, (decimal)Run("dat", "DRABETROLoanRequest", "getLoanPolicyLinesCitizenship", "{'_worker':" + W3 + ",'_loanPolicyRecId':71}"));
         }
     }
 }

@@ -152,6 +152,26 @@ namespace Backend.Tests
             Assert.False(noApprover.validateField(MPAttendanceSummary.__k_AdjLogin_ID));
             Assert.Contains(StandIn.Infolog, m => m.StartsWith("Warning: Attendance approver not defined for 000002"));
         }
+        [Fact]
+        public void TheShiftLookupListsTheShiftsOfTheWorkersAttendanceGroupAndItsOffShiftsOnlyWhenAsked()
+        {
+            LoadAttendance();
+            foreach (var (id, off) in new[] { ("S1", NoYes.No), ("S2", NoYes.No), ("OFF", NoYes.Yes), ("NIGHT", NoYes.No) })
+                new MPAttendanceShiftHeader { MPAttendanceShiftId = id, Off = off }.insert();
+            foreach (string id in new[] { "S1", "S2", "OFF" })
+                new MPAttGrpDynamicShiftLines { MPAttendanceGroupId = "DAY", ShiftId = id }.insert();
+            string[] Listed(bool showOff)
+            {
+                var control = new FormStringControl();
+                MPAttGrpDynamicShiftLines.lookupShiftAttGrpBased(control, W1, showOff);
+                var rows = (System.Collections.Generic.List<System.Collections.Generic.IDictionary<string, object>>)typeof(FormControl)
+                    .GetField("lookupRows", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(control);
+                return rows.Select(r => (string)r["MPAttendanceShiftId"]).OrderBy(x => x).ToArray();
+            }
+            Assert.Equal(new[] { "S1", "S2" }, Listed(false));
+            Assert.Equal(new[] { "OFF", "S1", "S2" }, Listed(true));
+        }
+
         // ----- forecast lines through the data entity (013), on loaded data -----
 
         [Fact]

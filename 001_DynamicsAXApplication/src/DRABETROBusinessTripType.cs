@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     [Serializable]
-    public class DRABETROBusinessTripType : Common
+    public partial class DRABETROBusinessTripType : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DRABETROBusinessTripTypeId;

@@ -1,7 +1,8 @@
 // A piece of the project's table DRABETROEosRequest (end-of-service request; the other piece:
 // DRABETROEosRequest.cs): the table plumbing and the fields the code uses, following
 // 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs; the bodies the wrappers call and no piece
-// held (update__input, hasAttachment__input) and checkMandatoryAttachment; and the generated
+// held (update__input, hasAttachment__input) and checkMandatoryAttachment; validateWrite, where the
+// platform runs checkOnBehalfOf; and the generated
 // chain-of-command plumbing the pieces call.
 namespace Dynamics.AX.Application
 {
@@ -223,6 +224,14 @@ namespace Dynamics.AX.Application
                 arguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 jca(arguments);
             }
+        }
+
+        // The platform validates the record before it is written: a request made on behalf of another
+        // worker must be the current user's own delegation (checkOnBehalfOf).
+        public override bool validateWrite()
+        {
+            bool ret = base.validateWrite();
+            return ret && this.checkOnBehalfOf();
         }
 
         // The body of hasAttachment (DRABETROEosRequest.cs): a document is attached to the request in

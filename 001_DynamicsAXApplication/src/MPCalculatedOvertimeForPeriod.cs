@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [Serializable]
-    public class MPCalculatedOvertimeForPeriod : Common
+    public partial class MPCalculatedOvertimeForPeriod : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_MPCalculatedOvertimeForPeriodId;

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     public partial class DRABETROInquiryServices : XppObjectBase
     {
         // The team attendance: first-level rows per worker (workerList), second-level rows per day
-        // (workerList1); both are the one temporary table, told apart by ShowSecondLevel.
+        // (workerList1), each buffer of the temporary table with its own rows.
         private DRABETROWorkerStatusTmp workerList = new DRABETROWorkerStatusTmp();
         private DRABETROWorkerStatusTmp workerList1 = new DRABETROWorkerStatusTmp();
         public int maxI;
@@ -24,6 +24,7 @@ namespace Dynamics.AX.Application
         {
             bool present = _attStatus == MPAttStatus.Planned || _attStatus == MPAttStatus.RemoteWork;
             DRABETROWorkerStatusTmp row = new DRABETROWorkerStatusTmp();
+            row.setTmpData(this.workerList);
             row.Find(row.__tablehandle());
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(
                 PredefinedFunctions.newFieldExpr(row, DRABETROWorkerStatusTmp.__k_Worker_ID), new valueNode(_worker.RecId), NodeEqual),
@@ -110,7 +111,7 @@ namespace Dynamics.AX.Application
 
         // The team's attendance over the period (the manager's team by the position hierarchy, or one
         // searched worker of it), each worker's days through the day-status engine; then the builder
-        // makes the list, and the temporary rows are removed.
+        // makes the list from the temporary rows.
         private T teamAttendance<T>(long _managerWorkerRecid, Date _fromDate, Date _toDate, bool _present, RALRANORAttDayType _attDayType, long _searchedWorker, Func<T> _build)
         {
             this.clearWorkerLists();
@@ -151,12 +152,8 @@ namespace Dynamics.AX.Application
 
         private void clearWorkerLists()
         {
-            DRABETROWorkerStatusTmp rows = new DRABETROWorkerStatusTmp();
-            rows.Search(rows.__tablehandle());
-            while (rows.NextRec())
-            {
-                rows.doDelete();
-            }
+            this.workerList = new DRABETROWorkerStatusTmp();
+            this.workerList1 = new DRABETROWorkerStatusTmp();
         }
 
         public DRABETROAttendancePresentListDC getAttendancePresent(long _managerWorkerRecid, Date _fromDate, Date _toDate, long _searchedWorker = 0)

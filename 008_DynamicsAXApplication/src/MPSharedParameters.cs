@@ -52,14 +52,14 @@ namespace Dynamics.AX.Application
         public int AllowedLateness { get => (int)Field(__k_AllowedLateness_ID); set => FieldSet(value, __k_AllowedLateness_ID); }
         public int AllowedEarlyLeave { get => (int)Field(__k_AllowedEarlyLeave_ID); set => FieldSet(value, __k_AllowedEarlyLeave_ID); }
         public NoYes CalculateOvertimeAmountInAttendanceCalculation { get => (NoYes)Field(__k_CalculateOvertimeAmountInAttendanceCalculation_ID); set => FieldSet(value, __k_CalculateOvertimeAmountInAttendanceCalculation_ID); }
-        public NoYes ShowDim1 { get => (NoYes)Field(__k_ShowDim1_ID); set => FieldSet(value, __k_ShowDim1_ID); }
-        public NoYes ShowDim2 { get => (NoYes)Field(__k_ShowDim2_ID); set => FieldSet(value, __k_ShowDim2_ID); }
-        public NoYes ShowDim3 { get => (NoYes)Field(__k_ShowDim3_ID); set => FieldSet(value, __k_ShowDim3_ID); }
-        public NoYes ShowDim4 { get => (NoYes)Field(__k_ShowDim4_ID); set => FieldSet(value, __k_ShowDim4_ID); }
-        public NoYes ShowDim5 { get => (NoYes)Field(__k_ShowDim5_ID); set => FieldSet(value, __k_ShowDim5_ID); }
-        public NoYes ShowDim6 { get => (NoYes)Field(__k_ShowDim6_ID); set => FieldSet(value, __k_ShowDim6_ID); }
-        public NoYes ShowDim7 { get => (NoYes)Field(__k_ShowDim7_ID); set => FieldSet(value, __k_ShowDim7_ID); }
-        public NoYes ShowDim8 { get => (NoYes)Field(__k_ShowDim8_ID); set => FieldSet(value, __k_ShowDim8_ID); }
+        public string ShowDim1 { get => (string)Field(__k_ShowDim1_ID); set => FieldSet(value, __k_ShowDim1_ID); }
+        public string ShowDim2 { get => (string)Field(__k_ShowDim2_ID); set => FieldSet(value, __k_ShowDim2_ID); }
+        public string ShowDim3 { get => (string)Field(__k_ShowDim3_ID); set => FieldSet(value, __k_ShowDim3_ID); }
+        public string ShowDim4 { get => (string)Field(__k_ShowDim4_ID); set => FieldSet(value, __k_ShowDim4_ID); }
+        public string ShowDim5 { get => (string)Field(__k_ShowDim5_ID); set => FieldSet(value, __k_ShowDim5_ID); }
+        public string ShowDim6 { get => (string)Field(__k_ShowDim6_ID); set => FieldSet(value, __k_ShowDim6_ID); }
+        public string ShowDim7 { get => (string)Field(__k_ShowDim7_ID); set => FieldSet(value, __k_ShowDim7_ID); }
+        public string ShowDim8 { get => (string)Field(__k_ShowDim8_ID); set => FieldSet(value, __k_ShowDim8_ID); }
 
         public static MPSharedParameters find(bool _forUpdate = false)
         {

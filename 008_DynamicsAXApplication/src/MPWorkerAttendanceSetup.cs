@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
 
         public long Worker { get => (long)Field(__k_Worker_ID); set => FieldSet(value, __k_Worker_ID); }
         public long AttendanceGroup { get => (long)Field(__k_AttendanceGroup_ID); set => FieldSet(value, __k_AttendanceGroup_ID); }
-        public long OvertimeGroup { get => (long)Field(__k_OvertimeGroup_ID); set => FieldSet(value, __k_OvertimeGroup_ID); }
+        public string OvertimeGroup { get => (string)Field(__k_OvertimeGroup_ID); set => FieldSet(value, __k_OvertimeGroup_ID); }
         public long MPAttAprGrp { get => (long)Field(__k_MPAttAprGrp_ID); set => FieldSet(value, __k_MPAttAprGrp_ID); }
         public NoYes RequireAttendance { get => (NoYes)Field(__k_RequireAttendance_ID); set => FieldSet(value, __k_RequireAttendance_ID); }
 

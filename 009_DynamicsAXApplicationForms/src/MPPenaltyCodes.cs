@@ -30,7 +30,8 @@ namespace Dynamics.AX.Application
 
         public string MPPenaltyCode { get => (string)Field(__k_MPPenaltyCode_ID); set => FieldSet(value, __k_MPPenaltyCode_ID); }
         public MPPenaltyType MPPenaltyType { get => (MPPenaltyType)Field(__k_MPPenaltyType_ID); set => FieldSet(value, __k_MPPenaltyType_ID); }
-        public int MPPenaltyDeductionType { get => (int)Field(__k_MPPenaltyDeductionType_ID); set => FieldSet(value, __k_MPPenaltyDeductionType_ID); }
-
+        public MPPenaltyDeductionType MPPenaltyDeductionType { get => (MPPenaltyDeductionType)Field(__k_MPPenaltyDeductionType_ID); set => FieldSet(value, __k_MPPenaltyDeductionType_ID); }
+        public static MPPenaltyCodes find(string _value, bool _forUpdate = false) { MPPenaltyCodes record = new MPPenaltyCodes(); record.FirstOnly(); if (_forUpdate) record.ForUpdate(); record.Search(record.__tablehandle()); PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_MPPenaltyCode_ID), new valueNode(_value), 18), record); record.NextRec(); return record; }
+        public static MPPenaltyCodes findByRecId(long _value, bool _forUpdate = false) { MPPenaltyCodes record = new MPPenaltyCodes(); record.FirstOnly(); if (_forUpdate) record.ForUpdate(); record.Search(record.__tablehandle()); PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PredefinedFunctions.Fieldname2id(__k_MPPenaltyCodesId, "RecId")), new valueNode(_value), 18), record); record.NextRec(); return record; }
     }
 }

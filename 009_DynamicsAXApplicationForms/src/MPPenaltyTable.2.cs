@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override NumberSeqFormHandler numberSeqFormHandler()
+        public virtual NumberSeqFormHandler numberSeqFormHandler()
         {
             // Chain-of-command wrappers run first when registered; the stack tracks nesting so the
             // wrapper state is released only when the outermost call ends.

@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application.Forms
 
             this.RegisterXppILImplementation("Forms.MPPenaltyTable");
         }
-        private partial class abl : FormDataSource
+        private partial class MPPenaltyTable_DS : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MPPenaltyTable _form;
@@ -296,15 +296,15 @@ namespace Dynamics.AX.Application.Forms
             /// handle-only constructors leave both null, so the row methods that use element need
             /// the form-run constructor.
             /// </summary>
-            public abl(IntPtr _handle, object _formRun) : base(_handle)
+            public MPPenaltyTable_DS(IntPtr _handle, object _formRun) : base(_handle)
             {
                 this.form = (MPPenaltyTable)_formRun;
                 this.element = this.form;
             }
-            public abl()
+            public MPPenaltyTable_DS()
             {
             }
-            public abl(IntPtr _handle) : base(_handle)
+            public MPPenaltyTable_DS(IntPtr _handle) : base(_handle)
             {
             }
             [DebuggerHidden]

@@ -2,7 +2,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MPPenaltyTable : FormRun
     {
-        private partial class MPPenaltyTableDataSource : FormDataSource
+        private partial class MPPenaltyTable_DS : FormDataSource
         {
             [System.Diagnostics.DebuggerHidden]
             public override void delete()
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [System.Diagnostics.DebuggerHidden]
-            public override int dispNoOfWorkers([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
+            public virtual int dispNoOfWorkers([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
             {
                 // When the count is extended, the chain's result is converted to int and returned
                 // in place of the local calculation.
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __n2769ed3463e92f1be3d9c48c(_penaltyTable);
             }
-            public override int __n2769ed3463e92f1be3d9c48c([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
+            public virtual int __n2769ed3463e92f1be3d9c48c([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
             {
                 bool __mdmPopScope = false;
                 // RETVAL is assigned inside try and returned after finally, so the exit trace and
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
                 return RETVAL;
             }
             [System.Diagnostics.DebuggerHidden]
-            public override decimal dispDeductionAmount([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
+            public virtual decimal dispDeductionAmount([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((object)this, "dispDeductionAmount", "MPPenaltyTable", "MPPenaltyTable"))
                 {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __ndf173273279a73f1d65edcae(_penaltyTable);
             }
-            public override decimal __ndf173273279a73f1d65edcae([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
+            public virtual decimal __ndf173273279a73f1d65edcae([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
             {
                 bool __mdmPopScope = false;
                 decimal RETVAL;
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application.Forms
                 return RETVAL;
             }
             [System.Diagnostics.DebuggerHidden]
-            public override decimal dispPenaltyAmount([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
+            public virtual decimal dispPenaltyAmount([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((object)this, "dispPenaltyAmount", "MPPenaltyTable", "MPPenaltyTable"))
                 {
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __n2d9af5923ce13efa1ca3a8d7(_penaltyTable);
             }
-            public override decimal __n2d9af5923ce13efa1ca3a8d7([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
+            public virtual decimal __n2d9af5923ce13efa1ca3a8d7([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
             {
                 bool __mdmPopScope = false;
                 decimal RETVAL;
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application.Forms
                 return RETVAL;
             }
             [System.Diagnostics.DebuggerHidden]
-            public override decimal dispTotalAmount([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
+            public virtual decimal dispTotalAmount([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((object)this, "dispTotalAmount", "MPPenaltyTable", "MPPenaltyTable"))
                 {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __n4f511f58204481af982f3e07(_penaltyTable);
             }
-            public override decimal __n4f511f58204481af982f3e07([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
+            public virtual decimal __n4f511f58204481af982f3e07([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPenaltyTable? _penaltyTable)
             {
                 bool __mdmPopScope = false;
                 decimal RETVAL;
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        private partial class MPWorkerMonthPenaltyDataSource : FormDataSource
+        private partial class MPWorkerMonthPenalty_DS : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private MPPenaltyTable _form;
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application.Forms
             /// The form reference passed in is cast to MPPenaltyTable and serves as both form and
             /// element, so the two always refer to the same instance.
             /// </summary>
-            public MPWorkerMonthPenaltyDataSource(nint c, object? i) : base(c)
+            public MPWorkerMonthPenalty_DS(nint c, object? i) : base(c)
             {
                 form = (MPPenaltyTable)i;
                 element = form;
@@ -368,10 +368,10 @@ namespace Dynamics.AX.Application.Forms
             /// Constructors without the form argument leave form and element unset. Methods that
             /// use them need the other constructor.
             /// </summary>
-            public MPWorkerMonthPenaltyDataSource() : base()
+            public MPWorkerMonthPenalty_DS() : base()
             {
             }
-            public MPWorkerMonthPenaltyDataSource(nint c) : base(c)
+            public MPWorkerMonthPenalty_DS(nint c) : base(c)
             {
             }
             [System.Diagnostics.DebuggerHidden]

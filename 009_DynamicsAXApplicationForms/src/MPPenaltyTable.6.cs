@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
 {
   public partial class MPPenaltyTable : FormRun
   {
-    private partial class MPPenAttendanceLatenessLines : FormDataSource
+    private partial class MPPenAttendanceLatenessLines_DS : FormDataSource
     {
       public override void __n995b7d92b48676e535db934e()
       {
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
         }
       }
 
-      public override decimal dispPenaltyAmount([InAttribute] MPPenAttendanceLines _record)
+      public decimal dispPenaltyAmount([InAttribute] MPPenAttendanceLines _record)
       {
         // When an extension wraps this display method, the value from the chain is converted back
         // to a real. Without the extension, the local body computes the amount.
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
         return __n2d9af5923ce13efa1ca3a8d7(_record);
       }
 
-      public override decimal __n2d9af5923ce13efa1ca3a8d7([InAttribute] MPPenAttendanceLines _record)
+      public decimal __n2d9af5923ce13efa1ca3a8d7([InAttribute] MPPenAttendanceLines _record)
       {
         bool entered = false;
         try
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application.Forms
         }
       }
 
-      public override NoYes dispPenaltyIsWarning([InAttribute] MPPenAttendanceLines _record)
+      public NoYes dispPenaltyIsWarning([InAttribute] MPPenAttendanceLines _record)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyIsWarning", "MPPenAttendanceLatenessLines", "MPPenaltyTable"))
         {
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
         return __nedffcf8303fc28d117e6ff79(_record);
       }
 
-      public override NoYes __nedffcf8303fc28d117e6ff79([InAttribute] MPPenAttendanceLines _record)
+      public NoYes __nedffcf8303fc28d117e6ff79([InAttribute] MPPenAttendanceLines _record)
       {
         bool entered = false;
         try
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
         }
       }
 
-      public override decimal dispDeductionAmount([InAttribute] MPPenAttendanceLines _record)
+      public decimal dispDeductionAmount([InAttribute] MPPenAttendanceLines _record)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispDeductionAmount", "MPPenAttendanceLatenessLines", "MPPenaltyTable"))
         {
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application.Forms
         return __ndf173273279a73f1d65edcae(_record);
       }
 
-      public override decimal __ndf173273279a73f1d65edcae([InAttribute] MPPenAttendanceLines _record)
+      public decimal __ndf173273279a73f1d65edcae([InAttribute] MPPenAttendanceLines _record)
       {
         bool entered = false;
         try
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application.Forms
     /// Data source that lists the early-departure lines of the selected month penalty. It filters
     /// on the same header as the lateness grid but uses the EarlyDeparture penalty type.
     /// </summary>
-    private class MPPenAttendanceEarlyLeaveLines : FormDataSource
+    private class MPPenAttendanceEarlyLeaveLines_DS : FormDataSource
     {
       [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
       private MPPenaltyTable _form;
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
       private MPPenaltyTable _element;
       private MPPenaltyTable form { get => _form; set => _form = value; }
       private MPPenaltyTable element { get => _element; set => _element = value; }
-      public MPPenAttendanceEarlyLeaveLines(IntPtr _call, object _form) : base(_call)
+      public MPPenAttendanceEarlyLeaveLines_DS(IntPtr _call, object _form) : base(_call)
       {
         // The form instance arrives as an untyped object. Its MPWorkerMonthPenalty data source is
         // read in executeQuery, so the cast must succeed before any query runs.
@@ -212,9 +212,9 @@ namespace Dynamics.AX.Application.Forms
       /// Constructors without a form reference leave form unset. executeQuery dereferences form, so
       /// only the constructor that takes the form supports querying.
       /// </summary>
-      public MPPenAttendanceEarlyLeaveLines() : base() { }
+      public MPPenAttendanceEarlyLeaveLines_DS() : base() { }
 
-      public MPPenAttendanceEarlyLeaveLines(IntPtr _call) : base(_call) { }
+      public MPPenAttendanceEarlyLeaveLines_DS(IntPtr _call) : base(_call) { }
 
       public override void executeQuery()
       {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application.Forms
         }
       }
 
-      public override decimal dispPenaltyAmount([InAttribute] MPPenAttendanceLines _record)
+      public virtual decimal dispPenaltyAmount([InAttribute] MPPenAttendanceLines _record)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyAmount", "MPPenAttendanceEarlyLeaveLines", "MPPenaltyTable"))
         {
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application.Forms
         return __n2d9af5923ce13efa1ca3a8d7(_record);
       }
 
-      public override decimal __n2d9af5923ce13efa1ca3a8d7([InAttribute] MPPenAttendanceLines _record)
+      public virtual decimal __n2d9af5923ce13efa1ca3a8d7([InAttribute] MPPenAttendanceLines _record)
       {
         bool entered = false;
         try
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
         }
       }
 
-      public override NoYes dispPenaltyIsWarning([InAttribute] MPPenAttendanceLines _record)
+      public virtual NoYes dispPenaltyIsWarning([InAttribute] MPPenAttendanceLines _record)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyIsWarning", "MPPenAttendanceEarlyLeaveLines", "MPPenaltyTable"))
         {
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
         return __nedffcf8303fc28d117e6ff79(_record);
       }
 
-      public override NoYes __nedffcf8303fc28d117e6ff79([InAttribute] MPPenAttendanceLines _record)
+      public virtual NoYes __nedffcf8303fc28d117e6ff79([InAttribute] MPPenAttendanceLines _record)
       {
         bool entered = false;
         try
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application.Forms
         }
       }
 
-      public override decimal dispDeductionAmount([InAttribute] MPPenAttendanceLines _record)
+      public virtual decimal dispDeductionAmount([InAttribute] MPPenAttendanceLines _record)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispDeductionAmount", "MPPenAttendanceEarlyLeaveLines", "MPPenaltyTable"))
         {
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application.Forms
         return __ndf173273279a73f1d65edcae(_record);
       }
 
-      public override decimal __ndf173273279a73f1d65edcae([InAttribute] MPPenAttendanceLines _record)
+      public virtual decimal __ndf173273279a73f1d65edcae([InAttribute] MPPenAttendanceLines _record)
       {
         bool entered = false;
         try
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application.Forms
       }
     }
 
-    private partial class MPPenAttendanceMissingPunchLines : FormDataSource
+    private partial class MPPenAttendanceMissingPunchLines_DS : FormDataSource
     {
       [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
       private MPPenaltyTable _form;
@@ -389,15 +389,15 @@ namespace Dynamics.AX.Application.Forms
       private MPPenaltyTable _element;
       private MPPenaltyTable form { get => _form; set => _form = value; }
       private MPPenaltyTable element { get => _element; set => _element = value; }
-      public MPPenAttendanceMissingPunchLines(IntPtr _call, object _form) : base(_call)
+      public MPPenAttendanceMissingPunchLines_DS(IntPtr _call, object _form) : base(_call)
       {
         this.form = (MPPenaltyTable)_form;
         this.element = this.form;
       }
 
-      public MPPenAttendanceMissingPunchLines() : base() { }
+      public MPPenAttendanceMissingPunchLines_DS() : base() { }
 
-      public MPPenAttendanceMissingPunchLines(IntPtr _call) : base(_call) { }
+      public MPPenAttendanceMissingPunchLines_DS(IntPtr _call) : base(_call) { }
 
       public override void executeQuery()
       {

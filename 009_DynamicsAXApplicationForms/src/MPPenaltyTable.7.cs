@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPPenaltyTable
         : FormRun
     {
-        private partial class MPPenAttendanceMissingPunchLines
+        private partial class MPPenAttendanceMissingPunchLines_DS
             : FormDataSource
         {
             public override void __nedf5550e2b3a412e32b4d4bc()
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override decimal dispPenaltyAmount([In] MPPenAttendanceLines _record)
+            public virtual decimal dispPenaltyAmount([In] MPPenAttendanceLines _record)
             {
                 // When an extension wraps this display method, the call goes through the chain of
                 // command. Otherwise the local body runs directly.
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n2d9af5923ce13efa1ca3a8d7(_record);
             }
 
-            public override decimal __n2d9af5923ce13efa1ca3a8d7([In] MPPenAttendanceLines _record)
+            public virtual decimal __n2d9af5923ce13efa1ca3a8d7([In] MPPenAttendanceLines _record)
             {
                 bool inPublisherScope = false;
                 decimal tmp_ret_value;
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
                 return tmp_ret_value;
             }
 
-            public override NoYes dispPenaltyIsWarning([In] MPPenAttendanceLines _record)
+            public virtual NoYes dispPenaltyIsWarning([In] MPPenAttendanceLines _record)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyIsWarning", "MPPenAttendanceMissingPunchLines", "MPPenaltyTable"))
                 {
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application.Forms
                 return __nedffcf8303fc28d117e6ff79(_record);
             }
 
-            public override NoYes __nedffcf8303fc28d117e6ff79([In] MPPenAttendanceLines _record)
+            public virtual NoYes __nedffcf8303fc28d117e6ff79([In] MPPenAttendanceLines _record)
             {
                 bool inPublisherScope = false;
                 NoYes tmp_ret_value;
@@ -109,24 +109,24 @@ namespace Dynamics.AX.Application.Forms
 
         }
 
-        private class MPWorkerDisciplinaryTransactionDataSource
+        private class MPWorkerDisciplinaryTransaction_DS
             : FormDataSource
         {
             private MPPenaltyTable form;
             private MPPenaltyTable element;
 
-            public MPWorkerDisciplinaryTransactionDataSource(IntPtr _handle, object _caller)
+            public MPWorkerDisciplinaryTransaction_DS(IntPtr _handle, object _caller)
                 : base(_handle)
             {
                 form = (MPPenaltyTable)_caller;
                 element = form;
             }
 
-            public MPWorkerDisciplinaryTransactionDataSource()
+            public MPWorkerDisciplinaryTransaction_DS()
             {
             }
 
-            public MPWorkerDisciplinaryTransactionDataSource(IntPtr _handle)
+            public MPWorkerDisciplinaryTransaction_DS(IntPtr _handle)
                 : base(_handle)
             {
             }
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override decimal dispPenaltyAmount([In] Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
+            public virtual decimal dispPenaltyAmount([In] Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyAmount", "MPWorkerDisciplinaryTransaction", "MPPenaltyTable"))
                 {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n2d9af5923ce13efa1ca3a8d7(_record);
             }
 
-            public override decimal __n2d9af5923ce13efa1ca3a8d7([In] Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
+            public virtual decimal __n2d9af5923ce13efa1ca3a8d7([In] Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
             {
                 bool inPublisherScope = false;
                 decimal tmp_ret_value;
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
                 return tmp_ret_value;
             }
 
-            public override NoYes dispPenaltyIsWarning([In] Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
+            public virtual NoYes dispPenaltyIsWarning([In] Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyIsWarning", "MPWorkerDisciplinaryTransaction", "MPPenaltyTable"))
                 {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
                 return __nedffcf8303fc28d117e6ff79(_record);
             }
 
-            public override NoYes __nedffcf8303fc28d117e6ff79([In] Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
+            public virtual NoYes __nedffcf8303fc28d117e6ff79([In] Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
             {
                 bool inPublisherScope = false;
                 NoYes tmp_ret_value;

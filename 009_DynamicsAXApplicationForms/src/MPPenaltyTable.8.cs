@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// [CoC functions]
         /// </summary>
-        public class MPPenaltyTableCoCHelper
+        public partial class MPPenaltyTableCoCHelper
         {
             /// <summary>
             /// Each wrapped method has two parallel lists. Index i of the delegate list pairs with

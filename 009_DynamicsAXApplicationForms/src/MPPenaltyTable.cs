@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate seventhMethodPostHandler;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> reflectionCallStackGuards;
-        public NumberSeqFormHandler numberSeqFormHandler;
+        public NumberSeqFormHandler dur;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.MPPenaltyTable _MPPenaltyTable;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -197,9 +197,9 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                if (TrueFalseHelper.TrueFalse(this.numberSeqFormHandler))
+                if (TrueFalseHelper.TrueFalse(this.dur))
                 {
-                    this.numberSeqFormHandler.formMethodClose();
+                    this.dur.formMethodClose();
                 }
 
                 base.close();
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void enableDisable()
+        public virtual void enableDisable()
         {
             if (MPPenaltyTableCoCHelper.enableDisableList.Count > 0)
             {
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override string getRangeText([In()] string _penaltyCode, [In()] int _time)
+        public virtual string getRangeText([In()] string _penaltyCode, [In()] int _time)
         {
             string lclReturn;
             if (MPPenaltyTableCoCHelper.getRangeTextList.Count > 0)
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void buildHrsMatrix([In()] MPWorkerPenaltyLines _penaltyLine)
+        public virtual void buildHrsMatrix([In()] MPWorkerPenaltyLines _penaltyLine)
         {
             if (MPPenaltyTableCoCHelper.buildHrsMatrixList.Count > 0)
             {
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application.Forms
                                 break;
                             }
 
-                            lclString1 = this.getRangeText(lclMPPenAttendanceLines.MPPenaltyCode, lclMPPenAttendanceLines.NetEarlyLeaveHours);
+                            lclString1 = this.getRangeText(lclMPPenAttendanceLines.MPPenaltyCode, (int)lclMPPenAttendanceLines.NetEarlyLeaveHours);
                             lclMap1.insert(lclString1, (lclMap1.exists(lclString1)) ? (PlusHelper.Plus(lclMap1.lookup(lclString1), 1)) : ((object)1));
                         }
                     }
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application.Forms
                                 break;
                             }
 
-                            lclString1 = this.getRangeText(lclMPPenAttendanceLines.MPPenaltyCode, lclMPPenAttendanceLines.NetDelayHours);
+                            lclString1 = this.getRangeText(lclMPPenAttendanceLines.MPPenaltyCode, (int)lclMPPenAttendanceLines.NetDelayHours);
                             lclMap1.insert(lclString1, (lclMap1.exists(lclString1)) ? (PlusHelper.Plus(lclMap1.lookup(lclString1), 1)) : ((object)1));
                         }
                     }
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden(), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public override int getPenaltyCountLines([In()] bool _showAll, [In()] MPPenaltyType _penaltyType, [In(), DefaultParameterValue(true)] bool _useDefaultPenaltyType)
+        public virtual int getPenaltyCountLines([In()] bool _showAll, [In()] MPPenaltyType _penaltyType, [In(), DefaultParameterValue(true)] bool _useDefaultPenaltyType)
         {
             int lclReturn;
             if (_useDefaultPenaltyType == true)

@@ -31,6 +31,6 @@ namespace Dynamics.AX.Application
         public string DisciplinaryTransactionNo { get => (string)Field(__k_DisciplinaryTransactionNo_ID); set => FieldSet(value, __k_DisciplinaryTransactionNo_ID); }
         public long RefPenaltyLine { get => (long)Field(__k_RefPenaltyLine_ID); set => FieldSet(value, __k_RefPenaltyLine_ID); }
         public long RefRecDisciplineCode { get => (long)Field(__k_RefRecDisciplineCode_ID); set => FieldSet(value, __k_RefRecDisciplineCode_ID); }
-
+        public static MPWorkerDisciplinaryTransaction find(string _value, bool _forUpdate = false) { MPWorkerDisciplinaryTransaction record = new MPWorkerDisciplinaryTransaction(); record.FirstOnly(); if (_forUpdate) record.ForUpdate(); record.Search(record.__tablehandle()); PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_DisciplinaryTransactionNo_ID), new valueNode(_value), 18), record); record.NextRec(); return record; }
     }
 }

@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
 
             #region MPWorkerPenaltyLines
 
-            public override string getPolicyLineDesc(Dynamics.AX.Application.MPWorkerPenaltyLines _line)
+            public string getPolicyLineDesc(Dynamics.AX.Application.MPWorkerPenaltyLines _line)
             {
                 // Looked up by the line's PenPolicyLine RecId, so the description shown comes from
                 // the policy line, not from the penalty line.
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application.Forms
                 qbdsPenaltyCode.addRange(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyType_ID).value(Global.queryValue(MPPenaltyType.Absence));
             }
 
-            public override decimal dispPenaltyAmount(MPPenAttendanceLines _record)
+            public decimal dispPenaltyAmount(MPPenAttendanceLines _record)
             {
                 // Each display method calls findByRefTransaction on its own, so one row can run up
                 // to three lookups.
@@ -168,13 +168,13 @@ namespace Dynamics.AX.Application.Forms
                      , MPPenaltyType.Absence).PenaltyAmount;
             }
 
-            public override NoYes dispPenaltyIsWarning(MPPenAttendanceLines _record)
+            public NoYes dispPenaltyIsWarning(MPPenAttendanceLines _record)
             {
                 return MPWorkerDisciplinaryPenaltyRelatedInfo.findByRefTransaction(_record.MPAttendanceSummaryRecId
                     , MPPenaltyType.Absence).IsWarning;
             }
 
-            public override decimal dispDeductionAmount(MPPenAttendanceLines _record)
+            public decimal dispDeductionAmount(MPPenAttendanceLines _record)
             {
                 // The third argument NoYes.Yes picks the deduction entry, not the penalty entry,
                 // for the same attendance summary. Both use the Absence type.
@@ -209,16 +209,8 @@ namespace Dynamics.AX.Application.Forms
 
             public override void executeQuery()
             {
-                // Unlike the absence data source, this reuses an existing range and never creates
-                // one. If no range on WorkerPenaltyRefRecId was defined, the next line would act
-                // on a missing range.
-                QueryBuildRange queryBuildRangeMPWorkerMonthPenalty = this.queryBuildDataSource().findRange(MPPenAttendanceLines.__k_WorkerPenaltyRefRecId_ID);
-
-                // Set just before base.executeQuery so the lateness lines always match the current
-                // month-penalty RecId.
-                queryBuildRangeMPWorkerMonthPenalty.value(SysQuery.value(form.MPWorkerMonthPenalty.RecId));
-
-                base.executeQuery();
+                // The body (range on the current month-penalty RecId, found or created) is in MPPenaltyTable.6.cs.
+                __n995b7d92b48676e535db934e();
             }
 
             #endregion

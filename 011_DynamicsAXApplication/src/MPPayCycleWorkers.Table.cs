@@ -22,6 +22,9 @@ namespace Dynamics.AX.Application
         // Pre/post handlers of delete, DeleteDetails, resetTotals, fullyPaid, insert, modifiedField,
         // MPPaycycles, name and recalculateDetails, in that order.
         public static XppPrePostDelegate fdc, fdd, fde, fdf, fdg, fdh, fdi, fdj, fdk, fdl, fdm, fdn, fdo, fdp, fdq, fdr, fds, fdt;
+        // Post handlers of ValidateWorker (EventHandlersInitializeClass adds DRABETRO_MPPaycycleWorkerEventHandler's).
+        [PrePostHandlerField("ValidateWorker", XppEventHandlerCalledWhen.Post)]
+        public static XppPrePostDelegate __ncf750946aae04217779a1bf7;
         private Dictionary<string, Stack<int>> callStacks;
 
         static MPPayCycleWorkers()
@@ -85,6 +88,20 @@ namespace Dynamics.AX.Application
 
         // The worker must be given, have a contract in the cycle and be in the cycle once.
         public bool ValidateWorker()
+        {
+            bool ret = this.validateWorkerInCycle();
+            if (__ncf750946aae04217779a1bf7 != null)
+            {
+                XppPrePostArgs args = new XppPrePostArgs(this);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                args.setReturnValue(ret);
+                __ncf750946aae04217779a1bf7(args);
+                ret = CastHelper.ToBoolean(args.getReturnValue());
+            }
+            return ret;
+        }
+
+        private bool validateWorkerInCycle()
         {
             MPPayCycles payCycle = this.MPPaycycles();
             if (this.Worker == 0)

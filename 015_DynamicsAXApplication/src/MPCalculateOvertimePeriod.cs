@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 						// The summed delay and early-leave seconds for the whole period are copied
 						// onto every line as RunningDelayEarlyHrs. They are not a per-day running
 						// sum.
-						delayEarlyLeaveSeconds = attendanceTotals.NetDelayHours + attendanceTotals.NetEarlyLeaveHours;
+						delayEarlyLeaveSeconds = (int)(attendanceTotals.NetDelayHours + attendanceTotals.NetEarlyLeaveHours);
 						totalAmount = (decimal)zeroValue;
 						totalEarlyLeaveHours = (decimal)zeroValue;
 						totalOvertimeHours = (decimal)zeroValue;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     /// read by the overtime period calculation.
     /// </summary>
     [Serializable]
-    public class MPOvertimeGroup : Common
+    public partial class MPOvertimeGroup : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_MPOvertimeGroupId;

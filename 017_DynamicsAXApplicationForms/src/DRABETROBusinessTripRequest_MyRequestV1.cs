@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application.Forms
         #pragma warning restore 618
 
         #pragma warning disable 618
-        private class City : FormDataObject
+        private partial class City : FormDataObject
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private DRABETROBusinessTripRequest_MyRequestV1 _form;

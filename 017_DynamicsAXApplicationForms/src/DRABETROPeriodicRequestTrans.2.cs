@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application.Forms
         /// constructors leave both null, so members that use `element` depend on the parent
         /// constructor having been called.
         /// </summary>
-        private class DRABETROPeriodicRequestTransDataSource : FormDataSource
+        private partial class DRABETROPeriodicRequestTransDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private DRABETROPeriodicRequestTrans _form;

@@ -263,11 +263,11 @@ namespace Dynamics.AX.Application
                 info.EndFind();
                 if (!TrueFalseHelper.TrueFalse(info.id))
                 {
-                    throw XppExceptions.Throw(AifFault.fault(SysLabel.labelId2String2("@SYS344515", global::Global.infolog().language()), "ParameterValidationError"));
+                    throw XppExceptions.Throw(AifFault.fault(SysLabel.labelId2String2("@SYS344515", Global.infolog().language()), "ParameterValidationError"));
                 }
                 return info.id;
             }
-            throw XppExceptions.Throw(AifFault.fault(SysLabel.labelId2String2("@SYS330368", global::Global.infolog().language()), "ParameterValidationError"));
+            throw XppExceptions.Throw(AifFault.fault(SysLabel.labelId2String2("@SYS330368", Global.infolog().language()), "ParameterValidationError"));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]

@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
         {
             PredefinedFunctions.ttsbegin();
             teamStatus.AttendanceTeamsStatus = _status;
-            teamStatus.RemoteWork = checkRemoteWork(_workerRecId, _transDate);
+            teamStatus.RemoteWork = checkRemoteWork(_workerRecId, _transDate) ? NoYes.Yes : NoYes.No;
             teamStatus.Update();
             PredefinedFunctions.ttscommit();
         }
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
             teamStatus.TransDate = _transDate;
             teamStatus.AttendanceTeamsStatus = _status;
             teamStatus.ManagerWorker = _managerWorkerRecid;
-            teamStatus.RemoteWork = checkRemoteWork(_workerRecId, _transDate);
+            teamStatus.RemoteWork = checkRemoteWork(_workerRecId, _transDate) ? NoYes.Yes : NoYes.No;
             teamStatus.Insert();
             }
 

@@ -104,6 +104,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     ["rows"] = ds.rows.Select((r, i) => i == ds.current ? ds.cursorRecord : r).ToList(),
                     ["marked"] = ds.rows.Select((r, i) => ds.marked.Contains(r) ? i : -1).Where(i => i >= 0).ToList(),
                     ["fields"] = fields,
+                    ["allowEdit"] = ds.allowEdit(), ["allowCreate"] = ds.allowCreate(), ["allowDelete"] = ds.allowDelete(),
                 };
             }
             var controls = new Dictionary<string, object>();
@@ -118,6 +119,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 ["form"] = form.GetType().Name,
                 ["closed"] = form.closedOk() ? "ok" : form.closed() ? "closed" : null,
+                ["caption"] = form.designObject?.caption(),
                 ["dataSources"] = dataSources,
                 ["controls"] = controls,
             };

@@ -47,6 +47,7 @@ namespace Dynamics.AX.Application
         public int widthMode(int _value) => _value;
         public int style(int _value) => _value;
         public int foregroundColor(int _color) => _color;
+        public int alignment(int _alignment) => _alignment;
         public int backgroundColor(int _color) => _color;
         public int colorScheme(int _scheme) => _scheme;
         public int toggleValue() => value();
@@ -180,6 +181,16 @@ namespace Dynamics.AX.Application
         public int columns(int _value) => columnCount = _value;
         public string cellValue(int _column, int _row) => cells.TryGetValue((_column, _row), out var v) ? v : "";
         public void cell(int _column, int _row, string _value) { cells[(_column, _row)] = _value; }
+        // A cell as the code reaches it: table.cell(column, row).data(value).
+        public FormTableCell cell(int _column, int _row) => new FormTableCell(this, _column, _row);
+        public void clear() => cells.Clear();
+    }
+    public class FormTableCell
+    {
+        private readonly FormTableControl table; private readonly int column, row;
+        internal FormTableCell(FormTableControl _table, int _column, int _row) { table = _table; column = _column; row = _row; }
+        public string data() => table.cellValue(column, row);
+        public string data(object _value) { string text = System.Convert.ToString(_value, System.Globalization.CultureInfo.InvariantCulture); table.cell(column, row, text); return text; }
     }
     public class QuickFilterControl : FormControl
     {

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
             if (q == null) { q = new Query(); q.addDataSource(tableId); }
             var found = new List<Common>();
             var qr = new QueryRun(q);
-            while (qr.next()) { Common r = qr.get(tableId); if (r != null) found.Add(r); }
+            while (qr.next()) { Common r = qr.get(tableId); if (r != null) found.Add(r.data()); }   // a copy: the query reuses its buffer
             if (control != null)
                 control.lookupRows = found.Select(r => (IDictionary<string, object>)(fieldIds.Count == 0 ? r.FieldValuesByName()
                     : fieldIds.ToDictionary(f => Ids.FieldName(tableId, f), f => r.Field(f)))).ToList();

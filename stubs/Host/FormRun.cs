@@ -10,7 +10,7 @@ using Dynamics.AX.Application;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class xFormRun : XppObjectBase
+    public class xFormRun : ObjectRun
     {
         internal xArgs formArgs;
         internal Form formDesign;
@@ -134,6 +134,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool HasExtensionMethod(string methodname, string elementname, string parentelementname) => false;
         public static void InitializeCoCState(object element, string methodname, string elementname, string parentelementname) { }
         public static object MakeCoCNextCallOnNonOverridenMethod(string methodname, params object[] args) => null;
+        // The same, as nested data sources call them with themselves first: no extension is loaded.
+        public static bool HasExtensionMethod(object element, string methodname, string elementname, string parentelementname) => false;
+        public static object MakeCoCNextCallOnNonOverridenMethod(object element, string methodname, object[] args) => null;
     }
 
     public static class FormExtensionDataMethodResolver

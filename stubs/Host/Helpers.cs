@@ -50,6 +50,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static long Plus(long _a, long _b) => _a + _b;
         public static decimal Plus(decimal _a, decimal _b) => _a + _b;
         public static Date Plus(Date _date, int _days) => new Date(_date.ToDateTime().AddDays(_days));
+        // A container plus a value: the value appended (X++ container += value).
+        public static object[] Plus(object[] _a, object _b) => (_a ?? new object[0]).Concat(_b is object[] c ? c : new[] { _b }).ToArray();
         // Untyped operands (a map's value + 1): numbers add, anything else joins as text.
         public static object Plus(object _a, object _b)
         {

@@ -47,6 +47,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static bool EnterPublisherScope(string _name, int _kind, string _model) => true;
         public static void LeavePublisherScope(string _name, int _kind, string _model) { }
+        public static bool EnterPublisherScope(string _name, uint _kind, string _model) => true;
+        public static void LeavePublisherScope(string _name, uint _kind, string _model) { }
     }
 }
 

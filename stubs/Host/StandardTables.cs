@@ -62,6 +62,9 @@ namespace Dynamics.AX.Application
 
         // The worker's name: the name of the person (DirPerson) the worker is.
         public string name() => DirPerson.find(Person).Name;
+
+        // The position id of the worker's active (primary) position.
+        public string primaryPositionId() => HcmPosition.find(HcmPositionWorkerAssignment.getActivePositionWorkerAssignment(RecId).Position).PositionId;
     }
 
     public class DirPerson : Common

@@ -49,5 +49,8 @@ namespace Dynamics.AX.Application
             company.EndFind();
             return company.RecId;
         }
+
+        // The current company's record.
+        public static CompanyInfo find(bool _forUpdate = false) => findRecId(current());
     }
 }

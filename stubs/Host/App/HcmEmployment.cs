@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_LegalEntity_ID;
         public static readonly int __k_ValidFrom_ID;
         public static readonly int __k_ValidTo_ID;
+        public static readonly int __k_DefaultDimension_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HcmEmployment"), "DefaultDimension");
 
         static HcmEmployment()
         {
@@ -32,6 +33,7 @@ namespace Dynamics.AX.Application
         public long Worker { get => (long)Field(__k_Worker_ID); set => FieldSet(value, __k_Worker_ID); }
         public long LegalEntity { get => (long)Field(__k_LegalEntity_ID); set => FieldSet(value, __k_LegalEntity_ID); }
         public utcdatetime ValidFrom { get => (utcdatetime)Field(__k_ValidFrom_ID); set => FieldSet(value, __k_ValidFrom_ID); }
+        public long DefaultDimension { get => (long)Field(__k_DefaultDimension_ID); set => FieldSet(value, __k_DefaultDimension_ID); }
         public utcdatetime ValidTo { get => (utcdatetime)Field(__k_ValidTo_ID); set => FieldSet(value, __k_ValidTo_ID); }
     }
 }

@@ -39,6 +39,8 @@ namespace Dynamics.AX.Application
         // The position's description (its detail record).
         public string description() => HcmPositionDetail.findByPosition(this.RecId).Description;
 
+        public static HcmPosition findByPosition(string _positionId, bool _forUpdate = false) => findByPositionId(_positionId, _forUpdate);
+
         public static HcmPosition findByPositionId(string _positionId, bool _forUpdate = false)
         {
             HcmPosition position = new HcmPosition();

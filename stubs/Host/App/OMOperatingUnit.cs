@@ -32,6 +32,8 @@ namespace Dynamics.AX.Application
         public string Name { get => (string)Field(__k_Name_ID); set => FieldSet(value, __k_Name_ID); }
         public long DefaultDimension { get => (long)Field(__k_DefaultDimension_ID); set => FieldSet(value, __k_DefaultDimension_ID); }
 
+        public static OMOperatingUnit find(long _recId, OMOperatingUnitType _type) => find(_recId, (int)_type);
+
         public static OMOperatingUnit find(long _recId, int _type = 0)
         {
             OMOperatingUnit unit = new OMOperatingUnit();

@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_networkAlias_ID;
         public static readonly int __k_networkDomain_ID;
         public static readonly int __k_name_ID;
+        public static readonly int __k_enable_ID;
 
         static UserInfo()
         {
@@ -21,6 +22,7 @@ namespace Dynamics.AX.Application
             __k_networkAlias_ID = PredefinedFunctions.Fieldname2id(__k_UserInfoId, "networkAlias");
             __k_networkDomain_ID = PredefinedFunctions.Fieldname2id(__k_UserInfoId, "networkDomain");
             __k_name_ID = PredefinedFunctions.Fieldname2id(__k_UserInfoId, "name");
+            __k_enable_ID = PredefinedFunctions.Fieldname2id(__k_UserInfoId, "enable");
         }
 
         public UserInfo() : base(__k_UserInfoId) { }
@@ -33,5 +35,6 @@ namespace Dynamics.AX.Application
         public string networkAlias { get => (string)Field(__k_networkAlias_ID); set => FieldSet(value, __k_networkAlias_ID); }
         public string networkDomain { get => (string)Field(__k_networkDomain_ID); set => FieldSet(value, __k_networkDomain_ID); }
         public string name { get => (string)Field(__k_name_ID); set => FieldSet(value, __k_name_ID); }
+        public NoYes enable { get => (NoYes)Field(__k_enable_ID); set => FieldSet(value, __k_enable_ID); }
     }
 }

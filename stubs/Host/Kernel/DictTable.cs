@@ -10,6 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string name() => Ids.TableName(tableId);
         public Common Makerecord() => Database.Prototype(Ids.TableName(tableId), tableId);
         public Common makeRecord() => Makerecord();
+        public int Fieldname2id(string _fieldName) => Ids.Field(tableId, _fieldName);
         // Table labels are not in the repo: the table's name stands for its label id.
         public string labelLabelId() => Ids.TableName(tableId);
     }

@@ -1,0 +1,69 @@
+// Tests of part 009's forms opened from the start (form FORMNAME), on small data files of two companies.
+using System.IO;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class Part009FormsTests
+    {
+        static readonly string Penalties = @"{
+ 'MPParameters': [{'DataAreaId': 'dat', 'EnablePenaltyCalculation': 1}, {'DataAreaId': 'usmf', 'EnablePenaltyCalculation': 0}],
+ 'MPPenaltyTable': [
+  {'RecId': 11, 'DataAreaId': 'dat', 'TransactionNumber': 'PEN-1', 'FromDate': '2026-03-01', 'ToDate': '2026-03-31', 'WorkflowState': 0},
+  {'RecId': 12, 'DataAreaId': 'dat', 'TransactionNumber': 'PEN-2', 'FromDate': '2026-02-01', 'ToDate': '2026-02-28', 'WorkflowState': 2},
+  {'RecId': 13, 'DataAreaId': 'usmf', 'TransactionNumber': 'PEN-3', 'FromDate': '2026-03-01', 'ToDate': '2026-03-31', 'WorkflowState': 0}],
+ 'MPWorkerMonthPenalty': [
+  {'RecId': 21, 'DataAreaId': 'dat', 'MPPenaltyTable': 11, 'Worker': 1, 'Exclude': 0},
+  {'RecId': 22, 'DataAreaId': 'dat', 'MPPenaltyTable': 11, 'Worker': 2, 'Exclude': 1},
+  {'RecId': 23, 'DataAreaId': 'dat', 'MPPenaltyTable': 12, 'Worker': 1, 'Exclude': 0, 'WorkflowState': 2}],
+ 'MPPayCycles': [{'DataAreaId': 'dat', 'MPPayCycleID': 'PC-02', 'CutOffFromDate': '2026-02-01', 'CutOffToDate': '2026-02-28'}]
+}";
+
+        // Opens FORM from the start on DATA in COMPANY; gives the printed state, the saved data and the infolog.
+        static (JObject state, JObject data, string log) Open(string data, string company, string form, string json = "{}")
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, data.Replace('\'', '"'));
+            var output = new StringWriter();
+            var error = new StringWriter();
+            int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, "form", form, json.Replace('\'', '"') }, output, error);
+            JObject saved = JObject.Parse(File.ReadAllText(path));
+            File.Delete(path);
+            Assert.Equal(0, exit);
+            return (JObject.Parse(output.ToString()), saved, error.ToString());
+        }
+
+        [Fact]
+        public void PenaltySheetIsApprovedWithItsMonthLinesApprovedOrRejectedByExclude()
+        {
+            var (state, data, _) = Open(Penalties, "dat", "MPPenaltyTable", "{'actions':[{'clicked':'ApproveWorkflow'}]}");
+            Assert.Equal("Approved", (string)data["MPPenaltyTable"].First(r => (long)r["RecId"] == 11)["WorkflowState"]);
+            var lines = data["MPWorkerMonthPenalty"].Where(r => (long)r["MPPenaltyTable"] == 11).ToDictionary(r => (long)r["RecId"], r => (string)r["WorkflowState"]);
+            Assert.Equal("Approved", lines[21]);
+            Assert.Equal("Rejected", lines[22]);
+            Assert.False((bool)state["controls"]["ApproveWorkflow"]["enabled"]);
+            Assert.True((bool)state["controls"]["ResetWorkflow"]["enabled"]);
+        }
+
+        [Fact]
+        public void ResetOfAPenaltySheetUsedInAPayCycleIsRefused()
+        {
+            var (_, data, log) = Open(Penalties, "dat", "MPPenaltyTable", "{'actions':[{'row':'MPPenaltyTable','RecId':12},{'clicked':'ResetWorkflow'}]}");
+            Assert.Contains("part of Paycycle PC-02", log);
+            Assert.Equal("Approved", (string)data["MPPenaltyTable"].First(r => (long)r["RecId"] == 12)["WorkflowState"]);
+        }
+
+        [Fact]
+        public void PenaltyFormIsReadOnlyWithAnErrorWhenPenaltyCalculationIsOff()
+        {
+            var (state, _, log) = Open(Penalties, "usmf", "MPPenaltyTable");
+            Assert.Contains("Penalty calculation is not enabled", log);
+            JToken sheets = state["dataSources"]["MPPenaltyTable"];
+            Assert.Equal(new[] { "PEN-3" }, sheets["rows"].Select(r => (string)r["TransactionNumber"]));
+            Assert.False((bool)sheets["allowEdit"]);
+            Assert.False((bool)state["dataSources"]["MPWorkerMonthPenalty"]["allowCreate"]);
+        }
+    }
+}
