@@ -253,6 +253,10 @@ namespace Backend.Host
         {
             if (t == typeof(Stream) || t == typeof(MemoryStream)) return new MemoryStream(Encoding.UTF8.GetBytes((string)v));
             if (typeof(xArgs).IsAssignableFrom(t)) return FormArgs(v as JObject);
+            // A record argument: {"RecId":N} of the parameter's table (or {"table":T,"RecId":N}) in the current company.
+            if (v is JObject r && r["RecId"] != null && typeof(Common).IsAssignableFrom(t))
+                return StandIn.FindRecord((string)r["table"] ?? t.Name, (long)r["RecId"])
+                    ?? throw new InvalidOperationException("No " + ((string)r["table"] ?? t.Name) + " record " + r["RecId"] + " in company " + StandIn.Company + ".");
             if (v is JObject contract && t.GetCustomAttributes(true).Any(a => a.GetType().Name == "DataContractAttribute")) return Contract(contract, t);
             if (t == typeof(byte[]) && v.Type == JTokenType.String) return Encoding.UTF8.GetBytes((string)v);
             if (t.IsEnum) return v.Type == JTokenType.String ? Enum.Parse(t, (string)v, true) : Enum.ToObject(t, (long)v);

@@ -98,5 +98,109 @@ namespace Backend.Tests
             Assert.Empty(Rows(db, "MPCalculatedOvertimeForPeriod"));
             Assert.Contains("From date must be lower than To date.", error.ToString());
         }
+
+        static readonly string LeaveData = @"{
+ 'HcmWorker': [{'RecId': 5637144576, 'Person': 1}, {'RecId': 5637144577, 'Person': 2}],
+ 'DirPerson': [{'RecId': 1, 'Name': 'Worker One'}, {'RecId': 2, 'Name': 'Worker Two'}],
+ 'CompanyInfo': [{'RecId': 11, 'DataArea': 'dat'}, {'RecId': 12, 'DataArea': 'usmf'}],
+ 'HcmEmployment': [{'Worker': 5637144576, 'LegalEntity': 11, 'CalendarId': 'STD', 'DefaultDimension': 21, 'ValidFrom': '2020-01-01T00:00:00', 'ValidTo': '2154-12-31T00:00:00'}],
+ 'WorkCalendarDate': [
+  {'DataAreaId': 'dat', 'CalendarId': 'STD', 'TransDate': '2026-03-06', 'ClosedForPickup': 'Yes'},
+  {'DataAreaId': 'dat', 'CalendarId': 'STD', 'TransDate': '2026-03-07', 'ClosedForPickup': 'Yes'}],
+ 'MPParameters': [{'DataAreaId': 'dat', 'NumOfDaysBaseCalc': 'MPThirtyDaysWork'}, {'DataAreaId': 'usmf'}],
+ 'MPLeaveGroups': [{'DataAreaId': 'dat', 'MPLeaveGroup': 'ANNUAL', 'MPLeaveCategories': 'Annual', 'IsBalanced': 'Yes', 'IsAccrued': 'Yes'}, {'DataAreaId': 'dat', 'MPLeaveGroup': 'UNPAID', 'MPLeaveCategories': 'UnPaid'}],
+ 'MPLeaveTypes': [{'DataAreaId': 'dat', 'MPLeaveTypeId': 'AL', 'MPLeaveGroup': 'ANNUAL', 'NumOfBalDays': 30}, {'DataAreaId': 'dat', 'MPLeaveTypeId': 'UL', 'MPLeaveGroup': 'UNPAID'}],
+ 'MPLeavesCalcRelation': [{'DataAreaId': 'dat', 'MPLeaveTypeId': 'AL', 'CalcId': 'BASIC'}],
+ 'MPCalculations': [{'DataAreaId': 'dat', 'CalculationId': 'BASIC'}],
+ 'MPCalculationDetails': [{'DataAreaId': 'dat', 'CalculationId': 'BASIC', 'BenefitId': 'BASIC'}],
+ 'MPBenefitWorkerAssignment': [{'DataAreaId': 'dat', 'Worker': 5637144576, 'MPBenefitId': 'BASIC', 'Amount': 3000, 'ValidFrom': '2020-01-01'}],
+ 'MPLeaveTrans': [{'DataAreaId': 'dat', 'Worker': 5637144576, 'MPLeaveTypeId': 'AL', 'MPTransType': 'Accrual', 'NumOfUnits': 2.5, 'TransDate': '2026-02-28'}],
+ 'MPLegalCommitment': [{'DataAreaId': 'dat', 'Worker': 5637144576, 'ValidFrom': '2020-01-01', 'ValidTo': '2154-12-31', 'CurrencyCode': 'SAR', 'MPEmplLeaveGrp': 'ANNUAL', 'EveryNumOfMonths': 12, 'MPAirport': 'RUH', 'NumOfTicket': 1}],
+ 'MPTicketPrices': [{'DataAreaId': 'dat', 'MPAirport': 'RUH', 'FromDate': '2025-01-01', 'RetPrice': 1200}],
+ 'MPWorkerTransHeader': [
+  {'DataAreaId': 'dat', 'RecId': 31, 'Worker': 5637144576, 'WorkerTransID': 'WT-1', 'MPLeaveTypeId': 'AL', 'Posted': 'Yes', 'Paid': 'Yes', 'WorkflowState': 'Approved'},
+  {'DataAreaId': 'dat', 'RecId': 32, 'Worker': 5637144577, 'WorkerTransID': 'WT-2', 'MPLeaveTypeId': 'UL', 'Posted': 'Yes', 'WorkflowState': 'Approved', 'Payment': 'Yes', 'AmountCur': 450},
+  {'DataAreaId': 'dat', 'RecId': 33, 'Worker': 5637144576, 'WorkerTransID': 'WT-3', 'TransTypeId': 'LOAN', 'Posted': 'Yes', 'AmountCur': -500}],
+ 'MPWOrkerTransLeave': [
+  {'DataAreaId': 'dat', 'Worker': 5637144576, 'Posted': 'Yes', 'LeaveFromDate': '2026-03-05', 'LeaveToDate': '2026-03-16', 'TransRecId': 31, 'WorkerTransID': 'WT-1', 'MPLeaveTypeId': 'AL'},
+  {'DataAreaId': 'dat', 'Worker': 5637144576, 'Posted': 'Yes', 'LeaveFromDate': '2026-03-28', 'LeaveToDate': '2026-04-03', 'TransRecId': 34, 'WorkerTransID': 'WT-4', 'MPLeaveTypeId': 'AL'}],
+ 'MPWorkerTransLeavePaymLines': [{'DataAreaId': 'dat', 'RefRecId': 32, 'FromDate': '2026-03-10', 'ToDate': '2099-03-12', 'AmountCur': 450}],
+ 'MPSharedParameters': [{'DataAreaId': 'dat', 'ShowDim1': 'Department'}, {'DataAreaId': 'usmf', 'ShowDim1': 'Department'}],
+ 'DimensionAttribute': [{'DataAreaId': 'dat', 'Name': 'Department'}],
+ 'DefaultDimensionView': [{'DefaultDimension': 21, 'Name': 'Department', 'DisplayValue': 'D-100', 'EntityInstance': 1}],
+ 'MPAttendanceSummary': [{'DataAreaId': 'dat', 'Worker': 5637144576, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present'}]
+}".Replace('\'', '"');
+
+        static string Output(string data, params string[] args)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, data);
+            var output = new StringWriter();
+            int exit = Backend.Host.Program.Run(new[] { "--data", path }.Concat(args).ToArray(), output, new StringWriter());
+            File.Delete(path);
+            Assert.Equal(0, exit);
+            return output.ToString().Trim();
+        }
+
+        [Fact]
+        public void LeaveDaysConsumedInAPeriodAndTheLeavesPaymentComeFromTheWorkersLeaves()
+        {
+            // The March leave (5 to 16) and the first days of the one from 28 March to 3 April.
+            Assert.Equal("16", Output(LeaveData, "MPLeaveTrans", "LeavesConsumedInPeriod", "{'worker':5637144576,'frDate':'2026-03-01','tdate':'2026-03-31'}".Replace('\'', '"')));
+            string calculate = "{'_worker':5637144576,'_fromDate':'2026-03-06','_todate':'2026-03-16','_leaveType':'AL'}".Replace('\'', '"');
+            // 11 calendar days less the two weekend days the leave starts on, at 3000 / 30 a day.
+            Assert.Equal("9", Output(LeaveData, "MPLeaveDaysPaymCalculate", "createNewCalculation", calculate, "run", "{}", "parmLeaveDays", "{}"));
+            Assert.Equal(900m, decimal.Parse(Output(LeaveData, "MPLeaveDaysPaymCalculate", "createNewCalculation", calculate, "run", "{}", "parmPaymAmt", "{}"), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(2.5m, decimal.Parse(Output(LeaveData, "MPLeaveDaysPaymCalculate", "createNewCalculation", calculate, "run", "{}", "parmLeaveBalance", "{}"), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void EndOfServiceCalculationWritesTheLastMonthsAccrualsAndPendingTransactions()
+        {
+            JObject db = Start(LeaveData, new StringWriter(), "MPCalculateEoSTrans", "construct", "{}", "parmWorker", "{\"_worker\":" + W1 + "}",
+                "parmLastWorkingDate", "{\"_lastWorkingDate\":\"2026-03-15\"}", "parmRefRec", "{\"_refRec\":77}", "run", "{}");
+            JArray lines = Rows(db, "MPWorkerEOSTransLines");
+            // Half of March: half of the month's 2.5 leave days, and of the month's twelfth of a ticket.
+            JToken leave = lines.Single(l => (string)l["Source"] == "LeaveAccrual");
+            Assert.Equal(1.25m, (decimal)leave["NumOfUnits"]);
+            Assert.Equal(125m, (decimal)leave["AmountCur"]);
+            Assert.Equal(0.04m * 1200m, (decimal)lines.Single(l => (string)l["TransTypes"] == "GymRecreationBenefits")["AmountCur"]);
+            Assert.Equal(-500m, (decimal)lines.Single(l => (string)l["MPPayCode"] == "LOAN")["AmountCur"]);
+            Assert.All(lines, l => Assert.Equal(77L, (long)l["RefRecId"]));
+        }
+
+        [Fact]
+        public void UnpaidLeaveAsDeductionCannotChangeWhileUnpaidLeaveLinesAreOpen()
+        {
+            Output(LeaveData, "MPParameters", "find", "{}");
+            var parameters = Dynamics.AX.Application.MPParameters.find();
+            Assert.False(parameters.validateField(Dynamics.AX.Application.MPParameters.__k_CalcUnPaidLeaveAsDeduction_ID));
+            Output(LeaveData, "--company", "usmf", "MPParameters", "find", "{}");
+            Assert.True(Dynamics.AX.Application.MPParameters.find().validateField(Dynamics.AX.Application.MPParameters.__k_CalcUnPaidLeaveAsDeduction_ID));
+        }
+
+        [Fact]
+        public void DimensionDisplayOfTheAttendanceWorkersComesFromTheirEmployment()
+        {
+            Output(LeaveData, "MPParameters", "find", "{}");
+            var display = new Dynamics.AX.Application.MPFinDimensionDisplayTmp();
+            Dynamics.AX.Application.MPFinDimensionDisplayTmp.populateTableForAttendanceSummary(display, new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2026, 3, 1), new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2026, 3, 31));
+            display.Search(display.__tablehandle());
+            Assert.True(display.NextRec());
+            Assert.Equal(W1, display.DefaultDimension);
+            Assert.Equal("D-100", display.DimensionValue1);
+        }
+
+        [Fact]
+        public void DimensionFillOnPostgreSqlForACompanyWithNoEmploymentAddsNoWorker()
+        {
+            var error = new StringWriter();
+            Start(LeaveData, error, "--company", "usmf", "MPFinDimensionDisplayTmp", "populateTable", "{\"filterTableName\":\"\",\"filterColumnName\":\"Worker\",\"_asOnDate\":\"2026-03-01\"}");
+            Assert.DoesNotContain("SQL:", error.ToString());
+            var display = new Dynamics.AX.Application.MPFinDimensionDisplayTmp();
+            display.populateTable("", "Worker", new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2026, 3, 1), false, false, false);
+            display.Search(display.__tablehandle());
+            Assert.False(display.NextRec());
+        }
     }
 }

@@ -212,5 +212,123 @@ namespace Backend.Tests
             delete.delete();
             Assert.Equal(0, Line().RecId);
         }
+        // ----- pay cycles (011) -----
+
+        static string PayCycles() => @"{
+ 'HcmWorker': [{'RecId': 5637144576, 'PersonnelNumber': '000001'}, {'RecId': 5637144577, 'PersonnelNumber': '000002'}],
+ 'MPPayCycles': [{'DataAreaId': 'usmf', 'MPPayCycleID': 'PC-02', 'FromDate': '2026-02-01', 'ToDate': '2026-02-28', 'Posted': 1, 'WorkflowState': 'Approved'},
+  {'DataAreaId': 'dat', 'MPPayCycleID': 'PC-02', 'FromDate': '2026-02-01', 'ToDate': '2026-02-28', 'Posted': 1, 'WorkflowState': 'Approved'}],
+ 'MPPayCycleWorkers': [{'RecId': 600, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'PayCycleID': 'PC-02', 'NetSalaryCur': 3000},
+  {'RecId': 601, 'DataAreaId': 'usmf', 'Worker': 5637144577, 'PayCycleID': 'PC-02', 'NetSalaryCur': -200}],
+ 'MPPayCycleLines': [{'DataAreaId': 'usmf', 'RefRecId': 600, 'RefPaycycleWorkerLine': 600, 'PayCode': 'BASIC', 'AmountCur': 3000, 'Posted': 1},
+  {'DataAreaId': 'usmf', 'RefRecId': 600, 'RefPaycycleWorkerLine': 600, 'IsAdjustment': 1, 'TransTypes': 'Leave', 'NumOfDays': 2, 'RefWorkerTransaction': 700, 'Posted': 1}],
+ 'MPWorkerTransHeader': [{'RecId': 700, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'MPLeaveTypeId': 'ANNUAL', 'LeaveFromDate': '2026-02-10', 'LeaveToDate': '2026-02-11'}],
+ 'MPPayCycleVouchers': [{'DataAreaId': 'usmf', 'MPPayCycleID': 'PC-02', 'Voucher': 'V-001', 'RecordPosting': 9}],
+ 'MPResheduledPaycycleDeduction': [{'DataAreaId': 'usmf', 'RefPayCycleWorker': 601, 'AmountCur': 200}],
+ 'MPLeaveTrans': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'MPTransType': 'Accrual', 'NumOfUnits': 2.5, 'RefRecId': 600, 'RefTableId': TABLE}]
+}".Replace("TABLE", PredefinedFunctions.Tablename2id("MPPayCycleWorkers").ToString());
+
+        [Fact]
+        public void APostedPayCycleIsReversed()
+        {
+            var (exit, data, _, error) = Start(PayCycles(), "--company", "usmf", "MPRevPostPaycycleService", "reversePaycycle", "{\"_payCycleId\":\"PC-02\",\"_voucher\":\"RV-001\",\"_transDate\":\"2026-03-05\"}");
+            Assert.True(exit == 0, error);
+            var vouchers = ((JArray)data["MPPayCycleVouchers"]).ToDictionary(v => (string)v["Voucher"]);
+            Assert.Equal("Yes", (string)vouchers["V-001"]["MPReversed"]);
+            Assert.Equal("RV-001", (string)vouchers["V-001"]["ReverseVoucher"]);
+            Assert.Equal("Yes", (string)vouchers["RV-001"]["IsReverseTrans"]);
+            Assert.Equal(9, (long)vouchers["RV-001"]["RecordPosting"]);
+            var cycles = ((JArray)data["MPPayCycles"]).ToDictionary(c => (string)c["DataAreaId"]);
+            Assert.Equal("No", (string)cycles["usmf"]["Posted"]);
+            Assert.Equal("Rejected", (string)cycles["usmf"]["WorkflowState"]);
+            Assert.Equal("Yes", (string)cycles["dat"]["Posted"]);
+            Assert.All(data["MPPayCycleLines"], l => Assert.Equal("No", (string)l["Posted"]));
+            Assert.Equal(0, (data["MPResheduledPaycycleDeduction"] as JArray)?.Count ?? 0);
+            // The accrual is gone; the leave adjustment of 2 days is booked back as an opening balance.
+            JObject leave = (JObject)((JArray)data["MPLeaveTrans"]).Single();
+            Assert.Equal("OpBalance", (string)leave["MPTransType"]);
+            Assert.Equal(-2m, (decimal)leave["NumOfUnits"]);
+            Assert.Equal("ANNUAL", (string)leave["MPLeaveTypeId"]);
+        }
+
+        [Fact]
+        public void APayCycleThatIsNotPostedIsNotReversed()
+        {
+            var (exit, data, _, error) = Start(PayCycles().Replace("'Posted': 1, 'WorkflowState'", "'Posted': 0, 'WorkflowState'"), "--company", "usmf", "MPRevPostPaycycleService", "reversePaycycle", "{\"_payCycleId\":\"PC-02\",\"_voucher\":\"RV-001\",\"_transDate\":\"2026-03-05\"}");
+            Assert.Equal(1, exit);
+            Assert.Contains("Pay cycle PC-02 is not posted.", error);
+        }
+
+        const string PayCycleWorkers = @"{
+ 'HcmWorker': [{'RecId': 5637144576, 'PersonnelNumber': '000001'}, {'RecId': 5637144577, 'PersonnelNumber': '000002'}],
+ 'MPParameters': [{'DataAreaId': 'usmf', 'EnablePenaltyCalculation': 1}],
+ 'MPPayCycles': [{'DataAreaId': 'usmf', 'MPPayCycleID': 'PC-03', 'FromDate': '2026-03-01', 'ToDate': '2026-03-31', 'CutOffFromDate': '2026-03-01', 'CutOffToDate': '2026-03-31', 'RoundingOff': 1}],
+ 'MPLegalCommitment': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'ValidFrom': '2026-01-01', 'ValidTo': '2026-12-31', 'CurrencyCode': 'SAR'},
+  {'DataAreaId': 'usmf', 'Worker': 5637144577, 'ValidFrom': '2026-03-16', 'ValidTo': '2026-12-31', 'CurrencyCode': 'SAR'}],
+ 'MPWorkerAttendanceSetup': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'RequireAttendance': 0}, {'DataAreaId': 'usmf', 'Worker': 5637144577, 'RequireAttendance': 1}],
+ 'MPBenefits': [{'DataAreaId': 'usmf', 'MPBenefitId': 'BASIC', 'MPBenefitNature': 'Addition'}, {'DataAreaId': 'usmf', 'MPBenefitId': 'GOSI', 'MPBenefitNature': 'Deduction'}],
+ 'MPBenefitWorkerAssignment': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'MPBenefitId': 'BASIC', 'Amount': 3100, 'ValidFrom': '2026-01-01', 'ValidTo': '2026-12-31'},
+  {'DataAreaId': 'usmf', 'Worker': 5637144576, 'MPBenefitId': 'GOSI', 'Amount': 310, 'ValidFrom': '2026-01-01', 'ValidTo': '2026-12-31'}],
+ 'MPPayCycleWorkers': [{'RecId': 500, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'PayCycleID': 'PC-03', 'NetSalaryCur': 999, 'Status': 'None'}],
+ 'MPPayCycleLines': [{'DataAreaId': 'usmf', 'RefRecId': 500, 'RefPaycycleWorkerLine': 500, 'PayCode': 'OLD', 'AmountCur': 999}],
+ 'MPPayCycleAcctDist': [{'DataAreaId': 'usmf', 'ReferenceWorker': 500, 'AmountCur': 999}],
+ 'RALRANORForecastUsedSlots': [{'DataAreaId': 'usmf', 'ReferenceRec': 500, 'MPPosOffer': 6}, {'DataAreaId': 'usmf', 'ReferenceRec': 500, 'MPPosOffer': 5}],
+ 'MPPayCycleErrorLog': [{'DataAreaId': 'usmf', 'PayCycleID': 'PC-03', 'Worker': 5637144576, 'Message': 'old'}]
+}";
+
+        static void LoadPayCycles()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, PayCycleWorkers.Replace('\'', '"'));
+            StandIn.Load(path);
+            File.Delete(path);
+            StandIn.Company = "usmf";
+        }
+
+        static int Count(Common table)
+        {
+            int n = 0;
+            table.Search(table.__tablehandle());
+            while (table.NextRec()) n++;
+            return n;
+        }
+
+        [Fact]
+        public void APayCycleWorkersDetailsAreClearedAndRecalculated()
+        {
+            LoadPayCycles();
+            MPPayCycleWorkers worker = MPPayCycleWorkers.findRecId(500);
+            worker.DeleteDetails();
+            Assert.Equal(0, Count(new MPPayCycleLines()));
+            Assert.Equal(0, Count(new MPPayCycleAcctDist()));
+            Assert.Equal(0, Count(new MPPayCycleErrorLog()));
+            Assert.Equal(1, Count(new RALRANORForecastUsedSlots()));
+            Assert.Equal(0m, worker.NetSalaryCur);
+            Assert.Equal(ErrorTolerance.Payable, worker.Status);
+
+            worker.recalculateDetails();
+            worker = MPPayCycleWorkers.findRecId(500);
+            Assert.Equal(31, worker.NumOfWorkDays);
+            Assert.Equal(2790m, worker.NetSalaryCur);
+            Assert.Equal(2, Count(new MPPayCycleLines()));
+        }
+
+        [Fact]
+        public void AWorkerWithDaysOfNoAttendanceGetsNoPayLinesAndAnErrorLogged()
+        {
+            LoadPayCycles();
+            for (int day = 16; day <= 30; day++)
+                new MPAttendanceSummary { Worker = W2, TransDate = new Date(2026, 3, day), MPAttStatus = MPAttStatus.Present }.Insert();
+            var worker = new MPPayCycleWorkers { Worker = W2, PayCycleID = "PC-03" };
+            worker.insert();
+            // The only pay line is the other worker's.
+            Assert.Equal(1, Count(new MPPayCycleLines()));
+            MPPayCycleErrorLog log = new MPPayCycleErrorLog();
+            log.Find(log.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, MPPayCycleErrorLog.__k_Worker_ID), new valueNode(W2), 18), log);
+            log.EndFind();
+            Assert.Equal(MPPayCycleErrorCaseType.Attendance, log.CaseType);
+            Assert.Contains("2026-03-31", log.Message);
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.StaticHelpers;
 
 namespace Dynamics.AX.Application.Forms
 {
@@ -10,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         private RALRANORHiringSummaryPrevYearChartDataTmp RALRANORHiringSummaryPrevYearChartDataTmp { get; set; }
 
         [DebuggerHidden]
-        public override RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public virtual RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
         {
             // When no extension wraps this method, the base implementation runs directly and the
             // call-stack bookkeeping below is skipped entirely.

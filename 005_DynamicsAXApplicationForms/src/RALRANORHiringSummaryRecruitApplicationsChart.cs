@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 	public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
 	{
 		[System.Diagnostics.DebuggerHidden()]
-		public override Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+		public virtual Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
 		{
 			// With no registered wrappers, the original body runs directly and no bypass frame is
 			// recorded.

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class RALRANORHiringSummaryRecruitmentReqChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         [DebuggerHidden]
-        public override RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public virtual RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
         {
             // With no registered extensions, the form's own logic runs directly and no chain is
             // entered.

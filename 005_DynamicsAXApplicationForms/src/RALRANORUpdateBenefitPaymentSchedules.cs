@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		public override string editDateCode(bool _set, string _DateCode)
+		public virtual string editDateCode(bool _set, string _DateCode)
 		{
 			// Clipped to the DateCode type's length before the job stores it.
 			_DateCode = EdtHelper.GetEdtStringTruncated(_DateCode, "DateCode");
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application.Forms
 			return MPUpdateBenefitPaymentSchedules.parmDateCode();
 		}
 
-		public override Date editFromDate(bool _set, Date _FromDate)
+		public virtual Date editFromDate(bool _set, Date _FromDate)
 		{
 			if (_set)
 			{
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
 			return MPUpdateBenefitPaymentSchedules.parmfromdate();
 		}
 
-		public override Date editToDate(bool _set, Date _ToDate)
+		public virtual Date editToDate(bool _set, Date _ToDate)
 		{
 			if (_set)
 			{
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
 			base.init();
 		}
 
-		public override Runbase runBase()
+		public virtual Runbase runBase()
 		{
 			return MPUpdateBenefitPaymentSchedules;
 		}

@@ -3,7 +3,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.FormManagers;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application.Forms
 {

@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override NumberSeqFormHandler numberSeqFormHandler()
+        public virtual NumberSeqFormHandler numberSeqFormHandler()
         {
             if (MPIncrementTransactionCoCHelper.numberSeqFormHandlerList.Count > 0)
             {
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateCalcNewAmts()
+        public virtual void updateCalcNewAmts()
         {
             if (MPIncrementTransactionCoCHelper.updateCalcNewAmtsList.Count > 0)
             {

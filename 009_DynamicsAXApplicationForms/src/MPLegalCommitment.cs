@@ -115,7 +115,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
     /// Form method getDateEffectivenessController
     /// </summary>
     [DebuggerHidden]
-    public override DateEffectivenessPaneController getDateEffectivenessController()
+    public virtual DateEffectivenessPaneController getDateEffectivenessController()
     {
         if (MPLegalCommitmentCoCHelper.getDateEffectivenessControllerList.Count <= 0)
         {
@@ -350,7 +350,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
     /// Form method openMaintainPositionVersions
     /// </summary>
     [DebuggerHidden]
-    public override void openMaintainPositionVersions()
+    public virtual void openMaintainPositionVersions()
     {
         if (MPLegalCommitmentCoCHelper.openMaintainPositionVersionsList.Count <= 0)
         {
@@ -425,7 +425,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
     /// <summary>
     /// Form method getBenefitTotals_ContractOnly
     /// </summary>
-    public override void getBenefitTotals_ContractOnly()
+    public virtual void getBenefitTotals_ContractOnly()
     {
         bool localCoCListenerDetected = false;
         try
@@ -510,7 +510,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
     /// <summary>
     /// Form method getBenefitNetSalary_ContractOnly
     /// </summary>
-    public override decimal getBenefitNetSalary_ContractOnly()
+    public virtual decimal getBenefitNetSalary_ContractOnly()
     {
         bool localCoCListenerDetected = false;
         decimal localReturnValue;
@@ -534,7 +534,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
     /// <summary>
     /// Form method getBenefitTotalEarnings_ContractOnly
     /// </summary>
-    public override decimal getBenefitTotalEarnings_ContractOnly()
+    public virtual decimal getBenefitTotalEarnings_ContractOnly()
     {
         bool localCoCListenerDetected = false;
         decimal localReturnValue;
@@ -558,7 +558,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
     /// <summary>
     /// Form method getBenefitTotalDeductions_ContractOnly
     /// </summary>
-    public override decimal getBenefitTotalDeductions_ContractOnly()
+    public virtual decimal getBenefitTotalDeductions_ContractOnly()
     {
         bool localCoCListenerDetected = false;
         decimal localReturnValue;
@@ -1918,7 +1918,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
         ///  Data Method getNetSalary
         /// </summary>
         [DebuggerHidden]
-        public override decimal getNetSalary([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
+        public virtual decimal getNetSalary([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getNetSalary", "MPBenefitWorkerAssignment1", "MPLegalCommitment"))
             {
@@ -1927,7 +1927,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
             }
             return this.__n9d22b3b30625091ac5b188c2(_benefitWorkerAssignment);
         }
-        public override decimal __n9d22b3b30625091ac5b188c2([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
+        public virtual decimal __n9d22b3b30625091ac5b188c2([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
         {
             bool localCoCListenerDetected = false;
             decimal localReturnValue;
@@ -1957,7 +1957,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
         ///  Data Method getTotalEarning
         /// </summary>
         [DebuggerHidden]
-        public override decimal getTotalEarning([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
+        public virtual decimal getTotalEarning([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getTotalEarning", "MPBenefitWorkerAssignment1", "MPLegalCommitment"))
             {
@@ -1966,7 +1966,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
             }
             return this.__n32802b2d88f3b7b537ac483b(_benefitWorkerAssignment);
         }
-        public override decimal __n32802b2d88f3b7b537ac483b([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
+        public virtual decimal __n32802b2d88f3b7b537ac483b([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
         {
             bool localCoCListenerDetected = false;
             decimal localReturnValue;
@@ -1996,7 +1996,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
         ///  Data Method getTotalDeduction
         /// </summary>
         [DebuggerHidden]
-        public override decimal getTotalDeduction([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
+        public virtual decimal getTotalDeduction([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getTotalDeduction", "MPBenefitWorkerAssignment1", "MPLegalCommitment"))
             {
@@ -2005,7 +2005,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
             }
             return this.__n8fa05d56b883fc28d7c87bda(_benefitWorkerAssignment);
         }
-        public override decimal __n8fa05d56b883fc28d7c87bda([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
+        public virtual decimal __n8fa05d56b883fc28d7c87bda([In] Dynamics.AX.Application.MPBenefitWorkerAssignment _benefitWorkerAssignment)
         {
             bool localCoCListenerDetected = false;
             decimal localReturnValue;

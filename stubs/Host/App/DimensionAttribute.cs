@@ -17,6 +17,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_KeyAttribute_ID = PredefinedFunctions.Fieldname2id(__k_DimensionAttributeId, "KeyAttribute");
         public static readonly int __k_NameAttribute_ID = PredefinedFunctions.Fieldname2id(__k_DimensionAttributeId, "NameAttribute");
         public static readonly int __k_ViewName_ID = PredefinedFunctions.Fieldname2id(__k_DimensionAttributeId, "ViewName");
+        public static readonly int __k_ValueAttribute_ID = PredefinedFunctions.Fieldname2id(__k_DimensionAttributeId, "ValueAttribute");
 
         public DimensionAttribute() : base(__k_DimensionAttributeId) { }
         public DimensionAttribute(int cursorId) : base(cursorId) { }
@@ -30,6 +31,7 @@ namespace Dynamics.AX.Application
         public int KeyAttribute { get => (int)Field(__k_KeyAttribute_ID); set => FieldSet(value, __k_KeyAttribute_ID); }
         public int NameAttribute { get => (int)Field(__k_NameAttribute_ID); set => FieldSet(value, __k_NameAttribute_ID); }
         public string ViewName { get => (string)Field(__k_ViewName_ID); set => FieldSet(value, __k_ViewName_ID); }
+        public int ValueAttribute { get => (int)Field(__k_ValueAttribute_ID); set => FieldSet(value, __k_ValueAttribute_ID); }
 
         public static DimensionAttribute find(long _recId, bool _forUpdate = false) => findBy(Ids.Field(0, "RecId"), _recId);
         public static DimensionAttribute findByName(string _name, bool _forUpdate = false) => findBy(__k_Name_ID, _name);

@@ -1,0 +1,49 @@
+// Generated plumbing of the chart RALRANORHiringSummaryRecruitApplicantsChart that its dispatcher calls and
+// none defines (chain-of-command list and helper, call-stack guards), and the body of populatePrevYearData
+// (ciy): the applicants of each month of the year before the current one, one chart row a month.
+namespace Dynamics.AX.Application.Forms
+{
+    using System;
+    using System.Collections.Generic;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class RALRANORHiringSummaryRecruitApplicantsChart
+    {
+        private readonly Dictionary<string, Stack<int>> callStacks = new Dictionary<string, Stack<int>>();
+
+        private Stack<int> cjf(string _method) => callStacks.TryGetValue(_method, out var s) ? s : callStacks[_method] = new Stack<int>();
+        private void cjg(string _method) => callStacks.Remove(_method);
+
+        private RALRANORHiringSummaryPrevYearChartDataTmp ciy()
+        {
+            RALRANORHiringSummaryPrevYearChartDataTmp tmp = new RALRANORHiringSummaryPrevYearChartDataTmp();
+            int year = PredefinedFunctions.Year(PredefinedFunctions.Today()) - 1;
+            int[] counts = new int[13];
+            HcmApplicant applicant = new HcmApplicant();
+            applicant.Search(applicant.__tablehandle());
+            while (applicant.NextRec())
+            {
+                DateTime created = applicant.CreatedDateTime.Value;
+                if (created.Year == year) counts[created.Month]++;
+            }
+            for (int month = 1; month <= 12; month++)
+            {
+                tmp.clear();
+                tmp.MonthNum = month;
+                tmp.MonthName = new DateTime(year, month, 1).ToString("MMM yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                tmp.TotalCount = counts[month];
+                tmp.insert();
+            }
+            RALRANORHiringSummaryPrevYearChartDataTmp = tmp;
+            return tmp;
+        }
+
+        public class RALRANORHiringSummaryRecruitApplicantsChartCoCHelper
+        {
+            public static readonly List<Func<RALRANORHiringSummaryRecruitApplicantsChart, RALRANORHiringSummaryPrevYearChartDataTmp>> populatePrevYearDataList
+                = new List<Func<RALRANORHiringSummaryRecruitApplicantsChart, RALRANORHiringSummaryPrevYearChartDataTmp>>();
+
+            public static RALRANORHiringSummaryPrevYearChartDataTmp dww(RALRANORHiringSummaryRecruitApplicantsChart _form) => populatePrevYearDataList[populatePrevYearDataList.Count - 1](_form);
+        }
+    }
+}

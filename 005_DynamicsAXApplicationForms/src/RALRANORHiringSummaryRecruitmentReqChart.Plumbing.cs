@@ -1,0 +1,41 @@
+// Generated plumbing of the chart RALRANORHiringSummaryRecruitmentReqChart that its pieces call and none
+// defines (fields of .2.cs, chain-of-command list and helper, call-stack guards), and the body of
+// populatePrevYearData: no table of recruitment requisitions is named anywhere in the code, so the
+// chart's data source RALRANORHiringSummaryPrevYearChartDataTmp stays empty.
+namespace Dynamics.AX.Application.Forms
+{
+    using System;
+    using System.Collections.Generic;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class RALRANORHiringSummaryRecruitmentReqChart
+    {
+        private Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp _RALRANORHiringSummaryPrevYearChartDataTmp;
+        private QueryRun _RALRANORHiringSummaryPrevYearChartDataTmp_qr;
+        private xArgs xArgs;
+        public RALRANORHiringSummaryRecruitmentReqChart element;
+        public Form form;
+        private readonly Dictionary<string, Stack<int>> callStacks = new Dictionary<string, Stack<int>>();
+
+        public RALRANORHiringSummaryRecruitmentReqChart()
+        {
+            this.__InitFields();
+            this.__SetupArgs(new Args());
+        }
+
+        private void __InitFields() { }
+
+        private Stack<int> EnterMethod(string _method) => callStacks.TryGetValue(_method, out var s) ? s : callStacks[_method] = new Stack<int>();
+        private void ExitMethod(string _method) => callStacks.Remove(_method);
+
+        private RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearDataOriginal() => (RALRANORHiringSummaryPrevYearChartDataTmp)(object)dataSource("RALRANORHiringSummaryPrevYearChartDataTmp").cursor();
+
+        public class RALRANORHiringSummaryRecruitmentReqChartCoCHelper
+        {
+            public static readonly List<Func<RALRANORHiringSummaryRecruitmentReqChart, RALRANORHiringSummaryPrevYearChartDataTmp>> populatePrevYearDataList
+                = new List<Func<RALRANORHiringSummaryRecruitmentReqChart, RALRANORHiringSummaryPrevYearChartDataTmp>>();
+
+            public static RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData(RALRANORHiringSummaryRecruitmentReqChart _form) => populatePrevYearDataList[populatePrevYearDataList.Count - 1](_form);
+        }
+    }
+}
