@@ -211,8 +211,18 @@ namespace Backend.Host
         // optional argument out.
         static bool IsFlag(MethodInfo m, ParameterInfo p)
         {
-            return p.Position == m.GetParameters().Length - 1 && p.ParameterType == typeof(bool)
+            return FlaggedParameter(m, p) != null || p.Position == m.GetParameters().Length - 1 && p.ParameterType == typeof(bool)
                 && m.GetCustomAttributes().Any(a => a.GetType().Name == "OptionalParameterGeneratedMethodAttribute");
+        }
+
+        // A method's trailing bools with the default true are its flags, one for each of the parameters
+        // just before them, in order: true when that argument was left out.
+        static ParameterInfo FlaggedParameter(MethodInfo m, ParameterInfo p)
+        {
+            ParameterInfo[] ps = m.GetParameters();
+            int k = ps.Reverse().TakeWhile(q => q.ParameterType == typeof(bool) && q.HasDefaultValue && Equals(q.DefaultValue, true)).Count();
+            if (k == 0 || 2 * k > ps.Length || p.Position < ps.Length - k) return null;
+            return ps[p.Position - k];
         }
 
         static MethodInfo FindMethod(Type type, string name, JObject json)
@@ -239,7 +249,7 @@ namespace Backend.Host
             bool leftOut = ps.Any(p => !IsFlag(m, p) && json[p.Name] == null);
             return ps.Select(p =>
             {
-                if (IsFlag(m, p) && json[p.Name] == null) return (object)leftOut;
+                if (IsFlag(m, p) && json[p.Name] == null) return FlaggedParameter(m, p) is ParameterInfo q ? json[q.Name] == null : (object)leftOut;
                 JToken v = json[p.Name];
                 if ((v == null || v.Type == JTokenType.Null) && typeof(xArgs).IsAssignableFrom(p.ParameterType)) return new Args();
                 if (v == null || v.Type == JTokenType.Null)

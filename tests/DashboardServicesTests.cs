@@ -111,6 +111,126 @@ namespace Backend.Tests
             Assert.Equal(30600, (int)day["NoHrsinSec"]);
         }
 
+        // The dashboard's data: requests of each kind, today's punches, notifications, announcements, pay
+        // cycles, a commitment and a pending leave approval for the app user of W1; W2 has no app account.
+        static string DashboardData()
+        {
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            string commitmentStart = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-38).ToString("yyyy-MM-dd");
+            return Data.TrimEnd().TrimEnd('}') + (@",
+ 'UserInfo': [{'id': 'wone', 'networkAlias': 'wone', 'networkDomain': 'contoso.com'}],
+ 'DRABETROUserInfo': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'AXUserId': 'wone'}],
+ 'DRABETROParameters': [{'DataAreaId': 'usmf', 'EnableCustomUIFields': 'Yes'}, {'DataAreaId': 'dat', 'EnableCustomUIFields': 'No'}],
+ 'MPAttendanceLog': [
+  {'DataAreaId': 'usmf', 'Worker': 5637144576, 'TransDate': 'TODAY', 'TimeOfDay': 61200},
+  {'DataAreaId': 'usmf', 'Worker': 5637144576, 'TransDate': 'TODAY', 'TimeOfDay': 28800},
+  {'DataAreaId': 'usmf', 'Worker': 5637144576, 'TransDate': '2024-01-01', 'TimeOfDay': 20000}],
+ 'DRABETROExcuseRequest': [
+  {'DataAreaId': 'usmf', 'Worker': 5637144576, 'ExcuseNature': 0, 'WorkflowState': 2},
+  {'DataAreaId': 'usmf', 'Worker': 5637144576, 'ExcuseNature': 2, 'WorkflowState': 7},
+  {'DataAreaId': 'dat', 'Worker': 5637144576, 'ExcuseNature': 2, 'WorkflowState': 7}],
+ 'DRABETROLeaveRequest': [
+  {'RecId': 901, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'LeaveReqNature': 0, 'WorkflowState': 2},
+  {'RecId': 902, 'DataAreaId': 'usmf', 'Worker': 5637144577, 'LeaveReqNature': 6, 'WorkflowState': 2},
+  {'RecId': 903, 'DataAreaId': 'usmf', 'Worker': 5637144577, 'LeaveReqNature': 0, 'WorkflowState': 3, 'FromDate': 'TODAY', 'ToDate': 'TODAY'}],
+ 'DRABETROGeneralRequestTrans': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'GeneralNature': 1, 'WorkflowState': 7}],
+ 'DRABETRONotifications': [{'DataAreaId': 'usmf', 'Worker': 5637144576}, {'DataAreaId': 'usmf', 'Worker': 5637144576}, {'DataAreaId': 'usmf', 'Worker': 5637144577}],
+ 'DRABETROAnnouncement': [{'DataAreaId': 'usmf', 'Nature': 'CompanyDocument'}, {'DataAreaId': 'usmf', 'Nature': 'CompanyDocument'}, {'DataAreaId': 'usmf', 'Nature': 'Announcement'}],
+ 'MPPayCycleWorkers': [{'RecId': 1001, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'GrossSalaryCur': 9000}, {'RecId': 1002, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'GrossSalaryCur': 9500}],
+ 'MPLegalCommitment': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'ValidFrom': 'START', 'ValidTo': '2154-12-31'}],
+ 'WorkflowTable': [{'RecId': 1101, 'TemplateName': 'DRABETROLeaveReqWF'}],
+ 'WorkflowVersionTable': [{'RecId': 1102, 'WorkflowTable': 1101}],
+ 'WorkflowElementTable': [{'RecId': 1103, 'ElementId': 'APPROVE', 'ElementType': 0}],
+ 'WorkflowElementLinkTable': [{'SourceId': 1103, 'WorkflowVersionTable': 1102}],
+ 'WorkflowWorkItemTable': [{'Status': 0, 'UserId': 'wone', 'RefTableId': 'DRABETROLeaveRequest', 'RefRecId': 902, 'ElementId': 'APPROVE', 'CorrelationId': '8f2d4c1e-0000-4000-8000-000000000001'}],
+ 'WorkflowTrackingStatusTable': [{'CorrelationId': '8f2d4c1e-0000-4000-8000-000000000001'}]
+}").Replace('\'', '"').Replace("TODAY", today).Replace("START", commitmentStart);
+        }
+
+        const string Device = "'_deviceId':'dev-1','_appToken':'token-1','_devicePlatform':1,'_modelName':'Pixel','_OSVersion':'14','_appVersion':'3.2','_deviceName':'Phone','_LanguageId':'en-us'";
+
+        [Fact]
+        public void FullDashboardCountsTheWorkersRequestsOfEachKindAndTheManagersPendingApprovalsInTheCompany()
+        {
+            JToken result = Run("dat", "DRABETRODashboardServices", "getDashboard", "{'_workerRecid':" + W1 + ",'_dataAreaId':'usmf'," + Device + ",'e':false,'as':false,'by':false,'do':false}", DashboardData());
+            JToken employee = result["EmployeeDashboard"], manager = result["ManagerDashboard"];
+            Assert.Equal(1, (int)employee["Leave"]);
+            Assert.Equal(1, (int)employee["Absence"]);
+            Assert.Equal(1, (int)employee["Excuse"]);
+            Assert.Equal(1, (int)employee["LetterRequest"]);
+            Assert.Equal(2, (int)employee["Notification"]);
+            Assert.Equal(2, (int)employee["CompanyDocument"]);
+            Assert.Equal(2, (int)employee["PendingRequests"]);
+            Assert.Equal(2, (int)employee["CompletedRequests"]);
+            Assert.Equal(1, (int)manager["LeaveApproval"]);
+            Assert.Equal(1, (int)manager["TotalPendingApproval"]);
+            Assert.Equal(1, (int)result["HomeDashboard"]["AssignedToMeCount"]);
+        }
+
+        [Fact]
+        public void HomeScreenShowsTodaysFirstAndLastPunchAndStoresTheDeviceToken()
+        {
+            string path = Path.GetTempFileName();
+            JToken home = Run("usmf", "DRABETRODashboardServices", "getDashboard_Home", "{'_workerRecid':" + W1 + ",'_dataAreaId':'usmf'," + Device + ",'_city':'Riyadh','_country':'SA','_counts':[]}", DashboardData(), path);
+            Assert.StartsWith("08", (string)home["Min checkin"]);
+            Assert.StartsWith("17", (string)home["Max checkout"]);
+            Assert.Equal(2, (int)home["UnReadCount"]);
+            Assert.Equal(4, (int)home["TotalAttachmentsCount"]);
+            Assert.Equal(9500m, (decimal)home["GrossSalary"]);
+            Assert.True((bool)home["UICustomFields"]);
+            JToken device = JObject.Parse(File.ReadAllText(path))["DRABETROUserDevice"].Single();
+            File.Delete(path);
+            Assert.Equal("token-1", (string)device["AppToken"]);
+            Assert.Equal(W1, (long)device["Worker"]);
+            Assert.Equal("Riyadh", (string)device["City"]);
+        }
+
+        [Fact]
+        public void EndOfServicePeriodRunsFromTheCommitmentInForceAndIsNoneWithoutOne()
+        {
+            JToken period = Run("dat", "DRABETRODashboardServices", "getDashboard_EosServicePeriod", "{'_workerRecid':" + W1 + ",'_dataAreaId':'usmf'}", DashboardData());
+            Assert.Equal(3, (int)period["Years"]);
+            Assert.Equal(2, (int)period["Months"]);
+            Assert.Equal(DateTime.Today.Day - 1, (int)period["Days"]);
+            Assert.Equal(JTokenType.Null, Run("usmf", "DRABETRODashboardServices", "getDashboard_EosServicePeriod", "{'_workerRecid':" + W2 + ",'_dataAreaId':'usmf'}", DashboardData()).Type);
+            Assert.Equal(JTokenType.Null, Run("usmf", "DRABETRODashboardServices", "getDashboard_EosServicePeriod", "{'_workerRecid':" + W1 + ",'_dataAreaId':'xxx'}", DashboardData()).Type);
+        }
+
+        [Fact]
+        public void WorkerOnApprovedLeaveTodayIsNotPresent()
+        {
+            Assert.True((bool)Run("usmf", "DRABETRODashboardServices", "getWorkerPresent", "{'_workerRecid':" + W1 + "}", DashboardData()));
+            Assert.False((bool)Run("usmf", "DRABETRODashboardServices", "getWorkerPresent", "{'_workerRecid':" + W2 + "}", DashboardData()));
+        }
+
+        [Fact]
+        public void UICustomFieldsFollowTheCompanysParameter()
+        {
+            Assert.True((bool)Run("usmf", "DRABETRODashboardServices", "getUICustomFields", "{}", DashboardData()));
+            Assert.False((bool)Run("dat", "DRABETRODashboardServices", "getUICustomFields", "{}", DashboardData()));
+        }
+
+        [Fact]
+        public void WorkerWithNoRecordsGetsAnEmptyHomeScreenAndOneWithNoAppAccountNoApprovals()
+        {
+            JToken home = Run("usmf", "DRABETRODashboardServices", "getDashboard_Home", "{'_workerRecid':5637144599,'_dataAreaId':'usmf'," + Device + ",'_city':'','_country':'','_counts':[]}", DashboardData());
+            Assert.Equal("", (string)home["Min checkin"]);
+            Assert.Equal(0, (int)home["UnReadCount"]);
+            Assert.Equal(0, (int)home["TotalAttachmentsCount"]);
+            Assert.Equal(0m, (decimal)home["GrossSalary"]);
+            JToken manager = Run("usmf", "DRABETRODashboardServices", "getDashboard", "{'_workerRecid':" + W2 + ",'_dataAreaId':'usmf'," + Device + "}", DashboardData())["ManagerDashboard"];
+            Assert.Equal(0, (int)manager["TotalPendingApproval"]);
+        }
+
+        [Fact]
+        public void DashboardOfAnUnknownCompanyCountsNothing()
+        {
+            JToken result = Run("usmf", "DRABETRODashboardServices", "getDashboard", "{'_workerRecid':" + W1 + ",'_dataAreaId':'xxx'," + Device + "}", DashboardData());
+            Assert.Equal(0, (int)result["EmployeeDashboard"]["Leave"]);
+            Assert.Equal(0, (int)result["EmployeeDashboard"]["PendingRequests"]);
+            Assert.Equal(0, (int)result["ManagerDashboard"]["LeaveApproval"]);
+        }
+
         static int WorkerTableId => Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("HcmWorker");
     }
 }

@@ -1,8 +1,10 @@
 // Tests of part 004 (global helpers, inquiries, leave, loan and modify requests, push notifications,
 // parameters) through the start, on a small data file of two companies.
+using System;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using Stubs;
 using Xunit;
 
 namespace Backend.Tests
@@ -18,7 +20,7 @@ namespace Backend.Tests
  'HcmPositionWorkerAssignment': [{'Worker': 5637144576, 'Position': 11}, {'Worker': 5637144577, 'Position': 12}, {'Worker': 5637144578, 'Position': 13}, {'Worker': 5637144579, 'Position': 14}],
  'HcmPositionHierarchyType': [{'RecId': 21, 'IsImmutable': 'Yes'}, {'RecId': 22, 'IsImmutable': 'No'}],
  'HcmPositionHierarchy': [{'Position': 12, 'ParentPosition': 11, 'PositionHierarchyType': 21}, {'Position': 13, 'ParentPosition': 11, 'PositionHierarchyType': 21}, {'Position': 14, 'ParentPosition': 11, 'PositionHierarchyType': 22}],
- 'DRABETROParameters': [{'DataAreaId': 'dat', 'OnBehalfOfType': 'Hierarchy'}, {'DataAreaId': 'usmf', 'OnBehalfOfType': 'Both', 'OnBehalfOfTypeForInquiry': 'Delegates'}],
+ 'DRABETROParameters': [{'DataAreaId': 'dat', 'OnBehalfOfType': 'Hierarchy'}, {'DataAreaId': 'usmf', 'OnBehalfOfType': 'Both', 'OnBehalfOfTypeForInquiry': 'Delegates', 'DisablePushNotification': 'Yes'}],
  'MPRequestsDelegations': [{'DataAreaId': 'usmf', 'DelegateWorker': 5637144576, 'EmployeeCode': 0, 'Worker': 5637144579}],
  'NumberSequenceDatatype': [{'RecId': 31, 'DatatypeName': 'DRABETROLeaveReqId'}],
  'NumberSequenceScope': [{'RecId': 41, 'DataArea': 'dat'}, {'RecId': 42, 'DataArea': 'usmf'}],
@@ -26,7 +28,20 @@ namespace Backend.Tests
  'DRABETROLeaveRequest': [
   {'DataAreaId': 'dat', 'LeaveReqId': 'LR-1', 'Worker': 5637144577, 'LeaveTypeId': 'ANNUAL', 'LeaveReqNature': 'Leave', 'FromDate': '2026-03-10', 'ToDate': '2026-03-14', 'WorkflowState': 'Approved'},
   {'DataAreaId': 'dat', 'LeaveReqId': 'LR-2', 'Worker': 5637144578, 'LeaveTypeId': 'REMOTE', 'LeaveReqNature': 'RemoteWork', 'FromDate': '2026-03-11', 'ToDate': '2026-03-11', 'WorkflowState': 'Approved'},
-  {'DataAreaId': 'usmf', 'LeaveReqId': 'UL-1', 'Worker': 5637144577, 'LeaveTypeId': 'ANNUAL', 'LeaveReqNature': 'Leave', 'FromDate': '2026-03-10', 'ToDate': '2026-03-12', 'WorkflowState': 'Pending'}],
+  {'DataAreaId': 'usmf', 'LeaveReqId': 'UL-1', 'Worker': 5637144577, 'LeaveTypeId': 'ANNUAL', 'LeaveReqNature': 'Leave', 'FromDate': '2026-03-10', 'ToDate': '2026-03-12', 'WorkflowState': 'Pending'},
+  {'RecId': 81, 'DataAreaId': 'dat', 'LeaveReqId': 'LR-3', 'Worker': 5637144577, 'LeaveTypeId': 'ANNUAL', 'LeaveReqNature': 'Leave', 'TransDate': '2026-03-15', 'FromDate': '2026-04-01', 'ToDate': '2026-04-20', 'WorkflowState': 'Approved'}],
+ 'MPLeaveGroups': [{'DataAreaId': 'dat', 'MPLeaveGroup': 'ANN', 'MPLeaveCategories': 'Annual'}, {'DataAreaId': 'usmf', 'MPLeaveGroup': 'ANN', 'MPLeaveCategories': 'Annual'}],
+ 'MPLeaveTypes': [{'DataAreaId': 'dat', 'MPLeaveTypeId': 'ANNUAL', 'MPLeaveGroup': 'ANN'}, {'DataAreaId': 'usmf', 'MPLeaveTypeId': 'ANNUAL', 'MPLeaveGroup': 'ANN'}],
+ 'DRABETROLeaveSetup': [{'DataAreaId': 'dat', 'LeaveTypeId': 'ANNUAL', 'MaxLeaveNegBalance': 2}],
+ 'MPLeaveTrans': [
+  {'DataAreaId': 'dat', 'Worker': 5637144577, 'MPLeaveTypeId': 'ANNUAL', 'TransDate': '2026-01-01', 'NumOfUnits': 21},
+  {'DataAreaId': 'dat', 'Worker': 5637144577, 'MPLeaveTypeId': 'ANNUAL', 'TransDate': '2026-02-01', 'NumOfUnits': -5},
+  {'DataAreaId': 'dat', 'Worker': 5637144577, 'MPLeaveTypeId': 'ANNUAL', 'TransDate': '2026-04-01', 'NumOfUnits': -3},
+  {'DataAreaId': 'usmf', 'Worker': 5637144577, 'MPLeaveTypeId': 'ANNUAL', 'TransDate': '2026-01-01', 'NumOfUnits': 10}],
+ 'MPTicketTrans': [{'DataAreaId': 'dat', 'Worker': 5637144577, 'TransDate': '2026-01-01', 'NumOfTickets': 2}, {'DataAreaId': 'dat', 'Worker': 5637144577, 'TransDate': '2026-02-10', 'NumOfTickets': -1}],
+ 'DRABETROUserDevice': [{'DataAreaId': 'dat', 'Worker': 5637144577, 'AppToken': 'token-phone'}, {'DataAreaId': 'dat', 'Worker': 5637144577, 'AppToken': 'token-tablet'}, {'DataAreaId': 'usmf', 'Worker': 5637144577, 'AppToken': 'token-usmf'}],
+ 'DRABETROModifyRequest': [{'DataAreaId': 'dat', 'ModifyReqId': 'MR-1', 'ReqType': 'Leave', 'RefRecId': 81, 'RefReqId': 'LR-3', 'Worker': 5637144577, 'WorkflowState': 'Draft'}],
+ 'DRABETROModifyRequestLine': [{'DataAreaId': 'dat', 'ModifyReqId': 'MR-1', 'Paid': 'No'}, {'DataAreaId': 'dat', 'ModifyReqId': 'MR-2', 'Paid': 'Yes'}],
  'MPTransactionsSetup': [{'DataAreaId': 'dat', 'TransTypeId': 'BT', 'TransTypeWorker': 'BusinessTrip'}, {'DataAreaId': 'dat', 'TransTypeId': 'BONUS', 'TransTypeWorker': 'Addition'}],
  'MPWorkerTransHeader': [
   {'DataAreaId': 'dat', 'Worker': 5637144577, 'WorkerTransID': 'WT-1', 'TransTypeId': 'BT', 'EndValue': 1200, 'Posted': 'Yes', 'Paid': 'Yes'},
@@ -43,15 +58,19 @@ namespace Backend.Tests
 
         static JToken Run(string company, params string[] args) => Run(company, new StringWriter(), args);
 
-        static JToken Run(string company, StringWriter infolog, params string[] args)
+        static JToken Run(string company, StringWriter infolog, params string[] args) => Start(company, infolog, args).result;
+
+        // Runs the start on a copy of the data file; gives the printed result and the saved file.
+        internal static (JToken result, JObject saved) Start(string company, StringWriter infolog, params string[] args)
         {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, Data);
             var output = new StringWriter();
             int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company }.Concat(args).ToArray(), output, infolog);
+            JObject saved = JObject.Parse(File.ReadAllText(path));
             File.Delete(path);
             Assert.Equal(0, exit);
-            return JToken.Parse(output.ToString());
+            return (JToken.Parse(output.ToString()), saved);
         }
 
         [Fact]
@@ -120,6 +139,77 @@ namespace Backend.Tests
         {
             Assert.Equal(33m, (decimal)Run("dat", "DRABETROLoanRequest", "getLoanPolicyLinesCitizenship", "{'_worker':" + W2 + ",'_loanPolicyRecId':71}"));
             Assert.Equal(25m, (decimal)Run("dat", "DRABETROLoanRequest", "getLoanPolicyLinesCitizenship", "{'_worker':" + W3 + ",'_loanPolicyRecId':71}"));
+        }
+
+        [Fact]
+        public void LeaveAndTicketBalancesAreTheSumsOfTheWorkersTransactionsUpToTheDateInTheCompany()
+        {
+            Assert.Equal(16m, (decimal)Run("dat", "DRABETROGlobal", "leaveBalance", "{'worker':" + W2 + ",'leaveType':'ANNUAL','asOfdate':'2026-03-01'}"));
+            Assert.Equal(10m, (decimal)Run("usmf", "DRABETROGlobal", "leaveBalance", "{'worker':" + W2 + ",'leaveType':'ANNUAL','asOfdate':'2026-03-01'}"));
+            Assert.Equal(1m, (decimal)Run("dat", "DRABETROGlobal", "ticketBalance", "{'worker':" + W2 + ",'trdate':'2026-03-01'}"));
+            Assert.Equal(0m, (decimal)Run("usmf", "DRABETROGlobal", "ticketBalance", "{'worker':" + W2 + ",'trdate':'2026-03-01'}"));
+        }
+
+        [Fact]
+        public void ALeaveRequestPastTheBalanceGetsItsDaysAndANegativeRemainder()
+        {
+            var saved = Start("dat", new StringWriter(), "DRABETROLeaveRequest", "find", "{'_leaveReqId':'LR-3','_forUpdate':true}", "calcNumberOfDays", "update").saved;
+            var request = saved["DRABETROLeaveRequest"].Single(r => (string)r["LeaveReqId"] == "LR-3");
+            Assert.Equal(new[] { 20m, 20m, 13m, 15m, 1m }, new[] { "NoOfCalendarDays", "NoOfLeaveDays", "LeaveBalance", "NoOfAllowedDays", "TicketBalance" }.Select(f => (decimal)request[f]));
+            Assert.Equal(-7m, (decimal)Run("dat", "DRABETROLeaveRequest", "find", "{'_leaveReqId':'LR-3'}", "calcNumberOfDays", "balanceRemaining"));
+        }
+
+        [Fact]
+        public void SavingAModifyRequestMirrorsItsStateIntoTheSourceLeave()
+        {
+            var saved = Start("dat", new StringWriter(), "DRABETROModifyRequest", "find", "{'_modifyReqId':'MR-1','_forUpdate':true}", "set_WorkflowState", "{'value':'Pending'}", "update").saved;
+            var leave = saved["DRABETROLeaveRequest"].Single(r => (string)r["LeaveReqId"] == "LR-3");
+            Assert.Equal("Pending", (string)leave["ModifyReqWorkflowState"]);
+            Assert.Equal("No", (string)leave["ModifyRequestAllowed"]);
+        }
+
+        [Fact]
+        public void AModifyRequestWhoseSourceIsPaidHasItsPaidLine()
+        {
+            Assert.NotEqual(0, (long)Run("dat", "DRABETROModifyRequest", "set_ModifyReqId", "{'value':'MR-2'}", "lineHasPaid")["RecId"]);
+            Assert.Equal(0, (long)Run("dat", "DRABETROModifyRequest", "set_ModifyReqId", "{'value':'MR-1'}", "lineHasPaid")["RecId"]);
+        }
+    }
+
+    // The push of a notification against the local replacement of the push service (stubs/PushServer).
+    [Collection("MapsAndPush")]
+    public class PushNotificationTests : IDisposable
+    {
+        readonly PushServer push = PushServer.Start(0);
+        readonly string credentials = Path.GetTempFileName();
+
+        public PushNotificationTests()
+        {
+            File.WriteAllText(credentials, push.CredentialsJson);
+            Environment.SetEnvironmentVariable("FIREBASE_URL", push.Url);
+            Environment.SetEnvironmentVariable("FIREBASE_CREDENTIALS", credentials);
+        }
+
+        public void Dispose() { push.Dispose(); File.Delete(credentials); }
+
+        static JArray Push(string company) => (JArray)GlobalLeaveAndNotificationTests.Start(company, new StringWriter(), "DRABETRONotification", "pushNotification",
+            "{'_workerRecid':5637144577,'_title':'Leave','_body':'Approved','_dueDate':'2026-03-20','_type':'Leave','_titleAr':'','_bodyAr':'','_typeAr':'','_tableId':0,'_recId':81,'_requestId':'LR-3','_WFDocumentId':'','_WFCompanyId':'dat'}").saved["DRABETRONotifications"];
+
+        [Fact]
+        public void APushGoesToEveryDeviceOfTheWorkerAndIsStoredOnce()
+        {
+            var stored = Push("dat");
+            Assert.Equal(new[] { "token-phone", "token-tablet" }, push.Messages.Select(m => m.Token).OrderBy(t => t));
+            Assert.All(push.Messages, m => Assert.Equal(("Leave", "Approved", "LR-3"), (m.Title, m.Body, m.Data["RequestNo"])));
+            Assert.Equal("LR-3", (string)stored.Single()["RequestNo"]);
+        }
+
+        [Fact]
+        public void WithPushDisabledInTheParametersTheNotificationIsOnlyStored()
+        {
+            var stored = Push("usmf");
+            Assert.Empty(push.Messages);
+            Assert.Single(stored);
         }
     }
 }

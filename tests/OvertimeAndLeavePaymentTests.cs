@@ -119,12 +119,13 @@ namespace Backend.Tests
  'MPTicketPrices': [{'DataAreaId': 'dat', 'MPAirport': 'RUH', 'FromDate': '2025-01-01', 'RetPrice': 1200}],
  'MPWorkerTransHeader': [
   {'DataAreaId': 'dat', 'RecId': 31, 'Worker': 5637144576, 'WorkerTransID': 'WT-1', 'MPLeaveTypeId': 'AL', 'Posted': 'Yes', 'Paid': 'Yes', 'WorkflowState': 'Approved'},
-  {'DataAreaId': 'dat', 'RecId': 32, 'Worker': 5637144577, 'WorkerTransID': 'WT-2', 'MPLeaveTypeId': 'UL', 'Posted': 'Yes', 'WorkflowState': 'Approved', 'Payment': 'Yes', 'AmountCur': 450},
+  {'DataAreaId': 'dat', 'RecId': 32, 'Worker': 5637144577, 'WorkerTransID': 'WT-2', 'MPLeaveTypeId': 'UL', 'Posted': 'Yes', 'Paid': 'No', 'ReferenceGroupTrans': 0, 'WorkflowState': 'Approved', 'Payment': 'Yes', 'AmountCur': 450},
+  {'DataAreaId': 'dat', 'RecId': 34, 'Worker': 5637144576, 'WorkerTransID': 'WT-4', 'MPLeaveTypeId': 'AL', 'Posted': 'Yes', 'WorkflowState': 'Approved'},
   {'DataAreaId': 'dat', 'RecId': 33, 'Worker': 5637144576, 'WorkerTransID': 'WT-3', 'TransTypeId': 'LOAN', 'Posted': 'Yes', 'AmountCur': -500}],
  'MPWOrkerTransLeave': [
   {'DataAreaId': 'dat', 'Worker': 5637144576, 'Posted': 'Yes', 'LeaveFromDate': '2026-03-05', 'LeaveToDate': '2026-03-16', 'TransRecId': 31, 'WorkerTransID': 'WT-1', 'MPLeaveTypeId': 'AL'},
   {'DataAreaId': 'dat', 'Worker': 5637144576, 'Posted': 'Yes', 'LeaveFromDate': '2026-03-28', 'LeaveToDate': '2026-04-03', 'TransRecId': 34, 'WorkerTransID': 'WT-4', 'MPLeaveTypeId': 'AL'}],
- 'MPWorkerTransLeavePaymLines': [{'DataAreaId': 'dat', 'RefRecId': 32, 'FromDate': '2026-03-10', 'ToDate': '2099-03-12', 'AmountCur': 450}],
+ 'MPWorkerTransLeavePaymLines': [{'DataAreaId': 'dat', 'RefRecId': 32, 'FromDate': '2026-03-10', 'ToDate': '2026-03-12', 'AmountCur': 450, 'Paid': 'No'}],
  'MPSharedParameters': [{'DataAreaId': 'dat', 'ShowDim1': 'Department'}, {'DataAreaId': 'usmf', 'ShowDim1': 'Department'}],
  'DimensionAttribute': [{'DataAreaId': 'dat', 'Name': 'Department'}],
  'DefaultDimensionView': [{'DefaultDimension': 21, 'Name': 'Department', 'DisplayValue': 'D-100', 'EntityInstance': 1}],

@@ -21,14 +21,22 @@ namespace Backend.Tests
  'MPPayCycles': [{'DataAreaId': 'dat', 'MPPayCycleID': 'PC-02', 'CutOffFromDate': '2026-02-01', 'CutOffToDate': '2026-02-28'}]
 }";
 
+        static readonly string Attendance = @"{
+ 'HcmWorker': [{'RecId': 1, 'PersonnelNumber': 'W1'}, {'RecId': 2, 'PersonnelNumber': 'W2'}],
+ 'MPAttStatusShortCodes': [{'DataAreaId': 'dat', 'MPAttStatus': 1, 'CodeEn': 'P'}, {'DataAreaId': 'dat', 'MPAttStatus': 2, 'CodeEn': 'A'}],
+ 'MPAttendanceSummary': [
+  {'DataAreaId': 'dat', 'Worker': 1, 'TransDate': '2026-03-01', 'MPAttStatus': 1}, {'DataAreaId': 'dat', 'Worker': 1, 'TransDate': '2026-03-02', 'MPAttStatus': 2},
+  {'DataAreaId': 'dat', 'Worker': 2, 'TransDate': '2026-03-01', 'MPAttStatus': 2}, {'DataAreaId': 'usmf', 'Worker': 2, 'TransDate': '2026-03-02', 'MPAttStatus': 1}]
+}";
+
         // Opens FORM from the start on DATA in COMPANY; gives the printed state, the saved data and the infolog.
-        static (JObject state, JObject data, string log) Open(string data, string company, string form, string json = "{}")
+        static (JObject state, JObject data, string log) Open(string data, string company, string form, string json = "{}", string outFolder = null)
         {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, data.Replace('\'', '"'));
             var output = new StringWriter();
             var error = new StringWriter();
-            int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, "form", form, json.Replace('\'', '"') }, output, error);
+            int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, "--out", outFolder ?? Path.GetTempPath(), "form", form, json.Replace('\'', '"') }, output, error);
             JObject saved = JObject.Parse(File.ReadAllText(path));
             File.Delete(path);
             Assert.Equal(0, exit);
@@ -64,6 +72,22 @@ namespace Backend.Tests
             Assert.Equal(new[] { "PEN-3" }, sheets["rows"].Select(r => (string)r["TransactionNumber"]));
             Assert.False((bool)sheets["allowEdit"]);
             Assert.False((bool)state["dataSources"]["MPWorkerMonthPenalty"]["allowCreate"]);
+        }
+    
+
+        [Fact]
+        public void StatusMatrixOfTheReferenceDatesMonthIsExportedToXlsx()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "f009-" + System.Guid.NewGuid().ToString("N"));
+            var (state, _, _) = Open(Attendance, "dat", "MPAttendanceDayStatusInquiry",
+                "{'args':{'menuItemName':'MPAttendanceDayStatusInquiry'},'actions':[{'modified':'ReferenceDateFilter','value':'2026-03-10'},{'clicked':'Export'}]}", folder);
+            Assert.Equal("2026-03-01", (string)state["controls"]["FromDateCtrl"]["value"]);
+            Assert.Equal("2026-03-31", (string)state["controls"]["ToDateCtrl"]["value"]);
+            using var package = new OfficeOpenXml.ExcelPackage(new FileInfo(Path.Combine(folder, "Attendance day status data.xlsx")));
+            var sheet = package.Workbook.Worksheets[1];
+            Assert.Equal(new[] { "W1", "P", "A" }, new[] { sheet.Cells[2, 1].Text, sheet.Cells[2, 3].Text, sheet.Cells[2, 4].Text });
+            Assert.Equal(new[] { "W2", "A", "" }, new[] { sheet.Cells[3, 1].Text, sheet.Cells[3, 3].Text, sheet.Cells[3, 4].Text });
+            Directory.Delete(folder, true);
         }
     }
 }

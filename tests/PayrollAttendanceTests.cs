@@ -137,6 +137,21 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ALonePunchGoesToTheHalfOfTheShiftItFallsInAndAnUpdateRecalculatesTheDay()
+        {
+            LoadAttendance();
+            MPAttendanceSummary day = Day(W1, "2026-03-02", 50000);
+            day.resetLog(MPAttendanceGroup.find(1));
+            Assert.Equal(0, day.Login);
+            Assert.Equal(50000, day.Logout);
+            Assert.Equal(50000, day.ActualLogin);
+            day.Login = 28800;
+            day.Logout = 57600;
+            day.update();
+            Assert.Equal(MPAttStatus.Present, day.MPAttStatus);
+        }
+
+        [Fact]
         public void AnAdjustedLoginGoesBackToPendingAndIsRefusedWithoutAnApprover()
         {
             LoadAttendance();

@@ -148,6 +148,23 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void WorkAnniversariesOfTheRunDateGoToTheNotificationLinesWorker()
+        {
+            var (exit, _, error) = Start("RALRANORAdminNotificationHelper", "workAnniversary_V1", J("{'recruitmentStep':'None','notifiationLineRefRecId':5637151101,'_prospectEmail':false,'_runDate':'2026-12-15'}"));
+
+            Assert.Equal(0, exit);
+            Assert.Contains("Hana Saleh -> Omar Khalid (9)", error);
+            Assert.DoesNotContain("Lina Haddad", error);
+        }
+
+        [Fact]
+        public void WorkersWhoseContractEndsOnTheDateAreListed()
+        {
+            Assert.Equal(5637144581, (long)Run("RALRANORAdminNotificationHelper", "getWorkers_Contract", J("{'_refDate':'2026-12-31'}"))["Worker"]);
+            Assert.Equal(0, (long)Run("RALRANORAdminNotificationHelper", "getWorkers_Contract", J("{'_refDate':'2026-12-30'}"))["Worker"]);
+        }
+
+        [Fact]
         public void TheWorkspaceShowsTheTabsOfTheParametersAndTheManagerTabToALineManager()
         {
             JToken form = Run("--user", "lina", "form", "EssWorkspace");

@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void formQueryExecute()
+        public virtual void formQueryExecute()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.formQueryExecuteList.Count <= 0)
             {
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getCutoffDates([System.Runtime.InteropServices.In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+        public virtual object[] getCutoffDates([System.Runtime.InteropServices.In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.getCutoffDatesList.Count <= 0)
             {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application.Forms
             return ret;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void setCurrentList([System.Runtime.InteropServices.In]object[] c)
+        public virtual void setCurrentList([System.Runtime.InteropServices.In]object[] c)
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.setCurrentListList.Count <= 0)
             {
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getCurrentList()
+        public virtual object[] getCurrentList()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.getCurrentListList.Count <= 0)
             {
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application.Forms
             return ret;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void updateQueryFilter()
+        public virtual void updateQueryFilter()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.updateQueryFilterList.Count <= 0)
             {
@@ -635,7 +635,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void refresh()
+        public virtual void refresh()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.refreshList.Count <= 0)
             {
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void updateQueryVal()
+        public virtual void updateQueryVal()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.updateQueryValList.Count <= 0)
             {
@@ -1404,7 +1404,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [System.Diagnostics.DebuggerHidden]
-            public override void updateRanges([System.Runtime.InteropServices.In]QueryBuildDataSource qbds, [System.Runtime.InteropServices.In]DRABETROInquiryFor inqueryFrom)
+            public virtual void updateRanges([System.Runtime.InteropServices.In]QueryBuildDataSource qbds, [System.Runtime.InteropServices.In]DRABETROInquiryFor inqueryFrom)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("updateRanges", "MPAttendanceSummary", "RALRANORAttendanceDaySummary_MyInquiry"))
                 {

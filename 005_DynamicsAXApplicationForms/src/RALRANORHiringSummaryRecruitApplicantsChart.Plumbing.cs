@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
             applicant.Search(applicant.__tablehandle());
             while (applicant.NextRec())
             {
-                DateTime created = applicant.CreatedDateTime.Value;
+                DateTime created = applicant.CreatedDateTime.ToDateTime();
                 if (created.Year == year) counts[created.Month]++;
             }
             for (int month = 1; month <= 12; month++)

@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute]
-        public override void fillListViews(FormListControl _listControl)
+        public virtual void fillListViews(FormListControl _listControl)
         {
             if (RALRANORNotificationGroup.RALRANORNotificationGroupCoCHelper.fillListViewsList.Count <= 0)
             {
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute]
-        public override void updateRecruitmentStepCtrl()
+        public virtual void updateRecruitmentStepCtrl()
         {
             if (RALRANORNotificationGroup.RALRANORNotificationGroupCoCHelper.updateRecruitmentStepCtrlList.Count <= 0)
             {
@@ -1191,7 +1191,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHiddenAttribute]
-            public override string dispPositionDescription(RALRANORNotificationGroupLines _groupLines)
+            public virtual string dispPositionDescription(RALRANORNotificationGroupLines _groupLines)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"dispPositionDescription", @"RALRANORNotificationGroupLines", @"RALRANORNotificationGroup"))
                 {
@@ -1204,7 +1204,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n2d4a9be4ae52b4fe801661be(_groupLines);
             }
 
-            public override string __n2d4a9be4ae52b4fe801661be(RALRANORNotificationGroupLines _groupLines)
+            public virtual string __n2d4a9be4ae52b4fe801661be(RALRANORNotificationGroupLines _groupLines)
             {
                 bool tmpf4 = false;
                 try

@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application.Forms
                     _queryBuildDataSource2 = _queryBuildDataSource1.addDataSource((object)"HcmWorker");
                     _queryBuildDataSource2.joinMode(JoinMode.InnerJoin);
                     _queryBuildDataSource2.relations(false);
-                    _queryBuildDataSource2.addLink(RecIdFieldId, HcmWorkerBankAccount.__k_Worker_ID);
+                    _queryBuildDataSource2.addLink(HcmWorkerBankAccount.__k_Worker_ID, RecIdFieldId);
                     _queryBuildDataSource2.addSortField(HcmWorker.__k_PersonnelNumber_ID, Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
                 }
                 finally

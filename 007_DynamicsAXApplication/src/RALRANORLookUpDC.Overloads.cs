@@ -1,7 +1,9 @@
-// A piece of the project's data contract RALRANORLookUpDC: the overloads the compiler makes for the
-// optional flag of its parm methods (parmX() reads the value, parmX(v) stores v).
+// A piece of the project's data contract RALRANORLookUpDC: its data contract attribute (its data members
+// carry their names, the class had none), and the overloads the compiler makes for the optional flag of
+// its parm methods (parmX() reads the value, parmX(v) stores v).
 namespace Dynamics.AX.Application
 {
+    [System.Runtime.Serialization.DataContract]
     public partial class RALRANORLookUpDC
     {
         public string parmId() => this.parmId(default(string), true);

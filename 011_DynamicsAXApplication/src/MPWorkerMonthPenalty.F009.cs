@@ -7,11 +7,11 @@ namespace Dynamics.AX.Application
 
     public partial class MPWorkerMonthPenalty
     {
-        public static readonly int __k_MPPenaltyTable_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerMonthPenaltyId, "MPPenaltyTable");
-        public static readonly int __k_WorkflowState_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerMonthPenaltyId, "WorkflowState");
-        public static readonly int __k_Exclude_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerMonthPenaltyId, "Exclude");
-        public static readonly int __k_FromDate_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerMonthPenaltyId, "FromDate");
-        public static readonly int __k_ToDate_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerMonthPenaltyId, "ToDate");
+        public static readonly int __k_MPPenaltyTable_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("MPWorkerMonthPenalty"), "MPPenaltyTable");
+        public static readonly int __k_WorkflowState_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("MPWorkerMonthPenalty"), "WorkflowState");
+        public static readonly int __k_Exclude_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("MPWorkerMonthPenalty"), "Exclude");
+        public static readonly int __k_FromDate_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("MPWorkerMonthPenalty"), "FromDate");
+        public static readonly int __k_ToDate_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("MPWorkerMonthPenalty"), "ToDate");
         // The form names the worker HcmWorkerRecId and sorts by the personnel number: the same Worker field.
         public static int __k_HcmWorkerRecId_ID => __k_Worker_ID;
         public static int __k_PersonnelNumberId_ID => __k_Worker_ID;

@@ -1,5 +1,5 @@
 // A piece of the project's data contract RALRANORRecruitment_ApplicantDC (a recruitment applicant's profile):
-// its backing fields, the parm methods that only its data members name (plain accessors: parmX() reads,
+// its data contract attribute (its data members carry their names, the class had none), its backing fields, the parm methods that only its data members name (plain accessors: parmX() reads,
 // parmX(v) stores), the overloads the compiler makes for the optional flag of the other parm methods,
 // the body of parmCurrentSalary (awq) and the generated plumbing its pieces call (pre/post handler
 // fields, the CoC helper's lists and dispatch, the call stacks).
@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using Microsoft.Dynamics.Ax.Xpp;
 
+    [System.Runtime.Serialization.DataContract]
     public partial class RALRANORRecruitment_ApplicantDC
     {
         private string aboutMe = "";

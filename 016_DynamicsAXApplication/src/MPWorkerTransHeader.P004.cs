@@ -1,5 +1,6 @@
 // A piece of the project's table MPWorkerTransHeader (016): the fields the inquiry dashboards and the
-// modify request of part 004 read (DRABETROInquiryServices.getDashboard_*, DRABETROModifyRequest).
+// modify request of part 004 read (DRABETROInquiryServices.getDashboard_*, DRABETROModifyRequest), and
+// whether the transaction is a leave encashment or a leave return (by the kind of its type).
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
@@ -22,5 +23,8 @@ namespace Dynamics.AX.Application
         public string CurrencyCode { get => (string)Field(__k_CurrencyCode_ID); set => FieldSet(value, __k_CurrencyCode_ID); }
         public long DimensionDefault { get => (long)Field(__k_DimensionDefault_ID); set => FieldSet(value, __k_DimensionDefault_ID); }
         public string WorkerTransID { get => (string)Field(__k_WorkerTransID_ID); set => FieldSet(value, __k_WorkerTransID_ID); }
+
+        public bool isLeaveEnc() => MPTransactionsSetup.find(this.TransTypeId).TransTypeWorker == MPTransactionTypeWorker.LeaveEncashment;
+        public bool isLeaveReturn() => MPTransactionsSetup.find(this.TransTypeId).TransTypeWorker == MPTransactionTypeWorker.LeaveReturn;
     }
 }

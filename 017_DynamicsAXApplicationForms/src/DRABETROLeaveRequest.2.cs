@@ -19,7 +19,7 @@ public partial class DRABETROLeaveRequest : FormRun
             SysTableLookup sysTableLookup;
             Query query;
             QueryBuildDataSource qbds;
-            DRABETROLeaveSetup leaveSetup;
+            Dynamics.AX.Application.DRABETROLeaveSetup leaveSetup;
             DRABETROLeaveSetupTmp leaveSetupTmp;
             MPWorkerAllowedLeaves workerAllowedLeavesLoc;
             bool isWorkerSpecific;
@@ -28,7 +28,7 @@ public partial class DRABETROLeaveRequest : FormRun
             sysTableLookup     = SysTableLookup.newParameters(DRABETROLeaveSetupTmp.__k_DRABETROLeaveSetupTmpId, _formControl);
             query              = new Query();
             qbds               = null;
-            leaveSetup         = new DRABETROLeaveSetup();
+            leaveSetup         = new Dynamics.AX.Application.DRABETROLeaveSetup();
             leaveSetupTmp      = new DRABETROLeaveSetupTmp();
             // The temporary buffer starts empty and is filled only by the loop below; if nothing
             // matches, the lookup opens with no rows.
@@ -43,37 +43,37 @@ public partial class DRABETROLeaveRequest : FormRun
             leaveSetup.Search(leaveSetup.__tablehandle());
 
             FieldList groupByFields = new FieldList();
-            groupByFields.Add(DRABETROLeaveSetup.__k_LeaveTypeId_ID, 0);
-            groupByFields.Add(DRABETROLeaveSetup.__k_Description_ID, 0);
-            groupByFields.Add(DRABETROLeaveSetup.__k_LeaveCategory_ID, 0);
+            groupByFields.Add(Dynamics.AX.Application.DRABETROLeaveSetup.__k_LeaveTypeId_ID, 0);
+            groupByFields.Add(Dynamics.AX.Application.DRABETROLeaveSetup.__k_Description_ID, 0);
+            groupByFields.Add(Dynamics.AX.Application.DRABETROLeaveSetup.__k_LeaveCategory_ID, 0);
             leaveSetup.AggregationList(groupByFields);
 
             // A setup row passes when the request is not sick leave, or when the setup validates
             // leave planning; sick requests only see leave types with ValidateLeavePlanning set.
             exprNode leaveSetupCondition = this.eitherOf(
                 PredefinedFunctions.newNotNode(new valueNode(isWorkerSpecific ? 1 : 0)),
-                PredefinedFunctions.newFieldExpr(leaveSetup, DRABETROLeaveSetup.__k_ValidateLeavePlanning_ID));
+                PredefinedFunctions.newFieldExpr(leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_ValidateLeavePlanning_ID));
 
             leaveSetupCondition = this.bothOf(leaveSetupCondition,
-                this.matchesWorkerAttribute(hcmPersonPrivateDetailsLoc, leaveSetup, DRABETROLeaveSetup.__k_Gender_ID,
+                this.matchesWorkerAttribute(hcmPersonPrivateDetailsLoc, leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_Gender_ID,
                     new valueNode((int)hcmPersonPrivateDetailsLoc.Gender)));
 
             leaveSetupCondition = this.bothOf(leaveSetupCondition,
-                this.matchesWorkerAttribute(hcmPersonPrivateDetailsLoc, leaveSetup, DRABETROLeaveSetup.__k_Nationality_ID,
+                this.matchesWorkerAttribute(hcmPersonPrivateDetailsLoc, leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_Nationality_ID,
                     new valueNode(hcmPersonPrivateDetailsLoc.NationalityCountryRegion)));
 
             // Religion is read by field name on the private details record, so renaming
             // MPReligionId on that table breaks this filter at run time rather than at compile
             // time.
             leaveSetupCondition = this.bothOf(leaveSetupCondition,
-                this.matchesWorkerAttribute(hcmPersonPrivateDetailsLoc, leaveSetup, DRABETROLeaveSetup.__k_Religion_ID,
+                this.matchesWorkerAttribute(hcmPersonPrivateDetailsLoc, leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_Religion_ID,
                     PredefinedFunctions.newFieldExpr(hcmPersonPrivateDetailsLoc,
                         PredefinedFunctions.Fieldname2id(hcmPersonPrivateDetailsLoc.__tablehandle(), "MPReligionId"))));
 
             // Category 5 is left out of this lookup for every worker.
             leaveSetupCondition = this.bothOf(leaveSetupCondition,
                 PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(leaveSetup, DRABETROLeaveSetup.__k_LeaveCategory_ID),
+                    PredefinedFunctions.newFieldExpr(leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_LeaveCategory_ID),
                     new valueNode(ExcludedLeaveCategory),
                     OperatorNotEqual));
 
@@ -93,17 +93,17 @@ public partial class DRABETROLeaveRequest : FormRun
                         OperatorEqual),
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(workerAllowedLeavesLoc, MPWorkerAllowedLeaves.__k_MPLeaveTypeId_ID),
-                        PredefinedFunctions.newFieldExpr(leaveSetup, DRABETROLeaveSetup.__k_LeaveTypeId_ID),
+                        PredefinedFunctions.newFieldExpr(leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_LeaveTypeId_ID),
                         OperatorEqual)),
                 PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(leaveSetup, DRABETROLeaveSetup.__k_InActive_ID),
+                    PredefinedFunctions.newFieldExpr(leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_InActive_ID),
                     new valueNode((int)NoYes.No),
                     OperatorEqual));
 
             PredefinedFunctions.Where(allowedLeavesCondition, workerAllowedLeavesLoc);
 
             FieldList orderByFields = new FieldList();
-            orderByFields.Add(DRABETROLeaveSetup.__k_LeaveCategory_ID, 1);
+            orderByFields.Add(Dynamics.AX.Application.DRABETROLeaveSetup.__k_LeaveCategory_ID, 1);
             leaveSetup.Order(orderByFields);
 
             // Each matching row is copied with its translated text, which the query cannot
@@ -134,7 +134,7 @@ public partial class DRABETROLeaveRequest : FormRun
             sysTableLookup.performFormLookup();
         }
 
-        private exprNode matchesWorkerAttribute(HcmPersonPrivateDetails _privateDetails, DRABETROLeaveSetup _leaveSetup, int _setupFieldId, exprNode _workerValue)
+        private exprNode matchesWorkerAttribute(HcmPersonPrivateDetails _privateDetails, Dynamics.AX.Application.DRABETROLeaveSetup _leaveSetup, int _setupFieldId, exprNode _workerValue)
         {
             // A setup field restricts nothing when the worker has no private details record or
             // when the setup field is empty; either way the leave type stays available.
@@ -160,14 +160,14 @@ public partial class DRABETROLeaveRequest : FormRun
 
         public override void modified()
         {
-            DRABETROLeaveSetup leaveSetupMod;
+            Dynamics.AX.Application.DRABETROLeaveSetup leaveSetupMod;
 
             base.modified();
 
             // When the leave type is cleared or not found, find returns an empty buffer, so the
             // fields below are hidden and the alternate-worker step check compares against an
             // empty name.
-            leaveSetupMod = DRABETROLeaveSetup.find(form.LeaveRequest.LeaveTypeId);
+            leaveSetupMod = Dynamics.AX.Application.DRABETROLeaveSetup.find(form.LeaveRequest.LeaveTypeId);
 
             // The request stays editable when it is editable on its own, or when the current
             // workflow step is the leave type's alternate-worker modify step and the workflow item

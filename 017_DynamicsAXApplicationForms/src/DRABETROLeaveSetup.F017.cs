@@ -47,6 +47,11 @@ namespace Dynamics.AX.Application
         public static readonly int __k_MuqeemCreateMode_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("DRABETROLeaveSetup"), "MuqeemCreateMode");
         public static readonly int __k_MuqeemWorkflowStepName_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("DRABETROLeaveSetup"), "MuqeemWorkflowStepName");
         public static readonly int __k_ValidateAltWorkerLeaveOverlap_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("DRABETROLeaveSetup"), "ValidateAltWorkerLeaveOverlap");
+        public static readonly int __k_Gender_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("DRABETROLeaveSetup"), "Gender");
+        public static readonly int __k_Nationality_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("DRABETROLeaveSetup"), "Nationality");
+        public static readonly int __k_Religion_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("DRABETROLeaveSetup"), "Religion");
+        public static readonly int __k_InActive_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("DRABETROLeaveSetup"), "InActive");
+        public static readonly int __k_AlternateWorkerModifyStepName_ID = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("DRABETROLeaveSetup"), "AlternateWorkerModifyStepName");
 
         public DRABETROLeaveCategory LeaveCategory { get => (DRABETROLeaveCategory)Field(__k_LeaveCategory_ID); set => FieldSet(value, __k_LeaveCategory_ID); }
         public NoYes IsRanges { get => (NoYes)Field(__k_IsRanges_ID); set => FieldSet(value, __k_IsRanges_ID); }
@@ -87,5 +92,10 @@ namespace Dynamics.AX.Application
         public RALRANORMuqeemCreateMode MuqeemCreateMode { get => (RALRANORMuqeemCreateMode)Field(__k_MuqeemCreateMode_ID); set => FieldSet(value, __k_MuqeemCreateMode_ID); }
         public string MuqeemWorkflowStepName { get => (string)Field(__k_MuqeemWorkflowStepName_ID); set => FieldSet(value, __k_MuqeemWorkflowStepName_ID); }
         public NoYes ValidateAltWorkerLeaveOverlap { get => (NoYes)Field(__k_ValidateAltWorkerLeaveOverlap_ID); set => FieldSet(value, __k_ValidateAltWorkerLeaveOverlap_ID); }
+        public HcmPersonGender Gender { get => (HcmPersonGender)Field(__k_Gender_ID); set => FieldSet(value, __k_Gender_ID); }
+        public string Nationality { get => (string)Field(__k_Nationality_ID); set => FieldSet(value, __k_Nationality_ID); }
+        public string Religion { get => (string)Field(__k_Religion_ID); set => FieldSet(value, __k_Religion_ID); }
+        public NoYes InActive { get => (NoYes)Field(__k_InActive_ID); set => FieldSet(value, __k_InActive_ID); }
+        public string AlternateWorkerModifyStepName { get => (string)Field(__k_AlternateWorkerModifyStepName_ID); set => FieldSet(value, __k_AlternateWorkerModifyStepName_ID); }
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for the user at a form: the start's actions on an open form (clicked, modified with a
+// Stands in for the user at a form: the start's actions on an open form (clicked, jumpRef (go to the main table), modified with a
 // value, lookup, create, write, delete, moving to a row, marking rows, closeOk) in the order the
 // platform calls the form's methods, and the form's state for printing.
 using System;
@@ -18,6 +18,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case "closeOk": form.closeOk(); return;
                 case "close": form.close(); return;
                 case "clicked": Control(form, target).clicked(); return;
+                case "jumpRef": Control(form, target).jumpRef(); return;
                 case "modified":
                 case "lookup":
                     if (target.Contains('.')) Field(form, target, verb, value);

@@ -110,7 +110,13 @@ namespace Dynamics.AX.Application
         public string getText(int _index) => _index >= 0 && _index < items.Count ? items[_index] : "";
     }
     public class FormStaticTextControl : FormControl { public FormStaticTextControl() { } public FormStaticTextControl(IntPtr _h) : base(_h) { } }
-    public class FormReferenceControl : FormControl { public FormReferenceControl() { } public FormReferenceControl(IntPtr _h) : base(_h) { } }
+    public class FormReferenceControl : FormControl
+    {
+        public FormReferenceControl() { } public FormReferenceControl(IntPtr _h) : base(_h) { }
+        // A reference control's value is the RecId of the record it refers to.
+        public new long value() => valueObject == null ? 0 : Convert.ToInt64(valueObject is Enum ? (object)Convert.ToInt64(valueObject) : valueObject);
+        public long value(long _value) { valueObject = _value; return _value; }
+    }
     public class FormReferenceGroupControl : FormReferenceControl { public FormReferenceGroupControl() { } public FormReferenceGroupControl(IntPtr _h) : base(_h) { } }
     public class FormButtonControl : FormControl { public FormButtonControl() { } public FormButtonControl(IntPtr _h) : base(_h) { } }
     public class FormCommandButtonControl : FormButtonControl { public FormCommandButtonControl() { } public FormCommandButtonControl(IntPtr _h) : base(_h) { } }
@@ -241,7 +247,8 @@ namespace Dynamics.AX.Application
             children.Add(c);
             return c;
         }
-        public FormBuildControl control(string _name) => children.FirstOrDefault(c => c.name() == _name) ?? Child(typeof(FormBuildControl), _name);
+        // A control the form's metadata holds (not in the code) is found by name; one named ...Grid is a grid.
+        public FormBuildControl control(string _name) => children.FirstOrDefault(c => c.name() == _name) ?? Child(_name.EndsWith("Grid") ? typeof(FormBuildGridControl) : typeof(FormBuildControl), _name);
         public FormBuildControl control(object _name) => control(System.Convert.ToString(_name) ?? "");
         internal IEnumerable<FormBuildControl> Descendants() => children.SelectMany(c => new[] { c }.Concat(c.Descendants()));
     }

@@ -89,6 +89,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void unlock() { }
         public void resetSize() { }
         public FormRun formRun() => this as FormRun;
+        private FormViewEditModeHelper viewEditModeHelperObject;
+        public FormViewEditModeHelper viewEditModeHelper() => viewEditModeHelperObject ?? (viewEditModeHelperObject = new FormViewEditModeHelper(this));
         public List rootFormDataSources()
         {
             var list = new List(Types.Class);
@@ -134,6 +136,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool HasExtensionMethod(string methodname, string elementname, string parentelementname) => false;
         public static void InitializeCoCState(object element, string methodname, string elementname, string parentelementname) { }
         public static object MakeCoCNextCallOnNonOverridenMethod(string methodname, params object[] args) => null;
+        // The next of a form element's chain: the element's own method (a control's jumpRef does nothing here).
+        public static object MakeCoCNextCall(string methodname, object[] args) => null;
         // The same, as nested data sources call them with themselves first: no extension is loaded.
         public static bool HasExtensionMethod(object element, string methodname, string elementname, string parentelementname) => false;
         public static object MakeCoCNextCallOnNonOverridenMethod(object element, string methodname, object[] args) => null;

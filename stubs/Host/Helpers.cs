@@ -38,7 +38,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool Equal(object _a, object _b) => _a is object[] ca && _b is object[] cb
             ? ca.Length == cb.Length && ca.Zip(cb).All(p => Equal(p.First, p.Second))
             : binNode.Compare(_a, _b) == 0;
-        public static bool Equal<T>(T _a, T _b) => binNode.Compare(_a, _b) == 0;
+        public static bool Equal<T>(T _a, T _b) => Equal((object)_a, (object)_b);
     }
 
     public static class GreaterThanHelper

@@ -32,13 +32,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     // The traces as the generated code names them through `using Microsoft.Dynamics.AX;`
     // (XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEvent...): no-ops too.
-    public static class XppExecutionTraces
+    // (Some files take the tracer into a local first: XppExecutionTraces t = XppExecutionTraces.Microsoft_...;)
+    public class XppExecutionTraces
     {
-        public static class Microsoft_Dynamics_AX_XppExecutionTraces
-        {
-            public static void WriteEventXppMethodEnter(string _source, string _method, uint _line) { }
-            public static void WriteEventXppMethodExit(string _source, string _method, uint _line) { }
-        }
+        public static readonly XppExecutionTraces Microsoft_Dynamics_AX_XppExecutionTraces = new XppExecutionTraces();
+        public void WriteEventXppMethodEnter(string _source, string _method, uint _line) { }
+        public void WriteEventXppMethodExit(string _source, string _method, uint _line) { }
     }
 
     // Publisher scopes only matter to the platform's event tracing: entering always succeeds so the

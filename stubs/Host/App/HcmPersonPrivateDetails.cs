@@ -28,6 +28,17 @@ namespace Dynamics.AX.Application
         public override int __tablehandle() => __k_HcmPersonPrivateDetailsId;
 
         public long Person { get => (long)Field(__k_Person_ID); set => FieldSet(value, __k_Person_ID); }
+        public HcmPersonGender Gender { get => (HcmPersonGender)Field(PredefinedFunctions.Fieldname2id(__k_HcmPersonPrivateDetailsId, "Gender")); set => FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonPrivateDetailsId, "Gender")); }
+
+        public static HcmPersonPrivateDetails findByPerson(long _person, bool _forUpdate = false)
+        {
+            HcmPersonPrivateDetails details = new HcmPersonPrivateDetails();
+            details.Find(details.__tablehandle());
+            details.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(details, __k_Person_ID), new valueNode(_person), 18), details);
+            details.EndFind();
+            return details;
+        }
         public string NationalityCountryRegion { get => (string)Field(__k_NationalityCountryRegion_ID); set => FieldSet(value, __k_NationalityCountryRegion_ID); }
     }
 }

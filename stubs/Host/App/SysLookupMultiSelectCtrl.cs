@@ -25,7 +25,6 @@ namespace Dynamics.AX.Application
         public void @set(object[] _selected)
         {
             object[] values = _selected != null && _selected.Length > 1 ? _selected[1] as object[] : null;
-            System.Console.Error.WriteLine("DBG set " + (control?.name()) + " " + (_selected?.Length) + " " + (_selected?.Length > 1 ? _selected[1]?.GetType() : null));
             control?.text(values == null ? "" : string.Join(";", values.Select(v => v?.ToString())));
         }
 
