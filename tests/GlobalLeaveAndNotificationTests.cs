@@ -20,7 +20,7 @@ namespace Backend.Tests
  'HcmPositionWorkerAssignment': [{'Worker': 5637144576, 'Position': 11}, {'Worker': 5637144577, 'Position': 12}, {'Worker': 5637144578, 'Position': 13}, {'Worker': 5637144579, 'Position': 14}],
  'HcmPositionHierarchyType': [{'RecId': 21, 'IsImmutable': 'Yes'}, {'RecId': 22, 'IsImmutable': 'No'}],
  'HcmPositionHierarchy': [{'Position': 12, 'ParentPosition': 11, 'PositionHierarchyType': 21}, {'Position': 13, 'ParentPosition': 11, 'PositionHierarchyType': 21}, {'Position': 14, 'ParentPosition': 11, 'PositionHierarchyType': 22}],
- 'DRABETROParameters': [{'DataAreaId': 'dat', 'OnBehalfOfType': 'Hierarchy'}, {'DataAreaId': 'usmf', 'OnBehalfOfType': 'Both', 'OnBehalfOfTypeForInquiry': 'Delegates', 'DisablePushNotification': 'Yes'}],
+ 'DRABETROParameters': [{'DataAreaId': 'dat', 'OnBehalfOfType': 'Hierarchy', 'DefaultDomainUser': 'Admin', 'NotificationSubject': 'DocumentId', 'NotificationBody': 'Subject'}, {'DataAreaId': 'usmf', 'OnBehalfOfType': 'Both', 'OnBehalfOfTypeForInquiry': 'Delegates', 'DisablePushNotification': 'Yes'}],
  'MPRequestsDelegations': [{'DataAreaId': 'usmf', 'DelegateWorker': 5637144576, 'EmployeeCode': 0, 'Worker': 5637144579}],
  'NumberSequenceDatatype': [{'RecId': 31, 'DatatypeName': 'DRABETROLeaveReqId'}],
  'NumberSequenceScope': [{'RecId': 41, 'DataArea': 'dat'}, {'RecId': 42, 'DataArea': 'usmf'}],
@@ -39,7 +39,12 @@ namespace Backend.Tests
   {'DataAreaId': 'dat', 'Worker': 5637144577, 'MPLeaveTypeId': 'ANNUAL', 'TransDate': '2026-04-01', 'NumOfUnits': -3},
   {'DataAreaId': 'usmf', 'Worker': 5637144577, 'MPLeaveTypeId': 'ANNUAL', 'TransDate': '2026-01-01', 'NumOfUnits': 10}],
  'MPTicketTrans': [{'DataAreaId': 'dat', 'Worker': 5637144577, 'TransDate': '2026-01-01', 'NumOfTickets': 2}, {'DataAreaId': 'dat', 'Worker': 5637144577, 'TransDate': '2026-02-10', 'NumOfTickets': -1}],
- 'DRABETROUserDevice': [{'DataAreaId': 'dat', 'Worker': 5637144577, 'AppToken': 'token-phone'}, {'DataAreaId': 'dat', 'Worker': 5637144577, 'AppToken': 'token-tablet'}, {'DataAreaId': 'usmf', 'Worker': 5637144577, 'AppToken': 'token-usmf'}],
+ 'DRABETROUserDevice': [{'DataAreaId': 'dat', 'Worker': 5637144577, 'AppToken': 'token-phone'}, {'DataAreaId': 'dat', 'Worker': 5637144577, 'AppToken': 'token-tablet'}, {'DataAreaId': 'usmf', 'Worker': 5637144577, 'AppToken': 'token-usmf'}, {'DataAreaId': 'dat', 'Worker': 5637144576, 'AppToken': 'token-manager'}],
+ 'UserInfo': [{'id': 'mgr1', 'networkAlias': 'mgr1'}, {'id': 'wrk2', 'networkAlias': 'wrk2'}],
+ 'WorkflowTable': [{'RecId': 91, 'TemplateName': 'DRABETROLeaveReqWF', 'Name': 'Leave approval', 'DocumentTableName': 'DRABETROLeaveRequest'}],
+ 'WorkflowVersionTable': [{'RecId': 92, 'WorkflowTable': 91, 'Enabled': 'Yes', 'Owner': 'mgr1'}],
+ 'WorkflowElementTable': [{'RecId': 93, 'ElementId': 'Approve', 'ElementType': 'Task'}],
+ 'WorkflowElementLinkTable': [{'WorkflowVersionTable': 92, 'SourceId': 93}],
  'DRABETROModifyRequest': [{'DataAreaId': 'dat', 'ModifyReqId': 'MR-1', 'ReqType': 'Leave', 'RefRecId': 81, 'RefReqId': 'LR-3', 'Worker': 5637144577, 'WorkflowState': 'Draft'}],
  'DRABETROModifyRequestLine': [{'DataAreaId': 'dat', 'ModifyReqId': 'MR-1', 'Paid': 'No'}, {'DataAreaId': 'dat', 'ModifyReqId': 'MR-2', 'Paid': 'Yes'}],
  'MPTransactionsSetup': [{'DataAreaId': 'dat', 'TransTypeId': 'BT', 'TransTypeWorker': 'BusinessTrip'}, {'DataAreaId': 'dat', 'TransTypeId': 'BONUS', 'TransTypeWorker': 'Addition'}],
@@ -61,16 +66,18 @@ namespace Backend.Tests
         static JToken Run(string company, StringWriter infolog, params string[] args) => Start(company, infolog, args).result;
 
         // Runs the start on a copy of the data file; gives the printed result and the saved file.
-        internal static (JToken result, JObject saved) Start(string company, StringWriter infolog, params string[] args)
+        internal static (JToken result, JObject saved) Start(string company, StringWriter infolog, params string[] args) => Start(Data, 0, company, infolog, args);
+
+        static (JToken result, JObject saved) Start(string data, int expectedExit, string company, StringWriter infolog, params string[] args)
         {
             string path = Path.GetTempFileName();
-            File.WriteAllText(path, Data);
+            File.WriteAllText(path, data);
             var output = new StringWriter();
             int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company }.Concat(args).ToArray(), output, infolog);
             JObject saved = JObject.Parse(File.ReadAllText(path));
             File.Delete(path);
-            Assert.Equal(0, exit);
-            return (JToken.Parse(output.ToString()), saved);
+            Assert.Equal(expectedExit, exit);
+            return (exit == 0 ? JToken.Parse(output.ToString()) : null, saved);
         }
 
         [Fact]
@@ -169,6 +176,25 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AModifyRequestIsNotSavedOnceTheLicensedUserCountIsReached()
+        {
+            var data = JObject.Parse(Data);
+            data["SysConfig"] = new JArray(new JObject { ["id"] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.LicenseCodeNum("DRABETRO"), ["configType"] = 0, ["userCount"] = 1 });
+            string[] insert = { "DRABETROModifyRequest", "set_ModifyReqId", "{'value':'MR-9'}", "set_Worker", "{'value':" + W2 + "}", "insert" };
+            var infolog = new StringWriter();
+            Assert.DoesNotContain(Start(data.ToString(), 1, "dat", infolog, insert).saved["DRABETROModifyRequest"], r => (string)r["ModifyReqId"] == "MR-9");
+            Assert.Contains("@DRABETRO4567", infolog.ToString());
+            Assert.Contains(Start(Data, 0, "dat", new StringWriter(), insert).saved["DRABETROModifyRequest"], r => (string)r["ModifyReqId"] == "MR-9");
+        }
+
+        [Fact]
+        public void TheModifyRequestHeaderCarriesItsOwnIdAndTheSourcesId()
+        {
+            var header = Run("dat", "DRABETROModifyRequestHeaderDC", "newTableFromRecord", "{'_request':{'ModifyReqId':'MR-1','RefReqId':'LR-3','ReqType':'Leave'}}");
+            Assert.Equal(("MR-1", "LR-3"), ((string)header["ModifyRequestID"], (string)header["RefReqId"]));
+        }
+
+        [Fact]
         public void AModifyRequestWhoseSourceIsPaidHasItsPaidLine()
         {
             Assert.NotEqual(0, (long)Run("dat", "DRABETROModifyRequest", "set_ModifyReqId", "{'value':'MR-2'}", "lineHasPaid")["RecId"]);
@@ -202,6 +228,15 @@ namespace Backend.Tests
             Assert.Equal(new[] { "token-phone", "token-tablet" }, push.Messages.Select(m => m.Token).OrderBy(t => t));
             Assert.All(push.Messages, m => Assert.Equal(("Leave", "Approved", "LR-3"), (m.Title, m.Body, m.Data["RequestNo"])));
             Assert.Equal("LR-3", (string)stored.Single()["RequestNo"]);
+        }
+
+        [Fact]
+        public void ANewWorkItemIsPushedToTheDevicesOfItsAssignee()
+        {
+            var stored = GlobalLeaveAndNotificationTests.Start("dat", new StringWriter(), "--user", "wrk2", "DRABETROWorkflowService", "submitWF",
+                "{'_workflowTypeName':'DRABETROLeaveReqWF','_recId':81,'_comment':'','_activatingFromWeb':'No','_workerRecid':5637144577}").saved["DRABETRONotifications"];
+            Assert.Equal(("token-manager", "Leave approval"), (push.Messages.Single().Token, push.Messages.Single().Title));
+            Assert.Equal(5637144576, (long)stored.Single()["Worker"]);
         }
 
         [Fact]

@@ -107,7 +107,7 @@ namespace Backend.Tests
  'WorkCalendarDate': [
   {'DataAreaId': 'dat', 'CalendarId': 'STD', 'TransDate': '2026-03-06', 'ClosedForPickup': 'Yes'},
   {'DataAreaId': 'dat', 'CalendarId': 'STD', 'TransDate': '2026-03-07', 'ClosedForPickup': 'Yes'}],
- 'MPParameters': [{'DataAreaId': 'dat', 'NumOfDaysBaseCalc': 'MPThirtyDaysWork'}, {'DataAreaId': 'usmf'}],
+ 'MPParameters': [{'DataAreaId': 'dat', 'NumOfDaysBaseCalc': 'MPThirtyDaysWork', 'UseSpecificMonthBaseCalculation': 'Yes'}, {'DataAreaId': 'usmf'}],
  'MPLeaveGroups': [{'DataAreaId': 'dat', 'MPLeaveGroup': 'ANNUAL', 'MPLeaveCategories': 'Annual', 'IsBalanced': 'Yes', 'IsAccrued': 'Yes'}, {'DataAreaId': 'dat', 'MPLeaveGroup': 'UNPAID', 'MPLeaveCategories': 'UnPaid'}],
  'MPLeaveTypes': [{'DataAreaId': 'dat', 'MPLeaveTypeId': 'AL', 'MPLeaveGroup': 'ANNUAL', 'NumOfBalDays': 30}, {'DataAreaId': 'dat', 'MPLeaveTypeId': 'UL', 'MPLeaveGroup': 'UNPAID'}],
  'MPLeavesCalcRelation': [{'DataAreaId': 'dat', 'MPLeaveTypeId': 'AL', 'CalcId': 'BASIC'}],
@@ -202,6 +202,15 @@ namespace Backend.Tests
             display.populateTable("", "Worker", new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2026, 3, 1), false, false, false);
             display.Search(display.__tablehandle());
             Assert.False(display.NextRec());
+        }
+
+        [Fact]
+        public void DaysOfAMonthForOvertimeFollowTheCompanysBasis()
+        {
+            string feb = "{\"trDate\":\"2026-02-10\"}";
+            Assert.Equal("30", Output(OvertimeData, "MPParameters", "OTNumOfDaysOfMonth", feb));
+            Assert.Equal("28", Output(LeaveData, "MPParameters", "OTNumOfDaysOfMonth", feb));
+            Assert.Equal("22", Output(LeaveData, "MPParameters", "daysOfMonthForActualThirtyWD", "{\"trDate\":\"2026-02-10\",\"_actualThirtyWD\":\"MPTwentyTwoDaysWork\"}"));
         }
     }
 }

@@ -52,5 +52,114 @@ namespace Backend.Tests
             Assert.NotEqual(0, exit);
             Assert.Contains("@SYS96590", log);
         }
+
+        static readonly string Attendance = @"{
+ 'DirPersonUser': [{'User': 'Admin', 'PersonParty': 7001}],
+ 'HcmWorker': [{'RecId': 1, 'Person': 7001, 'PersonnelNumber': '000101'}, {'RecId': 2, 'Person': 7002, 'PersonnelNumber': '000102'}],
+ 'MPAttendanceSummary': [
+  {'RecId': 11, 'DataAreaId': 'dat', 'Worker': 1, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present'},
+  {'RecId': 12, 'DataAreaId': 'dat', 'Worker': 1, 'TransDate': '2026-02-27', 'MPAttStatus': 'Present'},
+  {'RecId': 13, 'DataAreaId': 'dat', 'Worker': 2, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present'},
+  {'RecId': 14, 'DataAreaId': 'usmf', 'Worker': 1, 'TransDate': '2026-03-04', 'MPAttStatus': 'Absent'}]
+}";
+
+        [Fact]
+        public void MyAttendanceListsMyDaysOfThePayPeriodOfTheReferenceDate()
+        {
+            var (exit, state, _, log) = Open(Attendance, "dat", "RALRANORAttendanceDaySummary_MyInquiry", "{'actions':[{'modified':'ReferenceDateFilter','value':'2026-03-10'}]}");
+            Assert.Equal(0, exit);
+            Assert.Equal(new long[] { 11 }, state["dataSources"]["MPAttendanceSummary"]["rows"].Select(r => (long)r["RecId"]));
+            Assert.False((bool)state["dataSources"]["MPAttendanceSummary"]["allowEdit"]);
+            Assert.Equal("2026-03-01", (string)state["controls"]["CutOffFromDate1"]["value"]);
+            Assert.Equal("2026-03-31", (string)state["controls"]["CutOffToDate1"]["value"]);
+            Assert.False((bool)state["controls"]["InquiryForWhom"]["visible"]);
+        }
+
+        static readonly string Groups = @"{
+ 'ConfigurationKey': [{'Name': 'MPRecruitment', 'Enabled': 1}],
+ 'RALRANORNotificationGroup': [
+  {'RecId': 1, 'DataAreaId': 'dat', 'NotificationGroupId': 'NG-APP', 'NotificationCategory': 'Application'},
+  {'RecId': 2, 'DataAreaId': 'dat', 'NotificationGroupId': 'NG-PAY', 'NotificationCategory': 'PayrollTransactions'},
+  {'RecId': 3, 'DataAreaId': 'usmf', 'NotificationGroupId': 'NG-US', 'NotificationCategory': 'Common'}]
+}";
+
+        [Fact]
+        public void RecruitmentNotificationGroupsShowTheRecruitmentCategoriesAndTheirStepControl()
+        {
+            var (exit, state, _, _) = Open(Groups, "dat", "RALRANORNotificationGroup", "{'args':{'menuItemName':'RALRANORNotificationGroup'}}");
+            Assert.Equal(0, exit);
+            Assert.Equal(new[] { "NG-APP" }, state["dataSources"]["RALRANORNotificationGroup"]["rows"].Select(r => (string)r["NotificationGroupId"]));
+            Assert.True((bool)state["controls"]["RALRANORNotificationGroup_RecruitmentStepApp"]["visible"]);
+            Assert.False((bool)state["controls"]["RALRANORNotificationGroup_RecruitmentStepCommon"]["visible"]);
+        }
+
+        [Fact]
+        public void NotificationGroupsRefuseAnotherMenuItemAndAModeWhoseConfigurationKeyIsOff()
+        {
+            var (exit, _, _, log) = Open(Groups, "dat", "RALRANORNotificationGroup", "{'args':{'menuItemName':'SomethingElse'}}");
+            Assert.NotEqual(0, exit);
+            Assert.Contains("@MPL9024", log);
+            (exit, _, _, log) = Open(Groups, "dat", "RALRANORNotificationGroup", "{'args':{'menuItemName':'STSHRAdminNotificationGroup'}}");
+            Assert.NotEqual(0, exit);
+            Assert.Contains("@MPL9024", log);
+        }
+
+        [Fact]
+        public void ChangingAPayrollGroupsStepDeletesTheLinesItsCategoryDoesNotOffer()
+        {
+            string data = Groups.Replace("'ConfigurationKey': [", "'ConfigurationKey': [{'Name': 'MPayroll', 'Enabled': 1}, ").Replace("]\n}", @"],
+ 'RALRANORNotificationGroupLines': [
+  {'RecId': 11, 'DataAreaId': 'dat', 'NotificationGroupId': 'NG-PAY', 'LineTarget': 'Requester'},
+  {'RecId': 12, 'DataAreaId': 'dat', 'NotificationGroupId': 'NG-PAY', 'LineTarget': 'UserGroup'}]
+}");
+            var (exit, state, saved, _) = Open(data, "dat", "RALRANORNotificationGroup",
+                "{'args':{'menuItemName':'STSHRAdminNotificationGroup'},'actions':[{'modified':'RALRANORNotificationGroup.RecruitmentStep','value':'LeavePolicy'}]}");
+            Assert.Equal(0, exit);
+            Assert.Equal(new[] { "NG-PAY" }, state["dataSources"]["RALRANORNotificationGroup"]["rows"].Select(r => (string)r["NotificationGroupId"]));
+            Assert.Equal(new long[] { 12 }, saved["RALRANORNotificationGroupLines"].Select(l => (long)l["RecId"]));
+        }
+
+        static readonly string Lists = @"{
+ 'HcmWorker': [{'RecId': 1, 'PersonnelNumber': '000201'}, {'RecId': 2, 'PersonnelNumber': '000202'}],
+ 'HcmWorkerBankAccount': [{'RecId': 11, 'Worker': 2}, {'RecId': 12, 'Worker': 1}, {'RecId': 13, 'Worker': 99}],
+ 'RALRANORWorkerOffer': [{'RecId': 21, 'DataAreaId': 'dat', 'PayGroup': 'M'}, {'RecId': 22, 'DataAreaId': 'usmf', 'PayGroup': 'W'}],
+ 'WorkflowWorkItemTable': [{'RecId': 31, 'Status': 0, 'Queue': 41}, {'RecId': 32, 'Status': 1, 'Queue': 41}, {'RecId': 33, 'Status': 0}],
+ 'WorkflowWorkItemQueue': [{'RecId': 41, 'Name': 'HR'}],
+ 'WorkflowQueueDocumentCommonFields': [{'RecId': 51, 'WorkflowWorkitem': 31}]
+}";
+
+        [Fact]
+        public void WorkerBankAccountsAreListedWithTheirWorkersByPersonnelNumber()
+        {
+            var (exit, state, _, _) = Open(Lists, "dat", "RALRANORWorkerBankInquiryListPage");
+            Assert.Equal(0, exit);
+            Assert.Equal(new long[] { 12, 11 }, state["dataSources"]["HcmWorkerBankAccount_1"]["rows"].Select(r => (long)r["RecId"]));
+        }
+
+        [Fact]
+        public void WorkerOffersListTheCompanysOffers()
+        {
+            var (exit, state, _, _) = Open(Lists, "usmf", "RALRANORWorkerOffer_ListPage");
+            Assert.Equal(0, exit);
+            Assert.Equal(new long[] { 22 }, state["dataSources"]["RALRANORWorkerOffer_1"]["rows"].Select(r => (long)r["RecId"]));
+        }
+
+        [Fact]
+        public void PendingWorkItemsAreListedAndOnlyQueuedOnesForTheQueueView()
+        {
+            var (exit, state, _, _) = Open(Lists, "dat", "STSWFWorkerPendingList");
+            Assert.Equal(0, exit);
+            Assert.Equal(new long[] { 31, 33 }, state["dataSources"]["WorkflowWorkItemTable"]["rows"].Select(r => (long)r["RecId"]).OrderBy(r => r));
+            (exit, state, _, _) = Open(Lists, "dat", "STSWFWorkerPendingList", "{'args':{'parm':'STSWFWorkerPendingList'}}");
+            Assert.Equal(new long[] { 31 }, state["dataSources"]["WorkflowWorkItemTable"]["rows"].Select(r => (long)r["RecId"]));
+        }
+
+        [Fact]
+        public void BenefitPaymentScheduleDialogWithoutItsBatchRefusesToOpen()
+        {
+            var (exit, _, _, log) = Open(Lists, "dat", "RALRANORUpdateBenefitPaymentSchedules");
+            Assert.NotEqual(0, exit);
+            Assert.Contains("@SYS90597", log);
+        }
     }
 }

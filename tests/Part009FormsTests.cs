@@ -29,6 +29,16 @@ namespace Backend.Tests
   {'DataAreaId': 'dat', 'Worker': 2, 'TransDate': '2026-03-01', 'MPAttStatus': 2}, {'DataAreaId': 'usmf', 'Worker': 2, 'TransDate': '2026-03-02', 'MPAttStatus': 1}]
 }";
 
+        static readonly string Increments = @"{
+ 'MPIncrementHeader': [
+  {'RecId': 31, 'DataAreaId': 'dat', 'MPIncrementId': 'INC-1', 'IncrementEffect': 1, 'EffectiveFrom': '2026-04-01', 'MPBenefitId': 'BASIC', 'MPAmtPercentage': 1, 'IncValue': 10},
+  {'RecId': 32, 'DataAreaId': 'usmf', 'MPIncrementId': 'INC-2', 'IncrementEffect': 1, 'EffectiveFrom': '2026-04-01', 'MPBenefitId': 'BASIC'}],
+ 'MPIncrementWorkers': [
+  {'RecId': 41, 'DataAreaId': 'dat', 'RefHeader': 31, 'worker': 1, 'MPAmtPercentage': 0, 'IncValue': 300},
+  {'RecId': 42, 'DataAreaId': 'usmf', 'RefHeader': 32, 'worker': 2, 'MPAmtPercentage': 0, 'IncValue': 300}],
+ 'MPBenefitWorkerAssignment': [{'DataAreaId': 'dat', 'Worker': 1, 'MPBenefitId': 'BASIC', 'Amount': 5000, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'}]
+}";
+
         // Opens FORM from the start on DATA in COMPANY; gives the printed state, the saved data and the infolog.
         static (JObject state, JObject data, string log) Open(string data, string company, string form, string json = "{}", string outFolder = null)
         {
@@ -84,10 +94,22 @@ namespace Backend.Tests
             Assert.Equal("2026-03-01", (string)state["controls"]["FromDateCtrl"]["value"]);
             Assert.Equal("2026-03-31", (string)state["controls"]["ToDateCtrl"]["value"]);
             using var package = new OfficeOpenXml.ExcelPackage(new FileInfo(Path.Combine(folder, "Attendance day status data.xlsx")));
-            var sheet = package.Workbook.Worksheets[1];
+            var sheet = package.Workbook.Worksheets.First();
             Assert.Equal(new[] { "W1", "P", "A" }, new[] { sheet.Cells[2, 1].Text, sheet.Cells[2, 3].Text, sheet.Cells[2, 4].Text });
             Assert.Equal(new[] { "W2", "A", "" }, new[] { sheet.Cells[3, 1].Text, sheet.Cells[3, 3].Text, sheet.Cells[3, 4].Text });
             Directory.Delete(folder, true);
+        }
+    
+
+        [Fact]
+        public void IncrementHeaderTakesItsBenefitLinesWhenItsEffectBecomesPerHeader()
+        {
+            var (state, data, _) = Open(Increments, "dat", "MPIncrementTransaction",
+                "{'args':{'menuItemName':'MPIncrementTransaction'},'actions':[{'modified':'MPIncrementHeader.IncrementEffect','value':'PerHeader'}]}");
+            JToken line = data["MPIncrementTrans"].Single();
+            Assert.Equal(new object[] { 41L, "BASIC", 5000m, 5500m }, new object[] { (long)line["RefHeader"], (string)line["MPBenefitId"], (decimal)line["OldAmt"], (decimal)line["NewAmt"] });
+            JToken worker = state["dataSources"]["MPIncrementWorkers"]["rows"].Single();
+            Assert.Equal(5500m, (decimal)worker["NewAmt"]);
         }
     }
 }

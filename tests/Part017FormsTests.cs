@@ -60,5 +60,19 @@ namespace Backend.Tests
             var (usmf, _, _) = Open("017-trip-requests.json", "DRABETROBusinessTripRequest", "{}", "usmf");
             Assert.Equal(new[] { "US-BT-01" }, usmf["dataSources"]["DRABETROBusinessTripRequest"]["rows"].Select(r => (string)r["BusinessReqid"]));
         }
+        [Fact]
+        public void LeaveRequestsTakeTheAnnualLeaveForAMaternityAndRefuseReturnAsANature()
+        {
+            var (form, _, _) = Open("017-leave-requests.json", "DRABETROLeaveRequest",
+                "{'actions':[{'row':'DRABETROLeaveRequest','rows':0},{'modified':'DRABETROLeaveRequest.LeaveReqNature','value':'Maternity'}]}");
+            JToken rows = form["dataSources"]["DRABETROLeaveRequest"]["rows"];
+            Assert.Equal(new[] { "LR-0002", "LR-0001" }, rows.Select(r => (string)r["LeaveReqId"]));
+            Assert.Equal("AL", (string)rows[0]["LeaveTypeId"]);
+            Assert.True((bool)form["controls"]["ConfirmationGroup"]["visible"]);
+
+            var (refused, _, log) = Open("017-leave-requests.json", "DRABETROLeaveRequest",
+                "{'actions':[{'modified':'DRABETROLeaveRequest.LeaveReqNature','value':'Return'}]}");
+            Assert.Contains("Leave return not supported", log);
+        }
     }
 }

@@ -311,21 +311,18 @@ namespace Backend.Tests
         [Fact]
         public void APayCycleWorkersDetailsAreClearedAndRecalculated()
         {
-            LoadPayCycles();
-            MPPayCycleWorkers worker = MPPayCycleWorkers.findRecId(500);
-            worker.DeleteDetails();
-            Assert.Equal(0, Count(new MPPayCycleLines()));
-            Assert.Equal(0, Count(new MPPayCycleAcctDist()));
-            Assert.Equal(0, Count(new MPPayCycleErrorLog()));
-            Assert.Equal(1, Count(new RALRANORForecastUsedSlots()));
-            Assert.Equal(0m, worker.NetSalaryCur);
-            Assert.Equal(ErrorTolerance.Payable, worker.Status);
-
-            worker.recalculateDetails();
-            worker = MPPayCycleWorkers.findRecId(500);
-            Assert.Equal(31, worker.NumOfWorkDays);
-            Assert.Equal(2790m, worker.NetSalaryCur);
-            Assert.Equal(2, Count(new MPPayCycleLines()));
+            var (exit, data, output, error) = Start(PayCycleWorkers, "--company", "usmf",
+                "MPPayCycleWorkers", "findRecId", "{\"_recId\":500}", "recalculateDetails", "findRecId", "{\"_recId\":500}");
+            Assert.True(exit == 0, error);
+            JObject worker = JObject.Parse(output);
+            Assert.Equal(31, (int)worker["NumOfWorkDays"]);
+            Assert.Equal(2790m, (decimal)worker["NetSalaryCur"]);
+            Assert.Equal("Payable", (string)worker["Status"]);
+            // The old line, distribution and error are gone; so is the pay cycle's used slot (kind 6).
+            Assert.Equal(new[] { "BASIC", "GOSI" }, data["MPPayCycleLines"].Select(l => (string)l["PayCode"]).OrderBy(c => c));
+            Assert.Null(data["MPPayCycleAcctDist"]);
+            Assert.Null(data["MPPayCycleErrorLog"]);
+            Assert.Equal(5, (int)data["RALRANORForecastUsedSlots"].Single()["MPPosOffer"]);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 // Tests of part 019 (team attendance status batch and its paged lists, work item approval and workflow
-// history, the request counts of the workspace) and part 010 (the EssWorkspace form's extension) through
+// history, the request counts of the workspace, the admin notifications) and part 010 (the extensions of
+// the EssWorkspace form and the screening form's medical id) through
 // the start, on the example data of two companies (host/examples/019-team-status.json), its leave, remote
 // work and holiday dates moved next to today, as the batch runs from today. The lists run their given SQL
 // on PostgreSQL (.ci/postgres.sh).
@@ -126,6 +127,7 @@ namespace Backend.Tests
             JArray history = (JArray)Run("DRABETROWorkflowService", "getWorkflowHistory", "{\"_tableId\":" + tableId + ",\"_recid\":5637147003}")["WorkflowHistoryList"];
             Assert.Equal(new[] { "Submit", "Pending", "Approve" }, history.Select(h => (string)h["Action"]));
             Assert.Equal("Family visit", (string)history[0]["Comment"]);
+            Assert.Equal("Omar Khalid", (string)history[0]["UserName"]);
             Assert.Equal("Lina Haddad", (string)history[2]["UserName"]);
             Assert.Equal("Enjoy", (string)history[2]["Comment"]);
         }
@@ -176,6 +178,15 @@ namespace Backend.Tests
             Assert.Equal("Finance", (string)form["controls"]["Department"]["value"]);
 
             Assert.False((bool)Run("--user", "omar", "form", "EssWorkspace")["controls"]["ManagerReq"]["visible"]);
+        }
+
+        [Fact]
+        public void TheMedicalIdOfAScreeningGoesToTheHospitals()
+        {
+            var (exit, _, error) = Start("form", "HcmPersonScreening", "{\"actions\":[{\"jumpRef\":\"MedicalID\"}]}");
+
+            Assert.Equal(0, exit);
+            Assert.Contains("Menu item RALRANORHospitals", error);
         }
     }
 }

@@ -56,25 +56,37 @@ namespace Dynamics.AX.Application
         public string QuestionnaireId { get => (string)Field(__k_QuestionnaireId_ID); set => FieldSet(value, __k_QuestionnaireId_ID); }
         public string Report { get => (string)Field(__k_Report_ID); set => FieldSet(value, __k_Report_ID); }
 
-        // The category follows the recruitment step's area; a step of no listed area keeps the category.
+        // Called by the form on each group it shows; what the category would be changed to is not in the
+        // code (the category is chosen on the group itself), so the group is left as it is.
         public void updateNotificationCategory()
         {
         }
 
-        // The group's lines whose target the step does not offer are deleted (see the form's LineTarget
-        // combo boxes): for a step of the Common category only position and user group lines stay.
+        // Deletes the group's lines whose target the group's category does not offer: the form's LineTarget
+        // combo leaves out the applicant, hiring manager, assignee, recruiter and requester for the
+        // administration, personnel, payroll, course and self-service categories.
         public void deleteLinesThatNotAllowedForStep()
         {
-            RALRANORNotificationGroupLines lines = new RALRANORNotificationGroupLines();
-            lines.Find(lines.__tablehandle());
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lines, RALRANORNotificationGroupLines.__k_NotificationGroupId_ID), new valueNode(this.NotificationGroupId), 18),
-                PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lines, RALRANORNotificationGroupLines.__k_LineTarget_ID), new valueNode(RALRANORNotificationGroupLineTarget.Position), 19),
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lines, RALRANORNotificationGroupLines.__k_LineTarget_ID), new valueNode(RALRANORNotificationGroupLineTarget.UserGroup), 19), 13), 13), lines);
-            if (this.NotificationCategory == RALRANORNotificationCategory.Common)
+            RALRANORNotificationCategory category = this.NotificationCategory;
+            if (category != RALRANORNotificationCategory.Administration && category != RALRANORNotificationCategory.Personnel
+                && category != RALRANORNotificationCategory.PayrollTransactions && category != RALRANORNotificationCategory.Course
+                && category != RALRANORNotificationCategory.SelfService)
             {
-                lines.DeleteAll();
+                return;
+            }
+            RALRANORNotificationGroupLines lines = new RALRANORNotificationGroupLines();
+            lines.Search(lines.__tablehandle());
+            lines.ForUpdate();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lines, RALRANORNotificationGroupLines.__k_NotificationGroupId_ID), new valueNode(this.NotificationGroupId), 18), lines);
+            while (lines.NextRec())
+            {
+                RALRANORNotificationGroupLineTarget target = lines.LineTarget;
+                if (target == RALRANORNotificationGroupLineTarget.Applicant || target == RALRANORNotificationGroupLineTarget.HiringManager
+                    || target == RALRANORNotificationGroupLineTarget.Assignee || target == RALRANORNotificationGroupLineTarget.Recruiter
+                    || target == RALRANORNotificationGroupLineTarget.Requester)
+                {
+                    lines.delete();
+                }
             }
         }
     }

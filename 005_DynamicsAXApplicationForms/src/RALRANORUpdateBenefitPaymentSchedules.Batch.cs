@@ -20,6 +20,16 @@ namespace Dynamics.AX.Application
         public Date parmtodate(Date _toDate) { toDate = _toDate; return toDate; }
         public Date parmtodate() => toDate;
 
+        // The batch's dialog is the form of the same name, opened with the dialog as its caller.
+        public override XppObjectBase dialog()
+        {
+            DialogRunbase dialogRunbase = (DialogRunbase)base.dialog();
+            FormRun dialogForm = ClassFactory.formRunClass(new Args("RALRANORUpdateBenefitPaymentSchedules", dialogRunbase));
+            dialogForm.init();
+            dialogForm.run();
+            return dialogRunbase;
+        }
+
         public override object[] pack() => new object[] { 1, dateCode, fromDate, toDate };
 
         public override bool unpack(object[] _packedClass)

@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private class WorkflowWorkItemTableDataSource : FormDataSource
+		private partial class WorkflowWorkItemTableDataSource : FormDataSource
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			private STSWFWorkerPendingList _form;

@@ -40,6 +40,8 @@ namespace Dynamics.AX.Application
                         benefitLine = new MPIncrementTrans();
                         benefitLine.RefHeader = workerLine.RecId;
                         benefitLine.MPBenefitId = this.MPBenefitId;
+                        benefitLine.isContractRelated = NoYes.No;
+                        benefitLine.isEditable = NoYes.Yes;
                     }
                     benefitLine.MPAmtPercentage = workerLine.MPAmtPercentage;
                     benefitLine.IncValue = workerLine.IncValue;

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
         private DRABETROLeaveRequestDataSource DRABETROLeaveRequest_ds;
         private FormDataSource DRABETROUnpostedLeaveRequest_ds;
         private FormGroupControl ConfirmationGroup, LeaveRequestEditSource;
-        private FormDateControl eim, ein;
+        private FormDateControl FilterFromDate, FilterToDate, eim, ein;
         private NumberSeqFormHandler numberSeqFormHandlerObject;
 
         private Dynamics.AX.Application.DRABETROLeaveRequest LeaveRequest => (Dynamics.AX.Application.DRABETROLeaveRequest)DRABETROLeaveRequest_ds.cursor();
@@ -22,15 +22,12 @@ namespace Dynamics.AX.Application.Forms
         public override void __InitMember()
         {
             DRABETROLeaveRequest_ds = (DRABETROLeaveRequestDataSource)(object)base.dataSource("DRABETROLeaveRequest");
+            DRABETROUnpostedLeaveRequest_ds = (FormDataSource)base.dataSource("DRABETROUnpostedLeaveRequest");
             ConfirmationGroup = (FormGroupControl)base.control(this.controlId("ConfirmationGroup"));
             LeaveRequestEditSource = (FormGroupControl)base.control(this.controlId("LeaveRequestEditSource"));
-            eim = (FormDateControl)base.control(this.controlId("FilterFromDate"));
-            ein = (FormDateControl)base.control(this.controlId("FilterToDate"));
+            eim = FilterFromDate = (FormDateControl)base.control(this.controlId("FilterFromDate"));
+            ein = FilterToDate = (FormDateControl)base.control(this.controlId("FilterToDate"));
         }
-
-        // The unposted requests' data source is not part of what the code declares; the form has the one
-        // data source of requests, so the refresh after a delete re-reads that.
-        private FormDataSource DRABETROUnpostedLeaveRequestDataSource => DRABETROLeaveRequest_ds;
 
         public NumberSeqFormHandler numberSeqFormHandler()
         {

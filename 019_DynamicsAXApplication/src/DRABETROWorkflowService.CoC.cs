@@ -56,7 +56,8 @@ namespace Dynamics.AX.Application
         public DRABETROWorkflowHistoryListDC getWorkflowHistory(int _tableId, long _recid, string _LanguageId) => this.getWorkflowHistory(_tableId, _recid, _LanguageId, false);
 
         // The workflow history of the record: each tracking entry of each workflow instance run for it,
-        // oldest first, with the user who took the step, the user's name and the step's comment.
+        // oldest first, with the user who took the step, the user's name (for the submission the record's
+        // worker's) and the step's comment.
         public DRABETROWorkflowHistoryListDC fea(int _tableId, long _recid, string _LanguageId, bool _useDefaultLanguageId)
         {
             ((Info)XppObjectBase.GetInfologVar()).language(_LanguageId);
@@ -78,7 +79,9 @@ namespace Dynamics.AX.Application
                     comment.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(comment, WorkflowTrackingCommentTable.__k_WorkflowTrackingTable_ID), new valueNode(tracking.RecId), 18), comment);
                     comment.EndFind();
-                    list.workflowHistoryList(DRABETROWorkflowHistoryDC.newFromTableRecord(tracking.Name, tracking.User, SysWorkflowHelper.getDirPartyNameFromUserId(tracking.User), comment.Comment, tracking.CreatedDateTime));
+                    // A submission names the record's worker, on whose behalf it was made (getSubmittedByName).
+                    string name = tracking.Name == "Submit" ? this.getSubmittedByName(_tableId, _recid, "Worker") : "";
+                    list.workflowHistoryList(DRABETROWorkflowHistoryDC.newFromTableRecord(tracking.Name, tracking.User, name != "" ? name : SysWorkflowHelper.getDirPartyNameFromUserId(tracking.User), comment.Comment, tracking.CreatedDateTime));
                 }
             }
             return list;
