@@ -74,5 +74,15 @@ namespace Backend.Tests
                 "{'actions':[{'modified':'DRABETROLeaveRequest.LeaveReqNature','value':'Return'}]}");
             Assert.Contains("Leave return not supported", log);
         }
+        [Fact]
+        public void MyTripRequestsListTheUsersOwnAndANewOneTakesTheParametersDefaults()
+        {
+            var (form, _, _) = Open("017-trip-requests.json", "DRABETROBusinessTripRequest_MyRequestV1", "{'actions':[{'create':'DRABETROBusinessTripRequest'}]}");
+            JToken ds = form["dataSources"]["DRABETROBusinessTripRequest"];
+            Assert.Equal(new[] { "BT-0001", "" }, ds["rows"].Select(r => (string)r["BusinessReqid"]));
+            Assert.Equal(5637146001L, (long)ds["rows"][1]["Worker"]);
+            Assert.Equal("LOCAL", (string)ds["rows"][1]["BusinessTripTypeId"]);
+            Assert.False((bool)ds["fields"]["Worker"]["enabled"]);
+        }
     }
 }

@@ -2015,7 +2015,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHiddenAttribute]
-            public override string displayTopicDescription([In] HcmTopicRating _topicRating)
+            public virtual string displayTopicDescription([In] HcmTopicRating _topicRating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayTopicDescription", "HcmTopicRating", "RALRANORPromotionHeader"))
                 {
@@ -2025,7 +2025,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nb5f6bdb4f66aec52d1a1da0f(_topicRating);
             }
 
-            public override string __nb5f6bdb4f66aec52d1a1da0f([In] HcmTopicRating _topicRating)
+            public virtual string __nb5f6bdb4f66aec52d1a1da0f([In] HcmTopicRating _topicRating)
             {
                 bool scopeEntered = false;
                 string displayTopicDescription;
@@ -2048,7 +2048,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHiddenAttribute]
-            public override decimal displayRatingLevelVal([In] HcmTopicRating _topicRating)
+            public virtual decimal displayRatingLevelVal([In] HcmTopicRating _topicRating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayRatingLevelVal", "HcmTopicRating", "RALRANORPromotionHeader"))
                 {
@@ -2058,7 +2058,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n4818de69dfc3b815efb92ab4(_topicRating);
             }
 
-            public override decimal __n4818de69dfc3b815efb92ab4([In] HcmTopicRating _topicRating)
+            public virtual decimal __n4818de69dfc3b815efb92ab4([In] HcmTopicRating _topicRating)
             {
                 bool scopeEntered = false;
                 decimal displayRatingLevelVal;

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         private Dynamics.AX.Application.DRABETROParameters parameter;
         private Microsoft.Dynamics.Ax.Xpp.List teamWorkers;
         private int teamMembers;
-        private FormComboBoxControl blg;
+        private FormComboBoxControl MyReqType, blg;
         private FormGroupControl ConfirmationGroup;
         private FormButtonGroupControl AttachementBtnGrp;
         private FormButtonControl RequestToTrans, DRABETROModifyRequestCreateBusinessTrip;
@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
         {
             DRABETROBusinessTripRequest_ds = (BusinessTripRequestDataSource)(object)base.dataSource("DRABETROBusinessTripRequest");
             DRABETROBusinessTripReqExpenseLines_ds = (FormDataSource)base.dataSource("DRABETROBusinessTripReqExpenseLines");
-            blg = (FormComboBoxControl)base.control(this.controlId("MyReqType"));
+            blg = MyReqType = (FormComboBoxControl)base.control(this.controlId("MyReqType"));
             ConfirmationGroup = (FormGroupControl)base.control(this.controlId("ConfirmationGroup"));
             AttachementBtnGrp = (FormButtonGroupControl)base.control(this.controlId("AttachementBtnGrp"));
             RequestToTrans = (FormButtonControl)base.control(this.controlId("RequestToTrans"));

@@ -40,6 +40,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public FormDesign design() => designObject ?? (designObject = new FormDesign(this));
         public void RegisterXppILImplementation(string _name) { }
         public void addDisplayMethod(string _name, int _a, int _b, int _c, int _d, string _dataSource, bool _e) { }
+        public void addDisplayMethod(string _name, int _a, int _b, int _c, int _d) { }
 
         // ----- data sources and controls by name -----
         public FormObjectSet dataSource(string _name) => FormRunner.DataSource(this, _name);

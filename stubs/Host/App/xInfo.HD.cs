@@ -4,6 +4,6 @@ namespace Dynamics.AX.Application
 {
     public partial class xInfo
     {
-        public string licenseName() => "";
+        public static string licenseName() => "";
     }
 }
