@@ -111,6 +111,8 @@ namespace Backend.Host
                     try { result = m.Invoke(m.IsStatic ? null : target, Arguments(m, json)); }
                     finally { Console.SetOut(console); }
                 }
+                // A call that fills a temporary table and gives nothing: its rows are the result.
+                if (result == null && target is Common tmp && tmp.isTmp()) result = StandIn.TmpRecords(tmp);
                 output.WriteLine(ToJson(result, 0).ToString(Formatting.Indented));
             }
             catch (Exception e) when (e is TargetInvocationException || e is InvalidOperationException)

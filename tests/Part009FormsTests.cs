@@ -39,6 +39,14 @@ namespace Backend.Tests
  'MPBenefitWorkerAssignment': [{'DataAreaId': 'dat', 'Worker': 1, 'MPBenefitId': 'BASIC', 'Amount': 5000, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'}]
 }";
 
+        static readonly string Contracts = @"{
+ 'HcmWorker': [{'RecId': 1, 'PersonnelNumber': 'W1'}, {'RecId': 2, 'PersonnelNumber': 'W2'}],
+ 'MPParameters': [{'DataAreaId': 'dat', 'ContractLimitedPeriod': 1}, {'DataAreaId': 'usmf', 'ContractLimitedPeriod': 0}],
+ 'MPLegalCommitment': [
+  {'RecId': 51, 'DataAreaId': 'dat', 'Worker': 1, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'},
+  {'RecId': 52, 'DataAreaId': 'usmf', 'Worker': 2, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'}]
+}";
+
         // Opens FORM from the start on DATA in COMPANY; gives the printed state, the saved data and the infolog.
         static (JObject state, JObject data, string log) Open(string data, string company, string form, string json = "{}", string outFolder = null)
         {
@@ -110,6 +118,18 @@ namespace Backend.Tests
             Assert.Equal(new object[] { 41L, "BASIC", 5000m, 5500m }, new object[] { (long)line["RefHeader"], (string)line["MPBenefitId"], (decimal)line["OldAmt"], (decimal)line["NewAmt"] });
             JToken worker = state["dataSources"]["MPIncrementWorkers"]["rows"].Single();
             Assert.Equal(5500m, (decimal)worker["NewAmt"]);
+        }
+    
+
+        [Fact]
+        public void ContractFormShowsTheCompanysContractsAndNoReportsWithoutALicenceName()
+        {
+            var (dat, _, _) = Open(Contracts, "dat", "MPLegalCommitment", "{'args':{'menuItemName':'MPLegalCommitment'}}");
+            Assert.Equal(new[] { 51L }, dat["dataSources"]["MPLegalCommitment"]["rows"].Select(r => (long)r["RecId"]));
+            Assert.False((bool)dat["controls"]["Reports"]["visible"]);
+            Assert.False((bool)dat["controls"]["ContractDetails_ContractPeriod"]["visible"]);
+            var (usmf, _, _) = Open(Contracts, "usmf", "MPLegalCommitment", "{'args':{'menuItemName':'MPLegalCommitment'}}");
+            Assert.False((bool)usmf["controls"]["MPLegalCommitment_ContractPeriod"]["visible"]);
         }
     }
 }

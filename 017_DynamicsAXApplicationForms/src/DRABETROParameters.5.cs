@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden()]
-            public override void setColorFromRGB()
+            public virtual void setColorFromRGB()
             {
                 // Extensions on setColorFromRGB replace this body unless they call next(), and
                 // then the save and refresh below would also be skipped.
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden()]
-            public override void setColor([In] int _color)
+            public virtual void setColor([In] int _color)
             {
                 // The colour argument is passed on to the chain of command unchanged, so
                 // extensions see the same value this body would store.
@@ -745,7 +745,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden()]
-            public override void refreshColorView()
+            public virtual void refreshColorView()
             {
                 // An extension here can change how rows are redrawn after a colour change.
                 // setColor and setColorFromRGB both reach it.

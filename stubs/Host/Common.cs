@@ -99,7 +99,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // Plain hints to the database: nothing to do in memory.
         public int concurrencyModel(int _model) => _model;
         public bool readPast(bool _readPast) => _readPast;
-        public string getPhysicalTableName() => Ids.TableName(__tablehandle()).ToUpperInvariant();
+        public string getPhysicalTableName()
+        {
+            if (isTmp()) Database.sqlTmpRows[__tablehandle()] = TmpRows();
+            return Ids.TableName(__tablehandle()).ToUpperInvariant();
+        }
 
         // X++ fields never hold null: a field not yet set gives its type's empty value.
         internal static object DefaultOf(Type type)

@@ -35,7 +35,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // Every table that holds rows, and a table's rows of all companies (direct SQL sees them all).
         internal static IEnumerable<int> TableIds() => tables.Keys.ToList();
-        internal static List<Dictionary<int, object>> AllRows(int tableId) => Table(tableId);
+        internal static List<Dictionary<int, object>> AllRows(int tableId) => sqlTmpRows.TryGetValue(tableId, out var tmp) ? tmp : Table(tableId);
+        // A temporary table's buffer whose physical name was asked for: direct SQL on that name reads
+        // and writes the buffer's own rows (Common.getPhysicalTableName).
+        internal static readonly Dictionary<int, List<Dictionary<int, object>>> sqlTmpRows = new Dictionary<int, List<Dictionary<int, object>>>();
         internal static long NewRecId() => nextRecId++;
 
         // Tables whose records the platform keeps once for all companies; every other table is a
@@ -44,7 +47,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             "WorkflowTable", "WorkflowVersionTable", "WorkflowElementTable", "WorkflowElementLinkTable", "WorkflowActionTable", "WorkflowWorkItemTable",
             "WorkflowTrackingStatusTable", "WorkflowTrackingTable", "WorkflowTrackingCommentTable", "WorkflowTrackingArgumentTable", "WorkflowTrackingWorkItem",
             "WorkflowWorkItemQueue", "WorkflowWorkItemQueueAssignee", "NumberSequenceTable", "NumberSequenceReference", "NumberSequenceDatatype", "NumberSequenceScope", "DataArea",
-            "UserInfo", "SecurityRole", "SecurityUserRole", "SysConfig", "ConfigurationKey",
+            "UserInfo", "SecurityRole", "SecurityUserRole", "SysConfig", "ConfigurationKey", "CompanyInfo",
             "DirPartyTable", "DirPartyLocation", "DirPartyPostalAddressView", "LogisticsLocation", "LogisticsElectronicAddress", "LogisticsAddressCountryRegion",
             "LogisticsAddressCountryRegionTranslation", "LogisticsAddressZipCode", "LogisticsAddressCity", "LogisticsAddressState", "LogisticsAddressDistrict",
             "LogisticsLocationRole", "DirRelationshipTypeTable", "HcmPersonImage", "HcmPersonIdentificationNumber", "HcmEmployment", "DRABETROUserInfo",

@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             return c;
         }
         // A control the form's metadata holds (not in the code) is found by name; one named ...Grid is a grid.
-        public FormBuildControl control(string _name) => children.FirstOrDefault(c => c.name() == _name) ?? Child(_name.EndsWith("Grid") ? typeof(FormBuildGridControl) : typeof(FormBuildControl), _name);
+        public FormBuildControl control(string _name) => children.FirstOrDefault(c => c.name() == _name) ?? Child(_name.EndsWith("Grid") ? typeof(FormBuildGridControl) : _name.EndsWith("Tab") ? typeof(FormBuildTabControl) : typeof(FormBuildControl), _name);
         public FormBuildControl control(object _name) => control(System.Convert.ToString(_name) ?? "");
         internal IEnumerable<FormBuildControl> Descendants() => children.SelectMany(c => new[] { c }.Concat(c.Descendants()));
     }

@@ -78,5 +78,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // field name -> value, for printing
         public static IDictionary<string, object> RecordFields(Common record) => record.FieldValuesByName();
+
+        // a temporary table buffer's rows, each as field name -> value
+        public static List<IDictionary<string, object>> TmpRecords(Common record)
+            => record.TmpRows().Select(row => { Common r = record.makeRecord(); r.values = new Dictionary<int, object>(row); return r.FieldValuesByName(); }).ToList();
     }
 }
