@@ -119,6 +119,41 @@ namespace Backend.Tests
             Assert.Equal(new long[] { 12 }, saved["RALRANORNotificationGroupLines"].Select(l => (long)l["RecId"]));
         }
 
+        static readonly string Promotions = @"{
+ 'SecurityRole': [{'RecId': 1, 'AotName': 'MPBonusManagement'}],
+ 'SecurityUserRole': [{'RecId': 2, 'User': 'bonusmgr', 'SecurityRole': 1}],
+ 'RALRANORPromotionHeader': [
+  {'RecId': 11, 'DataAreaId': 'dat', 'Name': 'Cycle 2026', 'WorkflowState': 'NotSubmitted'},
+  {'RecId': 12, 'DataAreaId': 'usmf', 'Name': 'US cycle', 'WorkflowState': 'Approved', 'Converted': 1}],
+ 'RALRANORPromotionLine': [{'RecId': 21, 'DataAreaId': 'dat', 'PromotionHeader': 11, 'Worker': 5, 'Rating': 'A'}]
+}";
+
+        static (int exit, JObject state, string log) OpenAs(string user, string form)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, Promotions.Replace('\'', '"'));
+            var output = new StringWriter();
+            var error = new StringWriter();
+            int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", "dat", "--user", user, "form", form, "{}" }, output, error);
+            File.Delete(path);
+            return (exit, exit == 0 ? JObject.Parse(output.ToString()) : null, error.ToString());
+        }
+
+        [Fact]
+        public void PromotionCyclesOpenForTheBonusManagerAndCloseForAnyoneElse()
+        {
+            var (exit, state, _) = OpenAs("bonusmgr", "RALRANORPromotionHeader");
+            Assert.Equal(0, exit);
+            Assert.Null((string)state["closed"]);
+            Assert.Equal(new long[] { 11 }, state["dataSources"]["RALRANORPromotionHeader"]["rows"].Select(r => (long)r["RecId"]));
+            Assert.Equal(new long[] { 21 }, state["dataSources"]["RALRANORPromotionLine"]["rows"].Select(r => (long)r["RecId"]));
+
+            (exit, state, string log) = OpenAs("clerk", "RALRANORPromotionHeader");
+            Assert.Equal(0, exit);
+            Assert.Equal("closed", (string)state["closed"]);
+            Assert.Contains("bonus management role", log);
+        }
+
         static readonly string Lists = @"{
  'HcmWorker': [{'RecId': 1, 'PersonnelNumber': '000201'}, {'RecId': 2, 'PersonnelNumber': '000202'}],
  'HcmWorkerBankAccount': [{'RecId': 11, 'Worker': 2}, {'RecId': 12, 'Worker': 1}, {'RecId': 13, 'Worker': 99}],

@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         SystemDefinedAdvancedFilterButton_LocalVariable.enabled(false);
                     }
-                    inquiryForWhom.visible(DRABETROParameters.find().RequestOnBehalfOf != NoYes.No && DRABETROParameters.getTeamWorkers(DRABETROTeamWorkersListConsumer_Values.Inquiry, DRABETROInquiryFor_Values.MyTeam).elements() > 1);
+                    inquiryForWhom.visible(Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != NoYes.No && Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(DRABETROTeamWorkersListConsumer_Values.Inquiry, DRABETROInquiryFor_Values.MyTeam).elements() > 1);
                     if (initPost != null)
                     {
                         initPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -1431,7 +1431,7 @@ namespace Dynamics.AX.Application.Forms
                         qbds.clearRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID, 1);
                         range = qbds.findRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID, 1);
                     }
-                    List workerT = DRABETROParameters.getTeamWorkers(
+                    List workerT = Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(
                         DRABETROTeamWorkersListConsumer_Values.Inquiry,
                             inqueryFrom);
 

@@ -820,14 +820,14 @@ namespace Dynamics.AX.Application.Forms
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DRABETROExcuseRequest.modified", (int)1, @"Brivanor");
                     bool _modifiedRet;
                     _modifiedRet = base.modified();
-                    MPCalculatedOvertimeForPeriod calculatedOvertimeForPeriod;
-                    calculatedOvertimeForPeriod = new MPCalculatedOvertimeForPeriod();
-                    AxShared.Date overrideFromDate;
+                    Dynamics.AX.Application.MPCalculatedOvertimeForPeriod calculatedOvertimeForPeriod;
+                    calculatedOvertimeForPeriod = new Dynamics.AX.Application.MPCalculatedOvertimeForPeriod();
+                    Microsoft.Dynamics.Ax.Xpp.AxShared.Date overrideFromDate;
                     // Start the earliest date at the largest possible date so the first found
                     // period always replaces it, and so the value left unchanged means no period
                     // was found.
                     overrideFromDate = Global.dateMax();
-                    AxShared.Date overrideToDate;
+                    Microsoft.Dynamics.Ax.Xpp.AxShared.Date overrideToDate;
                     // Start the latest date at the null date for the same reason: any real period
                     // end replaces it, and the null date left unchanged means nothing was found.
                     overrideToDate = Global.dateNull();
@@ -846,7 +846,7 @@ namespace Dynamics.AX.Application.Forms
                         // map and the multi-select control have to be filled from the same keys.
                         if (this.form.tmpOvertimeMap.exists(PredefinedFunctions.qpeek(selectedPeriods, _i)))
                         {
-                            calculatedOvertimeForPeriod = MPCalculatedOvertimeForPeriod.findRecId(CastHelper.ObjectToInt64(this.form.tmpOvertimeMap.lookup(PredefinedFunctions.qpeek(selectedPeriods, _i))));
+                            calculatedOvertimeForPeriod = Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.findRecId(CastHelper.ObjectToInt64(this.form.tmpOvertimeMap.lookup(PredefinedFunctions.qpeek(selectedPeriods, _i))));
                             // The fold over the selected periods only counts a period whose buffer
                             // came back non-empty; a stale key whose record is gone is skipped and
                             // cannot drag the range to a null date.

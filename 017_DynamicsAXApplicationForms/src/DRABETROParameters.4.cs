@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
             /// The base activation runs first, so updateDesign sees the newly active record. Its
             /// return value is passed back unchanged.
             /// </summary>
-            public override int active()
+            public virtual int __nc17c2e91d92137fa308bd418()
             {
                 bool flag = false;
                 int result;

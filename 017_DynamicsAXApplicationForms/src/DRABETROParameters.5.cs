@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application.Forms
                     // This is the reverse of setColor: the integer colour is derived from the RGB
                     // fields, then the record is saved and the swatch redrawn. Refreshing before
                     // write() would redraw from the stored values, not the ones just chosen.
-                    form.DRABETROGanttColorTable_ds.setColorFromRGB();
+                    form.DRABETROGanttColorTable.setColorFromRGB();
                     form.DRABETROGanttColorTable_ds.write();
                     form.DRABETROGanttColorTable_ds.refreshColorView();
                 }

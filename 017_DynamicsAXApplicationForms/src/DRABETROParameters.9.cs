@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application.Forms {
     }
 
     #region Delegate functions of CoC
-    public class DRABETROParametersCoCHelper {
+    public partial class DRABETROParametersCoCHelper {
       /// <summary>
       /// The lists start with capacity 4 and grow as needed. Each delegate list is paired index for
       /// index with the type list that follows it.

@@ -137,9 +137,7 @@ namespace Dynamics.AX.Application.Forms
         private xArgs xArgs;
         private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 
-        private NumberSequenceReference NumberSequenceReference { get; set; }
 
-        private SDSQRParameter SDSQRParameter { get; set; }
 
         public DRABETROParameters()
         {
@@ -253,7 +251,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void numberSeqPostInit()
+        public virtual void numberSeqPostInit()
         {
             if (DRABETROParameters.DRABETROParametersCoCHelper.numberSeqPostInitList.Count > 0)
             {
@@ -313,7 +311,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void numberSeqPreInit()
+        public virtual void numberSeqPreInit()
         {
             if (DRABETROParameters.DRABETROParametersCoCHelper.numberSeqPreInitList.Count > 0)
             {
@@ -447,7 +445,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void showLogo()
+        public virtual void showLogo()
         {
             if (DRABETROParameters.DRABETROParametersCoCHelper.showLogoList.Count > 0)
             {

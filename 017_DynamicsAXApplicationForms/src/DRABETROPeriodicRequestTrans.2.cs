@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
                     // This is evaluated on every record change, so the rejection comments control
                     // is shown only while the current request is in the rejected state and is
                     // hidden again for any other record.
-                    form.WorkflowRejectComments.visible((DRABETROWorkflowState.FlowSubmitted_Rejected == form.fiv.WorkflowState));
+                    form.WorkflowRejectComments.visible(((int)DRABETROWorkflowState.FlowSubmitted_Rejected == form.fiv.WorkflowState));
                     result = rc;
                 }
                 finally
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application.Forms
                         // Incentive requests are gated by the "SDSmanager" key rather than "DRABETRO".
                         // They leave `Worker` unset, so the user picks the worker, while education
                         // and periodic requests default it to the current worker.
-                        form.fiv.PeriodicNature = DRABETROPeriodicRequestNature.Incentive;
+                        form.fiv.PeriodicNature = (int)DRABETROPeriodicRequestNature.Incentive;
                     }
                     else
                     {
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application.Forms
                                 && EqualHelper.Equal(element.args()
                                     .menuItemName(), "DRABETROEducation_MyRequest")))
                         {
-                            form.fiv.PeriodicNature = DRABETROPeriodicRequestNature.Education;
+                            form.fiv.PeriodicNature = (int)DRABETROPeriodicRequestNature.Education;
                             form.fiv.Worker = HcmWorkerLookup.currentWorker();
                         }
                         else
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application.Forms
                                     && EqualHelper.Equal(element.args()
                                         .menuItemName(), "DRABETROPeriodic_MyRequest")))
                             {
-                                form.fiv.PeriodicNature = DRABETROPeriodicRequestNature.Periodic;
+                                form.fiv.PeriodicNature = (int)DRABETROPeriodicRequestNature.Periodic;
                                 form.fiv.Worker = HcmWorkerLookup.currentWorker();
                             }
                         }

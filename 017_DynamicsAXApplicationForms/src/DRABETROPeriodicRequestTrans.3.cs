@@ -107,7 +107,7 @@ public partial class DRABETROPeriodicRequestTrans : FormRun
 						// reuse it and do not call DRABETROParameters again.
 						if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)form.teamWorkers, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null))
 						{
-							form.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.DRABETROInquiryFor_Values.MyTeam);
+							form.teamWorkers = Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.DRABETROInquiryFor_Values.MyTeam);
 						}
 						Microsoft.Dynamics.Ax.Xpp.ListIterator listIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(form.teamWorkers);
 						// Each team member adds a Worker range, and these are ORed together. If
@@ -590,7 +590,7 @@ public partial class DRABETROPeriodicRequestTrans : FormRun
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void lookupxx([System.Runtime.InteropServices.In] FormControl _formControl, [System.Runtime.InteropServices.In] string _filterStr)
+		public void lookupxx([System.Runtime.InteropServices.In] FormControl _formControl, [System.Runtime.InteropServices.In] string _filterStr)
 		{
 			// If a chain-of-command extension is registered, the extension chain runs first and
 			// reaches the body through its next call. Otherwise the body runs directly.
@@ -603,7 +603,7 @@ public partial class DRABETROPeriodicRequestTrans : FormRun
 				__n5fca85f7b92b3134d55a045e(_formControl, _filterStr);
 		}
 
-		public override void __n5fca85f7b92b3134d55a045e([System.Runtime.InteropServices.In] FormControl _formControl, [System.Runtime.InteropServices.In] string _filterStr)
+		public void __n5fca85f7b92b3134d55a045e([System.Runtime.InteropServices.In] FormControl _formControl, [System.Runtime.InteropServices.In] string _filterStr)
 		{
 			bool _ManagedSessionStatevar_ = false;
 			try
@@ -617,7 +617,7 @@ public partial class DRABETROPeriodicRequestTrans : FormRun
 				// Periodic and Travel are treated as one group. Choosing either one lists request
 				// ids of both natures, because the two ranges on the same field are ORed. Any
 				// other nature lists only its own ids.
-				if (form.PeriodicRequestTrans.PeriodicNature != DRABETROPeriodicRequestNature.Periodic ? form.PeriodicRequestTrans.PeriodicNature == DRABETROPeriodicRequestNature.Travel : true)
+				if (form.PeriodicRequestTrans.PeriodicNature != (int)DRABETROPeriodicRequestNature.Periodic ? form.PeriodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Travel : true)
 				{
 					queryBuildDataSource.addRange(DRABETROPeriodicRequestView.__k_PeriodicNature_ID).value(Global.queryValue(DRABETROPeriodicRequestNature.Periodic));
 					queryBuildDataSource.addRange(DRABETROPeriodicRequestView.__k_PeriodicNature_ID).value(Global.queryValue(DRABETROPeriodicRequestNature.Travel));
@@ -630,7 +630,7 @@ public partial class DRABETROPeriodicRequestTrans : FormRun
 				sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_RequestId_ID);
 				// The benefit group column is shown only for the Periodic and Travel group. The
 				// first lookup field, RequestId, is the value returned to the control.
-				if (form.PeriodicRequestTrans.PeriodicNature != DRABETROPeriodicRequestNature.Periodic ? form.PeriodicRequestTrans.PeriodicNature == DRABETROPeriodicRequestNature.Travel : true)
+				if (form.PeriodicRequestTrans.PeriodicNature != (int)DRABETROPeriodicRequestNature.Periodic ? form.PeriodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Travel : true)
 				{
 					sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_MPBenefitGroupId_ID);
 				}

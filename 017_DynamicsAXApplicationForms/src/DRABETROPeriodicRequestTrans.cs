@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override long getSubmissionPeriod()
+		public long getSubmissionPeriod()
 		{
 			if (DRABETROPeriodicRequestTransCoCHelper.getSubmissionPeriodList.Count > 0)
 			{
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application.Forms
 						getSubmissionPeriodPreHandler(sysPreHandlerArgs);
 				}
 				DRABETROPeriodicRequestSubmissionPeriod DRABETROPeriodicRequestSubmissionPeriod = new DRABETROPeriodicRequestSubmissionPeriod();
-				DRABETROPeriodicRequest DRABETROPeriodicRequest = DRABETROPeriodicRequest.find(this.periodicRequestTrans.RequestId);
+				DRABETROPeriodicRequest DRABETROPeriodicRequest = Dynamics.AX.Application.DRABETROPeriodicRequest.find(this.periodicRequestTrans.RequestId);
 				// Only user-defined submission types look up a window. For every other type the
 				// buffer is never selected, so the method returns its empty RecId and callers see
 				// no period.
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override NumberSeqFormHandler numberSeqFormHandler()
+		public NumberSeqFormHandler numberSeqFormHandler()
 		{
 			if (DRABETROPeriodicRequestTransCoCHelper.numberSeqFormHandlerList.Count > 0)
 			{
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void showImage()
+		public void showImage()
 		{
 			if (DRABETROPeriodicRequestTransCoCHelper.showImageList.Count > 0)
 			{
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void updateDes()
+		public void updateDes()
 		{
 			if (DRABETROPeriodicRequestTransCoCHelper.updateDesList.Count > 0)
 			{
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						// Filing on behalf of others needs the parameter switched on and more than
 						// one team member, because a team of one is only the user.
-						this.onBehalfOfButton.visible(DRABETROParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No && this.teamMembers > 1);
+						this.onBehalfOfButton.visible(Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No && this.teamMembers > 1);
 					}
 					// Some callers open the form without a record. A null cursor is put in its
 					// place so that the truth test below reads false instead of failing on null.

@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application.Forms
                     // A grade is looked up only for the Coop and Bond natures, using the worker's
                     // commitment as of the request date. For any other nature gradeId stays null,
                     // and the grade join then filters on that null value.
-                    if (form.fiv.PeriodicNature == DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == DRABETROPeriodicRequestNature.Bond)
+                    if (form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
                     {
                         if (form.fiv.Worker == 0)
                         {
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application.Forms
                             // the one in force on that single day. The result is truncated to the
                             // MPGradeId extended data type length before it is used as a join
                             // value.
-                            gradeId = EdtHelper.GetEdtStringTruncated(MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.fiv.Worker,
+                            gradeId = EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.fiv.Worker,
                                                                                                                     form.fiv.RequestDate,
                                                                                                                     form.fiv.RequestDate).GradeId, "MPGradeId");
                         }
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application.Forms
                     sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_RequestId_ID);
                     // The benefit group column is shown only for the natures whose list is tied to
                     // grade benefits.
-                    if (form.fiv.PeriodicNature == DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == DRABETROPeriodicRequestNature.Bond)
+                    if (form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
                     {
                         sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_MPBenefitGroupId_ID);
                     }

@@ -21,6 +21,8 @@ namespace Dynamics.AX.Application
         Increment = 11,
         Cost = 12,
         WorkerCost = 13,
-        ThirdParty = 14
+        ThirdParty = 14,
+        _SLE_Training_Deduction = 15,
+        _Travel_Exp = 16
     }
 }

@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application.Forms
                             // Enter leaves the key unchanged. The new value is assigned to the
                             // buffer in memory only; nothing in this method writes it to the
                             // database.
-                            form.fjr.DRABETROFileServerAuthenticationKey = System.Guid.NewGuid();
+                            form.fjr.DRABETROFileServerAuthenticationKey = Global.stringFromGuid(System.Guid.NewGuid());
                         }
                     }
                     finally

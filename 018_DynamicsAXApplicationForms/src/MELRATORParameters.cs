@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
         }// end method init
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void lookupDim([System.Runtime.InteropServices.InAttribute()] FormStringControl _ctrl)
+        public virtual void lookupDim([System.Runtime.InteropServices.InAttribute()] FormStringControl _ctrl)
         {
             if (Dynamics.AX.Application.Forms.MELRATORParameters.MELRATORParametersCoCHelper.lookupDimList.Count <= 0)
             {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application.Forms
         }// end method lookupDim
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void updateDesign()
+        public virtual void updateDesign()
         {
             if (Dynamics.AX.Application.Forms.MELRATORParameters.MELRATORParametersCoCHelper.updateDesignList.Count <= 0)
             {

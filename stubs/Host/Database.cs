@@ -47,7 +47,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             "WorkflowTable", "WorkflowVersionTable", "WorkflowElementTable", "WorkflowElementLinkTable", "WorkflowActionTable", "WorkflowWorkItemTable",
             "WorkflowTrackingStatusTable", "WorkflowTrackingTable", "WorkflowTrackingCommentTable", "WorkflowTrackingArgumentTable", "WorkflowTrackingWorkItem",
             "WorkflowWorkItemQueue", "WorkflowWorkItemQueueAssignee", "NumberSequenceTable", "NumberSequenceReference", "NumberSequenceDatatype", "NumberSequenceScope", "DataArea",
-            "UserInfo", "SecurityRole", "SecurityUserRole", "SysConfig", "ConfigurationKey", "CompanyInfo",
+            "UserInfo", "SecurityRole", "SecurityUserRole", "SysConfig", "SqlDictionary", "ConfigurationKey", "CompanyInfo",
             "DirPartyTable", "DirPartyLocation", "DirPartyPostalAddressView", "LogisticsLocation", "LogisticsElectronicAddress", "LogisticsAddressCountryRegion",
             "LogisticsAddressCountryRegionTranslation", "LogisticsAddressZipCode", "LogisticsAddressCity", "LogisticsAddressState", "LogisticsAddressDistrict",
             "LogisticsLocationRole", "DirRelationshipTypeTable", "HcmPersonImage", "HcmPersonIdentificationNumber", "HcmEmployment", "DRABETROUserInfo",

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
     public class FormActionPaneControl : FormGroupControl { public FormActionPaneControl() { } public FormActionPaneControl(IntPtr _h) : base(_h) { } }
     public class FormActionPaneTabControl : FormGroupControl { public FormActionPaneTabControl() { } public FormActionPaneTabControl(IntPtr _h) : base(_h) { } }
     public class FormGridControl : FormGroupControl { public FormGridControl() { } public FormGridControl(IntPtr _h) : base(_h) { } }
-    public class FormWindowControl : FormControl { public FormWindowControl() { } public FormWindowControl(IntPtr _h) : base(_h) { } }
+    public class FormWindowControl : FormControl { public FormWindowControl() { } public FormWindowControl(IntPtr _h) : base(_h) { } private Image shown; public Image image(Image _image) => shown = _image; }
     public class FormPartReferenceControl : FormControl { public FormPartReferenceControl() { } public FormPartReferenceControl(IntPtr _h) : base(_h) { } }
     public class FormTabControl : FormGroupControl
     {

@@ -255,6 +255,7 @@ namespace Dynamics.AX.Application
         public int backColor(int _color) => back = _color;
         public int foreColor() => fore;
         public int foreColor(int _color) => fore = _color;
+        public int textColor(int _color) => fore = _color;
         public void fontBold(bool _value) { }
         public void fontItalic(bool _value) { }
         public void affectedElementsByControl(int _controlId, object _elements = null) { }

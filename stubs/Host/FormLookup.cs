@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
         internal FormControl control;
         internal Query lookupQuery;
         internal readonly List<int> fieldIds = new List<int>();
+        internal Common tmpBuffer;
 
         public static SysTableLookup newParameters(int _tableId, FormControl _callingControl, bool _useLookupValue = true)
             => new SysTableLookup { tableId = _tableId, control = _callingControl };
@@ -20,7 +21,7 @@ namespace Dynamics.AX.Application
         public void addLookupfield(int _fieldId, bool _returnItem = false) { fieldIds.Add(_fieldId); }
         public void addLookupMethod(string _method, bool _returnItem = false) { }
         public Query parmQuery(Query _query) => lookupQuery = _query;
-        public Common parmTmpBuffer(Common _buffer) { tableId = _buffer.__tablehandle(); return _buffer; }
+        public Common parmTmpBuffer(Common _buffer) { tableId = _buffer.__tablehandle(); tmpBuffer = _buffer; return _buffer; }
         public void setLabel(string _label) { }
         public bool parmUseLookupValue(bool _value) => _value;
 
@@ -32,6 +33,7 @@ namespace Dynamics.AX.Application
             if (q == null) { q = new Query(); q.addDataSource(tableId); }
             var found = new List<Common>();
             var qr = new QueryRun(q);
+            if (tmpBuffer != null) qr.setCursor(tmpBuffer);   // a temporary table's lookup offers the buffer's rows
             while (qr.next()) { Common r = qr.get(tableId); if (r != null) found.Add(r.data()); }   // a copy: the query reuses its buffer
             if (control != null)
                 control.lookupRows = found.Select(r => (IDictionary<string, object>)(fieldIds.Count == 0 ? r.FieldValuesByName()

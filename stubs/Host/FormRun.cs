@@ -39,6 +39,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public Args args() => formArgs as Args;
         public FormDesign design() => designObject ?? (designObject = new FormDesign(this));
         public void RegisterXppILImplementation(string _name) { }
+        public void RegisterXppStaticILImplementation(string _name) { }
         public void addDisplayMethod(string _name, int _a, int _b, int _c, int _d, string _dataSource, bool _e) { }
         public void addDisplayMethod(string _name, int _a, int _b, int _c, int _d) { }
 
@@ -107,6 +108,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public FormRun() { }
         public FormRun(xArgs _args) : base(_args) { }
+
+        // Applies the form's extension designs: none are loaded by the stand-in.
+        public void __InitializeExtDesign(FormRun _formRun) { }
     }
 
     // The form's design as built (design-time object): data sources and controls by name.

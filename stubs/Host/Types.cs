@@ -67,7 +67,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum Types { Void = 0, String = 1, Integer = 2, Real = 3, Date = 4, Enum = 5, Record = 6, Container = 7, Class = 8, Int64 = 9, UtcDateTime = 10, Guid = 11 }
 
     // The X++ List: typed elements in insertion order.
-    public class List : IEnumerable
+    public class List : XppObjectBase, IEnumerable
     {
         private readonly List<object> items = new List<object>();
         public List(Types _type) { Type = _type; }

@@ -9,5 +9,11 @@ namespace Dynamics.AX.Application
             Global.info(_text);
             return DialogButton.Yes;
         }
+
+        public static DialogButton info(string _text, string _title = "", string _helpText = "")
+        {
+            Global.info(_text);
+            return DialogButton.Ok;
+        }
     }
 }

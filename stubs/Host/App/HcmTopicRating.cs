@@ -1,4 +1,4 @@
-// Stands in for the standard application's table HcmTopicRating (a rating of a topic).
+// Stands in for the standard application's table HcmTopicRating (a manager's rating of a topic).
 namespace Dynamics.AX.Application
 {
     using System;
@@ -9,10 +9,14 @@ namespace Dynamics.AX.Application
     public partial class HcmTopicRating : Common
     {
         public static readonly int __k_HcmTopicRatingId;
+        public static readonly int __k_TopicRefRecId_ID;
+        public static readonly int __k_ManagerRating_ID;
 
         static HcmTopicRating()
         {
             __k_HcmTopicRatingId = PredefinedFunctions.Tablename2id("HcmTopicRating");
+            __k_TopicRefRecId_ID = PredefinedFunctions.Fieldname2id(__k_HcmTopicRatingId, "TopicRefRecId");
+            __k_ManagerRating_ID = PredefinedFunctions.Fieldname2id(__k_HcmTopicRatingId, "ManagerRating");
         }
 
         public HcmTopicRating() : base(__k_HcmTopicRatingId) { }
@@ -21,5 +25,7 @@ namespace Dynamics.AX.Application
         public override Common makeRecord() => new HcmTopicRating();
         public override int __tablehandle() => __k_HcmTopicRatingId;
 
+        public long TopicRefRecId { get => (long)Field(__k_TopicRefRecId_ID); set => FieldSet(value, __k_TopicRefRecId_ID); }
+        public long ManagerRating { get => (long)Field(__k_ManagerRating_ID); set => FieldSet(value, __k_ManagerRating_ID); }
     }
 }

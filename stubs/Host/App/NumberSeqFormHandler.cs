@@ -24,6 +24,8 @@ namespace Dynamics.AX.Application
             if (number != "") record.FieldSet(number, fieldId);
         }
 
+        public void formMethodDataSourceCreate(bool _forced) => formMethodDataSourceCreate();
+
         public bool formMethodDataSourceValidateWrite(bool _ret)
         {
             Common record = dataSource?.cursor();

@@ -1,0 +1,49 @@
+// Tests of part 017's periodic request and excuse request forms opened from the start (form FORMNAME),
+// on the example data files of two companies under host/examples/017-*.json.
+using System.IO;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class Part017MoreFormsTests
+    {
+        static string Example(string name, [System.Runtime.CompilerServices.CallerFilePath] string source = "")
+            => Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(source)), "host", "examples", name);
+
+        // Opens the form on a copy of the example; gives the printed state, the saved data and the infolog.
+        static (JObject form, JObject data, string log) Open(string example, string form, string json, string company = "dat", int exit = 0)
+        {
+            string path = Path.GetTempFileName();
+            File.Copy(Example(example), path, true);
+            var output = new StringWriter();
+            var log = new StringWriter();
+            int code = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, "form", form, json.Replace('\'', '"') }, output, log);
+            JObject data = JObject.Parse(File.ReadAllText(path));
+            File.Delete(path);
+            Assert.Equal(exit, code);
+            return (exit == 0 ? JObject.Parse(output.ToString()) : null, data, log.ToString());
+        }
+
+        static string NewPeriodicRequest(string date) =>
+            "{'args':{'menuItemName':'DRABETROPeriodic_MyRequest'},'actions':[{'create':'DRABETROPeriodicRequestTrans'}," +
+            "{'modified':'DRABETROPeriodicRequestTrans.RequestId','value':'HOUSING'}," +
+            "{'modified':'DRABETROPeriodicRequestTrans.RequestDate','value':'" + date + "'},{'write':'DRABETROPeriodicRequestTrans'}]}";
+
+        [Fact]
+        public void PeriodicRequestTakesItsSubmissionPeriodAndIsRefusedOutsideIt()
+        {
+            var (form, data, _) = Open("017-periodic.json", "DRABETROPeriodicRequestTrans", NewPeriodicRequest("2026-03-15"));
+            JToken created = data["DRABETROPeriodicRequestTrans"].Single(r => (string)r["TransactionId"] == "PR-0003");
+            Assert.Equal(5637147021L, (long)created["UserDefinedPeriod"]);
+            Assert.Equal(1, (int)created["PeriodicNature"]);
+            Assert.Equal(5637147001L, (long)created["Worker"]);
+            Assert.Equal(new[] { "PR-0001", "PR-0003" }, form["dataSources"]["DRABETROPeriodicRequestTrans"]["rows"].Select(r => (string)r["TransactionId"]).OrderBy(t => t));
+
+            var (_, refused, log) = Open("017-periodic.json", "DRABETROPeriodicRequestTrans", NewPeriodicRequest("2026-04-15"), exit: 1);
+            Assert.Contains("outside its submission period", log);
+            Assert.Equal(2, refused["DRABETROPeriodicRequestTrans"].Count(r => (string)r["DataAreaId"] == "dat"));
+        }
+    }
+}
