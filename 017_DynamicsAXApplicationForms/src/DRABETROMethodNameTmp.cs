@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
             Type type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("Dynamics.AX.Application." + _className, false)).FirstOrDefault(t => t != null);
             foreach (MethodInfo method in type?.GetMethods(BindingFlags.Public | BindingFlags.Instance) ?? new MethodInfo[0])
             {
-                if (method.GetCustomAttributes(typeof(Dynamics.AX.Application.Attributes.DataMemberAttribute), true).Length > 0
+                if (method.GetCustomAttributes(true).Any(a => a.GetType().Name == "DataMemberAttribute")
                     && (_only == null || _only.Contains(method.Name, StringComparer.OrdinalIgnoreCase)))
                 {
                     methods.Name = method.Name;

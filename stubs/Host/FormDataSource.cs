@@ -15,6 +15,8 @@ namespace Dynamics.AX.Application
         public FormObjectSet() { }
         public FormObjectSet(IntPtr _handle) { }
         public virtual Common cursor() => null;
+        // The form the data source belongs to.
+        public FormRun formRun() => (this as FormDataSource)?.owner as FormRun;
     }
 
     public partial class FormDataSource : FormObjectSet
@@ -39,7 +41,6 @@ namespace Dynamics.AX.Application
         public string name() => dsName;
         public int table() => tableId;
         public int id() => owner == null ? 0 : owner.dataSources.IndexOf(this) + 1;
-        public xFormRun formRun() => owner;
         public override Common cursor() => cursorRecord;
 
         public bool allowEdit() => editAllowed;

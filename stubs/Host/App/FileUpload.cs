@@ -15,5 +15,12 @@ namespace Dynamics.AX.Application
 
         // Called when an upload has finished; a form's control overrides it to read the result.
         public virtual void OnUploadCompleted() { }
+
+        // The user picks the file (the start's --file) and the upload completes.
+        public override void clicked()
+        {
+            base.clicked();
+            if (!string.IsNullOrEmpty(StandIn.InputFile)) OnUploadCompleted();
+        }
     }
 }

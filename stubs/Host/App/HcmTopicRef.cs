@@ -10,11 +10,19 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_HcmTopicRefId;
         public static readonly int __k_Description_ID;
+        public static readonly int __k_ParentRecId_ID;
+        public static readonly int __k_ParentTableId_ID;
+        public static readonly int __k_TopicRefRecId_ID;
+        public static readonly int __k_TopicRefTableId_ID;
 
         static HcmTopicRef()
         {
             __k_HcmTopicRefId = PredefinedFunctions.Tablename2id("HcmTopicRef");
             __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_HcmTopicRefId, "Description");
+            __k_ParentRecId_ID = PredefinedFunctions.Fieldname2id(__k_HcmTopicRefId, "ParentRecId");
+            __k_ParentTableId_ID = PredefinedFunctions.Fieldname2id(__k_HcmTopicRefId, "ParentTableId");
+            __k_TopicRefRecId_ID = PredefinedFunctions.Fieldname2id(__k_HcmTopicRefId, "TopicRefRecId");
+            __k_TopicRefTableId_ID = PredefinedFunctions.Fieldname2id(__k_HcmTopicRefId, "TopicRefTableId");
         }
 
         public HcmTopicRef() : base(__k_HcmTopicRefId) { }
@@ -24,6 +32,10 @@ namespace Dynamics.AX.Application
         public override int __tablehandle() => __k_HcmTopicRefId;
 
         public string Description { get => (string)Field(__k_Description_ID); set => FieldSet(value, __k_Description_ID); }
+        public long ParentRecId { get => (long)Field(__k_ParentRecId_ID); set => FieldSet(value, __k_ParentRecId_ID); }
+        public int ParentTableId { get => (int)Field(__k_ParentTableId_ID); set => FieldSet(value, __k_ParentTableId_ID); }
+        public long TopicRefRecId { get => (long)Field(__k_TopicRefRecId_ID); set => FieldSet(value, __k_TopicRefRecId_ID); }
+        public int TopicRefTableId { get => (int)Field(__k_TopicRefTableId_ID); set => FieldSet(value, __k_TopicRefTableId_ID); }
 
         public static string findTopicDescription(long _recId)
         {

@@ -23,9 +23,10 @@ namespace Dynamics.AX.Application
         public object getAttribute(string _attributeName)
         {
             var attribute = method?.GetCustomAttributes(true).FirstOrDefault(a => a.GetType().Name == _attributeName);
-            if (attribute is Dynamics.AX.Application.Attributes.DataMemberAttribute dataMember)
+            if (attribute != null && _attributeName == "DataMemberAttribute")
             {
-                return new Dynamics.AX.Application.Forms.DataMemberAttribute(dataMember.Name ?? method.Name);
+                string name = attribute.GetType().GetProperty("Name")?.GetValue(attribute) as string;
+                return new Dynamics.AX.Application.Forms.DataMemberAttribute(name ?? method.Name);
             }
             return attribute;
         }
