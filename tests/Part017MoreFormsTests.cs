@@ -45,5 +45,18 @@ namespace Backend.Tests
             Assert.Contains("outside its submission period", log);
             Assert.Equal(2, refused["DRABETROPeriodicRequestTrans"].Count(r => (string)r["DataAreaId"] == "dat"));
         }
+        [Fact]
+        public void ApprovedExcuseRequestsConvertToTransactionOrCompensatoryLeaveAndTheOthersWarn()
+        {
+            var (form, data, log) = Open("017-excuse.json", "DRABETROExcuseRequest",
+                "{'actions':[{'mark':'DRABETROExcuseRequest','rows':[0,1,2]},{'clicked':'CovertToTransaction'}]}");
+            Assert.Contains("EX-0003 is not eligible for conversion", log);
+            var trans = data["MPWorkerTransHeader"].ToDictionary(r => (string)r["WorkerTransID"]);
+            Assert.Equal("OT", (string)trans["EX-0001"]["TransTypeId"]);
+            Assert.Equal(2m, (decimal)trans["EX-0001"]["EndValue"]);
+            Assert.Equal("COMP", (string)trans["EX-0002"]["MPLeaveTypeId"]);
+            Assert.Equal(2, data["MPAttendanceExcusesLog"].Count());
+            Assert.Equal(new[] { "Yes", "Yes", "No" }, form["dataSources"]["DRABETROExcuseRequest"]["rows"].Select(r => (string)r["Converted"]));
+        }
     }
 }

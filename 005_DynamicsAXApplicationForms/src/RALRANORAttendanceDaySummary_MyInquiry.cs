@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 MPPenaltyPayCycle penaltyCycle = new MPPenaltyPayCycle();
                 MPPenaltyPayPeriod period = new MPPenaltyPayPeriod();
-                penaltyCycle = MPPenaltyPayCycle.findByPayCycle(MPParameters.find().PenaltyPayCycleId);
+                penaltyCycle = MPPenaltyPayCycle.findByPayCycle(Dynamics.AX.Application.MPParameters.find().PenaltyPayCycleId);
                 if (EqualHelper.Equal(penaltyCycle.RecId, 0))
                 {
                     object[] tempResultFormatArguments_0 = new object[0];

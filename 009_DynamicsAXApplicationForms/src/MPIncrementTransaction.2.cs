@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application.Forms
                     // around the form's own filtering.
                     FormCommandButtonControl cbHideShowFilterPane = this.control(this.controlId("SystemDefinedAdvancedFilterButton")) as FormCommandButtonControl; if (TrueFalseHelper.TrueFalse(cbHideShowFilterPane)) { cbHideShowFilterPane.enabled(false); }
                     // parameters must be loaded before enabledisable, which may read it.
-                    parameters = MPParameters.find();
+                    parameters = Dynamics.AX.Application.MPParameters.find();
                     enabledisable();
                     workerLookup = HcmWorkerLookup.newAllWorkersWithinCompany();
                     workerLookup.parmIncludeActive(true);
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     // New increment headers take their MPIncrementId from the number sequence set
                     // in MPParameters.
-                    csg = NumberSeqFormHandler.newForm(MPParameters.numRefMPIncrementId().NumberSequenceId,this,MPIncrementHeader_ds,Dynamics.AX.Application.MPIncrementHeader.__k_MPIncrementId_ID);
+                    csg = NumberSeqFormHandler.newForm(Dynamics.AX.Application.MPParameters.numRefMPIncrementId().NumberSequenceId,this,MPIncrementHeader_ds,Dynamics.AX.Application.MPIncrementHeader.__k_MPIncrementId_ID);
                 }
                 // A post handler may replace the returned handler, and the replacement is what
                 // gets returned.

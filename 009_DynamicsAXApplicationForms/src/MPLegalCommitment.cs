@@ -229,7 +229,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
                     }
                 }
                 base.init();
-                if (MPParameters.find().ContractLimitedPeriod != NoYes.No)
+                if (Dynamics.AX.Application.MPParameters.find().ContractLimitedPeriod != NoYes.No)
                 {
                     this.control(this.controlId(@"MPLegalCommitment_ContractPeriod")).visible(true);
                     this.control(this.controlId(@"ContractDetails_ContractPeriod")).visible(false);
@@ -959,7 +959,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
                 XppTraces.WriteEventXppMethodEnter(TraceSourcePath, "Dynamics.AX.Application.Forms.MPLegalCommitment+MPLegalCommitment::active", 201U);
                 localCoCListenerDetected = ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.active", 1, PublisherName);
                 int active = 0;
-                MPParameters mPParameters = MPParameters.find();
+                Dynamics.AX.Application.MPParameters mPParameters = Dynamics.AX.Application.MPParameters.find();
 
                 active = base.active();
                 this.form.MPLegalCommitment_ds.@object(Dynamics.AX.Application.MPLegalCommitment.__k_SalaryPaymentOption_ID).visible(mPParameters.PaySalaryInPhases == NoYes.Yes);
@@ -1094,7 +1094,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
                             {
                                 if (EqualHelper.Equal(this.element.args().menuItemName(), @"MPAutoContractRenewal"))
                                 {
-                                    Date new_ValidTo = MinusHelper.Minus(PredefinedFunctions.Today(), MPParameters.find().NumberOfDaysForContractRenewal);
+                                    Date new_ValidTo = MinusHelper.Minus(PredefinedFunctions.Today(), Dynamics.AX.Application.MPParameters.find().NumberOfDaysForContractRenewal);
                                     qbrMPLegalCommitment_ValidFrom = SysQuery.findOrCreateRange(qbdsMPLegalCommitment_Ds, Dynamics.AX.Application.MPLegalCommitment.__k_ValidTo_ID);
                                     qMPLegalCommitment.validTimeStateDateRange(nullDate, endRange);
                                     qbrMPLegalCommitment_ValidFrom.value(SysQuery.range(nullDate, new_ValidTo));
@@ -1267,7 +1267,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
             {
                 XppTraces.WriteEventXppMethodEnter(TraceSourcePath, "Dynamics.AX.Application.Forms.MPLegalCommitment+CurrencyCode::lookup", 387U);
                 localCoCListenerDetected = ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.lookup", 1, PublisherName);
-                if (MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
+                if (Dynamics.AX.Application.MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
                 {
                     Query localQuery = new Query();
                     QueryBuildDataSource queryBuildDataSource = null;
@@ -1376,7 +1376,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
             {
                 XppTraces.WriteEventXppMethodEnter(TraceSourcePath, "Dynamics.AX.Application.Forms.MPLegalCommitment+GradeId::lookup", 446U);
                 localCoCListenerDetected = ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.lookup", 1, PublisherName);
-                if (MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
+                if (Dynamics.AX.Application.MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
                 {
                     //Here we will filter the lookup values by MPCountrySpecificProfileSetupLines
                     //Where Profile = MPCountrySpecificProfileSetup.ProfileId
@@ -1493,7 +1493,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
             {
                 XppTraces.WriteEventXppMethodEnter(TraceSourcePath, "Dynamics.AX.Application.Forms.MPLegalCommitment+MPEmplLeaveGrp::lookup", 494U);
                 localCoCListenerDetected = ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.lookup", 1, PublisherName);
-                if (MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
+                if (Dynamics.AX.Application.MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
                 {
                     //Here we will filter the lookup values by MPCountrySpecificProfileSetupLines
                     //Where Profile = MPCountrySpecificProfileSetup.ProfileId
@@ -1612,7 +1612,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
             {
                 XppTraces.WriteEventXppMethodEnter(TraceSourcePath, "Dynamics.AX.Application.Forms.MPLegalCommitment+MPEoSSetup::lookup", 542U);
                 localCoCListenerDetected = ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.lookup", 1, PublisherName);
-                if (MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
+                if (Dynamics.AX.Application.MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
                 {
                     //Here we will filter the lookup values by MPCountrySpecificProfileSetupLines
                     //Where Profile = MPCountrySpecificProfileSetup.ProfileId
@@ -1731,7 +1731,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
             {
                 XppTraces.WriteEventXppMethodEnter(TraceSourcePath, "Dynamics.AX.Application.Forms.MPLegalCommitment+PublicHolidaysHeader::lookup", 586U);
                 localCoCListenerDetected = ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.lookup", 1, PublisherName);
-                if (MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
+                if (Dynamics.AX.Application.MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
                 {
                     Query localQuery = new Query();
                     QueryBuildDataSource queryBuildDataSource = null;

@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
                     // The query is built from the form's reference, temporary id reference,
                     // sequence table, module list and scope, so any change to those must happen
                     // before this call to be reflected in the grid.
-                    this.queryRun(NumberSeqReference.buildQueryRunMulti(form.NumberSequenceReference, form.tmpIdRef, form.NumberSequenceTable, form.numberSequenceModules, form.scope));
+                    this.queryRun(NumberSeqReference.buildQueryRunMulti(form.NumberSequenceReference, form.tmpIdRef, form.numberSequenceTableBuffer, form.numberSequenceModules, form.scope));
 
                     form.NumberSequenceReference_ds.research();
                 }
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override Common lookupReference(FormReferenceControl _formReferenceControl)
             {
-                NumberSequenceTable numberSequenceTable;
+                Dynamics.AX.Application.NumberSequenceTable numberSequenceTable;
                 SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(Dynamics.AX.Application.NumberSequenceTable.__k_NumberSequenceTableId, _formReferenceControl, true);
                 Query query;
 
@@ -225,12 +225,12 @@ namespace Dynamics.AX.Application.Forms
                 // casting; otherwise the map table is cast to NumberSequenceTable.
                 if (selectedRecord.GetType() == typeof(Common))
                 {
-                    numberSequenceTable = new NumberSequenceTable();
+                    numberSequenceTable = new Dynamics.AX.Application.NumberSequenceTable();
                     numberSequenceTable.SetNullCursor();
                 }
                 else
                 {
-                    numberSequenceTable = (NumberSequenceTable)selectedRecord.GetMapTable();
+                    numberSequenceTable = (Dynamics.AX.Application.NumberSequenceTable)selectedRecord.GetMapTable();
                 }
 
                 return numberSequenceTable;

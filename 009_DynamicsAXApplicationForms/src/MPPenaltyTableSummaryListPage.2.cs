@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// This sets the default display options: every penalty kind is switched on.
         /// </summary>
-        public void initParmDefault()
+        public void drb()
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void displayDimensionValueColumns()
+        public virtual void displayDimensionValueColumns()
         {
             // This uses the same dispatch as close: it runs the original directly when no
             // extensions are registered, and otherwise goes through the helper.
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         // The extension design is initialized before any handler or base.init()
                         // runs, so extension controls exist when they do.
-                        this.__InitializeExtDesign(this);
+                        __InitializeExtDesign(this);
                     }
                     if ((dqf != null) || (dqg != null))
                     {
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void removeGridDynmicControls()
+        public virtual void removeGridDynmicControls()
         {
             // removeGridDynmicControls dispatches the same way as the other overridden methods.
             if (MPPenaltyTableSummaryListPageCoCHelper.removeGridDynmicControlsList.Count <= 0)

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPPenaltyTableSummaryListPage : FormRun
     {
         [System.Diagnostics.DebuggerHidden]
-        public override void refresh()
+        public virtual void refresh()
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.refreshList.Count <= 0)
             {

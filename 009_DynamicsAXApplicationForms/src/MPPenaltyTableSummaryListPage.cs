@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
 
         void __InitFields()
         {
-            this.argsPenaltyTable = new MPPenaltyTable();
+            this.argsPenaltyTable = new Dynamics.AX.Application.MPPenaltyTable();
             this.argsFromDate = PredefinedFunctions.GetNullDate();
             this.argsToDate = PredefinedFunctions.GetNullDate();
         }
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        public override object[] getCurrentList()
+        public virtual object[] getCurrentList()
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.getCurrentListList.Count <= 0)
             {
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        public override void setCurrentList(
+        public virtual void setCurrentList(
             [System.Runtime.InteropServices.InAttribute()]
             object[] c)
         {
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        public override object[] pack()
+        public virtual object[] pack()
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.packList.Count <= 0)
             {
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        public override bool unpack(
+        public virtual bool unpack(
             [System.Runtime.InteropServices.InAttribute()]
             object[] packedClass)
         {
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        public override string lastValueDataAreaId()
+        public virtual string lastValueDataAreaId()
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.lastValueDataAreaIdList.Count <= 0)
             {
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        public override void initParmDefault()
+        public virtual void initParmDefault()
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.initParmDefaultList.Count <= 0)
             {
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application.Forms
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqo;
         #pragma warning restore 1591
         
-        public MPPenaltyTable argsPenaltyTable;
+        public Dynamics.AX.Application.MPPenaltyTable argsPenaltyTable;
         
         public Date argsFromDate;
         

@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application.Forms
 					// The project dimension comes from MPParameters. The lookup reads its backing
 					// entity through the value, name and key attributes of that dimension, so it
 					// follows whichever dimension the parameters name.
-					DimensionAttribute dimensionAttribute = DimensionAttribute.find(MPParameters.find().ProjectDimensionAttribute);
+					DimensionAttribute dimensionAttribute = DimensionAttribute.find(Dynamics.AX.Application.MPParameters.find().ProjectDimensionAttribute);
 					sysTableLookup = SysTableLookup.newParameters(dimensionAttribute.BackingEntityType, _formControl);
 					sysTableLookup.addLookupfield(dimensionAttribute.ValueAttribute);
 					sysTableLookup.addLookupfield(dimensionAttribute.NameAttribute);

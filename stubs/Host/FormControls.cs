@@ -116,6 +116,9 @@ namespace Dynamics.AX.Application
         // A reference control's value is the RecId of the record it refers to.
         public new long value() => valueObject == null ? 0 : Convert.ToInt64(valueObject is Enum ? (object)Convert.ToInt64(valueObject) : valueObject);
         public long value(long _value) { valueObject = _value; return _value; }
+        // The text typed for one field of the referenced table (the stand-in keeps one text per control).
+        public FilterValue filterValue(FieldBinding _binding) => new FilterValue { text = valueObject as string ?? "" };
+        public class FilterValue { public string text; public string value() => text; }
     }
     public class FormReferenceGroupControl : FormReferenceControl { public FormReferenceGroupControl() { } public FormReferenceGroupControl(IntPtr _h) : base(_h) { } }
     public class FormButtonControl : FormControl { public FormButtonControl() { } public FormButtonControl(IntPtr _h) : base(_h) { } }
@@ -211,6 +214,7 @@ namespace Dynamics.AX.Application
         public FormDesign() { }
         internal FormDesign(xFormRun _owner) { owner = _owner; ctlName = "Design"; }
         public FormControl controlName(string _name) => owner?.control(_name);
+        public void removeControl(int _id) { }   // controls added while running are not built by the stand-in: none to remove
         public int viewEditMode(int _mode = 0) => _mode;
         public int showNewButton(int _value) => _value;
         public int showDeleteButton(int _value) => _value;

@@ -33,6 +33,8 @@ namespace Dynamics.AX.Application
             rows.Clear();
             marked.Clear();
             dsQueryRun = new QueryRun(query());
+            // A temporary table's data source reads the rows its cursor was given (linkPhysicalTableInstance).
+            if (cursorRecord != null && cursorRecord.isTmp()) { Common tmp = cursorRecord.makeRecord(); tmp.setTmpData(cursorRecord); dsQueryRun.setCursor(tmp); }
             while (dsQueryRun.next())
             {
                 Common found = dsQueryRun.get(tableId);

@@ -112,6 +112,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             ConstructorInfo withForm = type.GetConstructors(All).FirstOrDefault(c => c.GetParameters().Length == 2 && c.GetParameters()[0].ParameterType == typeof(IntPtr));
             if (withForm != null) return withForm.Invoke(new object[] { IntPtr.Zero, form });
+            // A control built as (design control, form), as the file upload control is.
+            ConstructorInfo withBuild = type.GetConstructors(All).FirstOrDefault(c => c.GetParameters().Length == 2 && c.GetParameters()[0].ParameterType == typeof(FormBuildControl) && c.GetParameters()[1].ParameterType.IsInstanceOfType(form));
+            if (withBuild != null) return withBuild.Invoke(new object[] { null, form });
             return Activator.CreateInstance(type, true);
         }
 
