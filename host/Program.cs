@@ -154,12 +154,7 @@ namespace Backend.Host
         {
             var args = new Args();
             if (json == null) return args;
-            if (json["record"] is JObject rec)
-            {
-                Common record = StandIn.FindRecord((string)rec["table"], (long)rec["RecId"]);
-                if (record == null) throw new InvalidOperationException("No " + rec["table"] + " record " + rec["RecId"] + " in company " + StandIn.Company + ".");
-                args.record(record);
-            }
+            if (json["record"] is JObject rec) args.record(Record(rec, null));
             if (json["caller"] is JObject caller)
             {
                 if (caller["form"] != null) args.caller(StandIn.OpenForm((string)caller["form"], FormArgs(caller["args"] as JObject)));
@@ -261,14 +256,20 @@ namespace Backend.Host
             }).ToArray();
         }
 
+        // {"table":T,"RecId":N} (the table may be left out where the caller knows it) in the current company.
+        static Common Record(JObject json, string table)
+        {
+            table = (string)json["table"] ?? table;
+            return StandIn.FindRecord(table, (long)json["RecId"])
+                ?? throw new InvalidOperationException("No " + table + " record " + json["RecId"] + " in company " + StandIn.Company + ".");
+        }
+
         static object Convert(JToken v, Type t)
         {
             if (t == typeof(Stream) || t == typeof(MemoryStream)) return new MemoryStream(Encoding.UTF8.GetBytes((string)v));
             if (typeof(xArgs).IsAssignableFrom(t)) return FormArgs(v as JObject);
             // A record argument: {"RecId":N} of the parameter's table (or {"table":T,"RecId":N}) in the current company.
-            if (v is JObject r && r["RecId"] != null && typeof(Common).IsAssignableFrom(t))
-                return StandIn.FindRecord((string)r["table"] ?? t.Name, (long)r["RecId"])
-                    ?? throw new InvalidOperationException("No " + ((string)r["table"] ?? t.Name) + " record " + r["RecId"] + " in company " + StandIn.Company + ".");
+            if (v is JObject r && r["RecId"] != null && typeof(Common).IsAssignableFrom(t)) return Record(r, t.Name);
             if (v is JObject contract && t.GetCustomAttributes(true).Any(a => a.GetType().Name == "DataContractAttribute")) return Contract(contract, t);
             if (t == typeof(byte[]) && v.Type == JTokenType.String) return Encoding.UTF8.GetBytes((string)v);
             if (t.IsEnum) return v.Type == JTokenType.String ? Enum.Parse(t, (string)v, true) : Enum.ToObject(t, (long)v);
