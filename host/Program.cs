@@ -170,7 +170,7 @@ namespace Backend.Host
         }
 
         // An object of the class, each other property of the JSON a parm method (or data member) to
-        // call with that value.
+        // call with that value, or a public member variable to set.
         static object Contract(JObject json, Type type)
         {
             if (type == null) throw new InvalidOperationException("no class " + json["class"]);
@@ -181,6 +181,9 @@ namespace Backend.Host
                     .Where(x => x.GetParameters().Length > 0 && (x.Name == p.Name || x.GetCustomAttributes(true).OfType<Attribute>()
                         .Any(a => a.GetType().Name == "DataMemberAttribute" && a.GetType().GetProperty("Name")?.GetValue(a) as string == p.Name)))
                     .OrderBy(x => x.GetParameters().Length).FirstOrDefault();
+                // a public member variable of the class (X++ classes may expose them) takes the value as it is
+                FieldInfo f = m == null ? type.GetField(p.Name, BindingFlags.Public | BindingFlags.Instance) : null;
+                if (f != null) { f.SetValue(target, Convert(p.Value, f.FieldType)); continue; }
                 if (m == null) throw new InvalidOperationException("no method " + type.Name + "." + p.Name);
                 // the value given: a trailing flag (left-out argument) is false
                 ParameterInfo[] ps = m.GetParameters();

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
         /// </value>
         public NoYes showPunchIssue;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private MPAttendanceSummary _MPAttendanceSummary;
+        private Dynamics.AX.Application.MPAttendanceSummary _MPAttendanceSummary;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _MPAttendanceSummary_q;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1196,7 +1196,7 @@ namespace Dynamics.AX.Application.Forms
         public delegate void UpdateQueryValDelegate(RALRANORAttendanceDaySummary_MyInquiry p0);
 
 
-        private MPAttendanceSummary MPAttendanceSummary
+        private Dynamics.AX.Application.MPAttendanceSummary MPAttendanceSummary
         {
             get
             {
@@ -1204,9 +1204,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     FormObjectSet dsMPAttendanceSummary = this.dataSource("MPAttendanceSummary");
                     if (dsMPAttendanceSummary == null)
-                        return new MPAttendanceSummary();
+                        return new Dynamics.AX.Application.MPAttendanceSummary();
 
-                    _MPAttendanceSummary = dsMPAttendanceSummary.cursor() as MPAttendanceSummary;
+                    _MPAttendanceSummary = dsMPAttendanceSummary.cursor() as Dynamics.AX.Application.MPAttendanceSummary;
                 }
 
                 return _MPAttendanceSummary;
@@ -1366,7 +1366,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (_record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        attRecord = attRecord.GetMapTable() as MPAttendanceSummary;
+                        attRecord = attRecord.GetMapTable() as Dynamics.AX.Application.MPAttendanceSummary;
                     }
                     else
                     {
@@ -1374,12 +1374,12 @@ namespace Dynamics.AX.Application.Forms
                     }
                     if (attRecord is null)
                     {
-                        attRecord = new MPAttendanceSummary();
+                        attRecord = new Dynamics.AX.Application.MPAttendanceSummary();
                         attRecord.SetNullCursor();
                     }
 
 
-                    MPAttendanceSummary attSummary = (MPAttendanceSummary)attRecord;
+                    Dynamics.AX.Application.MPAttendanceSummary attSummary = (Dynamics.AX.Application.MPAttendanceSummary)attRecord;
 
 
                     if (attSummary.MPAttStatus != MPAttStatus.RegularDay)

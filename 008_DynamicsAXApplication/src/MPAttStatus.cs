@@ -30,13 +30,11 @@ namespace Dynamics.AX.Application
         Vacation = 24,
         Weekend = 25,
         Leave = 26,
-        Absence = 27,
         AbsenceDay = 28,
         LeftBreak = 29,
         OffDay = 30,
         Overtime = 31,
         OverTimeMoreThanAllowed = 32,
-        OvertimeF = 33,
         PayPenalty = 34,
         Planned = 35,
         PunchIssue = 36,
@@ -50,6 +48,8 @@ namespace Dynamics.AX.Application
         Delayed = 5,
         Lateness = 5,
         Latness = 5,
-        WeekEnd = 25
+        WeekEnd = 25,
+        Absence = 2,
+        OvertimeF = 31
     }
 }

@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] pack()
+        public virtual object[] pack()
         {
             // With no extensions registered, the internal body is called directly and no stack is
             // created.
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool unpack([System.Runtime.InteropServices.In] object[] packedClass)
+        public virtual bool unpack([System.Runtime.InteropServices.In] object[] packedClass)
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.unpackList.Count <= 0)
             {
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string lastValueDataAreaId()
+        public virtual string lastValueDataAreaId()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.lastValueDataAreaIdList.Count <= 0)
             {
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms
             return str3;
         }
 
-        protected override string lastValueUserId()
+        protected virtual string lastValueUserId()
         {
             try
             {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        protected override UtilElementType lastValueType()
+        protected virtual UtilElementType lastValueType()
         {
             try
             {
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        protected override string lastValueElementName()
+        protected virtual string lastValueElementName()
         {
             try
             {
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        protected override string lastValueDesignName()
+        protected virtual string lastValueDesignName()
         {
             try
             {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initParmDefault()
+        public virtual void initParmDefault()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.initParmDefaultList.Count <= 0)
             {
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void maskDefaultTime()
+        public virtual void maskDefaultTime()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.maskDefaultTimeList.Count <= 0)
             {
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void rePopulateDimensionTmpTable()
+        public virtual void rePopulateDimensionTmpTable()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.rePopulateDimensionTmpTableList.Count <= 0)
             {

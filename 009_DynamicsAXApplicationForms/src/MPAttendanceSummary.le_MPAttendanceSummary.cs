@@ -14,7 +14,7 @@ public partial class MPAttendanceSummary : FormRun
 		/// Shows the login time of a summary row as text. A zero or negative ActualLogin always
 		/// shows "00:00:00" instead of a formatted time.
 		/// </summary>
-		public override string displayActualLogin([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
+		public virtual string displayActualLogin([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
 		{
 			// Every override enters a publisher scope and leaves it in finally only when entry
 			// returned true, so scopes stay paired even when the body throws.

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 
         private const string Publisher = "Brivanor";
 
-        public int getAttendanceSummCountLines([System.Runtime.InteropServices.In] bool _showAll, [System.Runtime.InteropServices.In] MPAttStatus _attStatus, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _callerFlag)
+        public int getAttendanceSummCountLines_Original([System.Runtime.InteropServices.In] bool _showAll, [System.Runtime.InteropServices.In] MPAttStatus _attStatus, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _callerFlag)
         {
             Xpp.XppPrePostArgs eventArgs = default;
             bool inPublisherScope = false;
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override NumberSeqFormHandler numberSeqFormHandlerx()
+        public virtual NumberSeqFormHandler numberSeqFormHandlerx()
         {
             // With no chain-of-command extensions registered, the base implementation runs
             // directly.
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
                 // finally, and when the stack empties the method's chain state is released by aly.
                 callStack = alx("numberSeqFormHandlerx");
                 callStack.Push(0);
-                return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.eex(this);
+                return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.callNumberSeqFormHandlerx(this);
             }
             finally
             {

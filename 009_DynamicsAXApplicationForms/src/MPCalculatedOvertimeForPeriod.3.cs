@@ -29,17 +29,17 @@ namespace Dynamics.AX.Application.Forms
 
                 this.MPCalculatedOvertimeForPeriodHeader_ds = (HeaderDataSource)this.dataSource("MPCalculatedOvertimeForPeriodHeader");
 
-                this.MPCalculatedOvertimeForPeriod_ds = (OvertimeForPeriodDataSource)this.dataSource("MPCalculatedOvertimeForPeriod");
+                this.MPCalculatedOvertimeForPeriod_ds = (OvertimeDataSource)this.dataSource("MPCalculatedOvertimeForPeriod");
 
-                this.MPCalculatedOvertimeForPeriodLines_ds = (LinesDataSource)this.dataSource("MPCalculatedOvertimeForPeriodLines");
+                this.MPCalculatedOvertimeForPeriodLines_ds = (OvertimeForPeriodLinesDataSource)this.dataSource("MPCalculatedOvertimeForPeriodLines");
 
-                this.MPAttendanceSummaryOvertime_ds = (OvertimeSummaryDataSource)this.dataSource("MPAttendanceSummaryOvertime");
+                this.MPAttendanceSummaryOvertime_ds = (AttendanceSummaryOvertimeDataSource)this.dataSource("MPAttendanceSummaryOvertime");
 
-                this.MPAttendanceSummaryAbsences_ds = (AbsencesSummaryDataSource)this.dataSource("MPAttendanceSummaryAbsences");
+                this.MPAttendanceSummaryAbsences_ds = (AttendanceSummaryAbsencesDataSource)this.dataSource("MPAttendanceSummaryAbsences");
 
-                this.MPAttendanceSummaryLateness_ds = (LatenessSummaryDataSource)this.dataSource("MPAttendanceSummaryLateness");
+                this.MPAttendanceSummaryLateness_ds = (MPAttendanceSummaryLateness)this.dataSource("MPAttendanceSummaryLateness");
 
-                this.MPAttendanceSummaryEarlyLeave_ds = (EarlyLeaveSummaryDataSource)this.dataSource("MPAttendanceSummaryEarlyLeave");
+                this.MPAttendanceSummaryEarlyLeave_ds = (MPAttendanceSummaryEarlyLeave)this.dataSource("MPAttendanceSummaryEarlyLeave");
 
                 int controlId;
 
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
 
-                    MPParameters mpParameters = MPParameters.find();
+                    Dynamics.AX.Application.MPParameters mpParameters = Dynamics.AX.Application.MPParameters.find();
 
                     base.init();
 
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override object[] getFilterDateValues()
+        public virtual object[] getFilterDateValues()
         {
             if (MPCalculatedOvertimeForPeriodCoCHelper.getFilterDateValuesList.Count <= 0)
             {
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override object[] getCutoffDates([In] Date _transDate)
+        public virtual object[] getCutoffDates([In] Date _transDate)
         {
             if (MPCalculatedOvertimeForPeriodCoCHelper.getCutoffDatesList.Count <= 0)
             {
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application.Forms
 
                 mpPenaltyPayCycle = new MPPenaltyPayCycle();
 
-                mpPenaltyPayCycle = MPPenaltyPayCycle.findByPayCycle(MPParameters.find().PenaltyPayCycleId);
+                mpPenaltyPayCycle = MPPenaltyPayCycle.findByPayCycle(Dynamics.AX.Application.MPParameters.find().PenaltyPayCycleId);
 
                 Date lastMonthlyCutoffFromDate = Global.dateStartMth(_transDate);
 

@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MPAttendanceSummary MPAttendanceSummaryOvertime
+        private Dynamics.AX.Application.MPAttendanceSummary MPAttendanceSummaryOvertime
         {
             get
             {
@@ -342,9 +342,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("MPAttendanceSummaryOvertime");
                     if (formObjectSet == null)
                     {
-                        return new MPAttendanceSummary();
+                        return new Dynamics.AX.Application.MPAttendanceSummary();
                     }
-                    _MPAttendanceSummaryOvertime = formObjectSet.cursor() as MPAttendanceSummary;
+                    _MPAttendanceSummaryOvertime = formObjectSet.cursor() as Dynamics.AX.Application.MPAttendanceSummary;
                 }
                 return _MPAttendanceSummaryOvertime;
             }
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MPAttendanceSummary MPAttendanceSummaryAbsences
+        private Dynamics.AX.Application.MPAttendanceSummary MPAttendanceSummaryAbsences
         {
             get
             {
@@ -397,9 +397,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("MPAttendanceSummaryAbsences");
                     if (formObjectSet == null)
                     {
-                        return new MPAttendanceSummary();
+                        return new Dynamics.AX.Application.MPAttendanceSummary();
                     }
-                    _MPAttendanceSummaryAbsences = formObjectSet.cursor() as MPAttendanceSummary;
+                    _MPAttendanceSummaryAbsences = formObjectSet.cursor() as Dynamics.AX.Application.MPAttendanceSummary;
                 }
                 return _MPAttendanceSummaryAbsences;
             }
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MPAttendanceSummary MPAttendanceSummaryLateness
+        private Dynamics.AX.Application.MPAttendanceSummary MPAttendanceSummaryLatenessCursor
         {
             get
             {
@@ -452,9 +452,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("MPAttendanceSummaryLateness");
                     if (formObjectSet == null)
                     {
-                        return new MPAttendanceSummary();
+                        return new Dynamics.AX.Application.MPAttendanceSummary();
                     }
-                    _MPAttendanceSummaryLateness = formObjectSet.cursor() as MPAttendanceSummary;
+                    _MPAttendanceSummaryLateness = formObjectSet.cursor() as Dynamics.AX.Application.MPAttendanceSummary;
                 }
                 return _MPAttendanceSummaryLateness;
             }

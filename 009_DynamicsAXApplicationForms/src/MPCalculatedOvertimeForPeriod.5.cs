@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private Dynamics.AX.Application.MPAttendanceSummary MPAttendanceSummaryEarlyLeave
+		private Dynamics.AX.Application.MPAttendanceSummary MPAttendanceSummaryEarlyLeaveCursor
 		{
 			get
 			{

@@ -9,9 +9,8 @@ namespace Dynamics.AX.Application.Forms
 	public partial class MPCalculatedOvertimeForPeriod : FormRun
 	{
 		private const string XppSourcePath = "xppSource://Source/OBBEVIA\\AxForm_MPCalculatedOvertimeForPeriod.xpp";
-		private const string Publisher = "Brivanor";
 
-		private partial class OvertimeForPeriodDataSource : FormDataSource
+		private partial class OvertimeDataSource : FormDataSource
 		{
 			/// <summary>
 			/// Adds no rule of its own; validation is left entirely to the base data source, inside

@@ -6,15 +6,15 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MPCalculatedOvertimeForPeriod : FormRun
     {
-        private partial class MPAttendanceSummaryAbsences : FormDataSource
+        private partial class AttendanceSummaryAbsencesDataSource : FormDataSource
         {
-            public override void executeQuery()
+            public override void __n995b7d92b48676e535db934e()
             {
                 // The worker and date ranges are set on every query run, not in init, so the grid
                 // follows whichever header record is current; findOrCreateRange replaces the
                 // previous value instead of adding another range.
-                SysQuery.findOrCreateRange(query().dataSourceTable(MPAttendanceSummary.__k_MPAttendanceSummaryId), MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(form.periodHeader.Worker));
-                SysQuery.findOrCreateRange(query().dataSourceTable(MPAttendanceSummary.__k_MPAttendanceSummaryId), MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.periodHeader.FromDate, form.periodHeader.ToDate));
+                SysQuery.findOrCreateRange(query().dataSourceTable(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId), Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(form.periodHeader.Worker));
+                SysQuery.findOrCreateRange(query().dataSourceTable(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId), Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.periodHeader.FromDate, form.periodHeader.ToDate));
                 base.executeQuery();
             }
 
@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
                 // This status range is added once in init and stays fixed across re-runs, unlike
                 // the worker and date ranges.
-                queryBuildDataSource().addRange(MPAttendanceSummary.__k_MPAttStatus_ID).value(SysQuery.value(MPAttStatus.PayPenalty));
+                queryBuildDataSource().addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttStatus_ID).value(SysQuery.value(MPAttStatus.PayPenalty));
             }
         }
 
@@ -48,8 +48,8 @@ namespace Dynamics.AX.Application.Forms
 
             public override void executeQuery()
             {
-                SysQuery.findOrCreateRange(query().dataSourceTable(MPAttendanceSummary.__k_MPAttendanceSummaryId), MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(form.periodHeader.Worker));
-                SysQuery.findOrCreateRange(query().dataSourceTable(MPAttendanceSummary.__k_MPAttendanceSummaryId), MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.periodHeader.FromDate, form.periodHeader.ToDate));
+                SysQuery.findOrCreateRange(query().dataSourceTable(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId), Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(form.periodHeader.Worker));
+                SysQuery.findOrCreateRange(query().dataSourceTable(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId), Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.periodHeader.FromDate, form.periodHeader.ToDate));
                 base.executeQuery();
             }
 
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
                 // Only rows with a non-zero net delay count as lateness; negative values also pass
                 // this filter.
-                queryBuildDataSource().addRange(MPAttendanceSummary.__k_NetDelayHours_ID).value(SysQuery.valueNot(0));
+                queryBuildDataSource().addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_NetDelayHours_ID).value(SysQuery.valueNot(0));
             }
         }
 
@@ -83,8 +83,8 @@ namespace Dynamics.AX.Application.Forms
 
             public override void executeQuery()
             {
-                SysQuery.findOrCreateRange(query().dataSourceTable(MPAttendanceSummary.__k_MPAttendanceSummaryId), MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(form.periodHeader.Worker));
-                SysQuery.findOrCreateRange(query().dataSourceTable(MPAttendanceSummary.__k_MPAttendanceSummaryId), MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.periodHeader.FromDate, form.periodHeader.ToDate));
+                SysQuery.findOrCreateRange(query().dataSourceTable(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId), Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(form.periodHeader.Worker));
+                SysQuery.findOrCreateRange(query().dataSourceTable(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId), Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.periodHeader.FromDate, form.periodHeader.ToDate));
                 base.executeQuery();
             }
 
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
                 // Only rows with non-zero net early-leave hours are listed; negative values also
                 // pass this filter.
-                queryBuildDataSource().addRange(MPAttendanceSummary.__k_NetEarlyLeaveHours_ID).value(SysQuery.valueNot(0));
+                queryBuildDataSource().addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_NetEarlyLeaveHours_ID).value(SysQuery.valueNot(0));
             }
         }
 
@@ -119,12 +119,12 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 MultiSelectionHelper            msh;
-                MPWorkerMonthPenalty            wmp;
+                Dynamics.AX.Application.MPCalculatedOvertimeForPeriod wmp;
                 MPCalculateOvertimePeriod       calcOvertime;
 
                 msh = MultiSelectionHelper.construct();
 
-                wmp = new MPWorkerMonthPenalty();
+                wmp = new Dynamics.AX.Application.MPCalculatedOvertimeForPeriod();
                 msh.parmDatasource(form.MPCalculatedOvertimeForPeriod_ds);
 
                 // The first selected record is read before the loop so that, with nothing
@@ -141,12 +141,10 @@ namespace Dynamics.AX.Application.Forms
                     {
                         try
                         {
-                            // The worker and dates come from the header, not from the selected
-                            // record, so each pass repeats the same calculation; the selection
-                            // only sets how many times it runs.
-                            calcOvertime.parmWorker(form.periodHeader.Worker);
-                            calcOvertime.parmFilterFromDate(form.periodHeader.FromDate);
-                            calcOvertime.parmFilterToDate(form.periodHeader.ToDate);
+                            // Each selected period recalculates its own worker over its dates.
+                            calcOvertime.parmWorker(wmp.Worker);
+                            calcOvertime.parmFilterFromDate(wmp.FromDate);
+                            calcOvertime.parmFilterToDate(wmp.ToDate);
                             calcOvertime.run();
                         }
                         catch (System.Exception)
@@ -172,14 +170,14 @@ namespace Dynamics.AX.Application.Forms
             /// turned into an empty buffer with a null cursor so callers can test RecId without a
             /// null check.
             /// </summary>
-            private static MPWorkerMonthPenalty toWorkerMonthPenalty(Common record)
+            private static Dynamics.AX.Application.MPCalculatedOvertimeForPeriod toWorkerMonthPenalty(Common record)
             {
                 if (record.GetType() != typeof(Common))
                 {
-                    return (MPWorkerMonthPenalty)record.GetMapTable();
+                    return (Dynamics.AX.Application.MPCalculatedOvertimeForPeriod)record.GetMapTable();
                 }
 
-                MPWorkerMonthPenalty empty = new MPWorkerMonthPenalty();
+                Dynamics.AX.Application.MPCalculatedOvertimeForPeriod empty = new Dynamics.AX.Application.MPCalculatedOvertimeForPeriod();
                 empty.SetNullCursor();
                 return empty;
             }

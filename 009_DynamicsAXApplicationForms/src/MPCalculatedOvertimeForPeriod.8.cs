@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Reached when the stack is missing or empty, when the chain is used up, or when
                 // no remaining registered type matches this instance.
-                instance.originalClose();
+                instance.close_Original();
             }
 
 
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.originalEnableDisable();
+                instance.enableDisable_Original();
             }
 
 
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return instance.originalGetRangeText(arg0);
+                return instance.getRangeText_Original(arg0);
             }
 
 
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return instance.originalGetAttendanceSummCountLines(arg0, arg1, arg2);
+                return instance.getAttendanceSummCountLines_Original(arg0, arg1, arg2);
             }
 
 
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return instance.originalNumberSeqFormHandlerx();
+                return instance.numberSeqFormHandlerxBase();
             }
 
 
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.originalInit();
+                instance.initImpl();
             }
 
 
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return instance.originalGetFilterDateValues();
+                return instance.getFilterDateValuesImpl();
             }
 
 
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return instance.originalGetCutoffDates(arg0);
+                return instance.getCutoffDatesImpl(arg0);
             }
         }
 

@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
             // name.
             Args args1 = new Args();
             args1.name("MPCalculatedOvertimeForPeriod");
-            base.__SetupArgs(args1);
+            this.__SetupArgs(args1);
         }
 
         private void __InitFields()
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack1 = getInstanceActivator("close");
                     stack1.Push(0);
-                    Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.Invokeclose(this);
+                    Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.callClose(this);
                 }
                 finally
                 {
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void enableDisable()
+        public virtual void enableDisable()
         {
             if (Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.enableDisableList.Count > 0)
             {
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack1 = getInstanceActivator("enableDisable");
                     stack1.Push(0);
-                    Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.InvokeenableDisable(this);
+                    Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.callEnableDisable(this);
                 }
                 finally
                 {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getRangeText(int _time)
+        public virtual string getRangeText(int _time)
         {
             if (Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.getRangeTextList.Count > 0)
             {
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack1 = getInstanceActivator("getRangeText");
                     stack1.Push(0);
-                    return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.InvokegetRangeText(this, _time);
+                    return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.callGetRangeText(this, _time);
                 }
                 finally
                 {
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override int getAttendanceSummCountLines(bool _showAll, MPAttStatus _attStatus, [DefaultParameterValue(true)] bool _attStatusOmitted)
+        public virtual int getAttendanceSummCountLines(bool _showAll, MPAttStatus _attStatus, [DefaultParameterValue(true)] bool _attStatusOmitted)
         {
             // When _attStatusOmitted is true, any status passed in is discarded and Absence is
             // used. The flag is still passed on to the chain and to the original body.
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application.Forms
                     // entry is removed only when the outermost call unwinds.
                     stack1 = getInstanceActivator("getAttendanceSummCountLines");
                     stack1.Push(0);
-                    return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.InvokegetAttendanceSummCountLines(this, _showAll, _attStatus, _attStatusOmitted);
+                    return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.callGetAttendanceSummCountLines(this, _showAll, _attStatus, _attStatusOmitted);
                 }
                 finally
                 {

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         continue;
                     }
-                    string key = byWorker ? month.Worker.ToString() : this.dimensionValueOf(month.Worker, dimAttribute);
+                    string key = byWorker ? month.Worker.ToString() : dimensionValueOf(month.Worker, dimAttribute);
                     if (!lines.TryGetValue(key, out Dynamics.AX.Application.MPPenaltyTableSummaryTmp line))
                     {
                         line = new Dynamics.AX.Application.MPPenaltyTableSummaryTmp();
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         // The value of a dimension attribute on the worker's employment in the current company ("" when none).
-        string dimensionValueOf(long _worker, long _dimAttribute)
+        internal static string dimensionValueOf(long _worker, long _dimAttribute)
         {
             HcmEmployment employment = HcmEmployment.findByWorkerLegalEntity(_worker, CompanyInfo.find().RecId);
             DefaultDimensionView view = new DefaultDimensionView();

@@ -6,6 +6,10 @@ namespace Dynamics.AX.Application
     {
         Actual = 0,
         Net = 1,
-        Permissible = 2
+        Permissible = 2,
+        // The names the overtime period form colours its rows by: unmodified overtime is settled on the
+        // permissible hours, modified overtime on the overtime hours of the day.
+        Unmodified = Permissible,
+        Modified = Actual
     }
 }

@@ -18,14 +18,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case "closeOk": form.closeOk(); return;
                 case "close": form.close(); return;
                 case "clicked": Control(form, target).clicked(); return;
-                case "jumpRef": Control(form, target).jumpRef(); return;
+                case "jumpRef":
+                    // DS.Field: the data field's jumpRef on the current row (a grid cell the user goes to).
+                    if (target.Contains('.')) { FormDataSource jds = DataSource(form, target.Split('.')[0]); jds.@object(Ids.Field(jds.tableId, target.Split('.')[1])).jumpRef(); }
+                    else Control(form, target).jumpRef();
+                    return;
                 case "modified":
                 case "lookup":
                     if (target.Contains('.')) Field(form, target, verb, value);
                     else
                     {
                         FormControl control = Control(form, target);
-                        if (verb == "lookup") { control.lookup(); return; }
+                        // a reference control's lookup is its lookupReference
+                        if (verb == "lookup") { control.lookup(); (control as FormReferenceControl)?.lookupReference(); return; }
                         control.valueObject = ControlValue(control, value);
                         if (control.validate()) control.modified();
                     }

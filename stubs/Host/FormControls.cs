@@ -34,6 +34,7 @@ namespace Dynamics.AX.Application
         public bool enabled(bool _value) => (enabledState = _value).Value;
         public bool mandatory() => mandatoryState ?? false;
         public bool mandatory(bool _value) => (mandatoryState = _value).Value;
+        public bool isMandatory() => mandatory();
         public bool allowEdit() => allowEditState ?? true;
         public bool allowEdit(bool _value) => (allowEditState = _value).Value;
         public string label() => labelText ?? ctlName;
@@ -121,9 +122,24 @@ namespace Dynamics.AX.Application
         public class FilterValue { public string text; public string value() => text; }
     }
     public class FormReferenceGroupControl : FormReferenceControl { public FormReferenceGroupControl() { } public FormReferenceGroupControl(IntPtr _h) : base(_h) { } }
-    public class FormButtonControl : FormControl { public FormButtonControl() { } public FormButtonControl(IntPtr _h) : base(_h) { } }
+    public class FormButtonControl : FormControl { public FormButtonControl() { } public FormButtonControl(IntPtr _h) : base(_h) { } public string normalImage(string _image) => _image; }
     public class FormCommandButtonControl : FormButtonControl { public FormCommandButtonControl() { } public FormCommandButtonControl(IntPtr _h) : base(_h) { } }
-    public class FormFunctionButtonControl : FormButtonControl { public FormFunctionButtonControl() { } public FormFunctionButtonControl(IntPtr _h) : base(_h) { } }
+    // A menu item button: clicked runs its menu item (the design's MenuItemName, which the code does not
+    // hold: the button's name) with the form as caller and the current record of its first data source,
+    // where a form or class of that name is in the build.
+    public class FormFunctionButtonControl : FormButtonControl
+    {
+        public FormFunctionButtonControl() { } public FormFunctionButtonControl(IntPtr _h) : base(_h) { }
+        public override void clicked()
+        {
+            if (owner == null || !FormRunner.InBuild(ctlName)) return;
+            var args = new Args();
+            args.caller(owner);
+            Common record = FormRunner.AllDataSources(owner).FirstOrDefault()?.cursor();
+            if (record != null && record.RecId != 0) args.record(record);
+            new MenuFunction(ctlName, MenuItemType.Action).run(args);
+        }
+    }
     public class FormMenuButtonControl : FormButtonControl { public FormMenuButtonControl() { } public FormMenuButtonControl(IntPtr _h) : base(_h) { } }
     public class FormDropDialogButtonControl : FormButtonControl { public FormDropDialogButtonControl() { } public FormDropDialogButtonControl(IntPtr _h) : base(_h) { } }
     public class FormGroupControl : FormControl

@@ -32,6 +32,11 @@ namespace Dynamics.AX.Application
             long recId = keepRecId ?? 0;
             rows.Clear();
             marked.Clear();
+            // Links the form's code put on its query's root (no parent in its own query) join it to another
+            // data source of the form: they read that data source's current record, as the kernel's join does.
+            QueryBuildDataSource root = query().dataSourceTable(tableId);
+            var formLinks = root == null || root.parentDs != null ? new List<QueryBuildLink>() : root.links.Where(l => LinkParent(l) != null).ToList();
+            foreach (var l in formLinks) { root.links.Remove(l); root.addDynalink(l.relatedField(), LinkParent(l).cursor(), l.field()); }
             dsQueryRun = new QueryRun(query());
             // A temporary table's data source reads the rows its cursor was given (linkPhysicalTableInstance).
             if (cursorRecord != null && cursorRecord.isTmp()) { Common tmp = cursorRecord.makeRecord(); tmp.setTmpData(cursorRecord); dsQueryRun.setCursor(tmp); }
@@ -40,8 +45,22 @@ namespace Dynamics.AX.Application
                 Common found = dsQueryRun.get(tableId);
                 if (found != null) rows.Add(Copy(found));
             }
+            foreach (var l in formLinks) { root.dynalinks.RemoveAt(root.dynalinks.Count - 1); root.links.Add(l); }
             int index = recId == 0 ? 0 : Math.Max(0, rows.FindIndex(r => r.RecId == recId));
             MoveTo(rows.Count > 0 ? index : -1);
+        }
+
+        // The form's other data source whose table has the field a root link reads (none when it is this one's).
+        internal FormDataSource LinkParent(QueryBuildLink _link) => _link.relatedTable() != 0 || owner == null ? null
+            : owner.dataSources.FirstOrDefault(d => d != this && d.tableId != tableId && Ids.FieldName(d.tableId, _link.field()) != "");
+
+        // The data sources linked to this one run their query again for its current record (linkActive).
+        internal void RunLinked()
+        {
+            if (owner == null) return;
+            foreach (FormDataSource child in owner.dataSources.ToList())
+                if (child != this && child.queryExecuted && child.dsQuery != null && (child.dsQuery.dataSourceTable(child.tableId)?.links.Any(l => child.LinkParent(l) == this) ?? false))
+                    child.linkActive();
         }
 
         public void reread()

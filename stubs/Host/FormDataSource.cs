@@ -159,6 +159,7 @@ namespace Dynamics.AX.Application
             current = index >= 0 && index < rows.Count ? index : -1;
             Load(current >= 0 ? rows[current] : null);
             active();
+            RunLinked();
         }
 
         // The query part (FormDataSource.Query.cs): the data source's query, run over the database.

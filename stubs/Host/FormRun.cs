@@ -109,6 +109,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public FormRun() { }
         public FormRun(xArgs _args) : base(_args) { }
 
+        // The pending workflow work item of the current user on the record of the form's first data source
+        // (an empty buffer when there is none).
+        public global::Dynamics.AX.Application.WorkflowWorkItemTable getActiveWorkflowWorkItem()
+        {
+            var item = new global::Dynamics.AX.Application.WorkflowWorkItemTable();
+            Common record = (dataSource(1) as FormDataSource)?.cursor();
+            if (record == null || record.RecId == 0) return item;
+            item.Find(item.__tablehandle());
+            item.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(item, global::Dynamics.AX.Application.WorkflowWorkItemTable.__k_RefTableId_ID), new valueNode(record.__tablehandle()), 18),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(item, global::Dynamics.AX.Application.WorkflowWorkItemTable.__k_RefRecId_ID), new valueNode(record.RecId), 18), 13),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(item, global::Dynamics.AX.Application.WorkflowWorkItemTable.__k_Status_ID), new valueNode((int)global::Dynamics.AX.Application.WorkflowWorkItemStatus.Pending), 18), 13),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(item, global::Dynamics.AX.Application.WorkflowWorkItemTable.__k_UserId_ID), new valueNode(PredefinedFunctions.curUserId()), 18), 13), item);
+            item.EndFind();
+            return item;
+        }
+
         // Applies the form's extension designs: none are loaded by the stand-in.
         public void __InitializeExtDesign(FormRun _formRun) { }
     }

@@ -62,6 +62,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             main.Invoke(null, new object[] { args });
         }
 
+        // Whether a menu item of that name has a form or a class with main in the build.
+        internal static bool InBuild(string menuItem) => FormType(menuItem) != null
+            || AppTypes("Dynamics.AX.Application." + menuItem).Any(t => t.GetMethod("main", BindingFlags.Public | BindingFlags.Static) != null);
+
         // ----- data sources -----
         private static IEnumerable<FieldInfo> Fields(Type formType) =>
             formType.GetFields(All | BindingFlags.DeclaredOnly);

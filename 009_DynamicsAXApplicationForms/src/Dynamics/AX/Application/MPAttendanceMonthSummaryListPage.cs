@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public override string lastValueDataAreaId()
+            public virtual string lastValueDataAreaId()
             {
                 // With no registered extension, the base logic runs directly and the call-stack
                 // bookkeeping is skipped.
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
             /// Keys saved choices to the signed-in user, so one user's filters never show up for
             /// another.
             /// </summary>
-            protected override string lastValueUserId()
+            protected virtual string lastValueUserId()
             {
                 string XppPrePostEvent_eventReturnValue__;
                 try
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Marks the stored choices as belonging to a form rather than another element type.
             /// </summary>
-            protected override UtilElementType lastValueType()
+            protected virtual UtilElementType lastValueType()
             {
                 UtilElementType XppPrePostEvent_eventReturnValue__;
                 try
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Keys saved choices by this form's name.
             /// </summary>
-            protected override string lastValueElementName()
+            protected virtual string lastValueElementName()
             {
                 string XppPrePostEvent_eventReturnValue__;
                 try
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
             /// Keys saved choices by the menu item that opened the form. Opening the form through a
             /// different menu item keeps a separate set of choices.
             /// </summary>
-            protected override string lastValueDesignName()
+            protected virtual string lastValueDesignName()
             {
                 string XppPrePostEvent_eventReturnValue__;
                 try
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public override void initParmDefault()
+            public virtual void initParmDefault()
             {
                 // Same dispatch as above: without a registered extension, the defaults are set
                 // directly.
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public override void displayDimensionValueColumns()
+            public virtual void displayDimensionValueColumns()
             {
                 // Same dispatch for the dimension column layout.
                 if (MPAttendanceMonthSummaryListPageCoCHelper.displayDimensionValueColumnsList.Count <= 0)
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
             /// Maps a one-based column number to the dimension value control with the matching
             /// two-digit name suffix.
             /// </summary>
-            protected override FormStringControl getDimensionAttributeControl(
+            protected virtual FormStringControl getDimensionAttributeControl(
                 [In]
                 System.Int32 _dimHierLevel)
             {
