@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPAttendanceShiftHeader
     {
-        public static MPAttendanceShiftHeader find(string _shiftId, bool _forUpdate = false)
+        public static MPAttendanceShiftHeader find(string _shiftId)
         {
             MPAttendanceShiftHeader header = new MPAttendanceShiftHeader();
             if (_shiftId != null && _shiftId != "")

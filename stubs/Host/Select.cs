@@ -50,7 +50,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return System.Convert.ToDecimal(Normalize(a) ?? 0m) + sign * System.Convert.ToDecimal(Normalize(b) ?? 0m);
         }
 
-        internal static bool Truth(object v) => v is bool b ? b : Compare(v, 0) != 0;
+        internal static bool Truth(object v) => v is bool b ? b : v is string s ? s.Length != 0 : v != null && Compare(v, 0) != 0;
 
         // Compares two field/literal values: numbers and enums by value, strings without regard to
         // case (as the database's collation does), dates by day.
