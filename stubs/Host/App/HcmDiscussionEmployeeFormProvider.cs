@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public partial class HcmDiscussionEmployeeFormProvider : XppObjectBase
+    public partial class HcmDiscussionEmployeeFormProvider : HcmDiscussionFormProvider
     {
         [PrePostHandlerField("modifyControlsOnForm", XppEventHandlerCalledWhen.Post)]
         public static XppPrePostDelegate postModifyControlsOnForm;
@@ -15,16 +15,6 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate postModifyControlsBasedOnDiscussionStatus;
         [PrePostHandlerField("getWorkflowButtonName", XppEventHandlerCalledWhen.Post)]
         public static XppPrePostDelegate postGetWorkflowButtonName;
-
-        private XppPrePostArgs Post(XppPrePostDelegate _handlers, string _name, object _value, object _returnValue)
-        {
-            XppPrePostArgs args = new XppPrePostArgs(this);
-            args.addArg(_name, _value);
-            args.setReturnValue(_returnValue);
-            args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-            _handlers?.Invoke(args);
-            return args;
-        }
 
         public void modifyControlsOnForm(FormRun _formRun) => Post(postModifyControlsOnForm, "_formRun", _formRun, null);
 
