@@ -184,26 +184,7 @@ namespace Dynamics.AX.Application
             // base of it runs, with the index on top of the member's call stack moved past it;
             // when none is left the member's own body runs (the only call that receives e).
             private static T Next<T, TD>(DRABETROExcuseRequestDC instance, string member, List<TD> list, List<Type> types, Func<TD, T> call, Func<T> body)
-            {
-                Stack<int> s;
-                if ((s = instance.gfj(member)) != null && list != null && s.Count > 0)
-                {
-                    int i;
-                    if ((i = s.Peek()) < list.Count)
-                    {
-                        while (i < types.Count && !(instance.GetType().Equals(types[i]) || instance.GetType().IsSubclassOf(types[i]))) i++;
-                        if (i < list.Count)
-                        {
-                            s.Pop();
-                            s.Push(i + 1);
-                            return call(list[i]);
-                        }
-                        s.Pop();
-                        s.Push(i);
-                    }
-                }
-                return body();
-            }
+                => ChainOfCommandWalker.Next(instance, instance.gfj(member), list, types, call, body);
 
             [DebuggerHidden]
             public static int parmToTimeChain(DRABETROExcuseRequestDC instance, int arg0, bool e)

@@ -213,23 +213,7 @@ namespace Dynamics.AX.Application
             // The next extension of the chain for the instance's type (advancing the call stack's
             // index), or the accessor's body when none is left.
             private static T next<T, D>(DRABETROPermissionDC _instance, string _method, List<D> _list, List<Type> _types, Func<D, T> _invoke, Func<T> _body)
-            {
-                Stack<int> callStack = _instance.jst(_method);
-                if (callStack.Count != 0)
-                {
-                    int index = callStack.Pop();
-                    for (; index < _types.Count && index < _list.Count; index++)
-                    {
-                        if (_instance.GetType().Equals(_types[index]) || _instance.GetType().IsSubclassOf(_types[index]))
-                        {
-                            callStack.Push(index + 1);
-                            return _invoke(_list[index]);
-                        }
-                    }
-                    callStack.Push(index);
-                }
-                return _body();
-            }
+                => ChainOfCommandWalker.Next(_instance, _instance.jst(_method), _list, _types, _invoke, _body);
 
             public static int ntu(DRABETROPermissionDC instance, int arg0, bool flag) => next(instance, "parmSessionTimeOut", parmSessionTimeOutList, parmSessionTimeOutTypeList, d => d(instance, arg0), () => instance.parmSessionTimeOutImpl(arg0, flag));
             public static DRABETROPermission ntv(DRABETROPermissionDC instance, DRABETROPermission arg0, bool flag) => next(instance, "parmTicketEncashment", parmTicketEncashmentList, parmTicketEncashmentTypeList, d => d(instance, arg0), () => instance.parmTicketEncashmentImpl(arg0, flag));

@@ -294,24 +294,7 @@ namespace Dynamics.AX.Application.Forms
             // The next wrapper of the method's chain that applies to the instance's type (its index kept on
             // the call stack, as getCurrentListNext does), else the body.
             static T next<D, T>(MPAttendanceMonthSummaryListPage _instance, string _method, List<D> _list, List<Type> _types, Func<D, T> _call, Func<T> _body)
-            {
-                Stack<int> callStack = _instance.getChainOfCommandStack(_method);
-                if (callStack != null && callStack.Count != 0)
-                {
-                    int id = callStack.Peek();
-                    while (id < _list.Count && !(_instance.GetType().Equals(_types[id]) || _instance.GetType().IsSubclassOf(_types[id])))
-                    {
-                        id++;
-                    }
-                    callStack.Pop();
-                    callStack.Push(id < _list.Count ? id + 1 : id);
-                    if (id < _list.Count)
-                    {
-                        return _call(_list[id]);
-                    }
-                }
-                return _body();
-            }
+                => ChainOfCommandWalker.Next(_instance, _instance.getChainOfCommandStack(_method), _list, _types, _call, _body);
 
             public static string ezs(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "lastValueDataAreaId", lastValueDataAreaIdList, lastValueDataAreaIdTypeList, d => d(_instance), _instance.lastValueDataAreaId_hig);
             public static void ezt(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "initParmDefault", initParmDefaultList, initParmDefaultTypeList, d => { d(_instance); return true; }, () => { _instance.initParmDefault_hig(); return true; });
