@@ -32,6 +32,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                         // a reference control's lookup is its lookupReference
                         if (verb == "lookup") { control.lookup(); (control as FormReferenceControl)?.lookupReference(); return; }
                         control.valueObject = ControlValue(control, value);
+                        // a combo box runs its selectionChange, as when the user picks the value
+                        if (control is FormComboBoxControl) control.selectionChange();
                         if (control.validate()) control.modified();
                     }
                     return;
@@ -121,7 +123,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 if (c.lookupRows != null) state["lookup"] = c.lookupRows;
                 controls[c.ctlName] = state;
             }
-            return new Dictionary<string, object>
+            var formState = new Dictionary<string, object>
             {
                 ["form"] = form.GetType().Name,
                 ["closed"] = form.closedOk() ? "ok" : form.closed() ? "closed" : null,
@@ -129,6 +131,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 ["dataSources"] = dataSources,
                 ["controls"] = controls,
             };
+            if (form.chartData != null) formState["chart"] = StandIn.TmpRecords(form.chartData);
+            return formState;
         }
 
         private static Dictionary<string, object> Flags(bool visible, bool enabled, bool mandatory) =>

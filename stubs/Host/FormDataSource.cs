@@ -74,8 +74,16 @@ namespace Dynamics.AX.Application
         public virtual void initValue() => cursorRecord?.initValue();
         public virtual void __n94c64f38c8cd41aaf067bcc7() => cursorRecord?.initValue();
 
-        public virtual bool validateWrite() => cursorRecord == null || cursorRecord.validateWrite();
-        public virtual bool __na49bab703ea80748792ed031() => cursorRecord == null || cursorRecord.validateWrite();
+        public virtual bool validateWrite() => ValidateWriteKernel();
+        public virtual bool __na49bab703ea80748792ed031() => ValidateWriteKernel();
+        // A field the form made mandatory must be filled in (an error names each empty one); then the record's own checks.
+        private bool ValidateWriteKernel()
+        {
+            if (cursorRecord == null) return true;
+            var empty = fields.Values.Where(f => f.mandatory() && !TrueFalseHelper.TrueFalse(cursorRecord.Field(f.fieldNo))).ToList();
+            foreach (FormDataObject f in empty) Global.error("Field " + f.label() + " must be filled in.");
+            return empty.Count == 0 && cursorRecord.validateWrite();
+        }
 
         public virtual bool validateDelete() => cursorRecord == null || cursorRecord.validateDelete();
 

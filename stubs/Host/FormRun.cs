@@ -19,6 +19,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal readonly Dictionary<int, FormControl> controls = new Dictionary<int, FormControl>();
         internal bool initDone, runDone, isClosed, isClosedOk;
         internal FormDesign designObject;
+        internal Common chartData;   // the rows a chart form's chart shows
 
         public xFormRun() { }
         public xFormRun(xArgs _args) { @new(_args); }
@@ -75,6 +76,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (!initDone) init();
             runDone = true;
             foreach (FormDataSource ds in dataSources.ToList()) if (!ds.queryExecuted) ds.executeQuery();
+            // A hiring summary chart fills its chart from the form's populatePrevYearData (last year's figures per month).
+            if (FormReflection.Has(this, "populatePrevYearData")) chartData = FormReflection.Call(this, "populatePrevYearData", null) as Common;
         }
 
         public virtual void close() { isClosed = true; }

@@ -136,7 +136,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 type = Fields(formType).Where(f => typeof(FormControl).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract)
                     .FirstOrDefault(f => names.Any(n => string.Equals(f.Name, n, StringComparison.OrdinalIgnoreCase)))?.FieldType;
             }
-            control = (FormControl)Instantiate(type ?? typeof(FormStringControl), form);
+            // a control of the form's metadata alone: a string control, or a command button where it is one of the system-defined buttons
+            control = (FormControl)Instantiate(type ?? (name.StartsWith("SystemDefined") ? typeof(FormCommandButtonControl) : typeof(FormStringControl)), form);
             control.owner = form;
             control.ctlName = name;
             control.controlIdValue = id;
