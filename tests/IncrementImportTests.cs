@@ -67,7 +67,7 @@ namespace Backend.Tests
             Assert.Equal(440m, lines["HOUSING"]);
             // The unknown personnel number is reported (label @MPL4811) and the row left out.
             Assert.Contains("Error: @MPL425: @MPL4811", error);
-            Assert.Contains("4/3 Records processed successfully", error);
+            Assert.Contains("2/3 Records processed successfully", error);
         }
 
         [Fact]

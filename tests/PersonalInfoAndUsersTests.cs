@@ -151,7 +151,7 @@ namespace Backend.Tests
         public void TheEmploymentCardNamesTheWorkerAndThePosition()
         {
             JToken card = Run("DRABETROPersonalInfoService", "getQRVcard_EmploymentVerification", "{'_workerRecid':" + Sara + ",'_dataAreaId':'usmf','_languageId':'en-us'}");
-            Assert.Contains("FN:Sara Ahmed\nORG:usmf\nTITLE:HR Officer", (string)card["VCard"]);
+            Assert.Contains("FN:Sara Ahmed\nORG:Contoso USA\nTITLE:HR Officer", (string)card["VCard"]);
         }
 
         [Fact]

@@ -85,12 +85,12 @@ namespace Dynamics.AX.Application
         private int employeePeriodicRequest(long _workerRecid)
             => countWhere(new DRABETROPeriodicRequestTrans(), (DRABETROPeriodicRequestTrans.__k_Worker_ID, _workerRecid));
 
-        /// <summary>Travel expense requests (BusinessNature 2) of the claim kind (TrvExpType 1); employeeTravelExpense_BT counts kind 0.</summary>
+        /// <summary>Travel expense requests (BusinessNature 2) of the claim kind (TrvExpType 2, MPTrvExpType.Claim); employeeTravelExpense_BT counts kind 0.</summary>
         private int employeeTravelExpenseClaim_BT(long _workerRecid)
-            => countWhere(new DRABETROBusinessTripRequest(), (DRABETROBusinessTripRequest.__k_Worker_ID, _workerRecid), (DRABETROBusinessTripRequest.__k_BusinessNature_ID, 2), (DRABETROBusinessTripRequest.__k_TrvExpType_ID, 1));
-
-        /// <summary>Travel expense requests (BusinessNature 2) of the training kind (TrvExpType 2).</summary>
-        private int employeeTravelExpenseTraining_BT(long _workerRecid)
             => countWhere(new DRABETROBusinessTripRequest(), (DRABETROBusinessTripRequest.__k_Worker_ID, _workerRecid), (DRABETROBusinessTripRequest.__k_BusinessNature_ID, 2), (DRABETROBusinessTripRequest.__k_TrvExpType_ID, 2));
+
+        /// <summary>Travel expense requests (BusinessNature 2) of the training kind (TrvExpType 1, MPTrvExpType.Training).</summary>
+        private int employeeTravelExpenseTraining_BT(long _workerRecid)
+            => countWhere(new DRABETROBusinessTripRequest(), (DRABETROBusinessTripRequest.__k_Worker_ID, _workerRecid), (DRABETROBusinessTripRequest.__k_BusinessNature_ID, 2), (DRABETROBusinessTripRequest.__k_TrvExpType_ID, 1));
     }
 }

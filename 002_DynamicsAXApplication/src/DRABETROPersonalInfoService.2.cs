@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
                     "BEGIN:VCARD",
                     "VERSION:3.0",
                     "FN:" + worker.name(),
-                    "ORG:" + _dataAreaId,
+                    "ORG:" + CompanyInfo.find().Name,
                     "TITLE:" + MPWorker_Extension.PositionName(worker),
                     "UID:" + worker.PersonnelNumber,
                     "END:VCARD"

@@ -53,8 +53,9 @@ namespace Dynamics.AX.Application
             prePostCallStack = _stack;
         }
 
-        // Fills the temporary buffer with the workers whose employment ended between the two dates
-        // (both included): personnel number, name, primary position, start and end of employment.
+        // Fills the temporary buffer with the workers whose employment in the current company ended
+        // between the two dates (both included): personnel number, name, primary position, start and
+        // end of employment.
         public static MELRATORWorkerBasicDetails populateHRTurnoverBase(MELRATORWorkerBasicDetails tmp, Date _fromDate, Date _toDate)
         {
             HcmEmployment employment = new HcmEmployment();
@@ -63,7 +64,7 @@ namespace Dynamics.AX.Application
             while (employment.NextRec())
             {
                 Date endDate = DateTimeUtil.date(employment.ValidTo);
-                if (endDate < _fromDate || endDate > _toDate)
+                if (endDate < _fromDate || endDate > _toDate || employment.LegalEntity != CompanyInfo.current())
                 {
                     continue;
                 }

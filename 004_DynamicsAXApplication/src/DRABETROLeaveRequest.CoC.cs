@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROLeaveRequest : Common
     {
-        private const int OpAnd = 13, OpEqual = 18, OpNotEqual = 19, OpLessOrEqual = 17, OpGreaterOrEqual = 21, AggregateSum = 0x77;
+        private const int OpAnd = 13, OpOr = 14, OpEqual = 18, OpNotEqual = 19, OpLessOrEqual = 17, OpGreaterOrEqual = 21, AggregateSum = 0x77;
 
         public XppPrePostDelegate deepest_allowEdit, deepestContinuation_allowEdit, deepest_balanceRemaining, deepestContinuation_balanceRemaining,
             deepest_calcNumberOfDays, deepestContinuation_calcNumberOfDays, deepest_canSubmit, deepestContinuation_canSubmit,
@@ -136,7 +136,16 @@ namespace Dynamics.AX.Application
         // An approved leave may be modified while no modify request of it waits in workflow.
         public NoYes allowModifyReq()
         {
-            bool modifyPending = this.ModifyReqWorkflowState == DRABETROWorkflowState.Pending || this.ModifyReqWorkflowState == DRABETROWorkflowState.InReview;
+            DRABETROModifyRequest modifyRequest = new DRABETROModifyRequest();
+            modifyRequest.Find(modifyRequest.__tablehandle());
+            modifyRequest.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newFieldExpr(modifyRequest, DRABETROModifyRequest.__k_ReqType_ID), new valueNode(DRABETROModifyReqType.Leave), OpEqual),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modifyRequest, DRABETROModifyRequest.__k_RefRecId_ID), new valueNode(this.RecId), OpEqual), OpAnd),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modifyRequest, DRABETROModifyRequest.__k_WorkflowState_ID), new valueNode(DRABETROWorkflowState.Pending), OpEqual),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modifyRequest, DRABETROModifyRequest.__k_WorkflowState_ID), new valueNode(DRABETROWorkflowState.InReview), OpEqual), OpOr), OpAnd), modifyRequest);
+            modifyRequest.EndFind();
+            bool modifyPending = modifyRequest.RecId != 0;
             return this.WorkflowState == DRABETROWorkflowState.Approved && !modifyPending ? NoYes.Yes : NoYes.No;
         }
 

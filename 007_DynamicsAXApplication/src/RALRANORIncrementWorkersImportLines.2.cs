@@ -139,14 +139,12 @@ namespace Dynamics.AX.Application
                                                         // import.
                                                         incrementHeaders.ImportExcelMode = NoYes.Yes;
                                                         incrementHeaders.insert();
-                                                        numRows++;
                                                     }
                                                     else
                                                     {
                                                         PredefinedFunctions.ttsbegin();
                                                         ((Common)incrementHeaders).Reread();
                                                         ((Common)incrementHeaders).doUpdate();
-                                                        numRows++;
                                                         PredefinedFunctions.ttscommit();
                                                     }
 
@@ -196,7 +194,6 @@ namespace Dynamics.AX.Application
                                                         // it works on the values from this row.
                                                         incrementTrans.importBenefitPerLines();
                                                         ((Common)incrementTrans).Insert();
-                                                        numRows++;
                                                     }
                                                     else
                                                     {
@@ -226,7 +223,6 @@ namespace Dynamics.AX.Application
                                                         incrementTrans.IncValue = CastHelper.ObjectToReal(cells[startRow, 3].Value);
                                                         incrementTrans.importBenefitPerLines();
                                                         incrementTrans.update();
-                                                        numRows++;
                                                         PredefinedFunctions.ttscommit();
                                                     }
 
@@ -238,6 +234,7 @@ namespace Dynamics.AX.Application
                                                     ((Common)incrementHeaders).Reread();
                                                     incrementHeaders.updateTotals_ImportBenefitPerline();
                                                     PredefinedFunctions.ttscommit();
+                                                    numRows++;
                                                 }
                                             }
                                             else
@@ -292,8 +289,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                // The second number is rowCount minus the header row. numRows goes up once for the
-                // header write and once for the line write, so a fully processed row adds 2.
+                // The second number is rowCount minus the header row. numRows goes up once for each
+                // row whose worker, line and totals were written.
                 Global.info(PredefinedFunctions.strfmt("%1/%2 Records processed successfully", numRows, rowCount - 1));
             }
             finally
