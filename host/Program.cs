@@ -57,6 +57,10 @@ namespace Backend.Host
             if (dialog != null)
                 foreach (JProperty p in JObject.Parse(dialog).Properties()) StandIn.DialogValues[p.Name] = (p.Value as JValue)?.Value;
 
+            // What the called code writes to the console goes with the infolog, so that standard
+            // output holds the result alone.
+            TextWriter console = Console.Out;
+            Console.SetOut(error);
             try
             {
                 if (rest[0] == "form")
@@ -104,15 +108,17 @@ namespace Backend.Host
                     // An instance method after a call that gave a record or object of the class runs on it
                     // (TABLE find {...} METHOD); else on a new one.
                     if (!m.IsStatic && target == null) target = type.IsInstanceOfType(result) ? result : Create(type);
-                    // What the called code writes to the console goes with the infolog, so that
-                    // standard output holds the result alone.
-                    TextWriter console = Console.Out;
-                    Console.SetOut(error);
-                    try { result = m.Invoke(m.IsStatic ? null : target, Arguments(m, json)); }
-                    finally { Console.SetOut(console); }
+                    object[] arguments = Arguments(m, json);
+                    result = m.Invoke(m.IsStatic ? null : target, arguments);
+                    // A call that fills a buffer handed to it ({"table":T}) or runs a lookup on a control handed to
+                    // it ({"control":NAME}) and gives nothing: the buffer, or the rows the lookup offered, is the result.
+                    if (result == null) result = m.GetParameters().Where(p => json[p.Name] is JObject b && (b["table"] != null && b["RecId"] == null || b["control"] != null))
+                        .Select(p => arguments[p.Position]).Select(a => a is FormControl c ? StandIn.LookupRows(c) : a is Common b && b.isTmp() ? StandIn.TmpRecords(b) : a).FirstOrDefault();
                 }
-                // A call that fills a temporary table and gives nothing: its rows are the result.
+                // A call that fills a temporary table and gives nothing: its rows are the result; a
+                // temporary buffer given back that holds several rows prints them all.
                 if (result == null && target is Common tmp && tmp.isTmp()) result = StandIn.TmpRecords(tmp);
+                if (result is Common buffer && buffer.isTmp() && StandIn.TmpRecords(buffer).Count > 1) result = StandIn.TmpRecords(buffer);
                 output.WriteLine(ToJson(result, 0).ToString(Formatting.Indented));
             }
             catch (Exception e) when (e is TargetInvocationException || e is InvalidOperationException)
@@ -122,6 +128,7 @@ namespace Backend.Host
                 foreach (string line in StandIn.Infolog) error.WriteLine(line);
                 return 1;
             }
+            finally { Console.SetOut(console); }
             foreach (string line in StandIn.Infolog) error.WriteLine(line);
             if (data != null) StandIn.Save(data);
             return 0;
@@ -259,10 +266,12 @@ namespace Backend.Host
             }).ToArray();
         }
 
-        // {"table":T,"RecId":N} (the table may be left out where the caller knows it) in the current company.
+        // {"table":T,"RecId":N} (the table may be left out where the caller knows it) in the current company;
+        // {"table":T} without a RecId: an empty buffer of T, for a call that fills it.
         static Common Record(JObject json, string table)
         {
             table = (string)json["table"] ?? table;
+            if (json["RecId"] == null) return StandIn.NewRecord(table);
             return StandIn.FindRecord(table, (long)json["RecId"])
                 ?? throw new InvalidOperationException("No " + table + " record " + json["RecId"] + " in company " + StandIn.Company + ".");
         }
@@ -272,7 +281,9 @@ namespace Backend.Host
             if (t == typeof(Stream) || t == typeof(MemoryStream)) return new MemoryStream(Encoding.UTF8.GetBytes((string)v));
             if (typeof(xArgs).IsAssignableFrom(t)) return FormArgs(v as JObject);
             // A record argument: {"RecId":N} of the parameter's table (or {"table":T,"RecId":N}) in the current company.
-            if (v is JObject r && r["RecId"] != null && typeof(Common).IsAssignableFrom(t)) return Record(r, t.Name);
+            if (v is JObject r && (r["RecId"] != null || r["table"] != null) && typeof(Common).IsAssignableFrom(t)) return Record(r, t.Name);
+            // A control of no form handed by the caller: {"control":NAME}.
+            if (v is JObject c && c["control"] != null && typeof(FormControl).IsAssignableFrom(t)) { var control = (FormControl)Activator.CreateInstance(t); control.name((string)c["control"]); return control; }
             if (v is JObject contract && t.GetCustomAttributes(true).Any(a => a.GetType().Name == "DataContractAttribute")) return Contract(contract, t);
             if (t == typeof(byte[]) && v.Type == JTokenType.String) return Encoding.UTF8.GetBytes((string)v);
             if (t.IsEnum) return v.Type == JTokenType.String ? Enum.Parse(t, (string)v, true) : Enum.ToObject(t, (long)v);

@@ -53,7 +53,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             "LogisticsLocationRole", "DirRelationshipTypeTable", "HcmPersonImage", "HcmPersonIdentificationNumber", "HcmEmployment", "DRABETROUserInfo",
             "HcmPosition", "HcmPositionDetail", "HcmPositionWorkerAssignment", "HcmPositionHierarchy", "HcmPositionHierarchyType", "HcmPersonPrivateDetails", "HcmJob", "HcmJobDetail", "HcmJobPreferredEducationDiscipline",
             "HcmEducationDiscipline", "HcmJobPreferredCertificate", "HcmCertificateType", "HcmJobTaskAssignment", "HcmJobTask", "HcmJobResponsibility", "HcmResponsibility",
-            "HcmPersonSkill", "HcmPersonLoan", "HcmPersonEducation", "HcmPersonCourse", "HcmPersonCertificate", "HcmPersonProfessionalExperience", "HcmWorkerBankAccount" };
+            "HcmPersonSkill", "HcmPersonLoan", "HcmPersonEducation", "HcmPersonCourse", "HcmPersonCertificate", "HcmPersonProfessionalExperience", "HcmWorkerBankAccount",
+            "OMOperatingUnit", "MPSharedParameters" };
 
         private static bool Shared(int tableId) => sharedTables.Contains(Ids.TableName(tableId));
 

@@ -61,7 +61,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class CastHelper
     {
-        public static int ObjectToInt(object _v) => _v == null ? 0 : Convert.ToInt32(_v);
+        public static int ObjectToInt(object _v) => _v == null ? 0 : unchecked((int)Convert.ToInt64(_v));
         public static long ObjectToInt64(object _v) => _v == null ? 0 : Convert.ToInt64(_v);
         public static string ObjectToString(object _v) => _v == null ? "" : _v.ToString();
         public static decimal ObjectToReal(object _v) => _v == null ? 0m : Convert.ToDecimal(_v);

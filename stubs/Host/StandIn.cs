@@ -41,17 +41,26 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool FormExists(string name) => FormRunner.FormType(name) != null;
         public static IReadOnlyList<xFormRun> OpenedForms => FormRunner.Opened;
 
+        // An empty buffer of a table by name.
+        public static Common NewRecord(string table)
+        {
+            Type type = FormRunner.TableType(table);
+            return type != null ? (Common)Activator.CreateInstance(type) : new Common(Ids.Table(table));
+        }
+
         // A record of the current company by table name and RecId (null where there is none).
         public static Common FindRecord(string table, long recId)
         {
-            Type type = FormRunner.TableType(table);
-            Common record = type != null ? (Common)Activator.CreateInstance(type) : new Common(Ids.Table(table));
+            Common record = NewRecord(table);
             var row = Database.Rows(record.__tablehandle()).FirstOrDefault(r => Equals(r.GetValueOrDefault(Database.RecIdField), recId));
             if (row == null) return null;
             record.values = new Dictionary<int, object>(row);
             record.original = new Dictionary<int, object>(row);
             return record;
         }
+
+        // The rows a control's lookup offered (null where none ran).
+        public static List<IDictionary<string, object>> LookupRows(FormControl control) => control.lookupRows;
 
         // A user's action on an open form (see README "Forms"): verb clicked/modified/lookup on a
         // control or a data source's field (DS.Field); create/write/delete/row/mark on a data

@@ -1,6 +1,8 @@
 // Stands in for the standard application's view DirPartyPostalAddressView: the postal addresses of
 // parties with their location, valid from/to. The stand-in keeps its rows as a table that
-// DirParty.createOrUpdatePostalAddress writes.
+// DirParty.createOrUpdatePostalAddress writes. Written, an address composes its Address text from
+// its parts, one a line (street and street number, zip code and city, state, country).
+using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 
@@ -52,6 +54,9 @@ namespace Dynamics.AX.Application
         public DirPartyPostalAddressView(ICursor cursor) : base(cursor) { }
         public override Common makeRecord() => new DirPartyPostalAddressView();
         public override int __tablehandle() => __k_DirPartyPostalAddressViewId;
+        public override void doInsert() { Address = Composed(); base.doInsert(); }
+        public override void doUpdate() { Address = Composed(); base.doUpdate(); }
+        private string Composed() => string.Join("\n", new[] { (Street + " " + StreetNumber).Trim(), (ZipCode + " " + City).Trim(), State, CountryRegionId }.Where(s => !string.IsNullOrEmpty(s)));
 
         public long Party { get => (long)Field(__k_Party_ID); set => FieldSet(value, __k_Party_ID); }
         public long Location { get => (long)Field(__k_Location_ID); set => FieldSet(value, __k_Location_ID); }

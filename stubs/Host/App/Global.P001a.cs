@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public static partial class Global
     {
-        public static int int642int(long _value) => checked((int)_value);
+        public static int int642int(long _value) => unchecked((int)_value);
         public static Date dateNull() => Date.Null;
         public static Date dateStartMth(Date _date) => new Date(_date.ToDateTime().Year, _date.ToDateTime().Month, 1);
         public static Date dateEndMth(Date _date) => Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EndMonth(_date);
