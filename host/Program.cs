@@ -118,7 +118,7 @@ namespace Backend.Host
                 // A call that fills a temporary table and gives nothing: its rows are the result; a
                 // temporary buffer given back that holds several rows prints them all.
                 if (result == null && target is Common tmp && tmp.isTmp()) result = StandIn.TmpRecords(tmp);
-                if (result is Common buffer && buffer.isTmp() && StandIn.TmpRecords(buffer).Count > 1) result = StandIn.TmpRecords(buffer);
+                if (result is Common buffer && buffer.isTmp() && StandIn.TmpRecords(buffer) is var rows && rows.Count > 1) result = rows;
                 output.WriteLine(ToJson(result, 0).ToString(Formatting.Indented));
             }
             catch (Exception e) when (e is TargetInvocationException || e is InvalidOperationException)
