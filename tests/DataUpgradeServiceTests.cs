@@ -38,7 +38,7 @@ namespace Backend.Tests
 
             Assert.Equal(7, data["RALRANORDataUpgrade"].Count());
             Assert.Equal("Pending", (string)Upgrade(data, "UpdateGrade")["Status"]);
-            Assert.Equal("Completed", (string)Upgrade(data, "UpdateVisaTypeEnumValue")["Status"]);
+            Assert.Equal("Pending", (string)Upgrade(data, "UpdateVisaTypeEnumValue")["Status"]);
             // Process runs in the current company: its one mobile punch was given the ESS source
             Assert.Equal("Completed", (string)Upgrade(data, "UpdateMobileAttendanceLogSource")["Status"]);
             Assert.Equal(1, (int)Upgrade(data, "UpdateMobileAttendanceLogSource")["TotalRecordsUpdated"]);
@@ -50,14 +50,26 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void AnUpgradeWhoseSqlTheDatabaseRefusesEndsInError()
+        public void UpdateGradeGivesTheWorkersTransactionsWithoutAGradeTheGradeOfTheirCurrentCommitment()
         {
             var (data, error) = Start("loadData", "{}", "Process", "{'_contract':{'DataUpgradeType':'UpdateGrade'}}".Replace('\'', '"'));
 
-            Assert.Equal("Error", (string)Upgrade(data, "UpdateGrade")["Status"]);
-            Assert.Contains("SQL: relation \"wth\" does not exist", error);
+            Assert.DoesNotContain("SQL:", error);
+            Assert.Equal("Completed", (string)Upgrade(data, "UpdateGrade")["Status"]);
+            Assert.Equal(1, (int)Upgrade(data, "UpdateGrade")["TotalRecordsUpdated"]);
+            // the second worker's commitment has ended; a transaction with a grade keeps it
+            Assert.Equal(new[] { "G5", "G1", "" }, data["MPWorkerTransHeader"].Select(h => (string)h["GradeId"]));
+        }
+
+        [Fact]
+        public void AnUpgradeWhoseSqlTheDatabaseRefusesEndsInError()
+        {
+            var (data, error) = Start("loadData", "{}", "Process", "{'_contract':{'DataUpgradeType':'UpdateVisaTypeEnumValue'}}".Replace('\'', '"'));
+
+            Assert.Equal("Error", (string)Upgrade(data, "UpdateVisaTypeEnumValue")["Status"]);
+            Assert.Contains("SQL: syntax error at or near \"UPDATE\"", error);
             Assert.Contains("@MPL8679", error);
-            Assert.Equal("", (string)data["MPWorkerTransHeader"][0]["GradeId"]);
+            Assert.Equal(1, (int)data["DRABETROLeaveRequest"][0]["VisaTypes"]);
         }
     }
 }

@@ -132,6 +132,10 @@ namespace Backend.Tests
  'MPAttendanceSummary': [{'DataAreaId': 'dat', 'Worker': 5637144576, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present'}]
 }".Replace('\'', '"');
 
+        // An example data file of host/examples (tests/ and host/ are siblings).
+        static string Example(string name, [System.Runtime.CompilerServices.CallerFilePath] string source = "")
+            => Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(source)), "host/examples", name);
+
         static string Output(string data, params string[] args)
         {
             string path = Path.GetTempFileName();
@@ -202,6 +206,17 @@ namespace Backend.Tests
             display.populateTable("", "Worker", new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2026, 3, 1), false, false, false);
             display.Search(display.__tablehandle());
             Assert.False(display.NextRec());
+        }
+
+        // The given SQL of the dimension fill (written for SQL Server) on PostgreSQL, on the example data
+        // whose dimensions are backed by operating units: the display value and the unit's name of each.
+        [Fact]
+        public void DimensionFillOnPostgreSqlGivesEachEmployedWorkerTheValueAndNameOfEachDimension()
+        {
+            string data = File.ReadAllText(Example("015-leave.json"));
+            JArray rows = JArray.Parse(Output(data, "MPFinDimensionDisplayTmp", "populateTable", "{\"filterTableName\":\"\",\"filterColumnName\":\"Worker\",\"_asOnDate\":\"2026-03-01\"}"));
+            Assert.Equal(new[] { W1 + ":D-100:Finance:CC-7:Payroll cost centre", W2 + ":D-200:Sales::" },
+                rows.Select(r => r["DefaultDimension"] + ":" + r["DimensionValue1"] + ":" + r["DimensionName1"] + ":" + r["DimensionValue2"] + ":" + r["DimensionName2"]).OrderBy(r => r));
         }
 
         [Fact]

@@ -1,9 +1,10 @@
 // Stands in for the platform's kernel class Statement: runs given SQL on the database. The
 // platform's SQL Server is not here: the tables that the statement names are copied from the
 // in-memory database into temporary tables of PostgreSQL (all companies, as direct SQL sees them),
-// the SQL runs there as it is, a query hands back its rows, and an update writes the changed, added
-// and removed rows back. SQL that PostgreSQL refuses fails: the error goes to the infolog and the
-// exception to the caller.
+// the SQL runs there, a query hands back its rows, and an update writes the changed, added and
+// removed rows back. The SQL Server words that the given SQL uses are first put into PostgreSQL's
+// (ToPostgres); SQL that PostgreSQL refuses fails: the error goes to the infolog and the exception
+// to the caller.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,7 +50,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 using NpgsqlConnection connection = Connection.Open();
                 List<Copy> copies = NamedTables(_sql);
                 foreach (Copy copy in copies) CopyIn(connection, copy);
-                using var command = new NpgsqlCommand(_sql, connection);
+                using var command = new NpgsqlCommand(ToPostgres(_sql), connection);
                 int result = _execute(command);
                 if (_writeBack) foreach (Copy copy in copies) CopyOut(connection, copy);
                 return result;
@@ -59,6 +60,39 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 global::Dynamics.AX.Application.Global.error("SQL: " + (e is PostgresException refused ? refused.MessageText : e.Message));
                 throw;
             }
+        }
+
+        // SQL Server's words in PostgreSQL's: a column alias in single quotes (AS 'X' -> AS "X"), isnull ->
+        // coalesce, GETDATE() -> the current date and time, select top N -> a limit at the end of that
+        // select (its own parentheses, or the statement), and an update through an alias
+        // (UPDATE A SET A.f = v FROM T A JOIN U B ON c WHERE w -> UPDATE T A SET f = v FROM U B WHERE (c) AND (w)).
+        internal static string ToPostgres(string _sql)
+        {
+            string sql = Regex.Replace(_sql, @"\bAS\s+'([^']*)'", "AS \"$1\"", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bisnull\s*\(", "coalesce(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bGETDATE\s*\(\s*\)", "LOCALTIMESTAMP", RegexOptions.IgnoreCase);
+            for (Match top; (top = Regex.Match(sql, @"\bselect\s+top\s+(\d+)\s+", RegexOptions.IgnoreCase)).Success;)
+            {
+                int end = top.Index + top.Length, depth = 0;
+                for (bool quoted = false; end < sql.Length && depth >= 0; end++)
+                {
+                    if (sql[end] == '\'') quoted = !quoted;
+                    else if (!quoted) depth += sql[end] == '(' ? 1 : sql[end] == ')' ? -1 : 0;
+                }
+                if (depth < 0) end--;
+                sql = sql.Substring(0, top.Index) + "select " + sql.Substring(top.Index + top.Length, end - top.Index - top.Length).TrimEnd()
+                    + " limit " + top.Groups[1].Value + sql.Substring(end);
+            }
+            Match update = Regex.Match(sql, @"^\s*UPDATE\s+(\w+)\s+SET\s+(.*?)\s+FROM\s+(\w+)\s+(?:AS\s+)?\1\s+(?:INNER\s+)?JOIN\s+(\w+\s+(?:AS\s+)?\w+)\s+ON\s+(.*?)(?:\s+WHERE\s+(.*?))?\s*$",
+                RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (update.Success)
+            {
+                string alias = update.Groups[1].Value;
+                string set = Regex.Replace(update.Groups[2].Value, @"(^|,)\s*" + alias + @"\.(\w+)\s*=", "$1 $2 =", RegexOptions.IgnoreCase).Trim();
+                sql = $"UPDATE {update.Groups[3].Value} {alias} SET {set} FROM {update.Groups[4].Value} WHERE ({update.Groups[5].Value})"
+                    + (update.Groups[6].Success ? $" AND ({update.Groups[6].Value})" : "");
+            }
+            return sql;
         }
 
         // The tables of the database whose names stand as words in the SQL.
