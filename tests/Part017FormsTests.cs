@@ -84,5 +84,14 @@ namespace Backend.Tests
             Assert.Equal("LOCAL", (string)ds["rows"][1]["BusinessTripTypeId"]);
             Assert.False((bool)ds["fields"]["Worker"]["enabled"]);
         }
+        [Fact]
+        public void ExcuseShiftLookupOffersTheShiftLinesOfTheRequestDaysWeekday()
+        {
+            string Offered(int row) => string.Join(",", Open("017-excuse.json", "DRABETROExcuseRequest", "{'actions':[{'row':'DRABETROExcuseRequest','rows':" + row
+                + "},{'lookup':'DRABETROExcuseRequest.AttendanceShiftRecId'}]}").form["controls"]["DRABETROExcuseRequest.AttendanceShiftRecId"]["lookup"].Select(r => (string)r["WeekDays"]));
+            Assert.Equal("Tuesday", Offered(0));
+            Assert.Equal("Wednesday", Offered(1));
+            Assert.Equal("", Offered(2));
+        }
     }
 }

@@ -82,6 +82,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (ds.current < 0) throw new InvalidOperationException(parts[0] + " has no current record.");
             int fieldId = Ids.Field(ds.tableId, parts[1]);
             FormDataObject field = ds.@object(fieldId);
+            // a field whose class declares lookupReference opens that, with a reference control of the field
+            if (verb == "lookup" && field.GetType().GetMethod("lookupReference", new[] { typeof(FormReferenceControl) }).DeclaringType != typeof(FormDataObject))
+            { field.lookupReference(FormRunner.Control(form, form.controlId(target), typeof(FormReferenceControl)) as FormReferenceControl); return; }
             if (verb == "lookup") { field.lookup(form.control(form.controlId(target)), ""); return; }
             Type type = ds.cursorRecord.FieldType(fieldId);
             object before = ds.cursorRecord.Field(fieldId);

@@ -123,7 +123,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         // ----- controls -----
-        internal static FormControl Control(xFormRun form, int id)
+        // A control the form does not declare is of the type asked for (a string control by default).
+        internal static FormControl Control(xFormRun form, int id, Type fallback = null)
         {
             if (form.controls.TryGetValue(id, out var control)) return control;
             string name = form.controlIds.FirstOrDefault(kv => kv.Value == id).Key;
@@ -137,7 +138,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     .FirstOrDefault(f => names.Any(n => string.Equals(f.Name, n, StringComparison.OrdinalIgnoreCase)))?.FieldType;
             }
             // a control of the form's metadata alone: a string control, or a command button where it is one of the system-defined buttons
-            control = (FormControl)Instantiate(type ?? (name.StartsWith("SystemDefined") ? typeof(FormCommandButtonControl) : typeof(FormStringControl)), form);
+            control = (FormControl)Instantiate(type ?? fallback ?? (name.StartsWith("SystemDefined") ? typeof(FormCommandButtonControl) : typeof(FormStringControl)), form);
             control.owner = form;
             control.ctlName = name;
             control.controlIdValue = id;
