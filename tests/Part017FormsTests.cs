@@ -84,6 +84,7 @@ namespace Backend.Tests
             Assert.Equal("LOCAL", (string)ds["rows"][1]["BusinessTripTypeId"]);
             Assert.False((bool)ds["fields"]["Worker"]["enabled"]);
         }
+
         [Fact]
         public void ExcuseShiftLookupOffersTheShiftLinesOfTheRequestDaysWeekday()
         {
