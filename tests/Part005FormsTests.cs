@@ -196,5 +196,22 @@ namespace Backend.Tests
             Assert.NotEqual(0, exit);
             Assert.Contains("@SYS90597", log);
         }
+
+        // Each chart counts its table's records of company dat created last year, by month: not this year's, not usmf's.
+        [Theory]
+        [InlineData("RALRANORHiringSummaryRecruitmentReqChart", "RALRANORRecruitingRequest", true)]
+        [InlineData("RALRANORHiringSummaryRecruitApplicationsChart", "HRMApplication", false)]
+        public void HiringSummaryChartCountsLastYearsRecordsOfTheCompanyByMonth(string form, string table, bool shownByDataSource)
+        {
+            int last = System.DateTime.Today.Year - 1;
+            var (exit, state, _, _) = Open("{'" + table + "':[{'RecId':41,'DataAreaId':'dat','CreatedDateTime':'" + last + "-02-10T09:00:00'},"
+                + "{'RecId':42,'DataAreaId':'dat','CreatedDateTime':'" + last + "-02-24T09:00:00'},{'RecId':43,'DataAreaId':'dat','CreatedDateTime':'" + last + "-12-31T23:00:00'},"
+                + "{'RecId':44,'DataAreaId':'usmf','CreatedDateTime':'" + last + "-02-11T09:00:00'},{'RecId':45,'DataAreaId':'dat','CreatedDateTime':'" + (last + 1) + "-01-15T09:00:00'}]}", "dat", form);
+            Assert.Equal(0, exit);
+            int[] counts = { 0, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1 };
+            Assert.Equal(counts, state["chart"].Select(r => (int)r["TotalCount"]));
+            Assert.Equal("Dec " + last, (string)state["chart"][11]["MonthName"]);
+            if (shownByDataSource) Assert.Equal(counts, state["dataSources"]["RALRANORHiringSummaryPrevYearChartDataTmp"]["rows"].Select(r => (int)r["TotalCount"]));
+        }
     }
 }

@@ -15,28 +15,7 @@ namespace Dynamics.AX.Application.Forms
         private void cjg(string _method) => callStacks.Remove(_method);
 
         private RALRANORHiringSummaryPrevYearChartDataTmp ciy()
-        {
-            RALRANORHiringSummaryPrevYearChartDataTmp tmp = new RALRANORHiringSummaryPrevYearChartDataTmp();
-            int year = PredefinedFunctions.Year(PredefinedFunctions.Today()) - 1;
-            int[] counts = new int[13];
-            HcmApplicant applicant = new HcmApplicant();
-            applicant.Search(applicant.__tablehandle());
-            while (applicant.NextRec())
-            {
-                DateTime created = applicant.CreatedDateTime.ToDateTime();
-                if (created.Year == year) counts[created.Month]++;
-            }
-            for (int month = 1; month <= 12; month++)
-            {
-                tmp.clear();
-                tmp.MonthNum = month;
-                tmp.MonthName = new DateTime(year, month, 1).ToString("MMM yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                tmp.TotalCount = counts[month];
-                tmp.insert();
-            }
-            RALRANORHiringSummaryPrevYearChartDataTmp = tmp;
-            return tmp;
-        }
+            => RALRANORHiringSummaryPrevYearChartDataTmp = RALRANORHiringSummaryPrevYearChartDataTmp.populatePrevYearData(new RALRANORHiringSummaryPrevYearChartDataTmp(), new HcmApplicant());
 
         public class RALRANORHiringSummaryRecruitApplicantsChartCoCHelper
         {

@@ -1,7 +1,7 @@
 // Generated plumbing of the chart RALRANORHiringSummaryRecruitApplicationsChart that its dispatcher calls
 // and none defines (chain-of-command list and helper, call-stack recorder), and the body of
-// populatePrevYearData: no table of applications is named anywhere in the code, so the chart's rows
-// (one a month of the previous year) stay empty.
+// populatePrevYearData: the job applications (HRMApplication) of each month of the year before the
+// current one, one chart row a month.
 namespace Dynamics.AX.Application.Forms
 {
     using System;
@@ -14,7 +14,8 @@ namespace Dynamics.AX.Application.Forms
         private Stack<int> BypassCallStackRecorder(string _method) => callStacks.TryGetValue(_method, out var s) ? s : callStacks[_method] = new Stack<int>();
         private void EndCallStackBypassRecorder(string _method) => callStacks.Remove(_method);
 
-        private Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearDataOriginal() => new Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp();
+        private Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearDataOriginal()
+            => Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp.populatePrevYearData(new Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp(), new Dynamics.AX.Application.HRMApplication());
 
         public class RALRANORHiringSummaryRecruitApplicationsChartCoCHelper
         {

@@ -1,7 +1,7 @@
 // Generated plumbing of the chart RALRANORHiringSummaryRecruitmentReqChart that its pieces call and none
 // defines (fields of .2.cs, chain-of-command list and helper, call-stack guards), and the body of
-// populatePrevYearData: no table of recruitment requisitions is named anywhere in the code, so the
-// chart's data source RALRANORHiringSummaryPrevYearChartDataTmp stays empty.
+// populatePrevYearData: the recruiting requests (RALRANORRecruitingRequest) of each month of the year
+// before the current one, one row a month in the chart's data source RALRANORHiringSummaryPrevYearChartDataTmp.
 namespace Dynamics.AX.Application.Forms
 {
     using System;
@@ -28,7 +28,13 @@ namespace Dynamics.AX.Application.Forms
         private Stack<int> EnterMethod(string _method) => callStacks.TryGetValue(_method, out var s) ? s : callStacks[_method] = new Stack<int>();
         private void ExitMethod(string _method) => callStacks.Remove(_method);
 
-        private RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearDataOriginal() => (RALRANORHiringSummaryPrevYearChartDataTmp)(object)dataSource("RALRANORHiringSummaryPrevYearChartDataTmp").cursor();
+        private RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearDataOriginal()
+        {
+            FormDataSource chart_ds = (FormDataSource)dataSource("RALRANORHiringSummaryPrevYearChartDataTmp");
+            RALRANORHiringSummaryPrevYearChartDataTmp chart = RALRANORHiringSummaryPrevYearChartDataTmp.populatePrevYearData((RALRANORHiringSummaryPrevYearChartDataTmp)(object)chart_ds.cursor(), new RALRANORRecruitingRequest());
+            chart_ds.executeQuery();
+            return chart;
+        }
 
         public class RALRANORHiringSummaryRecruitmentReqChartCoCHelper
         {
