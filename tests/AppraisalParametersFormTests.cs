@@ -9,10 +9,10 @@ namespace Backend.Tests
 {
     public class AppraisalParametersFormTests
     {
-        static JObject Open(string company, string json, [System.Runtime.CompilerServices.CallerFilePath] string source = "")
+        static JObject Open(string company, string json)
         {
             string path = Path.GetTempFileName();
-            File.Copy(Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(source)), "host", "examples", "018-appraisal-parameters.json"), path, true);
+            File.Copy(Examples.File("018-appraisal-parameters.json"), path, true);
             var output = new StringWriter();
             int code = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, "form", "MELRATORParameters", json.Replace('\'', '"') }, output, new StringWriter());
             File.Delete(path);

@@ -16,11 +16,8 @@ namespace Backend.Tests
     {
         const long W1 = 5637144576, W2 = 5637144577;
 
-        // The example beside the start, found from this file's place in the tree.
-        static string DataFile([System.Runtime.CompilerServices.CallerFilePath] string source = "")
-        {
-            return Path.Combine(Path.GetDirectoryName(source), "..", "host", "examples", "001-trip.json");
-        }
+        // The example beside the start.
+        static string DataFile() => Examples.File("001-trip.json");
 
         static string Start(StringWriter error, params string[] args)
         {

@@ -15,7 +15,7 @@ namespace Backend.Tests
         static (JObject data, string error) Start(params string[] args)
         {
             string path = Path.GetTempFileName();
-            File.Copy(FindExample(), path, true);
+            File.Copy(Examples.File("019-data-upgrade.json"), path, true);
             var error = new StringWriter();
             int exit = Backend.Host.Program.Run(new[] { "--data", path, "RALRANORDataUpgradeService" }.Concat(args).ToArray(), new StringWriter(), error);
             Assert.Equal(0, exit);
@@ -23,10 +23,6 @@ namespace Backend.Tests
             File.Delete(path);
             return (data, error.ToString());
         }
-
-        // The example beside this source file's folder (tests/ and host/ are siblings).
-        static string FindExample([System.Runtime.CompilerServices.CallerFilePath] string _source = "")
-            => Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(_source)), "host/examples/019-data-upgrade.json");
 
         static JToken Upgrade(JObject data, string type) => data["RALRANORDataUpgrade"].Single(u => (string)u["DataUpgradeType"] == type);
 

@@ -12,7 +12,7 @@ namespace Backend.Tests
         static string[] Discussions(string user, string menuItem, string roles = null)
         {
             string path = Path.GetTempFileName();
-            JObject data = JObject.Parse(File.ReadAllText(Path.Combine(Root(), "host", "examples", "010-discussions.json")));
+            JObject data = JObject.Parse(File.ReadAllText(Examples.File("010-discussions.json")));
             if (roles != null) data["SecurityUserRole"] = JArray.Parse(roles);
             File.WriteAllText(path, data.ToString());
             var output = new StringWriter();
@@ -22,8 +22,6 @@ namespace Backend.Tests
             Assert.Equal(0, exit);
             return JObject.Parse(output.ToString())["dataSources"]["HcmDiscussion"]["rows"].Select(r => (string)r["Description"]).ToArray();
         }
-
-        static string Root([System.Runtime.CompilerServices.CallerFilePath] string source = "") => Path.GetDirectoryName(Path.GetDirectoryName(source));
 
         [Fact]
         public void MyDiscussionsHideTheTypesHiddenFromEmployeesAndTheEmployeesPageShowsEveryWorker()

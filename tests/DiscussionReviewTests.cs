@@ -21,12 +21,10 @@ namespace Backend.Tests
             return output.ToString();
         }
 
-        static JObject Data() => JObject.Parse(File.ReadAllText(Path.Combine(Root(), "host", "examples", "010-review.json")));
+        static JObject Data() => JObject.Parse(File.ReadAllText(Examples.File("010-review.json")));
 
         static JObject Form(string company, string user, string menuItem) =>
             (JObject)JObject.Parse(Run(company, user, null, "form", "HcmDiscussion", "{\"args\":{\"menuItemName\":\"" + menuItem + "\"}}"))["controls"];
-
-        static string Root([System.Runtime.CompilerServices.CallerFilePath] string source = "") => Path.GetDirectoryName(Path.GetDirectoryName(source));
 
         [Fact]
         public void TheMidYearStageShowsItsCommentsMandatoryByRoleAndTheParametersHideManagerScoresFromTheEmployee()

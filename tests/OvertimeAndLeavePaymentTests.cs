@@ -132,10 +132,6 @@ namespace Backend.Tests
  'MPAttendanceSummary': [{'DataAreaId': 'dat', 'Worker': 5637144576, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present'}]
 }".Replace('\'', '"');
 
-        // An example data file of host/examples (tests/ and host/ are siblings).
-        static string Example(string name, [System.Runtime.CompilerServices.CallerFilePath] string source = "")
-            => Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(source)), "host/examples", name);
-
         static string Output(string data, params string[] args)
         {
             string path = Path.GetTempFileName();
@@ -213,7 +209,7 @@ namespace Backend.Tests
         [Fact]
         public void DimensionFillOnPostgreSqlGivesEachEmployedWorkerTheValueAndNameOfEachDimension()
         {
-            string data = File.ReadAllText(Example("015-leave.json"));
+            string data = File.ReadAllText(Examples.File("015-leave.json"));
             JArray rows = JArray.Parse(Output(data, "MPFinDimensionDisplayTmp", "populateTable", "{\"filterTableName\":\"\",\"filterColumnName\":\"Worker\",\"_asOnDate\":\"2026-03-01\"}"));
             Assert.Equal(new[] { W1 + ":D-100:Finance:CC-7:Payroll cost centre", W2 + ":D-200:Sales::" },
                 rows.Select(r => r["DefaultDimension"] + ":" + r["DimensionValue1"] + ":" + r["DimensionName1"] + ":" + r["DimensionValue2"] + ":" + r["DimensionName2"]).OrderBy(r => r));

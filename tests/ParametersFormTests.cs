@@ -23,10 +23,10 @@ namespace Backend.Tests
 
         public void Dispose() { push.Dispose(); File.Delete(credentials); }
 
-        static string Open(string company, string personnelNumber, [System.Runtime.CompilerServices.CallerFilePath] string source = "")
+        static string Open(string company, string personnelNumber)
         {
             string path = Path.GetTempFileName();
-            File.Copy(Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(source)), "host", "examples", "017-parameters.json"), path, true);
+            File.Copy(Examples.File("017-parameters.json"), path, true);
             var infolog = new StringWriter();
             int exit = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, "form", "DRABETROParameters",
                 ("{'actions':[{'modified':'WorkerName','value':'" + personnelNumber + "'},{'clicked':'PushNotification'}]}").Replace('\'', '"') }, new StringWriter(), infolog);

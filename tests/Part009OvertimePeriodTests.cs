@@ -13,10 +13,10 @@ namespace Backend.Tests
     {
         static readonly string Month = DateTime.Today.ToString("yyyy-MM-");
 
-        static (JObject form, JObject data, int exit, string infolog) Open(string company, string json, [System.Runtime.CompilerServices.CallerFilePath] string source = "")
+        static (JObject form, JObject data, int exit, string infolog) Open(string company, string json)
         {
             string path = Path.GetTempFileName();
-            string example = File.ReadAllText(Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(source)), "host", "examples", "009-overtime-period.json"));
+            string example = File.ReadAllText(Examples.File("009-overtime-period.json"));
             File.WriteAllText(path, example.Replace("2026-03-", Month));
             var output = new StringWriter();
             var infolog = new StringWriter();

@@ -9,14 +9,11 @@ namespace Backend.Tests
 {
     public class Part017MoreFormsTests
     {
-        static string Example(string name, [System.Runtime.CompilerServices.CallerFilePath] string source = "")
-            => Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(source)), "host", "examples", name);
-
         // Opens the form on a copy of the example; gives the printed state, the saved data and the infolog.
         static (JObject form, JObject data, string log) Open(string example, string form, string json, string company = "dat", int exit = 0)
         {
             string path = Path.GetTempFileName();
-            File.Copy(Example(example), path, true);
+            File.Copy(Examples.File(example), path, true);
             var output = new StringWriter();
             var log = new StringWriter();
             int code = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, "form", form, json.Replace('\'', '"') }, output, log);

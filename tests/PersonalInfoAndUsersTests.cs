@@ -4,7 +4,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -20,10 +19,8 @@ namespace Backend.Tests
 
         public PersonalInfoAndUsersTests()
         {
-            File.Copy(Path.Combine(Repository(), "host", "examples", "002-address.json"), data, true);
+            File.Copy(Examples.File("002-address.json"), data, true);
         }
-
-        static string Repository([CallerFilePath] string _source = "") => Path.GetDirectoryName(Path.GetDirectoryName(_source));
 
         public void Dispose() => File.Delete(data);
 

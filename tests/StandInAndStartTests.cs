@@ -17,11 +17,11 @@ namespace Backend.Tests
         public void Dispose() { foreach (string f in files) File.Delete(f); }
 
         // A data file holding the JSON, or a copy of an example.
-        string Data(string json = null, string example = null, [System.Runtime.CompilerServices.CallerFilePath] string source = "")
+        string Data(string json = null, string example = null)
         {
             string path = Path.GetTempFileName();
             files.Add(path);
-            if (example != null) File.Copy(Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(source)), "host", "examples", example), path, true);
+            if (example != null) File.Copy(Examples.File(example), path, true);
             else File.WriteAllText(path, json.Replace('\'', '"'));
             return path;
         }

@@ -23,7 +23,7 @@ namespace Backend.Tests
 
         public WorkflowAndTeamStatusTests()
         {
-            JObject data = JObject.Parse(File.ReadAllText(FindExample()));
+            JObject data = JObject.Parse(File.ReadAllText(Examples.File("019-team-status.json")));
             foreach (JToken leave in data["DRABETROLeaveRequest"].Where(l => (string)l["WorkflowState"] == "Approved"))
             {
                 leave["FromDate"] = Day(-10);
@@ -36,9 +36,6 @@ namespace Backend.Tests
         }
 
         public void Dispose() => File.Delete(path);
-
-        static string FindExample([System.Runtime.CompilerServices.CallerFilePath] string _source = "")
-            => Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(_source)), "host/examples/019-team-status.json");
 
         (int exit, string output, string error) Start(params string[] args)
         {
