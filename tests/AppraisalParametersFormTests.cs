@@ -30,7 +30,8 @@ namespace Backend.Tests
             Assert.False((bool)ds["fields"]["ShowFinalScoresToEmployee"]["enabled"]);
             Assert.False((bool)ds["fields"]["ShowManagerScoresToEmployee"]["enabled"]);
             JToken controls = form["controls"];
-            Assert.Equal(new[] { "BusinessUnit", "Department" }, controls["MELRATORParameters.ShowDim1"]["lookup"].Select(r => (string)r["Name"]));
+            // Dimensions are kept once for all companies: usmf's CostCenter is offered in dat too.
+            Assert.Equal(new[] { "BusinessUnit", "CostCenter", "Department" }, controls["MELRATORParameters.ShowDim1"]["lookup"].Select(r => (string)r["Name"]));
             Assert.Equal(new[] { "INC" }, controls["MELRATORParameters.MPTransTypeId"]["lookup"].Select(r => (string)r["TransTypeId"]));
             Assert.Equal(new[] { "Worker", "GradeId", "FromDate", "ToDate" }, controls["MELRATORParameters_GradeFiledName"]["lookup"].Select(r => (string)r["Name"]));
 

@@ -127,8 +127,9 @@ namespace Backend.Tests
   {'DataAreaId': 'dat', 'Worker': 5637144576, 'Posted': 'Yes', 'LeaveFromDate': '2026-03-28', 'LeaveToDate': '2026-04-03', 'TransRecId': 34, 'WorkerTransID': 'WT-4', 'MPLeaveTypeId': 'AL'}],
  'MPWorkerTransLeavePaymLines': [{'DataAreaId': 'dat', 'RefRecId': 32, 'FromDate': '2026-03-10', 'ToDate': '2026-03-12', 'AmountCur': 450, 'Paid': 'No'}],
  'MPSharedParameters': [{'DataAreaId': 'dat', 'ShowDim1': 'Department'}, {'DataAreaId': 'usmf', 'ShowDim1': 'Department'}],
- 'DimensionAttribute': [{'DataAreaId': 'dat', 'Name': 'Department'}],
+ 'DimensionAttribute': [{'Name': 'Department', 'BackingEntityType': 301361650, 'KeyAttribute': 65534, 'NameAttribute': 59907}],
  'DefaultDimensionView': [{'DefaultDimension': 21, 'Name': 'Department', 'DisplayValue': 'D-100', 'EntityInstance': 1}],
+ 'OMOperatingUnit': [{'RecId': 1, 'OMOperatingUnitNumber': 'D-100', 'Name': 'Finance'}],
  'MPAttendanceSummary': [{'DataAreaId': 'dat', 'Worker': 5637144576, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present'}]
 }".Replace('\'', '"');
 
@@ -205,14 +206,17 @@ namespace Backend.Tests
         }
 
         // The given SQL of the dimension fill (written for SQL Server) on PostgreSQL, on the example data
-        // whose dimensions are backed by operating units: the display value and the unit's name of each.
+        // whose dimensions are backed by operating units: the display value and the unit's name of each;
+        // with a worker filter (names in brackets), the workers of the pay cycle alone.
         [Fact]
         public void DimensionFillOnPostgreSqlGivesEachEmployedWorkerTheValueAndNameOfEachDimension()
         {
             string data = File.ReadAllText(Examples.File("015-leave.json"));
+            static string Line(JToken r) => r["DefaultDimension"] + ":" + r["DimensionValue1"] + ":" + r["DimensionName1"] + ":" + r["DimensionValue2"] + ":" + r["DimensionName2"];
             JArray rows = JArray.Parse(Output(data, "MPFinDimensionDisplayTmp", "populateTable", "{\"filterTableName\":\"\",\"filterColumnName\":\"Worker\",\"_asOnDate\":\"2026-03-01\"}"));
-            Assert.Equal(new[] { W1 + ":D-100:Finance:CC-7:Payroll cost centre", W2 + ":D-200:Sales::" },
-                rows.Select(r => r["DefaultDimension"] + ":" + r["DimensionValue1"] + ":" + r["DimensionName1"] + ":" + r["DimensionValue2"] + ":" + r["DimensionName2"]).OrderBy(r => r));
+            Assert.Equal(new[] { W1 + ":D-100:Finance:CC-7:Payroll cost centre", W2 + ":D-200:Sales::" }, rows.Select(Line).OrderBy(r => r));
+            JToken filtered = JArray.Parse(Output(data, "MPFinDimensionDisplayTmp", "populateTable", "{\"filterTableName\":\"MPPayCycleWorkers\",\"filterColumnName\":\"Worker\",\"_asOnDate\":\"2026-03-01\"}")).Single();
+            Assert.Equal(W1 + ":D-100:Finance:CC-7:Payroll cost centre", Line(filtered));
         }
 
         [Fact]

@@ -54,7 +54,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             "HcmPosition", "HcmPositionDetail", "HcmPositionWorkerAssignment", "HcmPositionHierarchy", "HcmPositionHierarchyType", "HcmPersonPrivateDetails", "HcmJob", "HcmJobDetail", "HcmJobPreferredEducationDiscipline",
             "HcmEducationDiscipline", "HcmJobPreferredCertificate", "HcmCertificateType", "HcmJobTaskAssignment", "HcmJobTask", "HcmJobResponsibility", "HcmResponsibility",
             "HcmPersonSkill", "HcmPersonLoan", "HcmPersonEducation", "HcmPersonCourse", "HcmPersonCertificate", "HcmPersonProfessionalExperience", "HcmWorkerBankAccount",
-            "OMOperatingUnit", "MPSharedParameters" };
+            "OMOperatingUnit", "MPSharedParameters", "DimensionAttribute", "DimensionAttributeValue", "DimensionAttributeSetItem", "DefaultDimensionView",
+            "DimensionFinancialTag", "Currency", "ExchangeRate", "MainAccount", "EcoResCategory" };
 
         private static bool Shared(int tableId) => sharedTables.Contains(Ids.TableName(tableId));
 

@@ -62,13 +62,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        // SQL Server's words in PostgreSQL's: a column alias in single quotes (AS 'X' -> AS "X"), isnull ->
+        // SQL Server's words in PostgreSQL's: a bracketed name outside a string literal ([X] -> X), a
+        // column alias in single quotes (AS 'X' -> AS "X"), isnull ->
         // coalesce, GETDATE() -> the current date and time, select top N -> a limit at the end of that
         // select (its own parentheses, or the statement), and an update through an alias
         // (UPDATE A SET A.f = v FROM T A JOIN U B ON c WHERE w -> UPDATE T A SET f = v FROM U B WHERE (c) AND (w)).
         internal static string ToPostgres(string _sql)
         {
-            string sql = Regex.Replace(_sql, @"\bAS\s+'([^']*)'", "AS \"$1\"", RegexOptions.IgnoreCase);
+            string sql = Regex.Replace(_sql, @"'(?:[^']|'')*'|\[(\w+)\]", m => m.Groups[1].Success ? m.Groups[1].Value : m.Value);
+            sql = Regex.Replace(sql, @"\bAS\s+'([^']*)'", "AS \"$1\"", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bisnull\s*\(", "coalesce(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bGETDATE\s*\(\s*\)", "LOCALTIMESTAMP", RegexOptions.IgnoreCase);
             for (Match top; (top = Regex.Match(sql, @"\bselect\s+top\s+(\d+)\s+", RegexOptions.IgnoreCase)).Success;)
