@@ -72,6 +72,17 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ATripWhosePerdiemTheCompanyDoesNotCoverGetsNoTravelDayAmounts()
+        {
+            foreach (string cycle in new[] { "Complete", "Advance" })
+            {
+                JToken r = Service("getPerdiemAmount_V2", "{'_workerRecid':" + W2 + ",'_fromDestination':'USA','_destinationGrpId':'EU','_destination':'FRA','_city':'Paris','_noOfDays':5,'_isAccomodation':'No','_isMeals':'No','_isTransport':'No','_dataAreaid':'usmf','_cycyleCategory':'" + cycle + "','_perdieemCover':'Other','_fromDate':'2026-06-01','_toDate':'2026-06-05'}");
+                Assert.Equal(0m, (decimal)r["AmountBeforeTravel"]);
+                Assert.Equal(0m, (decimal)r["AmountAfterReturn"]);
+            }
+        }
+
+        [Fact]
         public void PlanningReferencesAreTheWorkersApprovedPostedOpenPlanningTrips()
         {
             JToken r = Service("getPlanningReferenceReq_Lookup", "{'_workerRecid':" + W1 + ",'_nature':'BusinessPlanning','_trvExpType':0,'_dataAreaid':'usmf'}");

@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                         // travel-day rate. Example: with a setup amount of 50, 2 days before
                         // travel and 1 day after return, the amount before travel is 100 and the
                         // amount after return is 50.
-                        travelDayAmount = GreaterThanHelper.GreaterThan(perdiem.AmountBeforeTravel, 0) ? perdiem.AmountBeforeTravel : travelDayAmount;
+                        travelDayAmount = (_perdieemCover == DRABETROPerdieemCover.Company && GreaterThanHelper.GreaterThan(perdiem.AmountBeforeTravel, 0)) ? perdiem.AmountBeforeTravel : travelDayAmount;
                         amountBeforeTravel = MultiplyHelper.Multiply(travelDayAmount, perdiem.DaysBeforeTravel);
                         amountAfterReturn = MultiplyHelper.Multiply(travelDayAmount, perdiem.DaysAfterReturn);
                     }
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                         // Example: 10 days at 100 per day is 1000. With a 40% advance, the total
                         // becomes 400.
                         totalPerdiemAmount *= ((decimal) perdiem.AdvancePercent) / 100M;
-                        travelDayAmount = GreaterThanHelper.GreaterThan(perdiem.AmountBeforeTravel, 0) ? perdiem.AmountBeforeTravel : travelDayAmount;
+                        travelDayAmount = (_perdieemCover == DRABETROPerdieemCover.Company && GreaterThanHelper.GreaterThan(perdiem.AmountBeforeTravel, 0)) ? perdiem.AmountBeforeTravel : travelDayAmount;
                         // The advance percent also scales the travel-day amounts. Example: a
                         // travel-day rate of 50, a 40% advance and 2 days before travel give 40.
                         amountBeforeTravel = MultiplyHelper.Multiply(travelDayAmount * (((decimal) perdiem.AdvancePercent) / 100M), perdiem.DaysBeforeTravel);
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                         totalPerdiemAmount = MultiplyHelper.Multiply(_noOfDays, perdiemPerDay);
                         // Example: 10 days at 100 per day with a 60% return gives 600.
                         totalPerdiemAmount *= ((decimal) perdiem.ReturnPercent) / 100M;
-                        travelDayAmount = GreaterThanHelper.GreaterThan(perdiem.AmountBeforeTravel, 0) ? perdiem.AmountBeforeTravel : travelDayAmount;
+                        travelDayAmount = (_perdieemCover == DRABETROPerdieemCover.Company && GreaterThanHelper.GreaterThan(perdiem.AmountBeforeTravel, 0)) ? perdiem.AmountBeforeTravel : travelDayAmount;
                         // These amounts are scaled by the advance percent, not by the return
                         // percent.
                         amountBeforeTravel = MultiplyHelper.Multiply(travelDayAmount * (((decimal) perdiem.AdvancePercent) / 100M), perdiem.DaysBeforeTravel);
