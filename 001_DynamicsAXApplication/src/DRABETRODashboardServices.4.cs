@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                 binNode toNode = PredefinedFunctions.newBinNode(workerNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) table, DRABETROPayCycleInfoView.__k_FromDate_ID), new valueNode(Global.dateEndMth(date2)), 0x11), 13);
                 // Both comparisons are joined to the worker filter. The row must match the worker
                 // and both date conditions.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(toNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) table, DRABETROPayCycleInfoView.__k_FromDate_ID), new valueNode(date2), 0x15), 13), (Common) table);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(toNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) table, DRABETROPayCycleInfoView.__k_FromDate_ID), new valueNode(Global.dateStartMth(date2)), 0x15), 13), (Common) table);
                 FieldList orderList = new FieldList();
                 orderList.Add(DRABETROPayCycleInfoView.__k_FromDate_ID, 0);
                 ((Common) table).Order(orderList);
