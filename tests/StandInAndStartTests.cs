@@ -47,7 +47,7 @@ namespace Backend.Tests
             string data = Data("{'HcmWorker':[{'RecId':5637144576,'Person':11}],'DirPersonUser':[{'User':'wone','PersonParty':11}]}");
             JToken home = Run(data, "--user", "wone", "DRABETRODashboardServices", "getDashboard",
                 "{'_workerRecid':5637144576,'_dataAreaId':'dat','_deviceId':'d','_appToken':'t','_devicePlatform':1,'_LanguageId':'en-us'}").output["HomeDashboard"];
-            Assert.Equal(unchecked((int)5637144576L), (int)home["TaskManagement"]["WorkerRecid"]);
+            Assert.Equal(5637144576L, (long)home["TaskManagement"]["WorkerRecid"]);
         }
 
         [Fact]

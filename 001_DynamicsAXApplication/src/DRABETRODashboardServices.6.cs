@@ -206,9 +206,9 @@ namespace Dynamics.AX.Application
 
             int manager         = CastHelper.ObjectToInt(PredefinedFunctions.qpeek(_counts, 1));
             int employee        = CastHelper.ObjectToInt(PredefinedFunctions.qpeek(_counts, 2));
-            // The RecId taken from the container is converted with ObjectToInt before being passed
-            // on, so it arrives as an int rather than a long.
-            int workerRecid     = CastHelper.ObjectToInt(PredefinedFunctions.qpeek(_counts, 3));
+            // The RecId taken from the container is converted with ObjectToInt64 before being passed
+            // on, so it arrives as a long.
+            long workerRecid    = CastHelper.ObjectToInt64(PredefinedFunctions.qpeek(_counts, 3));
 
             taskManagementDC        = DRABETRODashboard_TaskManagementDC.getTaskManagement(employee, manager, workerRecid);
             dashboardTaskMgntDC     = taskManagementDC;

@@ -17,14 +17,14 @@ namespace Dynamics.AX.Application
         public int Manager { get; set; }
 
         [DataMember(Name = "WorkerRecid")]
-        public int WorkerRecid { get; set; }
+        public long WorkerRecid { get; set; }
 
         public static DRABETRODashboard_TaskManagementDC construct()
         {
             return new DRABETRODashboard_TaskManagementDC();
         }
 
-        public static DRABETRODashboard_TaskManagementDC getTaskManagement(int _employee, int _manager, int _workerRecid)
+        public static DRABETRODashboard_TaskManagementDC getTaskManagement(int _employee, int _manager, long _workerRecid)
         {
             DRABETRODashboard_TaskManagementDC dc = DRABETRODashboard_TaskManagementDC.construct();
             dc.Employee = _employee;
