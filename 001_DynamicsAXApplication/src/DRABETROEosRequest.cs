@@ -76,6 +76,9 @@ namespace Dynamics.AX.Application
 
                 // When the job has no such attribute, including when the worker has no current
                 // job, the checklist from the parameters is used.
+                mPParameters.Find(mPParameters.__tablehandle());
+                mPParameters.FirstOnly();
+                mPParameters.EndFind();
                 return mPParameters.EmployeeOffBoardingChecklist;
             }
             finally
