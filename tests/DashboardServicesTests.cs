@@ -220,6 +220,7 @@ namespace Backend.Tests
             Assert.Equal(0m, (decimal)home["GrossSalary"]);
             JToken manager = Run("usmf", "DRABETRODashboardServices", "getDashboard", "{'_workerRecid':" + W2 + ",'_dataAreaId':'usmf'," + Device + "}", DashboardData())["ManagerDashboard"];
             Assert.Equal(0, (int)manager["TotalPendingApproval"]);
+            Assert.Equal(0, (int)manager["LeaveApproval"]);
         }
 
         [Fact]

@@ -97,6 +97,7 @@ namespace Backend.Tests
             Assert.Equal(1, exit);
             Assert.Contains("not assigned to user sara", error);
             Assert.Equal("Pending", (string)Table("WorkflowWorkItemTable").Single()["Status"]);
+            Assert.Empty(Run(Services, "getPendingWorkflowList", "{'_workerRecid':5637144578}")["PersonContactAddressList"]);
         }
 
         [Fact]

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("SYS", "@SYS319560"), "ParameterValidationError"));
                 }
                 // The user id is resolved only when alias or domain is non-empty. Otherwise it
-                // stays the null string and the user range below is skipped.
+                // stays the null string and the user range below is the empty id.
                 if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
                 {
                     userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
@@ -78,12 +78,17 @@ namespace Dynamics.AX.Application
                 qbds_UserInfo.relations(true);
                 qbds_UserInfo.fetchMode(0);
                 qbds_UserInfo.joinMode(0);
-                // When no user id was resolved, no user range is added and the query is not
-                // narrowed to one user. It then counts matching work items for every assignee.
+                // When no user id was resolved, the user range is the empty id, which no user
+                // has, so no work items of other assignees are counted.
                 if (!string.IsNullOrEmpty(userId))
                 {
                     QueryBuildRange qbr_UserInfo_id_ID = qBuild.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
                     qbr_UserInfo_id_ID.value(SysQuery.value(userId));
+                }
+                else
+                {
+                    QueryBuildRange qbr_UserInfo_id_ID = qBuild.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
+                    qbr_UserInfo_id_ID.value(SysQuery.valueEmptyString());
                 }
                 QueryRun qr = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", (object)new Args(null,qBuild));
                 while (qr.next())
@@ -219,12 +224,17 @@ namespace Dynamics.AX.Application
                 qbds_UserInfo.relations(true);
                 qbds_UserInfo.fetchMode(0);
                 qbds_UserInfo.joinMode(0);
-                // With an empty user id the query is left unfiltered by user, so it counts
-                // matching work items for every assignee.
+                // With an empty user id the range is the empty id, so no work items of other
+                // assignees are counted.
                 if (!string.IsNullOrEmpty(userId))
                 {
                     QueryBuildRange qbr_UserInfo_id_ID = qBuild.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
                     qbr_UserInfo_id_ID.value(SysQuery.value(userId));
+                }
+                else
+                {
+                    QueryBuildRange qbr_UserInfo_id_ID = qBuild.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
+                    qbr_UserInfo_id_ID.value(SysQuery.valueEmptyString());
                 }
                 QueryRun qr = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", (object)new Args(null,qBuild));
                 while (qr.next())

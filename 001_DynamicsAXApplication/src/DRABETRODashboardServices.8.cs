@@ -260,13 +260,17 @@ namespace Dynamics.AX.Application
                 qbds_5.relations(true);
                 qbds_5.fetchMode(0);
                 qbds_5.joinMode(0);
-                // The user range is added only when a user id was resolved. Without it, the count
-                // is not limited to one user and covers pending business trip items for all users
-                // the joins match.
+                // The user range limits the count to the resolved user. Without a user id, the
+                // range is the empty id, which no user has, so nothing is counted.
                 if (!string.IsNullOrEmpty(ManagerUserId))
                 {
                     qbr_4 = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
                     qbr_4.value(SysQuery.value(ManagerUserId));
+                }
+                else
+                {
+                    qbr_4 = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
+                    qbr_4.value(SysQuery.valueEmptyString());
                 }
 
                 // The QueryRun is created through the reflection helper from Args wrapping the

@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                 }
                 // A user id is resolved when either the alias or the domain is non-empty. Only
                 // when both are empty does _userId stay null, and then the UserInfo range below is
-                // not added.
+                // the empty id.
                 if ((string.IsNullOrEmpty(_aXUSerId) ? !string.IsNullOrEmpty(_domainName) : true))
                 {
                     _userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(_aXUSerId, _domainName), "UserId");
@@ -108,12 +108,17 @@ namespace Dynamics.AX.Application
                 queryBuildDataSource6.relations(true);
                 queryBuildDataSource6.fetchMode(QueryFetchMode.One2One);
                 queryBuildDataSource6.joinMode(JoinMode.InnerJoin);
-                // The user range is added only when a user id was resolved. Without it, the inner
-                // join to UserInfo is the only condition left on the user.
+                // The user range is the resolved user id, or the empty id when none was resolved,
+                // so no other user's work items are counted.
                 if (!string.IsNullOrEmpty(_userId))
                 {
                     queryBuildRange4 = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
                     queryBuildRange4.value(SysQuery.value(_userId));
+                }
+                else
+                {
+                    queryBuildRange4 = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
+                    queryBuildRange4.value(SysQuery.valueEmptyString());
                 }
                 // The QueryRun is built from the assembled query. It has to come after every range
                 // is set, because ranges added afterwards are not part of this run.
@@ -212,7 +217,7 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("SYS", "@SYS319560"), "ParameterValidationError"));
                 }
                 // As in the other methods, the user id stays null only when both alias and domain
-                // are empty. In that case no user range is applied.
+                // are empty. In that case the user range is the empty id.
                 if ((string.IsNullOrEmpty(_aXUSerId) ? !string.IsNullOrEmpty(_domainName) : true))
                 {
                     _userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(_aXUSerId, _domainName), "UserId");
@@ -260,6 +265,11 @@ namespace Dynamics.AX.Application
                 {
                     queryBuildRange4 = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
                     queryBuildRange4.value(SysQuery.value(_userId));
+                }
+                else
+                {
+                    queryBuildRange4 = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
+                    queryBuildRange4.value(SysQuery.valueEmptyString());
                 }
                 queryRun = (QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query));
                 while (queryRun.next())
@@ -393,6 +403,11 @@ namespace Dynamics.AX.Application
                 {
                     queryBuildRange4 = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
                     queryBuildRange4.value(SysQuery.value(_userId));
+                }
+                else
+                {
+                    queryBuildRange4 = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
+                    queryBuildRange4.value(SysQuery.valueEmptyString());
                 }
                 queryRun = (QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query));
                 while (queryRun.next())

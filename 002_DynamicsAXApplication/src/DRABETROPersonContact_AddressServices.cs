@@ -762,6 +762,11 @@ public class DRABETROPersonContact_AddressServices : Microsoft.Dynamics.Ax.Xpp.X
                 qbr_UserInfo = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
                 qbr_UserInfo.value(SysQuery.value(loginUserId));
             }
+            else
+            {
+                qbr_UserInfo = query.dataSourceTable(UserInfo.__k_UserInfoId).addRange(UserInfo.__k_id_ID);
+                qbr_UserInfo.value(SysQuery.valueEmptyString());
+            }
 
             queryRun = (QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, query));
             while (queryRun.next())
