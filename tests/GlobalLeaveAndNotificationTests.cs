@@ -132,6 +132,16 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ALateArrivalWithItsLateExcuseLoggedIsExcused()
+        {
+            var data = JObject.Parse(Data);
+            data["MPAttendanceSummary"] = JArray.Parse("[{'DataAreaId':'dat','Worker':" + W3 + ",'TransDate':'2026-03-12','MPAttStatus':'Delay','Login':30600,'Logout':61200,'NetDelayHours':0.5}]");
+            data["MPAttendanceExcusesLog"] = JArray.Parse("[{'DataAreaId':'dat','Worker':" + W3 + ",'TransDate':'2026-03-12','MPAttendanceType':'Late','FromTime':28800,'ToTime':30600}]");
+            var day = Start(data.ToString(), 0, "dat", new StringWriter(), "DRABETROInquiryServices", "getAttendancePresent", "{'_managerWorkerRecid':" + Mgr + ",'_fromDate':'2026-03-12','_toDate':'2026-03-12'}").result["AttendancePresentList"].Single()["PresentDates"]["PresentDates"].Single();
+            Assert.Equal(("LateOnset", "Yes"), ((string)day["PresentType"], (string)day["Excused"]));
+        }
+
+        [Fact]
         public void ALoanOfATypeThatNeedsAReasonCodeIsRefusedWithoutOne()
         {
             var infolog = new StringWriter();
@@ -164,6 +174,14 @@ namespace Backend.Tests
             var request = saved["DRABETROLeaveRequest"].Single(r => (string)r["LeaveReqId"] == "LR-3");
             Assert.Equal(new[] { 20m, 20m, 13m, 15m, 1m }, new[] { "NoOfCalendarDays", "NoOfLeaveDays", "LeaveBalance", "NoOfAllowedDays", "TicketBalance" }.Select(f => (decimal)request[f]));
             Assert.Equal(-7m, (decimal)Run("dat", "DRABETROLeaveRequest", "find", "{'_leaveReqId':'LR-3'}", "calcNumberOfDays", "balanceRemaining"));
+        }
+
+        [Fact]
+        public void AnEncashmentRequestWithDatesKeepsItsEncashedDaysAndTheBalanceOfItsDate()
+        {
+            var saved = Start("dat", new StringWriter(), "DRABETROLeaveRequest", "find", "{'_leaveReqId':'LR-3','_forUpdate':true}", "set_LeaveReqNature", "{'value':'Encashment'}", "set_NoOfDaysLeaveEnc", "{'value':3}", "calcNumberOfDays", "update").saved;
+            var request = saved["DRABETROLeaveRequest"].Single(r => (string)r["LeaveReqId"] == "LR-3");
+            Assert.Equal(new[] { 3m, 3m, 16m }, new[] { "NoOfCalendarDays", "NoOfLeaveDays", "LeaveBalance" }.Select(f => (decimal)request[f]));
         }
 
         [Fact]

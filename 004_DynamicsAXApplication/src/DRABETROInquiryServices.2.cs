@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
 						{
 							// The late window ends at the login time and starts NetDelayHours
 							// before it.
-							excuseLog = MPAttendanceExcusesLog.find(_summaryLocal.TransDate, _summaryLocal.Worker, MPAttendanceType.Late, _summaryLocal.loginTime() - _summaryLocal.NetDelayHours, _summaryLocal.loginTime());
+							excuseLog = MPAttendanceExcusesLog.find(_summaryLocal.TransDate, _summaryLocal.Worker, MPAttendanceType.Late, _summaryLocal.loginTime() - CastHelper.ObjectToInt(CastHelper.ToDecimal(_summaryLocal.NetDelayHours) * 3600), _summaryLocal.loginTime());
 						}
 
 						if (TrueFalseHelper.TrueFalse(excuseLog))
