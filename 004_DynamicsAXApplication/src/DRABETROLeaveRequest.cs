@@ -214,9 +214,8 @@ namespace Dynamics.AX.Application
                         this.deepest_calcNumberOfDays(xppPrePostArgs);
                 }
 
-                // Encashment is not part of the ticket branch, so it also falls into the
-                // date-range else branch further down. If FromDate and ToDate are both set, that
-                // branch overwrites the encashment figures computed here.
+                // Encashment, ticket and date-range natures are handled in one chain, so only one
+                // branch runs and the encashment figures computed here are kept.
                 DRABETROLeaveDaysCalculate calculate = null;
                 if (this.LeaveReqNature == DRABETROLeaveReqNature.Encashment)
                 {
@@ -238,7 +237,7 @@ namespace Dynamics.AX.Application
                         this.NoOfAllowedDays = (CastHelper.ObjectToInt(calculate.parmAllowedLeaveEncashment())) - this.NoOfUnPostedLeaveDays;
                     }
                 }
-                if (this.LeaveReqNature == DRABETROLeaveReqNature.TicketClaim || this.LeaveReqNature == DRABETROLeaveReqNature.ArabianNightExp)
+                else if (this.LeaveReqNature == DRABETROLeaveReqNature.TicketClaim || this.LeaveReqNature == DRABETROLeaveReqNature.ArabianNightExp)
                 {
                     if (TrueFalseHelper.TrueFalse(this.Worker) && !String.IsNullOrEmpty(this.LeaveTypeId))
                     {
