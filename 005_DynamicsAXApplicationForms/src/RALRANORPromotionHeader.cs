@@ -3093,11 +3093,14 @@ namespace Dynamics.AX.Application.Forms
                     }
                     while (!EqualHelper.Equal(line.RecId, 0))
                     {
+                        PredefinedFunctions.ttsbegin();
+                        line.selectForUpdate(true);
                         line.LastGradeChangeOverride = Global.dateNull();
                         line.LastQuartileChangeOverride = Global.dateNull();
                         line.LastSalaryIncChangeOverride = Global.dateNull();
                         line.initFromWorker();
                         line.Write();
+                        PredefinedFunctions.ttscommit();
                         selectedRecord = multiSelectHelper.getNext();
                         if (selectedRecord.GetType() != typeof(Common))
                         {
