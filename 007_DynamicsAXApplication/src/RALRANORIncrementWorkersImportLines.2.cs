@@ -111,6 +111,7 @@ namespace Dynamics.AX.Application
                                                 }
                                                 else
                                                 {
+                                                    PredefinedFunctions.ttsbegin();
                                                     ((Common)incrementHeaders).Find(incrementHeaders.__tablehandle());
                                                     ((Common)incrementHeaders).FirstOnly();
                                                     ((Common)incrementHeaders).ForUpdate();
@@ -227,12 +228,13 @@ namespace Dynamics.AX.Application
                                                     }
 
                                                     // Totals are recalculated last, after the line has
-                                                    // been committed. This happens on every row, so a
+                                                    // been written. This happens on every row, so a
                                                     // worker with several benefit rows has their totals
                                                     // recomputed once per row.
                                                     PredefinedFunctions.ttsbegin();
                                                     ((Common)incrementHeaders).Reread();
                                                     incrementHeaders.updateTotals_ImportBenefitPerline();
+                                                    PredefinedFunctions.ttscommit();
                                                     PredefinedFunctions.ttscommit();
                                                     numRows++;
                                                 }
