@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                     // An overnight shift ends on the next day, so 86400 seconds are added before
                     // halving. Example: start 79200 (22:00), end 21600 (06:00) gives (86400 +
                     // 21600 - 79200) / 2 = 14400, so the middle is 93600, which lies past midnight
-                    // and is never reached by a same-day punch time below 86400.
+                    // and is compared as 7200 for a punch made after midnight.
                     if (shiftEnd < shiftStart)
                     {
                         halfShift = Microsoft.Dynamics.Ax.Xpp.CastHelper.RealToInt(
@@ -154,6 +154,7 @@ namespace Dynamics.AX.Application
                     // shift 28800 to 61200 gives a middle of 45000, so a punch at 36000 stays a
                     // sign-in and one at 50000 becomes a sign-out.
                     if ((punchTime >= shiftStart && punchTime < shiftMiddle)
+                        || (shiftMiddle > 86400 && punchTime < shiftMiddle - 86400)
                         || (punchTime >= punchStart && punchTime < shiftStart))
                     {
                         Login = punchTime;
