@@ -23,6 +23,8 @@ namespace Backend.Tests
 
         static readonly string Attendance = @"{
  'HcmWorker': [{'RecId': 1, 'PersonnelNumber': 'W1'}, {'RecId': 2, 'PersonnelNumber': 'W2'}],
+ 'HcmWorkerPrimaryPositionAssignmentView': [{'Worker': 1, 'Position': 71}, {'Worker': 2, 'Position': 72}],
+ 'HcmPositionDetail': [{'Position': 71, 'Department': 81}, {'Position': 72, 'Department': 81}],
  'MPAttStatusShortCodes': [{'DataAreaId': 'dat', 'MPAttStatus': 1, 'CodeEn': 'P'}, {'DataAreaId': 'dat', 'MPAttStatus': 2, 'CodeEn': 'A'}],
  'MPAttendanceSummary': [
   {'DataAreaId': 'dat', 'Worker': 1, 'TransDate': '2026-03-01', 'MPAttStatus': 1}, {'DataAreaId': 'dat', 'Worker': 1, 'TransDate': '2026-03-02', 'MPAttStatus': 2},
@@ -44,7 +46,10 @@ namespace Backend.Tests
  'MPParameters': [{'DataAreaId': 'dat', 'ContractLimitedPeriod': 1}, {'DataAreaId': 'usmf', 'ContractLimitedPeriod': 0}],
  'MPLegalCommitment': [
   {'RecId': 51, 'DataAreaId': 'dat', 'Worker': 1, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'},
-  {'RecId': 52, 'DataAreaId': 'usmf', 'Worker': 2, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'}]
+  {'RecId': 52, 'DataAreaId': 'usmf', 'Worker': 2, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'}],
+ 'MPBenefits': [{'DataAreaId': 'dat', 'MPBenefitId': 'BASIC', 'MPBenefitNature': 0}, {'DataAreaId': 'dat', 'MPBenefitId': 'LOAN', 'MPBenefitNature': 1}],
+ 'MPBenefitWorkerAssignment': [{'DataAreaId': 'dat', 'Worker': 1, 'MPBenefitId': 'BASIC', 'Amount': 5000, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'},
+  {'DataAreaId': 'dat', 'Worker': 1, 'MPBenefitId': 'LOAN', 'Amount': 300, 'ValidFrom': '2025-01-01', 'ValidTo': '2154-12-31'}]
 }";
 
         // Opens FORM from the start on DATA in COMPANY; gives the printed state, the saved data and the infolog.
@@ -107,6 +112,33 @@ namespace Backend.Tests
             Assert.Equal(new[] { "W2", "A", "" }, new[] { sheet.Cells[3, 1].Text, sheet.Cells[3, 3].Text, sheet.Cells[3, 4].Text });
             Directory.Delete(folder, true);
         }
+
+        [Fact]
+        public void StatusExportOfADepartmentHoldsTheChosenWorkerAlone()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "f009-" + System.Guid.NewGuid().ToString("N"));
+            Open(Attendance, "dat", "MPAttendanceDayStatusInquiry", "{'args':{'menuItemName':'MPAttendanceDayStatusInquiry'},'actions':[{'modified':'ReferenceDateFilter','value':'2026-03-10'}," +
+                "{'modified':'DepartmentRecId','value':81},{'modified':'WorkerRecId','value':2},{'clicked':'Export'}]}", folder);
+            using var package = new OfficeOpenXml.ExcelPackage(new FileInfo(Path.Combine(folder, "Attendance day status data.xlsx")));
+            var sheet = package.Workbook.Worksheets.First();
+            Assert.Equal(new[] { "W2", "A", "" }, new[] { sheet.Cells[2, 1].Text, sheet.Cells[2, 3].Text, sheet.Cells[3, 1].Text });
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void EachAttendanceLineGridOfAMonthPenaltyShowsItsOwnPenaltyType()
+        {
+            string data = Penalties.Replace("'MPPayCycles'", @"'MPPenaltyCodes': [{'DataAreaId': 'dat', 'MPPenaltyCode': 'ABS', 'MPPenaltyType': 1}, {'DataAreaId': 'dat', 'MPPenaltyCode': 'LATE', 'MPPenaltyType': 2},
+  {'DataAreaId': 'dat', 'MPPenaltyCode': 'EARLY', 'MPPenaltyType': 3}, {'DataAreaId': 'dat', 'MPPenaltyCode': 'PUNCH', 'MPPenaltyType': 4}],
+ 'MPPenAttendanceLines': [{'RecId': 61, 'DataAreaId': 'dat', 'WorkerPenaltyRefRecId': 21, 'MPPenaltyCode': 'ABS'}, {'RecId': 62, 'DataAreaId': 'dat', 'WorkerPenaltyRefRecId': 21, 'MPPenaltyCode': 'LATE'},
+  {'RecId': 63, 'DataAreaId': 'dat', 'WorkerPenaltyRefRecId': 21, 'MPPenaltyCode': 'EARLY'}, {'RecId': 64, 'DataAreaId': 'dat', 'WorkerPenaltyRefRecId': 21, 'MPPenaltyCode': 'PUNCH'}],
+ 'MPWorkerPenaltyLines': [{'RecId': 71, 'DataAreaId': 'dat', 'RefRecId': 21, 'MPPenaltyCode': 'ABS'}, {'RecId': 72, 'DataAreaId': 'dat', 'RefRecId': 21, 'MPPenaltyCode': 'LATE'}],
+ 'MPPayCycles'");
+            JToken grids = Open(data, "dat", "MPPenaltyTable").state["dataSources"];
+            long[] Rows(string ds) => grids[ds]["rows"].Select(r => (long)r["RecId"]).ToArray();
+            Assert.Equal(new[] { 71L }, Rows("MPWorkerPenaltyLinesAbsence"));
+            Assert.Equal(new[] { 61L, 62L, 63L, 64L }, new[] { "MPPenAttendanceAbsenceLines", "MPPenAttendanceLatenessLines", "MPPenAttendanceEarlyLeaveLines", "MPPenAttendanceMissingPunchLines" }.SelectMany(Rows));
+        }
     
 
         [Fact]
@@ -130,6 +162,18 @@ namespace Backend.Tests
             Assert.False((bool)dat["controls"]["ContractDetails_ContractPeriod"]["visible"]);
             var (usmf, _, _) = Open(Contracts, "usmf", "MPLegalCommitment", "{'args':{'menuItemName':'MPLegalCommitment'}}");
             Assert.False((bool)usmf["controls"]["MPLegalCommitment_ContractPeriod"]["visible"]);
+        }
+
+        [Fact]
+        public void ContractTotalsTakeADeductionOffTheNetSalary()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, Contracts.Replace('\'', '"'));
+            Microsoft.Dynamics.Ax.Xpp.StandIn.Load(path);
+            File.Delete(path);
+            Microsoft.Dynamics.Ax.Xpp.StandIn.Company = "dat";
+            var form = (Dynamics.AX.Application.Forms.MPLegalCommitment)Microsoft.Dynamics.Ax.Xpp.StandIn.OpenForm("MPLegalCommitment", new Dynamics.AX.Application.Args());
+            Assert.Equal(new[] { 5000m, 300m, 4700m }, new[] { form.getBenefitTotalEarnings_ContractOnly(), form.getBenefitTotalDeductions_ContractOnly(), form.getBenefitNetSalary_ContractOnly() });
         }
     }
 }

@@ -543,6 +543,7 @@ namespace Dynamics.AX.Application.Forms
 
             qbds = query.addDataSource(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId);
             qbds.addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(dateInterval.dateValue(), dateInterval_2.dateValue()));
+            QueryBuildDataSource summaryQbds = qbds;
 
             fromDate = DateTimeUtil.newDateTime(dateInterval.dateValue(), 0);
             toDate = DateTimeUtil.newDateTime(dateInterval_2.dateValue(), 0);
@@ -572,10 +573,10 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 // Here `qbds` may already point to `HcmPositionDetail`, depending on the
-                // department branch. The range still uses the `MPAttendanceSummary` Worker field
-                // id.
+                // department branch. The worker range is therefore placed on the
+                // `MPAttendanceSummary` data source.
                 if (MPWorker.value() != 0)
-                    qbds.addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(MPWorker.value()));
+                    summaryQbds.addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(MPWorker.value()));
 
                 if (!string.IsNullOrEmpty(mpLocation.valueStr()))
                 {
@@ -1083,7 +1084,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 if (MPWorker.value() != 0)
-                    qbds.addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(MPWorker.value()));
+                    query.dataSourceTable(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId).addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(MPWorker.value()));
 
                 if (!string.IsNullOrEmpty(mpLocation.valueStr()))
                 {
