@@ -50,5 +50,17 @@ namespace Backend.Tests
             Assert.True((decimal)line["NetDelayHours"] > 0);
             Assert.Equal(new long[] { 12 }, Lines(delays));
         }
+
+        // The company lookup lists each company with employees' attendance in the cut-off period, once.
+        [Fact]
+        public void CompanyLookupListsEachCompanyWithAttendanceInThePeriodOnce()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, Attendance.Replace("'Worker': 2, 'CalendarId'", "'Worker': 2, 'LegalEntity': 91, 'CalendarId'").Replace("'HcmEmployment': [",
+                "'CompanyInfo': [{'RecId': 91, 'DataArea': 'dat'}, {'RecId': 92, 'DataArea': 'none'}], 'HcmEmployment': [{'DataAreaId': 'dat', 'Worker': 1, 'LegalEntity': 91}, ").Replace('\'', '"'));
+            JObject state = Open(path, "{'actions':[{'modified':'ReferenceDateFilter','value':'2026-03-10'},{'lookup':'CompanyInfoFilter'}]}");
+            File.Delete(path);
+            Assert.Equal(new[] { "dat" }, state["controls"]["CompanyInfoFilter"]["lookup"].Select(r => (string)r["DataArea"]));
+        }
     }
 }

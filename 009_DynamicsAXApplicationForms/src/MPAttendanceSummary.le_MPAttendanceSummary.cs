@@ -812,14 +812,14 @@ public partial class MPAttendanceSummary : FormRun
 				employmentDataSource = companyDataSource.addDataSource(HcmEmployment.__k_HcmEmploymentId);
 				employmentDataSource.relations(false);
 				employmentDataSource.addLink(65534, HcmEmployment.__k_LegalEntity_ID);
-				// Outer joins keep a company in the list even when it has no employment or summary
-				// rows in the period.
-				employmentDataSource.joinMode((int)JoinMode.OuterJoin);
+				// Exists joins keep only companies that have employment and summary rows in the
+				// period, each listed once.
+				employmentDataSource.joinMode((int)JoinMode.ExistsJoin);
 
 				summaryDataSource = employmentDataSource.addDataSource(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId);
 				summaryDataSource.relations(false);
 				summaryDataSource.addLink(HcmEmployment.__k_Worker_ID, Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID);
-				summaryDataSource.joinMode((int)JoinMode.OuterJoin);
+				summaryDataSource.joinMode((int)JoinMode.ExistsJoin);
 				// TransDate is limited to the same cut-off period shown in the from/to controls.
 				summaryDataSource.addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.cutOffFromDate1.dateValue(), form.cutOffToDate1.dateValue()));
 
