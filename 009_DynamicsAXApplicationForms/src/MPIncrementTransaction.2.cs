@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
                     menuItemName = args().menuItemName();
                     // Menu item names starting with "MP" open the payroll version. Any other entry
                     // point gets a worker lookup limited to the user's team.
-                    if (!PredefinedFunctions.Substr(menuItemName,0,2).Equals("MP"))
+                    if (!PredefinedFunctions.Substr(menuItemName,1,2).Equals("MP"))
                     {
                         query = workerLookup.updateQuery();
                         dsqbdsquery = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     // Same check as above. Outside payroll the form gets another caption and line
                     // caption, and csh and the worker buttons are hidden.
-                    if (!PredefinedFunctions.Substr(menuItemName,0,2).Equals("MP"))
+                    if (!PredefinedFunctions.Substr(menuItemName,1,2).Equals("MP"))
                     {
                         this.design().caption(LabelHelper.GetLabel("MPL", "@MPL3037"));
                         LineView.caption(LabelHelper.GetLabel("MPL", "@MPL3038"));

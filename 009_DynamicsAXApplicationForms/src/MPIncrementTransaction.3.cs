@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application.Forms
 						queryBuildRange.value(Global.queryValue(mPIncrementHeader.RecId));
 						queryBuildRange.status(RangeStatus.Locked);
 					}
-					else if (!EqualHelper.Equal(PredefinedFunctions.Substr(menuItemName, 0, 2), "MP"))
+					else if (!EqualHelper.Equal(PredefinedFunctions.Substr(menuItemName, 1, 2), "MP"))
 					{
 						query().dataSourceTable(MPIncrementHeader.__k_MPIncrementHeaderId).clearRanges();
 						queryBuildRange = query().dataSourceTable(MPIncrementHeader.__k_MPIncrementHeaderId).addRange(MPIncrementHeader.__k_Worker_ID);
