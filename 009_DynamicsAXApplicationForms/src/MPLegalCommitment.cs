@@ -479,7 +479,7 @@ public class MPLegalCommitment : FormRun, IDateEffectivenessPaneCaller
                                 tempTotalEarning += value;
                                 break;
                             case MPBenefitNature.Deduction:
-                                tempTotalEarning += value;
+                                tempTotalDeduction += value;
                                 break;
                             case MPBenefitNature.GOSI:
                                 tempTotalDeduction += value;
