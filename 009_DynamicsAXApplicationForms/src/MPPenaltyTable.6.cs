@@ -71,9 +71,9 @@ namespace Dynamics.AX.Application.Forms
           // only ready once base initialisation has run.
           QueryBuildDataSource q = queryBuildDataSource().addDataSource(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCodesId);
           q.addLink(MPPenAttendanceLines.__k_MPPenaltyCode_ID, Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCode_ID);
-          // An outer join keeps attendance lines even when no matching penalty code exists, so a
-          // line with an unknown or blank code is still listed rather than dropped.
-          q.joinMode((int)JoinMode.OuterJoin);
+          // An exists join keeps only attendance lines that have a matching penalty code, so the
+          // range on the code type below filters the lines themselves.
+          q.joinMode((int)JoinMode.ExistsJoin);
           // Only penalty codes of type Tardiness are kept in the joined MPPenaltyCodes data
           // source, so this grid and the early-leave grid read the same MPPenAttendanceLines table
           // but show different penalty kinds.
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application.Forms
           base.init();
           QueryBuildDataSource q = queryBuildDataSource().addDataSource(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCodesId);
           q.addLink(MPPenAttendanceLines.__k_MPPenaltyCode_ID, Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCode_ID);
-          q.joinMode((int)JoinMode.OuterJoin);
+          q.joinMode((int)JoinMode.ExistsJoin);
           // Restricts the joined penalty codes to EarlyDeparture. Swapping this value would move
           // lines between grids, because the data source's own table is shared.
           q.addRange(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyType_ID).value(Global.queryValue(MPPenaltyType.EarlyDeparture));
