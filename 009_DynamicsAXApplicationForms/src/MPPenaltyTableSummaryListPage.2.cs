@@ -217,10 +217,10 @@ namespace Dynamics.AX.Application.Forms
                     FieldList sortFields = new FieldList();
                     sortFields.Add(DimensionAttribute.__k_Name_ID, 1);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)dimensionAttribute).Order(sortFields);
-                    // Attributes come back sorted by name. Each one takes the next slot, gets that
-                    // slot's label and is made visible. The level counter ends at the number of
-                    // slots in use.
-                    while (((Microsoft.Dynamics.Ax.Xpp.Common)dimensionAttribute).NextRec())
+                    // Attributes come back sorted by name. Each one, up to the eleventh, takes the
+                    // next slot, gets that slot's label and is made visible. The level counter ends
+                    // at the number of slots in use.
+                    while (level < 11 && ((Microsoft.Dynamics.Ax.Xpp.Common)dimensionAttribute).NextRec())
                     {
                         level++;
                         dimensionControl = this.getDimensionAttributeControl(level);

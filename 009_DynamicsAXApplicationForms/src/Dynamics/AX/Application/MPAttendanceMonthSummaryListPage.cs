@@ -494,11 +494,12 @@ namespace Dynamics.AX.Application
                         dimensionOrder.Add(DimensionAttribute.__k_Name_ID, 1);
                         dimension.Order(dimensionOrder);
 
-                        // Each attribute the query returns takes the next column in Name order and
-                        // gets that attribute's name as its label. With four attributes, columns
-                        // 01 to 04 are shown and labelled, and the next loop hides 05 to 11.
+                        // Each attribute the query returns, up to the eleventh, takes the next column
+                        // in Name order and gets that attribute's name as its label. With four
+                        // attributes, columns 01 to 04 are shown and labelled, and the next loop
+                        // hides 05 to 11.
                         for (
-                            ; dimension.NextRec();
+                            ; (i < 11) && dimension.NextRec();
                             )
                         {
                             i++;
