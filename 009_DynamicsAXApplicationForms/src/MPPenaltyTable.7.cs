@@ -23,14 +23,13 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTable.init", 1, "Brivanor");
                     base.init();
 
-                    // Penalty codes are outer-joined to the attendance lines on the penalty code
-                    // id, and the join is restricted to the missing-punch penalty type. Lines with
-                    // no code, or with a code of another type, still appear, just without code
-                    // data.
+                    // Penalty codes are exists-joined to the attendance lines on the penalty code
+                    // id, and the join is restricted to the missing-punch penalty type, so only
+                    // lines whose code is of that type appear.
                     QueryBuildDataSource qbds_mPPenaltyCodes = 
                       queryBuildDataSource().addDataSource(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCodesId);
                     qbds_mPPenaltyCodes.addLink(MPPenAttendanceLines.__k_MPPenaltyCode_ID, Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCode_ID);
-                    qbds_mPPenaltyCodes.joinMode((int)JoinMode.OuterJoin);
+                    qbds_mPPenaltyCodes.joinMode((int)JoinMode.ExistsJoin);
                     qbds_mPPenaltyCodes.addRange(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyType_ID).value(Global.queryValue(MPPenaltyType.AttendanceMissingPunch));
                 }
                 finally

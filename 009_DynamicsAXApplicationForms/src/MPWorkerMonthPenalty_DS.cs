@@ -103,12 +103,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 base.init();
 
-                // The penalty codes join is an outer join, so an attendance line whose code has no
-                // match still returns. The Absence range then applies only to the joined penalty
+                // The penalty codes join is an exists join, so a line returns only when its code
+                // matches a penalty code. The Absence range then limits the lines to absence penalty
                 // codes.
                 QueryBuildDataSource qbdsPenaltyCode = queryBuildDataSource().addDataSource(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCodesId);
                 qbdsPenaltyCode.addLink(Dynamics.AX.Application.MPWorkerPenaltyLines.__k_MPPenaltyCode_ID, Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCode_ID);
-                qbdsPenaltyCode.joinMode(JoinMode.OuterJoin);
+                qbdsPenaltyCode.joinMode(JoinMode.ExistsJoin);
                 qbdsPenaltyCode.addRange(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyType_ID).value(Global.queryValue(MPPenaltyType.Absence));
             }
 
@@ -152,11 +152,11 @@ namespace Dynamics.AX.Application.Forms
             {
                 base.init();
 
-                // Same outer join and Absence range as on the penalty-line absence data source. It
+                // Same exists join and Absence range as on the penalty-line absence data source. It
                 // is added once in init, so it lasts for every later executeQuery.
                 QueryBuildDataSource qbdsPenaltyCode = queryBuildDataSource().addDataSource(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCodesId);
                 qbdsPenaltyCode.addLink(MPPenAttendanceLines.__k_MPPenaltyCode_ID, Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCode_ID);
-                qbdsPenaltyCode.joinMode(JoinMode.OuterJoin);
+                qbdsPenaltyCode.joinMode(JoinMode.ExistsJoin);
                 qbdsPenaltyCode.addRange(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyType_ID).value(Global.queryValue(MPPenaltyType.Absence));
             }
 
