@@ -76,9 +76,9 @@ namespace Dynamics.AX.Application
 								commentControlsRecord);
 
 							// Each definition fills the next numbered comment control, starting at
-							// HcmDiscussion_CompetencyComments1; more than five definitions would
-							// ask for a control whose number is above five.
-							while (commentControlsRecord.NextRec())
+							// HcmDiscussion_CompetencyComments1; definitions beyond the fifth
+							// are not shown.
+							while (j <= 5 && commentControlsRecord.NextRec())
 							{
 								matrixControl = (FormStringControl)_this.formRun().design().controlName(PredefinedFunctions.strfmt("HcmDiscussion_CompetencyComments%1", new object[] { j }));
 								matrixControl.visible(true);

@@ -225,11 +225,11 @@ namespace Dynamics.AX.Application
 					// The ValueCompetency stage is excluded here, so no general comment controls
 					// are shown during competency approval.
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(stageNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_melraTorRatingDistributionGeneralComments, MELRATORRatingDistributionGeneralComments.__k_RatingStage_ID), new valueNode((int)MELRATORRatingStage_Values.ValueCompetency), WhereOpNotEqual), WhereOpAnd), melraTorRatingDistributionGeneralComments);
-					while (melraTorRatingDistributionGeneralComments.NextRec())
+					while (gcControlNo <= 5 && melraTorRatingDistributionGeneralComments.NextRec())
 					{
 						// Rows fill the form controls HcmDiscussion_GeneralComments1 onward in
-						// query order, one control per configured comment; the form is assumed to
-						// hold controls numbered up to 5.
+						// query order, one control per configured comment, up to the fifth; the
+						// form holds controls numbered up to 5.
 						FSC_discussion = (FormStringControl)_formRun.design().controlName(PredefinedFunctions.strfmt("HcmDiscussion_GeneralComments%1", gcControlNo));
 						FSC_discussion.visible(true);
 						if (_forEmployee)
