@@ -37,5 +37,18 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Lina 2026 review", "Lina calibration" },
                 Discussions("lina", "HcmDiscussion", "[{'User':'lina','SecurityRole':5637150001},{'User':'lina','SecurityRole':5637150002}]".Replace('\'', '"')));
         }
+
+        [Fact]
+        public void AReviewManagerWhoIsNotReviewAdminDoesNotSeeALookedUpDiscussionEither()
+        {
+            Microsoft.Dynamics.Ax.Xpp.StandIn.Load(Examples.File("010-discussions.json"));
+            Microsoft.Dynamics.Ax.Xpp.StandIn.UserId = "lina";
+            Microsoft.Dynamics.Ax.Xpp.StandIn.RegisterHandlers(typeof(Dynamics.AX.Application.HcmDiscussionFormDSHcmDiscussionMELRATOR_Extension).Assembly);
+            var args = new Dynamics.AX.Application.Args();
+            args.menuItemName("HcmDiscussion");
+            args.lookupRecord(Microsoft.Dynamics.Ax.Xpp.StandIn.FindRecord("HcmDiscussion", 5637160002));
+            var form = Microsoft.Dynamics.Ax.Xpp.StandIn.OpenForm("HcmDiscussion", args);
+            Assert.Equal(0, ((Dynamics.AX.Application.FormDataSource)form.dataSource("HcmDiscussion")).numberOfRowsLoaded());
+        }
     }
 }

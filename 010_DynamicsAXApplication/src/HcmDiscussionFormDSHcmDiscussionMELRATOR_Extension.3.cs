@@ -119,7 +119,10 @@ namespace Dynamics.AX.Application
 						// nothing to them.
 						if (TrueFalseHelper.TrueFalse(role) && !TrueFalseHelper.TrueFalse(role2))
 						{
-							qbr_discussionId = _this.queryBuildDataSource().addRange(RecIdFieldId);
+							if (qbr_discussionId == null)
+							{
+								qbr_discussionId = _this.queryBuildDataSource().addRange(RecIdFieldId);
+							}
 							qbr_discussionId.value(Global.queryValue(0));
 							qbr_discussionId.status(RangeStatusHidden);
 						}
