@@ -149,6 +149,11 @@ namespace Backend.Tests
             day.Logout = 57600;
             day.update();
             Assert.Equal(MPAttStatus.Present, day.MPAttStatus);
+            // An overnight shift (22:00-06:00): a punch at 01:00 is before its middle, a sign-in.
+            new WorkCalendarDateLine { CalendarId = "CAL", TransDate = Date.Parse("2026-03-11"), FromTime = 79200, ToTime = 21600 }.insert();
+            MPAttendanceSummary night = Day(W1, "2026-03-11", 3600);
+            night.resetLog(MPAttendanceGroup.find(1));
+            Assert.Equal((3600, 0), (night.Login, night.Logout));
         }
 
         [Fact]
@@ -236,7 +241,8 @@ namespace Backend.Tests
  'MPPayCycleWorkers': [{'RecId': 600, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'PayCycleID': 'PC-02', 'NetSalaryCur': 3000},
   {'RecId': 601, 'DataAreaId': 'usmf', 'Worker': 5637144577, 'PayCycleID': 'PC-02', 'NetSalaryCur': -200}],
  'MPPayCycleLines': [{'DataAreaId': 'usmf', 'RefRecId': 600, 'RefPaycycleWorkerLine': 600, 'PayCode': 'BASIC', 'AmountCur': 3000, 'Posted': 1},
-  {'DataAreaId': 'usmf', 'RefRecId': 600, 'RefPaycycleWorkerLine': 600, 'IsAdjustment': 1, 'TransTypes': 'Leave', 'NumOfDays': 2, 'RefWorkerTransaction': 700, 'Posted': 1}],
+  {'DataAreaId': 'usmf', 'RefRecId': 600, 'RefPaycycleWorkerLine': 600, 'IsAdjustment': 1, 'TransTypes': 'Leave', 'NumOfDays': 2, 'RefWorkerTransaction': 700, 'Posted': 1},
+  {'DataAreaId': 'usmf', 'RefPaycycleWorkerLine': 601, 'PayCode': 'GOSI', 'AmountCur': -200, 'Posted': 1}],
  'MPWorkerTransHeader': [{'RecId': 700, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'MPLeaveTypeId': 'ANNUAL', 'LeaveFromDate': '2026-02-10', 'LeaveToDate': '2026-02-11'}],
  'MPPayCycleVouchers': [{'DataAreaId': 'usmf', 'MPPayCycleID': 'PC-02', 'Voucher': 'V-001', 'RecordPosting': 9}],
  'MPResheduledPaycycleDeduction': [{'DataAreaId': 'usmf', 'RefPayCycleWorker': 601, 'AmountCur': 200}],

@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                 MPPayCycleLines payCyLn = new MPPayCycleLines();
                 payCyLn.Search(payCyLn.__tablehandle());
                 payCyLn.ForUpdate();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(payCyLn, MPPayCycleLines.__k_RefRecId_ID), new valueNode(payCyWk.RecId), EqualOp), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(payCyLn, MPPayCycleLines.__k_Posted_ID), new valueNode((int)NoYes.Yes), EqualOp), AndOp), payCyLn);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(payCyLn, MPPayCycleLines.__k_RefPaycycleWorkerLine_ID), new valueNode(payCyWk.RecId), EqualOp), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(payCyLn, MPPayCycleLines.__k_Posted_ID), new valueNode((int)NoYes.Yes), EqualOp), AndOp), payCyLn);
                 while (payCyLn.NextRec())
                 {
                     payCyLn.Posted = NoYes.No;

@@ -146,13 +146,13 @@ namespace Dynamics.AX.Application
                     new valueNode((int)Microsoft.Dynamics.Ax.Xpp.NoYes.Yes),
                     EqualOp),
                 payCyLn);
-            // Lines are linked to a worker through RefRecId, which holds the worker line RecId,
+            // Lines are linked to a worker through RefPaycycleWorkerLine, which holds the worker line RecId,
             // and the worker line must belong to this cycle.
             payCyWk.Join(0, payCyLn, payCyWk.__tablehandle());
             PredefinedFunctions.Where(
                 PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(payCyLn, MPPayCycleLines.__k_RefRecId_ID),
+                        PredefinedFunctions.newFieldExpr(payCyLn, MPPayCycleLines.__k_RefPaycycleWorkerLine_ID),
                         PredefinedFunctions.newFieldExpr(payCyWk, PredefinedFunctions.Fieldname2id(payCyWk.__tablehandle(), "RecId")),
                         EqualOp),
                     PredefinedFunctions.newBinNode(
