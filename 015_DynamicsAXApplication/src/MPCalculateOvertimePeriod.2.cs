@@ -18,10 +18,10 @@ namespace Dynamics.AX.Application
             // back both.
             PredefinedFunctions.ttsbegin();
 
-            // Remove the headers joined to their lines.
+            // Remove the headers that have no lines.
             headerSrc.Find(headerSrc.__tablehandle());
-            // The headers deleted here are limited by the join to their lines, so a header without
-            // lines is not deleted here.
+            // The headers deleted here are limited by a not-exists join to their lines, so a header
+            // with lines is not deleted here.
             lineChk.Join(3, headerSrc, lineChk.__tablehandle());
             exprNode lineOfHeader = PredefinedFunctions.newBinNode(
                 PredefinedFunctions.newFieldExpr(lineChk, MPCalculatedOvertimeForPeriod.__k_Header_ID),
