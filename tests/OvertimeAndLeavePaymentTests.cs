@@ -36,6 +36,7 @@ namespace Backend.Tests
   {'DataAreaId': 'dat', 'Worker': 5637144576, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present', 'MPOvertimeHours': 4, 'MPWorkingHours': 8},
   {'DataAreaId': 'dat', 'Worker': 5637144576, 'TransDate': '2026-03-03', 'MPAttStatus': 'Present', 'MPOvertimeHours': 2, 'NetDelayHours': 1800, 'MPWorkingHours': 8},
   {'DataAreaId': 'dat', 'Worker': 5637144576, 'TransDate': '2026-03-04', 'MPAttStatus': 'Absent'},
+  {'DataAreaId': 'dat', 'Worker': 5637144576, 'TransDate': '2026-04-01', 'MPAttStatus': 'Present', 'MPOvertimeHours': 1, 'MPWorkingHours': 8},
   {'DataAreaId': 'dat', 'Worker': 5637144577, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present', 'MPOvertimeHours': 2, 'MPWorkingHours': 8},
   {'DataAreaId': 'dat', 'Worker': 5637144577, 'TransDate': '2026-04-01', 'MPAttStatus': 'Present', 'MPOvertimeHours': 5, 'MPWorkingHours': 8},
   {'DataAreaId': 'usmf', 'Worker': 5637144578, 'TransDate': '2026-03-02', 'MPAttStatus': 'Present', 'MPOvertimeHours': 2, 'MPWorkingHours': 8}],
@@ -79,6 +80,15 @@ namespace Backend.Tests
             JToken header = Rows(db, "MPCalculatedOvertimeForPeriodHeader").Single();
             Assert.Equal(2, (int)header["NumOfWorkers"]);
             Assert.Equal(6m + 2m, (decimal)header["OvertimeHours"]);
+        }
+
+        [Fact]
+        public void AbsencesAreCountedForEachPeriodOfTheRange()
+        {
+            JObject db = Overtime(new StringWriter(), "dat", "2026-03-01", "2026-04-30");
+            var periods = Rows(db, "MPCalculatedOvertimeForPeriod").Where(p => (long)p["Worker"] == W1).ToDictionary(p => (string)p["MonthName"]);
+            Assert.Equal(1, (int)periods["March"]["AbsencesCount"]);
+            Assert.Equal(0, (int)periods["April"]["AbsencesCount"]);
         }
 
         [Fact]
@@ -154,6 +164,18 @@ namespace Backend.Tests
             Assert.Equal("9", Output(LeaveData, "MPLeaveDaysPaymCalculate", "createNewCalculation", calculate, "run", "{}", "parmLeaveDays", "{}"));
             Assert.Equal(900m, decimal.Parse(Output(LeaveData, "MPLeaveDaysPaymCalculate", "createNewCalculation", calculate, "run", "{}", "parmPaymAmt", "{}"), System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal(2.5m, decimal.Parse(Output(LeaveData, "MPLeaveDaysPaymCalculate", "createNewCalculation", calculate, "run", "{}", "parmLeaveBalance", "{}"), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void UnpaidLeaveFromTheFirstDayOfTheReferenceRangeIsCountedOnceForTheEndOfService()
+        {
+            string data = @"{'MPParameters': [{'DataAreaId': 'dat', 'EosUnpaidLeavePeriodEffectiveFrom': 'CalendarYear'}],
+ 'MPLeaveGroups': [{'DataAreaId': 'dat', 'MPLeaveGroup': 'UNPAID', 'MPLeaveCategories': 'UnPaid'}],
+ 'MPLeaveTypes': [{'DataAreaId': 'dat', 'MPLeaveTypeId': 'UL', 'MPLeaveGroup': 'UNPAID'}],
+ 'MPWorkerTransHeader': [{'DataAreaId': 'dat', 'Worker': 5637144577, 'MPLeaveTypeId': 'UL', 'Posted': 'Yes', 'LeaveToDate': '2026-03-12'}],
+ 'MPWOrkerTransLeave': [{'DataAreaId': 'dat', 'Worker': 5637144577, 'Posted': 'Yes', 'LeaveFromDate': '2026-03-10', 'LeaveToDate': '2026-03-12', 'MPLeaveCategories': 'UnPaid'}]}".Replace('\'', '"');
+            // Leave of 10 to 12 March in a range from 10 March: no day of it lies before the range to carry.
+            Assert.Equal("3", Output(data, "MPLeaveTrans", "getNetUnpaidLeaveDaysForEos", "{'_worker':5637144577,'_startDate':'2026-01-15','_refDateFrom':'2026-03-10','_refDateTo':'2026-03-31','_prevUnpaidCases':1}".Replace('\'', '"')));
         }
 
         [Fact]

@@ -188,6 +188,7 @@ namespace Dynamics.AX.Application
 						standardWorkingHours = (decimal)zeroValue;
 						totalPermissibleHours = (decimal)zeroValue;
 						totalAllowedHours = (decimal)zeroValue;
+						absencesCount = 0;
 						attendanceSummary.Search(attendanceSummary.__tablehandle());
 						MPAttendanceSummary attendanceSummaryQuery = attendanceSummary;
 						// Only the worker's records dated within the period are read, in date
@@ -227,8 +228,8 @@ namespace Dynamics.AX.Application
 							if (isAbsent)
 							{
 								// Absent days produce a line but add nothing to the period totals.
-								// absencesCount keeps counting across all periods of this call,
-								// because it is set to zero only once before the loop.
+								// absencesCount counts the absent days of the current period
+								// only, because it is set to zero at the start of each period.
 								absencesCount++;
 								overtimePeriodLine.Insert();
 							}
