@@ -81,9 +81,9 @@ namespace Dynamics.AX.Application
             MPLeaveDaysPaymCalculate calc = construct();
 
             _leaveType = EdtHelper.GetEdtStringTruncated(_leaveType, "MPLeaveTypeId");
-            calc.parmleaveTypeId(_leaveType);
-            calc.parmFromdate(_fromDate);
-            calc.parmToDate(_todate);
+            calc.parmleaveTypeId(_leaveType, false);
+            calc.parmFromdate(_fromDate, false);
+            calc.parmToDate(_todate, false);
             // false makes parmWorker store _worker instead of keeping the existing value.
             calc.parmWorker(_worker, false);
 
