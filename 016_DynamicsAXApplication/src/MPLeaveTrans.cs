@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                         consumedBeforeRef = 0;
                         if (Microsoft.Dynamics.Ax.Xpp.LessThanHelper.LessThan(periodStart, _refDateFrom))
                         {
-                            consumedBeforeRef = unPaidLeavesConsumedInPeriod(_worker, periodStart, _refDateFrom);
+                            consumedBeforeRef = unPaidLeavesConsumedInPeriod(_worker, periodStart, Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(_refDateFrom, 1));
                             // The carried count is min(consumedBeforeRef, _prevUnpaidCases). For
                             // example, 5 days before the range with 2 previous cases carries 2 and
                             // leaves 3 counted as before the range. The carried days are added to
