@@ -30,8 +30,6 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public override void lookup()
             {
-                base.lookup();
-
                 if (EqualHelper.Equal(form.DRABETROLeaveSetupRecord.ThirdPartyReportName, Global.strMin()))
                 {
                     throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4829")));

@@ -30,8 +30,6 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public override void lookup()
             {
-                base.lookup();
-
                 Query query = new Query();
                 query.addDataSource(RALRANORCustomReportDesignTmp.__k_RALRANORCustomReportDesignTmpId);
 
