@@ -486,9 +486,8 @@ namespace Dynamics.AX.Application.Forms
                     // Call to the kernel for basic check.
                     _ret = base.modified();
                     
-                    // Only Identification, BankDetails and Dependent are resolved here. For
-                    // BenefitsInfo and DRABETROPersonalInfo a name can be picked in the lookup, but
-                    // HideControl is never filled from it.
+                    // Each profile kind offered in the lookup resolves the picked name on its own
+                    // data contract class and fills HideControl from it.
                     if (form.DRABETROProfileCustomTable.ProfileType == DRABETROProfileType.Identification )
                     {
                         _sysDictMethod = (SysDictMethod)new SysDictMethod((UtilElementType)14,
@@ -529,6 +528,32 @@ namespace Dynamics.AX.Application.Forms
                         if ( _DataMemberAttribute3 != null )
                         {
                             form.DRABETROProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(_DataMemberAttribute3.Name(), "Description");
+                        }
+                    }
+                    
+                    if (form.DRABETROProfileCustomTable.ProfileType == DRABETROProfileType.BenefitsInfo )
+                    {
+                        _sysDictMethod = (SysDictMethod)new SysDictMethod((UtilElementType)14,
+                                                        Global.className2Id("DRABETROBenefitsInfoDC"),
+                                                        form.DRABETROProfileCustomTable.Description).VerifyKernelClass();
+                                                        
+                        DataMemberAttribute _DataMemberAttribute4 = _sysDictMethod.Getattribute("DataMemberAttribute") as DataMemberAttribute;
+                        if ( _DataMemberAttribute4 != null )
+                        {
+                            form.DRABETROProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(_DataMemberAttribute4.Name(), "Description");
+                        }
+                    }
+                    
+                    if (form.DRABETROProfileCustomTable.ProfileType == DRABETROProfileType.DRABETROPersonalInfo )
+                    {
+                        _sysDictMethod = (SysDictMethod)new SysDictMethod((UtilElementType)14,
+                                                        Global.className2Id("drabetroPersonalInfoDC"),
+                                                        form.DRABETROProfileCustomTable.Description).VerifyKernelClass();
+                                                        
+                        DataMemberAttribute _DataMemberAttribute5 = _sysDictMethod.Getattribute("DataMemberAttribute") as DataMemberAttribute;
+                        if ( _DataMemberAttribute5 != null )
+                        {
+                            form.DRABETROProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(_DataMemberAttribute5.Name(), "Description");
                         }
                     }
                                         
