@@ -374,11 +374,10 @@ namespace Dynamics.AX.Application.Forms
             }
 
             /// <summary>
-            /// The base lookup runs first and a dimension attribute lookup is opened after it.
+            /// Opens the dimension attribute lookup in place of the base lookup.
             /// </summary>
             public override void lookup(FormControl _formControl, string _filterStr)
             {
-                base.lookup(_formControl, _filterStr);
                 DimensionHierarchy.lookupDimensionAttributeByLocalizedName(_formControl as FormStringControl, 0L, true, true);
             }
         }

@@ -64,8 +64,6 @@ namespace Dynamics.AX.Application.Forms
             }
             public override void lookup()
             {
-                base.lookup();
-
                 SysTableLookup sysTableLookup;
                 Query _query;
                 QueryBuildDataSource qbdsenqMethods;

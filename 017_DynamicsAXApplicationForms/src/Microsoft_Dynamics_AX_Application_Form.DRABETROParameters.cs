@@ -463,11 +463,8 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROParameters.xpp", @"Dynamics.AX.Application.Forms.DRABETROParameters+DRABETROParameters_MuqeemIssueDuration::lookup", (uint)601);
                         called = ManagedSessionState.EnterPublisherScope(@"form:DRABETROParameters.lookup", (int)1, @"Brivanor");
 
-                        base.lookup();
-
-                        // The standard lookup runs first, then the custom lookup on this control
-                        // is opened with the OutsideIn service type. The two lookup controls
-                        // differ only in this value.
+                        // The custom lookup on this control is opened with the OutsideIn service
+                        // type. The two lookup controls differ only in this value.
                         form.fjr.lookupMuqeemRequest(this, STSHROprServiceType.OutsideIn);
                     }
                     finally
@@ -541,8 +538,6 @@ namespace Dynamics.AX.Application.Forms
                     {
                         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROParameters.xpp", @"Dynamics.AX.Application.Forms.DRABETROParameters+DRABETROParameters_MuqeemReturnBefore::lookup", (uint)615);
                         called = ManagedSessionState.EnterPublisherScope(@"form:DRABETROParameters.lookup", (int)1, @"Brivanor");
-
-                        base.lookup();
 
                         // Same pattern as the issue duration lookup, but it passes
                         // MultipleEntryRe. Both controls must keep passing their own service type,
