@@ -10,10 +10,16 @@ namespace Backend.Tests
     public class Part017MoreFormsTests
     {
         // Opens the form on a copy of the example; gives the printed state, the saved data and the infolog.
-        static (JObject form, JObject data, string log) Open(string example, string form, string json, string company = "dat", int exit = 0)
+        static (JObject form, JObject data, string log) Open(string example, string form, string json, string company = "dat", int exit = 0, string add = null)
         {
             string path = Path.GetTempFileName();
             File.Copy(Examples.File(example), path, true);
+            if (add != null)
+            {
+                JObject rows = JObject.Parse(File.ReadAllText(path));
+                rows.Merge(JObject.Parse(add.Replace('\'', '"')));
+                File.WriteAllText(path, rows.ToString());
+            }
             var output = new StringWriter();
             var log = new StringWriter();
             int code = Backend.Host.Program.Run(new[] { "--data", path, "--company", company, "form", form, json.Replace('\'', '"') }, output, log);
@@ -41,6 +47,23 @@ namespace Backend.Tests
             var (_, refused, log) = Open("017-periodic.json", "DRABETROPeriodicRequestTrans", NewPeriodicRequest("2026-04-15"), exit: 1);
             Assert.Contains("outside its submission period", log);
             Assert.Equal(2, refused["DRABETROPeriodicRequestTrans"].Count(r => (string)r["DataAreaId"] == "dat"));
+        }
+        [Fact]
+        public void EducationItemListsTheEducationRequestsOnly()
+        {
+            var (form, _, _) = Open("017-periodic.json", "DRABETROPeriodicRequestTrans", "{'args':{'menuItemName':'DRABETROEducation_MyRequest'}}");
+            Assert.Equal(new[] { "PR-0002" }, form["dataSources"]["DRABETROPeriodicRequestTrans"]["rows"].Select(r => (string)r["TransactionId"]));
+        }
+        [Fact]
+        public void RequestLookupOffersTheNaturesRequestsWithoutAGradeJoinAndNoneWhereNoneMatches()
+        {
+            const string add = "{'DRABETROPeriodicRequest':[{'RequestId':'ALLOW','PeriodicNature':1,'ThirdPartyTransReferenceType':1,'ThirdPartyTransReferenceBenefitId':'BEN1'}]," +
+                "'MPBenefits':[{'MPBenefitId':'BEN1'}],'MPGradeBenefits':[{'GradeId':'G1','BenefitId':'BEN1'}],'DRABETROPeriodicRequestView':" +
+                "[{'RequestId':'HOUSING','PeriodicNature':1},{'RequestId':'SCHOOL','PeriodicNature':2},{'RequestId':'ALLOW','PeriodicNature':1}]}";
+            string[] Offered(string action) => Open("017-periodic.json", "DRABETROPeriodicRequestTrans", "{'actions':[" + action +
+                ",{'lookup':'DRABETROPeriodicRequestTrans.RequestId'}]}", add: add).form["controls"]["DRABETROPeriodicRequestTrans.RequestId"]["lookup"].Select(r => (string)r["RequestId"]).ToArray();
+            Assert.Equal(new[] { "HOUSING", "ALLOW" }, Offered("{'row':'DRABETROPeriodicRequestTrans','rows':[1]}"));
+            Assert.Empty(Offered("{'create':'DRABETROPeriodicRequestTrans'}"));
         }
         [Fact]
         public void ApprovedExcuseRequestsConvertToTransactionOrCompensatoryLeaveAndTheOthersWarn()

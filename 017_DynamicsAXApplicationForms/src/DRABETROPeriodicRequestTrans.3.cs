@@ -58,12 +58,11 @@ public partial class DRABETROPeriodicRequestTrans : FormRun
 				else if (Global.isConfigurationkeyEnabled(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ConfigurationKeyNum("DRABETRO")) ? (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(element.args().menuItemName(), "DRABETROEducation_MyRequest") || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(element.args().menuItemName(), "DRABETROPeriodic_MyRequest")) : false)
 				{
 					query().dataSourceTable(Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_DRABETROPeriodicRequestTransId).clearRanges();
-					// The education item filters on Periodic, the same value the periodic item
-					// uses first.
+					// The education item filters on the Education nature.
 					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(element.args().menuItemName(), "DRABETROEducation_MyRequest"))
 					{
 						queryBuildRange = query().dataSourceTable(Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_DRABETROPeriodicRequestTransId).addRange(Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_PeriodicNature_ID);
-						queryBuildRange.value(Global.queryValue(DRABETROPeriodicRequestNature.Periodic));
+						queryBuildRange.value(Global.queryValue(DRABETROPeriodicRequestNature.Education));
 						queryBuildRange.status((int)Microsoft.Dynamics.Ax.Xpp.RangeStatus.Hidden);
 					}
 					else
