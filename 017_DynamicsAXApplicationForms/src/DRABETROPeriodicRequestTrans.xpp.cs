@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // A grade is looked up only for the Coop and Bond natures, using the worker's
                     // commitment as of the request date. For any other nature gradeId stays null,
-                    // and the grade join then filters on that null value.
+                    // and no grade join is applied.
                     if (form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
                     {
                         if (form.fiv.Worker == 0)
@@ -141,8 +141,8 @@ namespace Dynamics.AX.Application.Forms
                             // Each matching request adds one more range on the same RequestId
                             // field of the view, and ranges on one field are joined with OR. For
                             // example, requests R1 and R2 give a lookup limited to R1 or R2. If no
-                            // request matches, no RequestId range is added, and the lookup shows
-                            // every active request in the view.
+                            // request matches, a RequestId range that matches no request is added
+                            // after the passes, and the lookup shows no request.
                             qbds.addRange(DRABETROPeriodicRequestView.__k_RequestId_ID).value(Global.queryValue(drabetroPeriodicRequest.RequestId));
                         }
                         // Search is called again to restart the buffer with a new where clause.
@@ -166,7 +166,10 @@ namespace Dynamics.AX.Application.Forms
                                                                                  this.additionFilter(drabetroPeriodicRequest, OperatorNotEqual),
                                                                                  OperatorAnd),
                                                   drabetroPeriodicRequest);
-                        this.joinGradeBenefits(drabetroPeriodicRequest, mpBenefits, mpGradeBenefits, gradeId);
+                        if (form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
+                        {
+                            this.joinGradeBenefits(drabetroPeriodicRequest, mpBenefits, mpGradeBenefits, gradeId);
+                        }
                         while (drabetroPeriodicRequest.NextRec())
                         {
                             qbds.addRange(DRABETROPeriodicRequestView.__k_RequestId_ID).value(Global.queryValue(drabetroPeriodicRequest.RequestId));
@@ -182,6 +185,10 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
 
+                    if (qbds.findRange(DRABETROPeriodicRequestView.__k_RequestId_ID) == null)
+                    {
+                        qbds.addRange(DRABETROPeriodicRequestView.__k_RequestId_ID).value(Global.queryValue("-"));
+                    }
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_RequestId_ID);
                     // The benefit group column is shown only for the natures whose list is tied to
