@@ -14,6 +14,15 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool flag = false;
+            if (useDefaultRunDate)
+            {
+                _runDate = Global.dateNull();
+            }
+            if (useDefaultNotificationLines)
+            {
+                _notificationLines = new RALRANORRecruitmentNotificationLines();
+                _notificationLines.SetNullCursor();
+            }
             __InitStaticFields();
 
             try
@@ -59,9 +68,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                // The pre handler's edited values reach the V1 call, but the five-argument
-                // overload passes false for both default flags, so a null date or line buffer set
-                // by the handler is kept, not replaced.
+                // The defaults are applied above, before the pre handler, so its edited values
+                // reach the V1 call as given.
                 workAnniversary_V1(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines);
 
                 // args is created above whenever fwu is set, so it is never null here, even when
