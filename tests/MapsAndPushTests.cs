@@ -61,6 +61,7 @@ namespace Backend.Tests
             Assert.Equal("Cairo Governorate", place.GetProperty("City").GetString());
             Assert.Equal("Egypt", place.GetProperty("Country").GetString());
             Assert.Equal("31.2357", place.GetProperty("Longitude").GetString());
+            Assert.Equal("Egypt", Locate("", "", "Gate #4 & Tahrir Square, Cairo").GetProperty("Country").GetString());
         }
 
         [Fact]

@@ -29,7 +29,7 @@ namespace MPAzureMapV1
             // The service takes longitude first: latitude "47.6" and longitude "-122.3" become
             // "-122.3,47.6".
             apiURL = apiURL.Replace("@coordinates", longitude + "," + latitude);
-            apiURL = apiURL.Replace("@address", address);
+            apiURL = apiURL.Replace("@address", Uri.EscapeDataString(address ?? ""));
             apiURL = apiURL.Replace("@subkey", subscriptionKey);
             // AZURE_MAPS_URL, where set, takes the place of the service's base address.
             apiURL = apiURL.Replace("https://atlas.microsoft.com", Environment.GetEnvironmentVariable("AZURE_MAPS_URL") ?? "https://atlas.microsoft.com");
@@ -48,8 +48,8 @@ namespace MPAzureMapV1
                 // same.
                 AzureMapLocationResponse data = new AzureMapLocationResponse()
                 {
-                    State = result?.features?.FirstOrDefault()?.properties?.address?.adminDistricts[0]?.name,
-                    City = result?.features?.FirstOrDefault()?.properties?.address?.adminDistricts?.Count > 1 ? result?.features?.FirstOrDefault()?.properties?.address?.adminDistricts[1].name : result?.features?.FirstOrDefault()?.properties?.address?.adminDistricts[0]?.name,
+                    State = result?.features?.FirstOrDefault()?.properties?.address?.adminDistricts?.FirstOrDefault()?.name,
+                    City = result?.features?.FirstOrDefault()?.properties?.address?.adminDistricts?.Count > 1 ? result?.features?.FirstOrDefault()?.properties?.address?.adminDistricts[1].name : result?.features?.FirstOrDefault()?.properties?.address?.adminDistricts?.FirstOrDefault()?.name,
                     ZipCode = result?.features?.FirstOrDefault()?.properties?.address?.postalCode,
                     Country = result?.features?.FirstOrDefault()?.properties?.address?.countryRegion?.name,
                     Longitude = Convert.ToString(result?.features?.FirstOrDefault()?.properties?.geocodePoints?.FirstOrDefault()?.geometry?.coordinates?[0]),
