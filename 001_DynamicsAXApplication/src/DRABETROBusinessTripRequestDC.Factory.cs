@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
         public string parmReasoncode(string _reasoncode) { return this.parmReasoncode(_reasoncode, false); }
 
         // The overloads the compiler makes for the optional flag of the members of
-        // DRABETROBusinessTripRequestDC.7.cs: parmX() reads, parmX(v) stores v.
+        // DRABETROBusinessTripRequestDC.ParmSourceTypeToArrivalDate.cs: parmX() reads, parmX(v) stores v.
         public DRABETROSourceRequest parmSourceType() { return this.parmSourceType(default(DRABETROSourceRequest), true); }
         public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _value) { return this.parmSourceType(_value, false); }
         public DRABETROTravelType parmTravelType() { return this.parmTravelType(default(DRABETROTravelType), true); }

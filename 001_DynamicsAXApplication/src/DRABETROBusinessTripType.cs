@@ -1,6 +1,6 @@
 // The project's table DRABETROBusinessTripType (missing from the repo), following
 // 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs, with the fields and methods that
-// DRABETROBusinessTripTypeDC.newTableFromRecord reads (DRABETROBusinessTripTypeDC.5.cs).
+// DRABETROBusinessTripTypeDC.newTableFromRecord reads (DRABETROBusinessTripTypeDC.ParmMandatoryTrainingExpenseToConstruct.cs).
 // translateText() gives the description; the confirmation texts are kept per language.
 namespace Dynamics.AX.Application
 {

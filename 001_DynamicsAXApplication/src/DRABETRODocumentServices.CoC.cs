@@ -3,7 +3,7 @@
 // getWorkerAttachmentDetailsList, their delegate types), and the methods the pieces and
 // DRABETRODashboardServices call that no piece holds: includeChildTableAttachment, getDocumentChildList,
 // getWorkerAttachmentTypeDocumentList and getTotalAttachmentCount, written from their names, their
-// callers and the per-kind counters in DRABETRODocumentServices.2.cs and AxClass_DRABETRODocumentServices.xpp.cs.
+// callers and the per-kind counters in DRABETRODocumentServices.getWorkerAttachmentDetailsList.cs and AxClass_DRABETRODocumentServices.xpp.cs.
 using System;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;

@@ -1,5 +1,5 @@
 // The project's enum DRABETROExcuseNature (missing from the repo): the values the code names, and 1,
-// the training nature that DRABETROExcuseRequest.2.cs compares against (ExcuseNature == 1 with the
+// the training nature that DRABETROExcuseRequest.OvertimePeriodHandlers.cs compares against (ExcuseNature == 1 with the
 // training dates).
 namespace Dynamics.AX.Application
 {

@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROExcuseRequestDC: the generated plumbing its pieces call and
 // no piece held: the pre/post handler fields and call-stack accessors the wrappers name, the element
-// delegate types of the CoC helper lists (DRABETROExcuseRequestDC.9.cs), the CoC helpers no piece
+// delegate types of the CoC helper lists (DRABETROExcuseRequestDC.DataMembersAndCoCLists.cs), the CoC helpers no piece
 // holds, and the overloads the compiler makes for the optional flag (parmX() reads the value,
 // parmX(v) stores v).
 using System;
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> gdi;
 
-        // The pieces name the per-member call stack (getCurrentCoCCallStack, DRABETROExcuseRequestDC.8.cs)
+        // The pieces name the per-member call stack (getCurrentCoCCallStack, DRABETROExcuseRequestDC.DataMembersAndConstruct.cs)
         // and its removal under several names; all share the one dictionary.
         public Stack<int> gfj(string _member) { return this.getCurrentCoCCallStack(_member); }
         public void gfk(string _member) { this.removeCoCCallStack(_member); }
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
 
         public partial class DRABETROExcuseRequestDCCoCHelper
         {
-            // The dispatch of mcf (DRABETROExcuseRequestDC.10.cs), shared by the helpers below that no
+            // The dispatch of mcf (DRABETROExcuseRequestDC.CoCHelper.cs), shared by the helpers below that no
             // piece held: the next handler in the member's list whose type is the instance's type or a
             // base of it runs, with the index on top of the member's call stack moved past it;
             // when none is left the member's own body runs (the only call that receives e).

@@ -1,7 +1,7 @@
 // The project's table DRABETROExcuseSetup (missing from the repo), following
 // 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs, with the fields the excuse request
 // services and DRABETROExcuseSetupDC.newTableFromRecord read, and find() as its callers use it
-// (DRABETROExcuseRequestDC.8.cs:527). MaxHrPerMonth is the monthly maximum of hours that
+// (DRABETROExcuseRequestDC.DataMembersAndConstruct.cs:527). MaxHrPerMonth is the monthly maximum of hours that
 // DRABETROExcuseRequest.checkMaxHoursPerMonth checks (beside MaxHrPerCase, the maximum of one request).
 namespace Dynamics.AX.Application
 {

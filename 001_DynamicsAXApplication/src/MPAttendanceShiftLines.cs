@@ -1,6 +1,6 @@
 // The project's table MPAttendanceShiftLines (missing from the repo), following
 // 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs, with the fields the excuse request
-// services read (times of day in seconds) and find(RecId) as DRABETROExcuseRequestDC.8.cs:528 uses it.
+// services read (times of day in seconds) and find(RecId) as DRABETROExcuseRequestDC.DataMembersAndConstruct.cs:528 uses it.
 namespace Dynamics.AX.Application
 {
     using System;

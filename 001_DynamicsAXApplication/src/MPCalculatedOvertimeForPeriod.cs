@@ -1,6 +1,6 @@
 // The project's table MPCalculatedOvertimeForPeriod (missing from the repo; the form of that name is
 // in 009), following 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs, with the fields
-// DRABETROExcuseRequest.2.cs reads from it.
+// DRABETROExcuseRequest.Controls.cs reads from it.
 namespace Dynamics.AX.Application
 {
     using System;

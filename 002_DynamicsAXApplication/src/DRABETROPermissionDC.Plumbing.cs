@@ -1,5 +1,5 @@
 // Generated plumbing of DRABETROPermissionDC that its pieces call and no file held: the delegate
-// type of each chain-of-command list (DRABETROPermissionDC.12.cs), the per-method call stacks under the
+// type of each chain-of-command list (DRABETROPermissionDC.CoCHelperLists.cs), the per-method call stacks under the
 // names each piece uses (jst/jsu, GetChainCallStack/ReleaseChainCallStack,
 // incCOCMethodCallCounter/decCOCMethodCallCounter) and the helper's next-in-chain methods, which run
 // the registered extensions for the instance's type and then the accessor's body.

@@ -1,5 +1,5 @@
 // A piece of the project's table DRABETROUserInfo: the overload the compiler makes for findByActiveWorker
-// with only the worker (DRABETROParameters.2.cs:193, :303, :359): no update lock, the automatic
+// with only the worker (DRABETROParameters.getTeamWorkers.cs:193, :303, :359): no update lock, the automatic
 // concurrency model.
 namespace Dynamics.AX.Application
 {

@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
             return userCount;
         }
 
-#if false // A copy of checkLicenseCount that only returns true; the real check in DRABETROUserInfo.2.cs is built.
+#if false // A copy of checkLicenseCount that only returns true; the real check in DRABETROUserInfo.checkLicenseCount.cs is built.
         public override bool checkLicenseCount()
         {
             return true;

@@ -1,5 +1,5 @@
 // A piece of the project's class DRABETROInquiryServices: the home screen's leave balance that
-// DRABETRODashboardServices.6.cs:107 asks for: the worker's annual leave type (of the worker's allowed
+// DRABETRODashboardServices.getDashboard_Home.cs:107 asks for: the worker's annual leave type (of the worker's allowed
 // leaves, the one whose group is of the annual category), its balance today and the ticket balance today.
 namespace Dynamics.AX.Application
 {

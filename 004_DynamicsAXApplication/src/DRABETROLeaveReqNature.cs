@@ -1,5 +1,5 @@
 // The project's enum DRABETROLeaveReqNature (missing from the repo): the kind of a leave request. The
-// numbers are the ones the dashboard counts by (DRABETRODashboardServices.2.cs-4.cs: 0/1 leave requests,
+// numbers are the ones the dashboard counts by (the employee counts of DRABETRODashboardServices: 0/1 leave requests,
 // 2 leave encashment, 3 ticket request, 4 ticket encashment, 5 leave planning, 6 remote work); the other
 // names the code uses follow.
 namespace Dynamics.AX.Application

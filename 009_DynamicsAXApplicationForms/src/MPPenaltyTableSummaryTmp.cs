@@ -1,6 +1,6 @@
 // The project's temporary table MPPenaltyTableSummaryTmp (missing from the repo): a line of the penalty
 // summary list page, per worker or per dimension value, with the penalty amounts of each kind. Its fields
-// are those the form sorts on and its grid controls show (MPPenaltyTableSummaryListPage.3.cs).
+// are those the form sorts on and its grid controls show (MPPenaltyTableSummaryListPage.RefreshAndSummaryDataSource.cs).
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;

@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override void executeQuery()
             {
-                // The body (range on the current month-penalty RecId, found or created) is in MPPenaltyTable.6.cs.
+                // The body (range on the current month-penalty RecId, found or created) is in MPPenaltyTable.AttendanceLinesDataSources.cs.
                 __n995b7d92b48676e535db934e();
             }
 

@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     internal static class Ids
     {
         // System fields carry the same id in every table. RecId is 65534: the code reads the field
-        // of that id as a data source's key field (DRABETROExcuseRequest.2.cs:658) and links on it.
+        // of that id as a data source's key field (DRABETROExcuseRequest.Controls.cs:658) and links on it.
         internal static readonly string[] SystemFields = { "RecId", "DataAreaId", "CreatedDateTime", "CreatedBy", "ModifiedDateTime", "ModifiedBy", "RecVersion" };
         private const int FirstSystemFieldId = 60001;
         internal const int RecIdFieldId = 65534;

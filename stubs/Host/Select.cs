@@ -378,7 +378,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             var buffers = new[] { this }.Concat(s.Joins).ToList();
             // A field list with aggregates groups by its plain fields; a while select's list of
             // plain fields alone groups by them too ("grouped so that each pair appears once",
-            // PayrollFromSync.cs:120, DRABETROLeaveRequest.2.cs:41); Group() names them directly.
+            // PayrollFromSync.cs:120, DRABETROLeaveRequest.Controls.cs:41); Group() names them directly.
             var aggregates = buffers.Where(b => b.select?.Aggregates != null)
                 .SelectMany(b => b.select.Aggregates.Items.Select(i => (Buffer: b, Field: i.Key, Code: i.Value)))
                 .Concat(buffers.Where(b => b.select?.GroupBy != null).SelectMany(b => b.select.GroupBy.Items.Select(i => (Buffer: b, Field: i.Key, Code: 0)))).ToList();

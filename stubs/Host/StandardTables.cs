@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application
 {
-    // Work item states; Pending is 0 (DRABETRODashboardServices.10.cs filters pending items as (WorkflowWorkItemStatus)0);
+    // Work item states; Pending is 0 (DRABETRODashboardServices.ManagerLeaveLoanApprovals.cs filters pending items as (WorkflowWorkItemStatus)0);
     // a work item ends Completed when a user acted on it, Canceled when its workflow was cancelled.
     public enum WorkflowWorkItemStatus { Pending = 0, Completed = 1, Canceled = 2 }
 

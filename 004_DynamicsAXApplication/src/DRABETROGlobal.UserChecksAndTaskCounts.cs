@@ -1,5 +1,5 @@
 // A piece of the project's class DRABETROGlobal: the members the parts call that no piece held, written
-// from their names and callers (DRABETROModifyRequest.cs:320, DRABETRODashboardServices.5.cs:127,
+// from their names and callers (DRABETROModifyRequest.cs:320, DRABETRODashboardServices.getDashboard.cs:127,
 // RALRANORAttendanceTeamStatusService.cs:615).
 namespace Dynamics.AX.Application
 {

@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROGlobal (its other piece: DRABETROGlobal.cs): the members the
 // excuse request services call that no piece held, written from their names and callers
-// (DRABETROExcuseRequestDC.8.cs, DRABETROExcuseRequest.2.cs, DRABETROLeaveRequest.cs:46).
+// (DRABETROExcuseRequestDC.DataMembersAndConstruct.cs, DRABETROExcuseRequest.OvertimePeriodHandlers.cs, DRABETROLeaveRequest.cs:46).
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;

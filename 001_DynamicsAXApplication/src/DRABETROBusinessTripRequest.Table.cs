@@ -1198,7 +1198,7 @@ namespace Dynamics.AX.Application
             return true;
         }
 
-        // The body of modifiedField (DRABETROBusinessTripRequest.2.cs): a trip type sets the cycle
+        // The body of modifiedField (DRABETROBusinessTripRequest.modifiedField.cs): a trip type sets the cycle
         // category, the dates set the number of days, and the route, dates and provided services set
         // the per-diem amount.
         public void modifiedFieldOriginal(int _fieldId)

@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROInquiryServices: what its other pieces call and no piece held,
-// written from the names and the callers (DRABETROInquiryServices.2.cs, .body.cs,
-// DRABETRODashboardServices.5.cs:221 and .6.cs:107, MPAttendanceSummary.2.cs:374,
+// written from the names and the callers (DRABETROInquiryServices.AttendanceDayProcessor.cs, .body.cs,
+// DRABETRODashboardServices.getDashboard.cs:221 and .getDashboard_Home.cs:107, MPAttendanceSummary.LineHoursAndStatus.cs:374,
 // RALRANORAttendanceTeamStatusService.cs:292, :367-369): the team attendance buffers and the builders
 // of their two levels, the other half of the nested bnk, the remote-work closure, the day's absence
 // processes, remote work, the home screen's leave balance, the overloads for left-out flags, and the

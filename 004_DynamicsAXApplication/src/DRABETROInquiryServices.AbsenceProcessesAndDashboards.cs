@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROInquiryServices: the day's absence processes and remote work of
-// a worker, which the day-status engine (DRABETROInquiryServices.2.cs) and other parts ask for
-// (DRABETRODashboardServices.5.cs:221, MPAttendanceSummary.2.cs:374,
+// a worker, which the day-status engine (DRABETROInquiryServices.AttendanceDayProcessor.cs) and other parts ask for
+// (DRABETRODashboardServices.getDashboard.cs:221, MPAttendanceSummary.LineHoursAndStatus.cs:374,
 // RALRANORAttendanceTeamStatusService.cs:292, :367-369), written from the names and the callers; and
 // the public operations of the inquiry dashboards, which hand the worker to their builders.
 namespace Dynamics.AX.Application

@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> instanceCallStacks;
 
-        // The data contract takes these three as NoYes (DRABETROExcuseRequestDC.8.cs:563-565).
+        // The data contract takes these three as NoYes (DRABETROExcuseRequestDC.DataMembersAndConstruct.cs:563-565).
         public NoYes allowEdit()
         {
             return DRABETROGlobal.allowEdit(this.WorkflowState) ? NoYes.Yes : NoYes.No;
@@ -741,7 +741,7 @@ namespace Dynamics.AX.Application
             return ret && this.checkCrossWithLeaveAndBusinessTripRequest();
         }
 
-        // The body of checkCrossWithLeaveAndBusinessTripRequest (DRABETROExcuseRequest.2.cs): the
+        // The body of checkCrossWithLeaveAndBusinessTripRequest (DRABETROExcuseRequest.OvertimePeriodHandlers.cs): the
         // days of the excuse (the training dates of a training excuse, else its date) may not fall in
         // a leave or a business trip of the worker that is not cancelled or rejected.
         public bool jql()
