@@ -1,6 +1,6 @@
 // The project's handler of the workflow of MPPersonalInfoEss change requests (missing from the repo):
-// nothing in the first commit moved a request on once its workflow (DRABETROWorkflowService.submitWF)
-// ran, or put an approved change into the worker's addresses and contacts. As DRABETRONotification
+// it moves a request on once its workflow (DRABETROWorkflowService.submitWF) has run, and puts an
+// approved change into the worker's addresses and contacts. As DRABETRONotification
 // follows work items through the workflow's records, this follows the request's workflow instance
 // (WorkflowTrackingStatusTable): submitted, the request is Pending; approved, the address or contact
 // is written to the person (party) and the request is Completed; rejected, it is Rejected.
