@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    public class Part009MoreFormsTests_B
+    public class PayrollParametersFormTests
     {
         static readonly string Parameters = @"{
  'MPParameters': [

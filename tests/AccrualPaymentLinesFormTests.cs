@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    public class Part009MoreFormsTests_A
+    public class AccrualPaymentLinesFormTests
     {
         static readonly string Accruals = @"{
  'MPAccrPaymentHeader': [{'RecId': 61, 'DataAreaId': 'dat', 'AccrPayment': 'ACP-1'}, {'RecId': 62, 'DataAreaId': 'usmf', 'AccrPayment': 'ACP-2'}],

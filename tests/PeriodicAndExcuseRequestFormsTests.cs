@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    public class Part017MoreFormsTests
+    public class PeriodicAndExcuseRequestFormsTests
     {
         // Opens the form on a copy of the example; gives the printed state, the saved data and the infolog.
         static (JObject form, JObject data, string log) Open(string example, string form, string json, string company = "dat", int exit = 0, string add = null)

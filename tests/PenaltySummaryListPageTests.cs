@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    public class Part009MoreFormsTests_C
+    public class PenaltySummaryListPageTests
     {
         static readonly string Penalties = @"{
  'HcmWorker': [{'RecId': 1, 'PersonnelNumber': 'W1'}, {'RecId': 2, 'PersonnelNumber': 'W2'}, {'RecId': 3, 'PersonnelNumber': 'W3'}],
