@@ -1,10 +1,8 @@
 // A piece of the project's class DRABETROInquiryServices: what its other pieces call and no piece held,
-// written from the names and the callers (DRABETROInquiryServices.AttendanceDayProcessor.cs, .body.cs,
-// DRABETRODashboardServices.getDashboard.cs:221 and .getDashboard_Home.cs:107, MPAttendanceSummary.LineHoursAndStatus.cs:374,
-// RALRANORAttendanceTeamStatusService.cs:292, :367-369): the team attendance buffers and the builders
-// of their two levels, the other half of the nested bnk, the remote-work closure, the day's absence
-// processes, remote work, the home screen's leave balance, the overloads for left-out flags, and the
-// public operations that fill the team attendance and hand it to the list builders.
+// written from the names and the callers (DRABETROInquiryServices.AttendanceDayProcessor.cs, .body.cs):
+// the team attendance buffers and the builders of their two levels, the other half of the nested bnk,
+// the remote-work closure, the overloads for left-out flags, and the public operations that fill the
+// team attendance and hand it to the list builders.
 namespace Dynamics.AX.Application
 {
     using System;
