@@ -1,5 +1,5 @@
 // Generated plumbing of DRABETROPersonalInfoService that its pieces call and no file held: the pre/post
-// handler fields of uploadWorkerImage (cun, cuo), the call-stack helpers and the chain-of-command
+// handler fields of uploadWorkerImage (uploadWorkerImagePreHandler, uploadWorkerImagePostHandler), the call-stack helpers and the chain-of-command
 // helper with its lists, in the style of DRABETROPersonContact_AddressServices.
 namespace Dynamics.AX.Application
 {
@@ -8,8 +8,8 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonalInfoService
     {
-        public static XppPrePostDelegate cun;
-        public static XppPrePostDelegate cuo;
+        public static XppPrePostDelegate uploadWorkerImagePreHandler;
+        public static XppPrePostDelegate uploadWorkerImagePostHandler;
 
         private Dictionary<string, Stack<int>> callStacks;
 

@@ -166,16 +166,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::uploadWorkerImage", 0x576);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonalInfoService.uploadWorkerImage", 1, "Brivanor");
-                if (!(cun == null && cuo == null))
+                if (!(uploadWorkerImagePreHandler == null && uploadWorkerImagePostHandler == null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (cun != null)
+                    if (uploadWorkerImagePreHandler != null)
                     {
                         args.addArg("_workerRecid", _workerRecid);
                         args.addArg("_imageBase64", _imageBase64);
                         args.addArg("_dataAreaId", EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId"));
                         args.addArg("_languageId", EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId"));
-                        cun(args);
+                        uploadWorkerImagePreHandler(args);
                         _workerRecid = CastHelper.ObjectToInt64(args.getArg("_workerRecid"));
                         _imageBase64 = CastHelper.ObjectToString(args.getArg("_imageBase64"));
                         _dataAreaId = CastHelper.ObjectToString(args.getArg("_dataAreaId"));
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                     DRABETROServiceMessageDC1 = DRABETROServiceMessageDC.newTableFromRecord(str, successText);
                 }
                 returnValue = DRABETROServiceMessageDC1;
-                if (cuo != null)
+                if (uploadWorkerImagePostHandler != null)
                 {
                     args.setArg("_workerRecid", _workerRecid);
                     args.setArg("_imageBase64", _imageBase64);
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_languageId", _languageId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cuo(args);
+                    uploadWorkerImagePostHandler(args);
                     returnValue = (DRABETROServiceMessageDC)args.getReturnValue();
                 }
             }
