@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                 {
                     funcStack = __mutableState_WrappableCoC("parmWorkerAttachmentType");
                     funcStack.Push(0);
-                    return DRABETROWorkerAttachmentTypeDC.DRABETROWorkerAttachmentTypeDCCoCHelper.mnj(this, _workerAttachmentType, setArg);
+                    return DRABETROWorkerAttachmentTypeDC.DRABETROWorkerAttachmentTypeDCCoCHelper.parmWorkerAttachmentType(this, _workerAttachmentType, setArg);
                 }
                 finally
                 {
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                 {
                     funcStack = __mutableState_WrappableCoC("parmWorkerAttachmentsCount");
                     funcStack.Push(0);
-                    return DRABETROWorkerAttachmentTypeDC.DRABETROWorkerAttachmentTypeDCCoCHelper.mnk(this, _attachmentCount, setArg);
+                    return DRABETROWorkerAttachmentTypeDC.DRABETROWorkerAttachmentTypeDCCoCHelper.parmWorkerAttachmentsCount(this, _attachmentCount, setArg);
                 }
                 finally
                 {
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                         __DRABETROWorkerAttachmentTypeDC_Extension_StaticHelper__mutableState_WrappableCoC_prop = new Stack<int>();
                     }
                     __DRABETROWorkerAttachmentTypeDC_Extension_StaticHelper__mutableState_WrappableCoC_prop.Push(0);
-                    return DRABETROWorkerAttachmentTypeDC.DRABETROWorkerAttachmentTypeDCCoCHelper.mnl(null, _workerAttachmentType, _workerAttachmentCount);
+                    return DRABETROWorkerAttachmentTypeDC.DRABETROWorkerAttachmentTypeDCCoCHelper.newFromTableRecord(null, _workerAttachmentType, _workerAttachmentCount);
                 }
                 finally
                 {
@@ -332,16 +332,16 @@ namespace Dynamics.AX.Application
         public class DRABETROWorkerAttachmentTypeDCCoCHelper
         {
             
-            public static List<DRABETROWorkerAttachmentTypeDC.wk> parmWorkerAttachmentTypeList = new List<DRABETROWorkerAttachmentTypeDC.wk>(4);
+            public static List<DRABETROWorkerAttachmentTypeDC.parmWorkerAttachmentTypeDelegate> parmWorkerAttachmentTypeList = new List<DRABETROWorkerAttachmentTypeDC.parmWorkerAttachmentTypeDelegate>(4);
             public static List<Type> parmWorkerAttachmentTypeTypeList = new List<Type>(4);
             
-            public static List<DRABETROWorkerAttachmentTypeDC.wl> parmWorkerAttachmentsCountList = new List<DRABETROWorkerAttachmentTypeDC.wl>(4);
+            public static List<DRABETROWorkerAttachmentTypeDC.parmWorkerAttachmentsCountDelegate> parmWorkerAttachmentsCountList = new List<DRABETROWorkerAttachmentTypeDC.parmWorkerAttachmentsCountDelegate>(4);
             public static List<Type> parmWorkerAttachmentsCountTypeList = new List<Type>(4);
             
-            public static List<DRABETROWorkerAttachmentTypeDC.wm> newFromTableRecordList = new List<DRABETROWorkerAttachmentTypeDC.wm>(4);
+            public static List<DRABETROWorkerAttachmentTypeDC.newFromTableRecordDelegate> newFromTableRecordList = new List<DRABETROWorkerAttachmentTypeDC.newFromTableRecordDelegate>(4);
             
             [DebuggerHiddenAttribute]
-            public static DRABETROWorkerAttachmentType mnj(DRABETROWorkerAttachmentTypeDC instance, DRABETROWorkerAttachmentType arg0, bool a)
+            public static DRABETROWorkerAttachmentType parmWorkerAttachmentType(DRABETROWorkerAttachmentTypeDC instance, DRABETROWorkerAttachmentType arg0, bool a)
             {
                 Stack<int> funcStack;
                 funcStack = instance.__mutableState_WrappableCoC("parmWorkerAttachmentType");
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            DRABETROWorkerAttachmentTypeDC.wk innerDelegate = parmWorkerAttachmentTypeList[CS_wrappableMethod_working_copy_firstUnfinishedCoCIndex];
+                            DRABETROWorkerAttachmentTypeDC.parmWorkerAttachmentTypeDelegate innerDelegate = parmWorkerAttachmentTypeList[CS_wrappableMethod_working_copy_firstUnfinishedCoCIndex];
                             DRABETROWorkerAttachmentTypeDC p0 = instance;
                             DRABETROWorkerAttachmentType p1 = arg0;
                             Stack<int> CS_wrappableMethod_working_copy_push_local;
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHiddenAttribute]
-            public static int mnk(DRABETROWorkerAttachmentTypeDC instance, int arg0, bool a)
+            public static int parmWorkerAttachmentsCount(DRABETROWorkerAttachmentTypeDC instance, int arg0, bool a)
             {
                 Stack<int> funcStack;
                 funcStack = instance.__mutableState_WrappableCoC("parmWorkerAttachmentsCount");
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            DRABETROWorkerAttachmentTypeDC.wl innerDelegate = parmWorkerAttachmentsCountList[CS_wrappableMethod_working_copy_firstUnfinishedCoCIndex];
+                            DRABETROWorkerAttachmentTypeDC.parmWorkerAttachmentsCountDelegate innerDelegate = parmWorkerAttachmentsCountList[CS_wrappableMethod_working_copy_firstUnfinishedCoCIndex];
                             DRABETROWorkerAttachmentTypeDC p0 = instance;
                             int p1 = arg0;
                             Stack<int> CS_wrappableMethod_working_copy_push_local;
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHiddenAttribute]
-            public static DRABETROWorkerAttachmentTypeDC mnl(DRABETROWorkerAttachmentTypeDC instance, DRABETROWorkerAttachmentType arg0, int arg1)
+            public static DRABETROWorkerAttachmentTypeDC newFromTableRecord(DRABETROWorkerAttachmentTypeDC instance, DRABETROWorkerAttachmentType arg0, int arg1)
             {
                 Stack<int> funcStack;
                 funcStack = __DRABETROWorkerAttachmentTypeDC_Extension_StaticHelper__mutableState_WrappableCoC_prop;
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                     int CS_wrappableMethod_working_copy_firstUnfinishedCoCIndex;
                     if((CS_wrappableMethod_working_copy_firstUnfinishedCoCIndex = CS_wrappableMethod_working_copy_0.Peek()) < newFromTableRecordList.Count)
                     {
-                        DRABETROWorkerAttachmentTypeDC.wm innerDelegate = newFromTableRecordList[CS_wrappableMethod_working_copy_firstUnfinishedCoCIndex];
+                        DRABETROWorkerAttachmentTypeDC.newFromTableRecordDelegate innerDelegate = newFromTableRecordList[CS_wrappableMethod_working_copy_firstUnfinishedCoCIndex];
                         DRABETROWorkerAttachmentType p0 = arg0;
                         int p1 = arg1;
                         Stack<int> CS_wrappableMethod_working_copy_push_local;
@@ -439,9 +439,9 @@ namespace Dynamics.AX.Application
             
         }
         
-        public delegate DRABETROWorkerAttachmentType wk(DRABETROWorkerAttachmentTypeDC p0, DRABETROWorkerAttachmentType p1);
-        public delegate int wl(DRABETROWorkerAttachmentTypeDC p0, int p1);
-        public delegate DRABETROWorkerAttachmentTypeDC wm(DRABETROWorkerAttachmentType p0, int p1);
+        public delegate DRABETROWorkerAttachmentType parmWorkerAttachmentTypeDelegate(DRABETROWorkerAttachmentTypeDC p0, DRABETROWorkerAttachmentType p1);
+        public delegate int parmWorkerAttachmentsCountDelegate(DRABETROWorkerAttachmentTypeDC p0, int p1);
+        public delegate DRABETROWorkerAttachmentTypeDC newFromTableRecordDelegate(DRABETROWorkerAttachmentType p0, int p1);
         public static XppPrePostDelegate parmWorkerAttachmentType_Pre_DataMemberAttribute;
         public static XppPrePostDelegate parmWorkerAttachmentType_Pos_DataMemberAttribute;
         public static XppPrePostDelegate parmWorkerAttachmentsCount_Pre_DataMemberAttribute;
