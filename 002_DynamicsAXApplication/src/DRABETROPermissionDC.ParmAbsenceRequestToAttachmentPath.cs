@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     public partial class DRABETROPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROPermission jnd(
+        public Dynamics.AX.Application.DRABETROPermission parmAbsenceRequestImpl(
             [In] Dynamics.AX.Application.DRABETROPermission _absenceRequest,
             [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -22,24 +22,24 @@ namespace Dynamics.AX.Application
             try {
             	Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAbsenceRequest", 419);
             	iflag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAbsenceRequest", 1, "Brivanor");
-                if (jbd != null || jbe != null)
+                if (parmAbsenceRequestPreHandler != null || parmAbsenceRequestPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jbd != null)
+                    if (parmAbsenceRequestPreHandler != null)
                     {
                         args.addArg("_absenceRequest", _absenceRequest);
-                        jbd(args);
+                        parmAbsenceRequestPreHandler(args);
                         _absenceRequest = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_absenceRequest"));
                     }
                 }
                 AbsenceRequest = _absenceRequest;
                 result = AbsenceRequest;
-                if (jbe != null)
+                if (parmAbsenceRequestPostHandler != null)
                 {
                     args.setArg("_absenceRequest", _absenceRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    jbe(args);
+                    parmAbsenceRequestPostHandler(args);
                     result = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -77,16 +77,16 @@ namespace Dynamics.AX.Application
             // bookkeeping below is skipped entirely.
             if (DRABETROPermissionDCCoCHelper.parmAPR_BusinessTripList.Count <= 0)
             {
-                return jne(_aPR_BusinessTrip, useDefault);
+                return parmAPR_BusinessTripImpl(_aPR_BusinessTrip, useDefault);
             }
             // The stack returned for this method name records nesting depth, so a wrapper that
             // calls back into the same accessor pushes a second entry instead of resetting the
             // state.
             Stack<int> callStack = null;
             try {
-                callStack = jst("parmAPR_BusinessTrip");
+                callStack = getCallStack("parmAPR_BusinessTrip");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.nrt(this, _aPR_BusinessTrip, useDefault);
+                return DRABETROPermissionDCCoCHelper.parmAPR_BusinessTrip(this, _aPR_BusinessTrip, useDefault);
             }
             finally
             {
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmAPR_BusinessTrip");
+                    removeCallStack("parmAPR_BusinessTrip");
                 }
             }
         }
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
         /// stored.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROPermission jne(
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_BusinessTripImpl(
             [In] Dynamics.AX.Application.DRABETROPermission _aPR_BusinessTrip,
             [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -118,13 +118,13 @@ namespace Dynamics.AX.Application
             	iflag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAPR_BusinessTrip", 1, "Brivanor");
                 // The argument object is only built when at least one handler is attached. If
                 // neither is attached, args stays null and no handler code runs.
-                if (jbf != null || jbg != null)
+                if (parmAPR_BusinessTripPreHandler != null || parmAPR_BusinessTripPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jbf != null)
+                    if (parmAPR_BusinessTripPreHandler != null)
                     {
                         args.addArg("_aPR_BusinessTrip", _aPR_BusinessTrip);
-                        jbf(args);
+                        parmAPR_BusinessTripPreHandler(args);
                         // A pre handler can rewrite the argument, and the rewritten value is what
                         // gets stored in the field. The value comes back as an object and is
                         // converted through an int cast to get the enum back.
@@ -135,14 +135,14 @@ namespace Dynamics.AX.Application
                 // the new value is already stored.
                 APR_BusinessTrip = _aPR_BusinessTrip;
                 result = APR_BusinessTrip;
-                if (jbg != null)
+                if (parmAPR_BusinessTripPostHandler != null)
                 {
                     // The post handler gets the value that was actually stored, after any change
                     // made by the pre handler, together with the current return value.
                     args.setArg("_aPR_BusinessTrip", _aPR_BusinessTrip);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    jbg(args);
+                    parmAPR_BusinessTripPostHandler(args);
                     // The return value may differ from the stored field if the post handler
                     // changed it. A later read with useDefault true returns the field, not this
                     // value.
@@ -178,13 +178,13 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPermissionDCCoCHelper.parmAPR_EndOfServiceList.Count <= 0)
             {
-                return jnf(_aPR_EndOfService, useDefault);
+                return parmAPR_EndOfServiceImpl(_aPR_EndOfService, useDefault);
             }
             Stack<int> callStack = null;
             try {
-                callStack = jst("parmAPR_EndOfService");
+                callStack = getCallStack("parmAPR_EndOfService");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.nru(this, _aPR_EndOfService, useDefault);
+                return DRABETROPermissionDCCoCHelper.parmAPR_EndOfService(this, _aPR_EndOfService, useDefault);
             }
             finally
             {
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmAPR_EndOfService");
+                    removeCallStack("parmAPR_EndOfService");
                 }
             }
         }
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
         /// the post handler can change only the returned value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROPermission jnf(
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_EndOfServiceImpl(
             [In] Dynamics.AX.Application.DRABETROPermission _aPR_EndOfService,
             [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -212,25 +212,25 @@ namespace Dynamics.AX.Application
             try {
             	Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAPR_EndOfService", 435);
             	iflag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAPR_EndOfService", 1, "Brivanor");
-                if (jbh != null || jbi != null)
+                if (parmAPR_EndOfServicePreHandler != null || parmAPR_EndOfServicePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jbh != null)
+                    if (parmAPR_EndOfServicePreHandler != null)
                     {
                         args.addArg("_aPR_EndOfService", _aPR_EndOfService);
-                        jbh(args);
+                        parmAPR_EndOfServicePreHandler(args);
                         _aPR_EndOfService = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_aPR_EndOfService"));
                     }
                 }
                 // This is stored even if a post handler later fails.
                 APR_EndOfService = _aPR_EndOfService;
                 result = APR_EndOfService;
-                if (jbi != null)
+                if (parmAPR_EndOfServicePostHandler != null)
                 {
                     args.setArg("_aPR_EndOfService", _aPR_EndOfService);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    jbi(args);
+                    parmAPR_EndOfServicePostHandler(args);
                     result = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -260,20 +260,20 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPermissionDCCoCHelper.parmAPR_ExcuseList.Count <= 0)
             {
-                return jng(_aPR_Excuse, useDefault);
+                return parmAPR_ExcuseImpl(_aPR_Excuse, useDefault);
             }
             Stack<int> callStack = null;
             try {
-                callStack = jst("parmAPR_Excuse");
+                callStack = getCallStack("parmAPR_Excuse");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.nrv(this, _aPR_Excuse, useDefault);
+                return DRABETROPermissionDCCoCHelper.parmAPR_Excuse(this, _aPR_Excuse, useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmAPR_Excuse");
+                    removeCallStack("parmAPR_Excuse");
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
         /// Body of the excuse accessor. The handler order is fixed: pre, then store, then post.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROPermission jng(
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_ExcuseImpl(
             [In] Dynamics.AX.Application.DRABETROPermission _aPR_Excuse,
             [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -291,24 +291,24 @@ namespace Dynamics.AX.Application
             try {
             	Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAPR_Excuse", 443);
             	iflag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAPR_Excuse", 1, "Brivanor");
-                if (jbj != null || jbk != null)
+                if (parmAPR_ExcusePreHandler != null || parmAPR_ExcusePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jbj != null)
+                    if (parmAPR_ExcusePreHandler != null)
                     {
                         args.addArg("_aPR_Excuse", _aPR_Excuse);
-                        jbj(args);
+                        parmAPR_ExcusePreHandler(args);
                         _aPR_Excuse = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_aPR_Excuse"));
                     }
                 }
                 APR_Excuse = _aPR_Excuse;
                 result = APR_Excuse;
-                if (jbk != null)
+                if (parmAPR_ExcusePostHandler != null)
                 {
                     args.setArg("_aPR_Excuse", _aPR_Excuse);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    jbk(args);
+                    parmAPR_ExcusePostHandler(args);
                     result = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -338,20 +338,20 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPermissionDCCoCHelper.parmAPR_GeneralList.Count <= 0)
             {
-                return jnh(_aPR_General, useDefault);
+                return parmAPR_GeneralImpl(_aPR_General, useDefault);
             }
             Stack<int> callStack = null;
             try {
-                callStack = jst("parmAPR_General");
+                callStack = getCallStack("parmAPR_General");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.nrw(this, _aPR_General, useDefault);
+                return DRABETROPermissionDCCoCHelper.parmAPR_General(this, _aPR_General, useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmAPR_General");
+                    removeCallStack("parmAPR_General");
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
         /// only reached when the earlier check built it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROPermission jnh(
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_GeneralImpl(
             [In] Dynamics.AX.Application.DRABETROPermission _aPR_General,
             [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -370,24 +370,24 @@ namespace Dynamics.AX.Application
             try {
             	Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAPR_General", 451);
             	iflag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAPR_General", 1, "Brivanor");
-                if (jbl != null || jbm != null)
+                if (parmAPR_GeneralPreHandler != null || parmAPR_GeneralPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jbl != null)
+                    if (parmAPR_GeneralPreHandler != null)
                     {
                         args.addArg("_aPR_General", _aPR_General);
-                        jbl(args);
+                        parmAPR_GeneralPreHandler(args);
                         _aPR_General = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_aPR_General"));
                     }
                 }
                 APR_General = _aPR_General;
                 result = APR_General;
-                if (jbm != null)
+                if (parmAPR_GeneralPostHandler != null)
                 {
                     args.setArg("_aPR_General", _aPR_General);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    jbm(args);
+                    parmAPR_GeneralPostHandler(args);
                     result = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -417,20 +417,20 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPermissionDCCoCHelper.parmAPR_LeaveList.Count <= 0)
             {
-                return jni(_aPR_Leave, useDefault);
+                return parmAPR_LeaveImpl(_aPR_Leave, useDefault);
             }
             Stack<int> callStack = null;
             try {
-                callStack = jst("parmAPR_Leave");
+                callStack = getCallStack("parmAPR_Leave");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.nrx(this, _aPR_Leave, useDefault);
+                return DRABETROPermissionDCCoCHelper.parmAPR_Leave(this, _aPR_Leave, useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmAPR_Leave");
+                    removeCallStack("parmAPR_Leave");
                 }
             }
         }
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
         /// and the post handler.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROPermission jni(
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_LeaveImpl(
             [In] Dynamics.AX.Application.DRABETROPermission _aPR_Leave,
             [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -449,24 +449,24 @@ namespace Dynamics.AX.Application
             try {
             	Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAPR_Leave", 459);
             	iflag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAPR_Leave", 1, "Brivanor");
-                if (jbn != null || jbo != null)
+                if (parmAPR_LeavePreHandler != null || parmAPR_LeavePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jbn != null)
+                    if (parmAPR_LeavePreHandler != null)
                     {
                         args.addArg("_aPR_Leave", _aPR_Leave);
-                        jbn(args);
+                        parmAPR_LeavePreHandler(args);
                         _aPR_Leave = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_aPR_Leave"));
                     }
                 }
                 APR_Leave = _aPR_Leave;
                 result = APR_Leave;
-                if (jbo != null)
+                if (parmAPR_LeavePostHandler != null)
                 {
                     args.setArg("_aPR_Leave", _aPR_Leave);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    jbo(args);
+                    parmAPR_LeavePostHandler(args);
                     result = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -497,20 +497,20 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPermissionDCCoCHelper.parmAPR_LoanList.Count <= 0)
             {
-                return jnj(_aPR_Loan, useDefault);
+                return parmAPR_LoanImpl(_aPR_Loan, useDefault);
             }
             Stack<int> callStack = null;
             try {
-                callStack = jst("parmAPR_Loan");
+                callStack = getCallStack("parmAPR_Loan");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.nry(this, _aPR_Loan, useDefault);
+                return DRABETROPermissionDCCoCHelper.parmAPR_Loan(this, _aPR_Loan, useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmAPR_Loan");
+                    removeCallStack("parmAPR_Loan");
                 }
             }
         }
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
         /// post handler replaces the return value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROPermission jnj(
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_LoanImpl(
             [In] Dynamics.AX.Application.DRABETROPermission _aPR_Loan,
             [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -529,24 +529,24 @@ namespace Dynamics.AX.Application
             try {
             	Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAPR_Loan", 467);
             	iflag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAPR_Loan", 1, "Brivanor");
-                if (jbp != null || jbq != null)
+                if (parmAPR_LoanPreHandler != null || parmAPR_LoanPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jbp != null)
+                    if (parmAPR_LoanPreHandler != null)
                     {
                         args.addArg("_aPR_Loan", _aPR_Loan);
-                        jbp(args);
+                        parmAPR_LoanPreHandler(args);
                         _aPR_Loan = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_aPR_Loan"));
                     }
                 }
                 APR_Loan = _aPR_Loan;
                 result = APR_Loan;
-                if (jbq != null)
+                if (parmAPR_LoanPostHandler != null)
                 {
                     args.setArg("_aPR_Loan", _aPR_Loan);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    jbq(args);
+                    parmAPR_LoanPostHandler(args);
                     result = (Dynamics.AX.Application.DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -579,20 +579,20 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPermissionDCCoCHelper.parmAttachmentPathList.Count <= 0)
             {
-                return jnk(_attachmentPath, useDefault);
+                return parmAttachmentPathImpl(_attachmentPath, useDefault);
             }
             Stack<int> callStack = null;
             try {
-                callStack = jst("parmAttachmentPath");
+                callStack = getCallStack("parmAttachmentPath");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.nrz(this, _attachmentPath, useDefault);
+                return DRABETROPermissionDCCoCHelper.parmAttachmentPath(this, _attachmentPath, useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmAttachmentPath");
+                    removeCallStack("parmAttachmentPath");
                 }
             }
         }
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
         /// length before it is stored, so an overlong path is shortened without any error.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string jnk(
+        public string parmAttachmentPathImpl(
             [In] string _attachmentPath,
             [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
@@ -611,15 +611,15 @@ namespace Dynamics.AX.Application
             try {
             	Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAttachmentPath", 475);
             	iflag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAttachmentPath", 1, "Brivanor");
-                if (jbr != null || jbs != null)
+                if (parmAttachmentPathPreHandler != null || parmAttachmentPathPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jbr != null)
+                    if (parmAttachmentPathPreHandler != null)
                     {
                         // The pre handler already receives the truncated string, so it never sees
                         // characters beyond the Filename length.
                         args.addArg("_attachmentPath", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_attachmentPath, @"Filename"));
-                        jbr(args);
+                        parmAttachmentPathPreHandler(args);
                         // Whatever the pre handler puts back is converted to a string and
                         // truncated again below. A handler therefore cannot store a path longer
                         // than Filename allows.
@@ -631,12 +631,12 @@ namespace Dynamics.AX.Application
                 _attachmentPath = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_attachmentPath, @"Filename");
                 attachmentPath = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_attachmentPath, @"Filename");
                 result = attachmentPath;
-                if (jbs != null)
+                if (parmAttachmentPathPostHandler != null)
                 {
                     args.setArg("_attachmentPath", _attachmentPath);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    jbs(args);
+                    parmAttachmentPathPostHandler(args);
                     // A post handler can return any string, and this result is not truncated. The
                     // returned value can therefore be longer than the stored field.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());

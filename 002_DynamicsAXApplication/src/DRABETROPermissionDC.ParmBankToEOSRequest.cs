@@ -80,18 +80,18 @@ namespace Dynamics.AX.Application
                 // can match them.
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmBank", 483);
                 mgdSesStateWasAlreadySet = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmBank", 1, @"Brivanor");
-                // The args object is built only when at least one of jbt or jbu is set. If only
-                // jbu is set, it is still built here, because the post step below reuses it. If
+                // The args object is built only when at least one of parmBankPreHandler or parmBankPostHandler is set. If only
+                // parmBankPostHandler is set, it is still built here, because the post step below reuses it. If
                 // neither is set, xppPrePostEventArgs stays null, which is safe because nothing
                 // later reads it.
-                if (null != jbt || null != jbu)
+                if (null != parmBankPreHandler || null != parmBankPostHandler)
                 {
                     xppPrePostEventArgs = new XppPrePostArgs(this);
-                    if (null != jbt)
+                    if (null != parmBankPreHandler)
                     {
                         xppPrePostEventArgs.addArg(@"_bank", _bank);
-                        jbt(xppPrePostEventArgs);
-                        // The value jbt leaves in the "_bank" argument replaces the caller's value
+                        parmBankPreHandler(xppPrePostEventArgs);
+                        // The value parmBankPreHandler leaves in the "_bank" argument replaces the caller's value
                         // before it is stored. A pre handler can therefore change what is written
                         // to Bank. The object is converted through an int because DRABETROPermission is
                         // an enum.
@@ -102,13 +102,13 @@ namespace Dynamics.AX.Application
                 // value and cannot stop the write.
                 this.Bank = _bank;
                 DRABETROPermission_orig_retvalue = this.Bank;
-                if (null != jbu)
+                if (null != parmBankPostHandler)
                 {
                     xppPrePostEventArgs.setArg(@"_bank", _bank);
                     xppPrePostEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostEventArgs.setReturnValue(DRABETROPermission_orig_retvalue);
-                    jbu(xppPrePostEventArgs);
-                    // Whatever jbu puts in the return value is what the caller gets. This can
+                    parmBankPostHandler(xppPrePostEventArgs);
+                    // Whatever parmBankPostHandler puts in the return value is what the caller gets. This can
                     // differ from what Bank now holds, because the field keeps the value written
                     // above.
                     DRABETROPermission_orig_retvalue = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getReturnValue());
@@ -178,27 +178,27 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmBenefits", 491);
                 mgdSesStateWasAlreadySet = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmBenefits", 1, @"Brivanor");
-                if (null != jbv || null != jbw)
+                if (null != parmBenefitsPreHandler || null != parmBenefitsPostHandler)
                 {
                     xppPrePostEventArgs = new XppPrePostArgs(this);
-                    if (null != jbv)
+                    if (null != parmBenefitsPreHandler)
                     {
                         xppPrePostEventArgs.addArg(@"_benefits", _benefits);
-                        jbv(xppPrePostEventArgs);
-                        // A pre handler set in jbv can replace the benefits value before it is
+                        parmBenefitsPreHandler(xppPrePostEventArgs);
+                        // A pre handler set in parmBenefitsPreHandler can replace the benefits value before it is
                         // stored.
                         _benefits = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getArg(@"_benefits"));
                     }
                 }
                 this.Benefits = _benefits;
                 DRABETROPermission_orig_retvalue = this.Benefits;
-                if (null != jbw)
+                if (null != parmBenefitsPostHandler)
                 {
                     xppPrePostEventArgs.setArg(@"_benefits", _benefits);
                     xppPrePostEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostEventArgs.setReturnValue(DRABETROPermission_orig_retvalue);
-                    jbw(xppPrePostEventArgs);
-                    // The value a post handler in jbw returns is given to the caller, while the
+                    parmBenefitsPostHandler(xppPrePostEventArgs);
+                    // The value a post handler in parmBenefitsPostHandler returns is given to the caller, while the
                     // Benefits field keeps the stored value.
                     DRABETROPermission_orig_retvalue = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getReturnValue());
                 }
@@ -262,27 +262,27 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmBTRequest", 499);
                 mgdSesStateWasAlreadySet = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmBTRequest", 1, @"Brivanor");
-                if (null != jbx || null != jby)
+                if (null != parmBTRequestPreHandler || null != parmBTRequestPostHandler)
                 {
                     xppPrePostEventArgs = new XppPrePostArgs(this);
-                    if (null != jbx)
+                    if (null != parmBTRequestPreHandler)
                     {
                         xppPrePostEventArgs.addArg(@"_bTRequest", _bTRequest);
-                        jbx(xppPrePostEventArgs);
-                        // A pre handler set in jbx can replace the business trip permission before
+                        parmBTRequestPreHandler(xppPrePostEventArgs);
+                        // A pre handler set in parmBTRequestPreHandler can replace the business trip permission before
                         // it is stored.
                         _bTRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getArg(@"_bTRequest"));
                     }
                 }
                 this.BTRequest = _bTRequest;
                 DRABETROPermission_orig_retvalue = this.BTRequest;
-                if (null != jby)
+                if (null != parmBTRequestPostHandler)
                 {
                     xppPrePostEventArgs.setArg(@"_bTRequest", _bTRequest);
                     xppPrePostEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostEventArgs.setReturnValue(DRABETROPermission_orig_retvalue);
-                    jby(xppPrePostEventArgs);
-                    // The value returned from jby is returned to the caller, not written back to
+                    parmBTRequestPostHandler(xppPrePostEventArgs);
+                    // The value returned from parmBTRequestPostHandler is returned to the caller, not written back to
                     // BTRequest.
                     DRABETROPermission_orig_retvalue = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getReturnValue());
                 }
@@ -346,27 +346,27 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmBTReturnRequest", 507);
                 mgdSesStateWasAlreadySet = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmBTReturnRequest", 1, @"Brivanor");
-                if (null != jbz || null != jca)
+                if (null != parmBTReturnRequestPreHandler || null != parmBTReturnRequestPostHandler)
                 {
                     xppPrePostEventArgs = new XppPrePostArgs(this);
-                    if (null != jbz)
+                    if (null != parmBTReturnRequestPreHandler)
                     {
                         xppPrePostEventArgs.addArg(@"_bTReturnRequest", _bTReturnRequest);
-                        jbz(xppPrePostEventArgs);
-                        // A pre handler set in jbz can change the trip return permission before it
+                        parmBTReturnRequestPreHandler(xppPrePostEventArgs);
+                        // A pre handler set in parmBTReturnRequestPreHandler can change the trip return permission before it
                         // is stored.
                         _bTReturnRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getArg(@"_bTReturnRequest"));
                     }
                 }
                 this.BTReturnRequest = _bTReturnRequest;
                 DRABETROPermission_orig_retvalue = this.BTReturnRequest;
-                if (null != jca)
+                if (null != parmBTReturnRequestPostHandler)
                 {
                     xppPrePostEventArgs.setArg(@"_bTReturnRequest", _bTReturnRequest);
                     xppPrePostEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostEventArgs.setReturnValue(DRABETROPermission_orig_retvalue);
-                    jca(xppPrePostEventArgs);
-                    // The value returned from jca reaches the caller only; the field stays as
+                    parmBTReturnRequestPostHandler(xppPrePostEventArgs);
+                    // The value returned from parmBTReturnRequestPostHandler reaches the caller only; the field stays as
                     // assigned.
                     DRABETROPermission_orig_retvalue = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getReturnValue());
                 }
@@ -434,13 +434,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmConfigurationDC", 515);
                 mgdSesStateWasAlreadySet = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmConfigurationDC", 1, @"Brivanor");
-                if (null != jcb || null != jcc)
+                if (null != parmConfigurationDCPreHandler || null != parmConfigurationDCPostHandler)
                 {
                     xppPrePostEventArgs = new XppPrePostArgs(this);
-                    if (null != jcb)
+                    if (null != parmConfigurationDCPreHandler)
                     {
                         xppPrePostEventArgs.addArg(@"_configurationDC", _configurationDC);
-                        jcb(xppPrePostEventArgs);
+                        parmConfigurationDCPreHandler(xppPrePostEventArgs);
                         // DRABETROConfigurationDC is a reference type, so the handler's argument is
                         // cast directly rather than converted through an int. Null is stored as
                         // given, and no value is created when it is missing.
@@ -449,12 +449,12 @@ namespace Dynamics.AX.Application
                 }
                 this.configurationDC = _configurationDC;
                 DRABETROConfigurationDC_orig_retvalue = this.configurationDC;
-                if (null != jcc)
+                if (null != parmConfigurationDCPostHandler)
                 {
                     xppPrePostEventArgs.setArg(@"_configurationDC", _configurationDC);
                     xppPrePostEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostEventArgs.setReturnValue(DRABETROConfigurationDC_orig_retvalue);
-                    jcc(xppPrePostEventArgs);
+                    parmConfigurationDCPostHandler(xppPrePostEventArgs);
                     // A post handler can return a different configuration object than the one
                     // stored in configurationDC.
                     DRABETROConfigurationDC_orig_retvalue = (DRABETROConfigurationDC)xppPrePostEventArgs.getReturnValue();
@@ -523,16 +523,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmDataAreaId", 523);
                 mgdSesStateWasAlreadySet = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmDataAreaId", 1, @"Brivanor");
-                if (null != jcd || null != jce)
+                if (null != parmDataAreaIdPreHandler || null != parmDataAreaIdPostHandler)
                 {
                     xppPrePostEventArgs = new XppPrePostArgs(this);
-                    if (null != jcd)
+                    if (null != parmDataAreaIdPreHandler)
                     {
                         xppPrePostEventArgs.addArg(@"_dataAreaId", EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId"));
                         // The pre handler receives the company id already cut to the DataAreaId
                         // length. What it hands back is turned into a string and cut again on the
                         // next line, so a handler cannot store a longer id.
-                        jcd(xppPrePostEventArgs);
+                        parmDataAreaIdPreHandler(xppPrePostEventArgs);
                         _dataAreaId = CastHelper.ObjectToString(xppPrePostEventArgs.getArg(@"_dataAreaId"));
                     }
                 }
@@ -542,12 +542,12 @@ namespace Dynamics.AX.Application
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 this.dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 DRABETRODataAreaId_orig_retvalue = this.dataAreaId;
-                if (null != jce)
+                if (null != parmDataAreaIdPostHandler)
                 {
                     xppPrePostEventArgs.setArg(@"_dataAreaId", _dataAreaId);
                     xppPrePostEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostEventArgs.setReturnValue(DRABETRODataAreaId_orig_retvalue);
-                    jce(xppPrePostEventArgs);
+                    parmDataAreaIdPostHandler(xppPrePostEventArgs);
                     // A post handler's return value is converted with ObjectToString and is not
                     // cut to length. The caller can receive a longer string than the field holds.
                     DRABETRODataAreaId_orig_retvalue = CastHelper.ObjectToString(xppPrePostEventArgs.getReturnValue());
@@ -612,27 +612,27 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmDependent", 531);
                 mgdSesStateWasAlreadySet = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmDependent", 1, @"Brivanor");
-                if (null != jcf || null != jcg)
+                if (null != parmDependentPreHandler || null != parmDependentPostHandler)
                 {
                     xppPrePostEventArgs = new XppPrePostArgs(this);
-                    if (null != jcf)
+                    if (null != parmDependentPreHandler)
                     {
                         xppPrePostEventArgs.addArg(@"_dependent", _dependent);
-                        jcf(xppPrePostEventArgs);
-                        // A pre handler set in jcf can change the dependents permission before it
+                        parmDependentPreHandler(xppPrePostEventArgs);
+                        // A pre handler set in parmDependentPreHandler can change the dependents permission before it
                         // is stored.
                         _dependent = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getArg(@"_dependent"));
                     }
                 }
                 this.Dependent = _dependent;
                 DRABETROPermission_orig_retvalue = this.Dependent;
-                if (null != jcg)
+                if (null != parmDependentPostHandler)
                 {
                     xppPrePostEventArgs.setArg(@"_dependent", _dependent);
                     xppPrePostEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostEventArgs.setReturnValue(DRABETROPermission_orig_retvalue);
-                    jcg(xppPrePostEventArgs);
-                    // The value returned from jcg reaches the caller only; the field stays as
+                    parmDependentPostHandler(xppPrePostEventArgs);
+                    // The value returned from parmDependentPostHandler reaches the caller only; the field stays as
                     // assigned.
                     DRABETROPermission_orig_retvalue = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getReturnValue());
                 }
@@ -696,27 +696,27 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmEOSRequest", 539);
                 mgdSesStateWasAlreadySet = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmEOSRequest", 1, @"Brivanor");
-                if (null != jch || null != jci)
+                if (null != parmEOSRequestPreHandler || null != parmEOSRequestPostHandler)
                 {
                     xppPrePostEventArgs = new XppPrePostArgs(this);
-                    if (null != jch)
+                    if (null != parmEOSRequestPreHandler)
                     {
                         xppPrePostEventArgs.addArg(@"_eOSRequest", _eOSRequest);
-                        jch(xppPrePostEventArgs);
-                        // A pre handler set in jch can change the end-of-service permission before
+                        parmEOSRequestPreHandler(xppPrePostEventArgs);
+                        // A pre handler set in parmEOSRequestPreHandler can change the end-of-service permission before
                         // it is stored.
                         _eOSRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getArg(@"_eOSRequest"));
                     }
                 }
                 this.EOSRequest = _eOSRequest;
                 DRABETROPermission_orig_retvalue = this.EOSRequest;
-                if (null != jci)
+                if (null != parmEOSRequestPostHandler)
                 {
                     xppPrePostEventArgs.setArg(@"_eOSRequest", _eOSRequest);
                     xppPrePostEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostEventArgs.setReturnValue(DRABETROPermission_orig_retvalue);
-                    jci(xppPrePostEventArgs);
-                    // The value returned from jci reaches the caller only; EOSRequest keeps the
+                    parmEOSRequestPostHandler(xppPrePostEventArgs);
+                    // The value returned from parmEOSRequestPostHandler reaches the caller only; EOSRequest keeps the
                     // assigned value.
                     DRABETROPermission_orig_retvalue = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostEventArgs.getReturnValue());
                 }

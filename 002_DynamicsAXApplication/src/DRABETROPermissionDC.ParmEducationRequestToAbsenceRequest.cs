@@ -32,11 +32,11 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = jst("parmEducationRequest");
+                callStack = getCallStack("parmEducationRequest");
                 // One entry is pushed per call. Nested or re-entrant calls on the same method name
                 // stack up, and the pop below undoes exactly this push.
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrl(this, _EducationRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmEducationRequest(this, _EducationRequest, a);
             }
             finally
             {
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 // at 0.
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmEducationRequest");
+                    removeCallStack("parmEducationRequest");
                 }
             }
         }
@@ -72,15 +72,15 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmEducationRequest", 1, "Brivanor");
                 // The args object is only built when at least one handler exists. The post branch
                 // below relies on it being non-null whenever its handler is set.
-                if ((jap != null) || (jaq != null))
+                if ((parmEducationRequestPreHandler != null) || (parmEducationRequestPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jap != null)
+                    if (parmEducationRequestPreHandler != null)
                     {
                         // The argument is exposed by its parameter name, and that exact name is
                         // read back below. Both strings must change together.
                         prePostArgs.addArg("_EducationRequest", _EducationRequest);
-                        jap.Invoke(prePostArgs);
+                        parmEducationRequestPreHandler.Invoke(prePostArgs);
                         // A pre handler may replace the argument. The value comes back as an
                         // object and goes through an int conversion before the cast back to the
                         // enum.
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                 // The return value is read back from the field rather than taken from the
                 // argument, so it reflects exactly what was stored.
                 DRABETROPermission returnValue = this.EducationRequest;
-                if (jaq != null)
+                if (parmEducationRequestPostHandler != null)
                 {
                     // The post handler sees the final argument, which is the pre handler's
                     // replacement if there was one, together with the stored value as its return
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setArg("_EducationRequest", _EducationRequest);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
-                    jaq.Invoke(prePostArgs);
+                    parmEducationRequestPostHandler.Invoke(prePostArgs);
                     // The caller gets the post handler's return value. It can differ from the
                     // field that was just stored.
                     returnValue = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getReturnValue());
@@ -139,11 +139,11 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = jst("parmMngTransferWorkerRequest");
+                callStack = getCallStack("parmMngTransferWorkerRequest");
                 // This push is undone by the pop in finally, whatever the outcome of the chained
                 // call.
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrm(this, _mng_TransferWorkerRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmMngTransferWorkerRequest(this, _mng_TransferWorkerRequest, a);
             }
             finally
             {
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                 // Release only after the outermost call on this method name has returned.
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmMngTransferWorkerRequest");
+                    removeCallStack("parmMngTransferWorkerRequest");
                 }
             }
         }
@@ -169,13 +169,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmMngTransferWorkerRequest", 0x173);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmMngTransferWorkerRequest", 1, "Brivanor");
-                if ((jar != null) || (jas != null))
+                if ((parmMngTransferWorkerRequestPreHandler != null) || (parmMngTransferWorkerRequestPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jar != null)
+                    if (parmMngTransferWorkerRequestPreHandler != null)
                     {
                         prePostArgs.addArg("_mng_TransferWorkerRequest", _mng_TransferWorkerRequest);
-                        jar.Invoke(prePostArgs);
+                        parmMngTransferWorkerRequestPreHandler.Invoke(prePostArgs);
                         // The pre handler's replacement value is what gets stored.
                         _mng_TransferWorkerRequest = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getArg("_mng_TransferWorkerRequest"));
                     }
@@ -184,12 +184,12 @@ namespace Dynamics.AX.Application
                 // value returned.
                 this.Mng_TransferWorkerRequest = _mng_TransferWorkerRequest;
                 DRABETROPermission returnValue = this.Mng_TransferWorkerRequest;
-                if (jas != null)
+                if (parmMngTransferWorkerRequestPostHandler != null)
                 {
                     prePostArgs.setArg("_mng_TransferWorkerRequest", _mng_TransferWorkerRequest);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
-                    jas.Invoke(prePostArgs);
+                    parmMngTransferWorkerRequestPostHandler.Invoke(prePostArgs);
                     // The post handler may override what the caller receives.
                     returnValue = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -226,18 +226,18 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = jst("parmMngDisciplinaryRequest");
+                callStack = getCallStack("parmMngDisciplinaryRequest");
                 // Each push is matched by the pop in finally, keeping the depth correct across
                 // exceptions.
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrn(this, _mng_DisciplinaryRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmMngDisciplinaryRequest(this, _mng_DisciplinaryRequest, a);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmMngDisciplinaryRequest");
+                    removeCallStack("parmMngDisciplinaryRequest");
                 }
             }
         }
@@ -255,25 +255,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmMngDisciplinaryRequest", 0x17b);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmMngDisciplinaryRequest", 1, "Brivanor");
-                if ((jat != null) || (jau != null))
+                if ((parmMngDisciplinaryRequestPreHandler != null) || (parmMngDisciplinaryRequestPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jat != null)
+                    if (parmMngDisciplinaryRequestPreHandler != null)
                     {
                         prePostArgs.addArg("_mng_DisciplinaryRequest", _mng_DisciplinaryRequest);
-                        jat.Invoke(prePostArgs);
+                        parmMngDisciplinaryRequestPreHandler.Invoke(prePostArgs);
                         _mng_DisciplinaryRequest = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getArg("_mng_DisciplinaryRequest"));
                     }
                 }
                 // The stored value is fixed before the post handler runs.
                 this.Mng_DisciplinaryRequest = _mng_DisciplinaryRequest;
                 DRABETROPermission returnValue = this.Mng_DisciplinaryRequest;
-                if (jau != null)
+                if (parmMngDisciplinaryRequestPostHandler != null)
                 {
                     prePostArgs.setArg("_mng_DisciplinaryRequest", _mng_DisciplinaryRequest);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
-                    jau.Invoke(prePostArgs);
+                    parmMngDisciplinaryRequestPostHandler.Invoke(prePostArgs);
                     returnValue = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
                 return returnValue;
@@ -309,17 +309,17 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = jst("parmTransportationRequest");
+                callStack = getCallStack("parmTransportationRequest");
                 // This push is balanced by the pop in finally.
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nro(this, _TransportationRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmTransportationRequest(this, _TransportationRequest, a);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmTransportationRequest");
+                    removeCallStack("parmTransportationRequest");
                 }
             }
         }
@@ -336,25 +336,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmTransportationRequest", 0x183);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmTransportationRequest", 1, "Brivanor");
-                if ((jav != null) || (jaw != null))
+                if ((parmTransportationRequestPreHandler != null) || (parmTransportationRequestPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jav != null)
+                    if (parmTransportationRequestPreHandler != null)
                     {
                         prePostArgs.addArg("_TransportationRequest", _TransportationRequest);
-                        jav.Invoke(prePostArgs);
+                        parmTransportationRequestPreHandler.Invoke(prePostArgs);
                         _TransportationRequest = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getArg("_TransportationRequest"));
                     }
                 }
                 // The post handler below cannot change this stored value.
                 this.TransportationRequest = _TransportationRequest;
                 DRABETROPermission returnValue = this.TransportationRequest;
-                if (jaw != null)
+                if (parmTransportationRequestPostHandler != null)
                 {
                     prePostArgs.setArg("_TransportationRequest", _TransportationRequest);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
-                    jaw.Invoke(prePostArgs);
+                    parmTransportationRequestPostHandler.Invoke(prePostArgs);
                     returnValue = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
                 return returnValue;
@@ -389,16 +389,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = jst("parmMedicalRequest");
+                callStack = getCallStack("parmMedicalRequest");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrp(this, _MedicalRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmMedicalRequest(this, _MedicalRequest, a);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmMedicalRequest");
+                    removeCallStack("parmMedicalRequest");
                 }
             }
         }
@@ -416,25 +416,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmMedicalRequest", 0x18b);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmMedicalRequest", 1, "Brivanor");
-                if ((jax != null) || (jay != null))
+                if ((parmMedicalRequestPreHandler != null) || (parmMedicalRequestPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jax != null)
+                    if (parmMedicalRequestPreHandler != null)
                     {
                         prePostArgs.addArg("_MedicalRequest", _MedicalRequest);
-                        jax.Invoke(prePostArgs);
+                        parmMedicalRequestPreHandler.Invoke(prePostArgs);
                         _MedicalRequest = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getArg("_MedicalRequest"));
                     }
                 }
                 // This runs after any pre handler replacement and before the post handlers.
                 this.MedicalRequest = _MedicalRequest;
                 DRABETROPermission returnValue = this.MedicalRequest;
-                if (jay != null)
+                if (parmMedicalRequestPostHandler != null)
                 {
                     prePostArgs.setArg("_MedicalRequest", _MedicalRequest);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
-                    jay.Invoke(prePostArgs);
+                    parmMedicalRequestPostHandler.Invoke(prePostArgs);
                     returnValue = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
                 return returnValue;
@@ -468,16 +468,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = jst("parmGrievanceRequest");
+                callStack = getCallStack("parmGrievanceRequest");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrq(this, _GrievanceRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmGrievanceRequest(this, _GrievanceRequest, a);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmGrievanceRequest");
+                    removeCallStack("parmGrievanceRequest");
                 }
             }
         }
@@ -494,25 +494,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmGrievanceRequest", 0x193);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmGrievanceRequest", 1, "Brivanor");
-                if ((jaz != null) || (jba != null))
+                if ((parmGrievanceRequestPreHandler != null) || (parmGrievanceRequestPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jaz != null)
+                    if (parmGrievanceRequestPreHandler != null)
                     {
                         prePostArgs.addArg("_GrievanceRequest", _GrievanceRequest);
-                        jaz.Invoke(prePostArgs);
+                        parmGrievanceRequestPreHandler.Invoke(prePostArgs);
                         _GrievanceRequest = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getArg("_GrievanceRequest"));
                     }
                 }
                 // This is stored before the post handler, which can only alter the returned value.
                 this.GrievanceRequest = _GrievanceRequest;
                 DRABETROPermission returnValue = this.GrievanceRequest;
-                if (jba != null)
+                if (parmGrievanceRequestPostHandler != null)
                 {
                     prePostArgs.setArg("_GrievanceRequest", _GrievanceRequest);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
-                    jba.Invoke(prePostArgs);
+                    parmGrievanceRequestPostHandler.Invoke(prePostArgs);
                     returnValue = (DRABETROPermission) CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
                 return returnValue;
@@ -548,16 +548,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = jst("parmWorkItemAssignedToMeCount");
+                callStack = getCallStack("parmWorkItemAssignedToMeCount");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrr(this, _workItemAssignedToMeCount, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmWorkItemAssignedToMeCount(this, _workItemAssignedToMeCount, a);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmWorkItemAssignedToMeCount");
+                    removeCallStack("parmWorkItemAssignedToMeCount");
                 }
             }
         }
@@ -575,13 +575,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmWorkItemAssignedToMeCount", 0x19b);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmWorkItemAssignedToMeCount", 1, "Brivanor");
-                if ((jbb != null) || (jbc != null))
+                if ((parmWorkItemAssignedToMeCountPreHandler != null) || (parmWorkItemAssignedToMeCountPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jbb != null)
+                    if (parmWorkItemAssignedToMeCountPreHandler != null)
                     {
                         prePostArgs.addArg("_workItemAssignedToMeCount", _workItemAssignedToMeCount);
-                        jbb.Invoke(prePostArgs);
+                        parmWorkItemAssignedToMeCountPreHandler.Invoke(prePostArgs);
                         // A pre handler may replace the count before it is stored.
                         _workItemAssignedToMeCount = CastHelper.ObjectToInt(prePostArgs.getArg("_workItemAssignedToMeCount"));
                     }
@@ -590,12 +590,12 @@ namespace Dynamics.AX.Application
                 // field value.
                 this.workItemAssignedToMeCount = _workItemAssignedToMeCount;
                 int returnValue = this.workItemAssignedToMeCount;
-                if (jbc != null)
+                if (parmWorkItemAssignedToMeCountPostHandler != null)
                 {
                     prePostArgs.setArg("_workItemAssignedToMeCount", _workItemAssignedToMeCount);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
-                    jbc.Invoke(prePostArgs);
+                    parmWorkItemAssignedToMeCountPostHandler.Invoke(prePostArgs);
                     // A post handler may return a different count than the one stored.
                     returnValue = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -622,19 +622,19 @@ namespace Dynamics.AX.Application
             {
                 _absenceRequest = this.AbsenceRequest;
             }
-            // With an empty chain list this goes directly to jnd rather than through the chain.
+            // With an empty chain list this goes directly to parmAbsenceRequestImpl rather than through the chain.
             if (DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAbsenceRequestList.Count <= 0)
             {
-                return this.jnd(_absenceRequest, a);
+                return this.parmAbsenceRequestImpl(_absenceRequest, a);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = jst("parmAbsenceRequest");
+                callStack = getCallStack("parmAbsenceRequest");
                 // This push is undone by the pop in finally, so the depth stays balanced when the
                 // chained call throws.
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrs(this, _absenceRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAbsenceRequest(this, _absenceRequest, a);
             }
             finally
             {
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
                 // Release only once the outermost call on this method name has returned.
                 if (callStack.Count <= 0)
                 {
-                    jsu("parmAbsenceRequest");
+                    removeCallStack("parmAbsenceRequest");
                 }
             }
         }

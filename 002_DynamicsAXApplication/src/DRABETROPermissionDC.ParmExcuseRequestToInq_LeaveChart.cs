@@ -32,26 +32,26 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_callStack = default(Stack<int>);
             try
             {
-                // The per-method stack comes from jst keyed by the method name, and the push marks
+                // The per-method stack comes from getCallStack keyed by the method name, and the push marks
                 // one more active entry into the wrapper chain so nested or re-entrant calls can
                 // be counted.
-                __xpp_callStack = jst("parmExcuseRequest");
+                __xpp_callStack = getCallStack("parmExcuseRequest");
                 __xpp_callStack.Push(0);
                 // The helper runs the registered wrappers, which are expected to end in
                 // parmExcuseRequestCore; whatever value they return becomes this accessor's
                 // result.
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nsi(this, _excuseRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmExcuseRequest(this, _excuseRequest, a);
             }
             finally
             {
                 // The pop runs in finally so the count stays balanced even when a wrapper throws;
                 // without it a failed call would leave the stack one entry too deep.
                 __xpp_callStack.Pop();
-                // Only when the outermost call unwinds, with the count back at zero, is jsu called
+                // Only when the outermost call unwinds, with the count back at zero, is removeCallStack called
                 // for this method name; inner nested calls leave that state in place.
                 if (__xpp_callStack.Count <= 0)
                 {
-                    jsu("parmExcuseRequest");
+                    removeCallStack("parmExcuseRequest");
                 }
             }
         }
@@ -81,16 +81,16 @@ namespace Dynamics.AX.Application
                 __xpp_manageSessionState = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmExcuseRequest", 1, "Brivanor");
                 // The args object is built if either handler exists, since the post handler reuses
                 // it even when no pre handler ran.
-                if (jcj != null || jck != null)
+                if (parmExcuseRequestPreHandler != null || parmExcuseRequestPostHandler != null)
                 {
                     __xpp_args = new XppPrePostArgs(this);
-                    if (jcj != null)
+                    if (parmExcuseRequestPreHandler != null)
                     {
                         __xpp_args.addArg("_excuseRequest", _excuseRequest);
                         // The pre handler may rewrite the argument; the value read back after the
                         // call is the one stored, so a handler can replace the incoming permission
                         // before it reaches the field.
-                        jcj(__xpp_args);
+                        parmExcuseRequestPreHandler(__xpp_args);
                         // The argument is held as an object, so it is read back through an int
                         // conversion and cast to the enum; a handler must leave a value that
                         // converts to int.
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                 ExcuseRequest = _excuseRequest;
                 ______xpp____retVal = ExcuseRequest;
 
-                if (jck != null)
+                if (parmExcuseRequestPostHandler != null)
                 {
                     // The argument is set again before the post handler so that it sees the value
                     // actually stored, including any change the pre handler made.
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                     // replace it; the caller then gets the replaced value, while the field keeps
                     // the stored one.
                     __xpp_args.setReturnValue(______xpp____retVal);
-                    jck(__xpp_args);
+                    parmExcuseRequestPostHandler(__xpp_args);
                     // After this point the method's result can differ from the field, since only
                     // the return value is taken back from the post handler.
                     ______xpp____retVal = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getReturnValue());
@@ -156,16 +156,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_callStack = default(Stack<int>);
             try
             {
-                __xpp_callStack = jst("parmGeneral_LetterRequest");
+                __xpp_callStack = getCallStack("parmGeneral_LetterRequest");
                 __xpp_callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nsj(this, _general_LetterRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmGeneral_LetterRequest(this, _general_LetterRequest, a);
             }
             finally
             {
                 __xpp_callStack.Pop();
                 if (__xpp_callStack.Count <= 0)
                 {
-                    jsu("parmGeneral_LetterRequest");
+                    removeCallStack("parmGeneral_LetterRequest");
                 }
             }
         }
@@ -182,13 +182,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp",
                     "Dynamics.AX.Application.DRABETROPermissionDC::parmGeneral_LetterRequest", 555);
                 __xpp_manageSessionState = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmGeneral_LetterRequest", 1, "Brivanor");
-                if (jcl != null || jcm != null)
+                if (parmGeneral_LetterRequestPreHandler != null || parmGeneral_LetterRequestPostHandler != null)
                 {
                     __xpp_args = new XppPrePostArgs(this);
-                    if (jcl != null)
+                    if (parmGeneral_LetterRequestPreHandler != null)
                     {
                         __xpp_args.addArg("_general_LetterRequest", _general_LetterRequest);
-                        jcl(__xpp_args);
+                        parmGeneral_LetterRequestPreHandler(__xpp_args);
                         _general_LetterRequest = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getArg("_general_LetterRequest"));
                     }
                 }
@@ -196,12 +196,12 @@ namespace Dynamics.AX.Application
                 General_LetterRequest = _general_LetterRequest;
                 ______xpp____retVal = General_LetterRequest;
 
-                if (jcm != null)
+                if (parmGeneral_LetterRequestPostHandler != null)
                 {
                     __xpp_args.setArg("_general_LetterRequest", _general_LetterRequest);
                     __xpp_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_args.setReturnValue(______xpp____retVal);
-                    jcm(__xpp_args);
+                    parmGeneral_LetterRequestPostHandler(__xpp_args);
                     ______xpp____retVal = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getReturnValue());
                 }
             }
@@ -235,16 +235,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_callStack = default(Stack<int>);
             try
             {
-                __xpp_callStack = jst("parmGeneralRequest");
+                __xpp_callStack = getCallStack("parmGeneralRequest");
                 __xpp_callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nsk(this, _generalRequest, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmGeneralRequest(this, _generalRequest, a);
             }
             finally
             {
                 __xpp_callStack.Pop();
                 if (__xpp_callStack.Count <= 0)
                 {
-                    jsu("parmGeneralRequest");
+                    removeCallStack("parmGeneralRequest");
                 }
             }
         }
@@ -261,13 +261,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp",
                     "Dynamics.AX.Application.DRABETROPermissionDC::parmGeneralRequest", 563);
                 __xpp_manageSessionState = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmGeneralRequest", 1, "Brivanor");
-                if (jcn != null || jco != null)
+                if (parmGeneralRequestPreHandler != null || parmGeneralRequestPostHandler != null)
                 {
                     __xpp_args = new XppPrePostArgs(this);
-                    if (jcn != null)
+                    if (parmGeneralRequestPreHandler != null)
                     {
                         __xpp_args.addArg("_generalRequest", _generalRequest);
-                        jcn(__xpp_args);
+                        parmGeneralRequestPreHandler(__xpp_args);
                         _generalRequest = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getArg("_generalRequest"));
                     }
                 }
@@ -275,12 +275,12 @@ namespace Dynamics.AX.Application
                 GeneralRequest = _generalRequest;
                 ______xpp____retVal = GeneralRequest;
 
-                if (jco != null)
+                if (parmGeneralRequestPostHandler != null)
                 {
                     __xpp_args.setArg("_generalRequest", _generalRequest);
                     __xpp_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_args.setReturnValue(______xpp____retVal);
-                    jco(__xpp_args);
+                    parmGeneralRequestPostHandler(__xpp_args);
                     ______xpp____retVal = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getReturnValue());
                 }
             }
@@ -314,16 +314,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_callStack = default(Stack<int>);
             try
             {
-                __xpp_callStack = jst("parmIdentification");
+                __xpp_callStack = getCallStack("parmIdentification");
                 __xpp_callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nsl(this, _identification, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmIdentification(this, _identification, a);
             }
             finally
             {
                 __xpp_callStack.Pop();
                 if (__xpp_callStack.Count <= 0)
                 {
-                    jsu("parmIdentification");
+                    removeCallStack("parmIdentification");
                 }
             }
         }
@@ -340,13 +340,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp",
                     "Dynamics.AX.Application.DRABETROPermissionDC::parmIdentification", 571);
                 __xpp_manageSessionState = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmIdentification", 1, "Brivanor");
-                if (jcp != null || jcq != null)
+                if (parmIdentificationPreHandler != null || parmIdentificationPostHandler != null)
                 {
                     __xpp_args = new XppPrePostArgs(this);
-                    if (jcp != null)
+                    if (parmIdentificationPreHandler != null)
                     {
                         __xpp_args.addArg("_identification", _identification);
-                        jcp(__xpp_args);
+                        parmIdentificationPreHandler(__xpp_args);
                         _identification = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getArg("_identification"));
                     }
                 }
@@ -354,12 +354,12 @@ namespace Dynamics.AX.Application
                 Identification = _identification;
                 ______xpp____retVal = Identification;
 
-                if (jcq != null)
+                if (parmIdentificationPostHandler != null)
                 {
                     __xpp_args.setArg("_identification", _identification);
                     __xpp_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_args.setReturnValue(______xpp____retVal);
-                    jcq(__xpp_args);
+                    parmIdentificationPostHandler(__xpp_args);
                     ______xpp____retVal = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getReturnValue());
                 }
             }
@@ -393,16 +393,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_callStack = default(Stack<int>);
             try
             {
-                __xpp_callStack = jst("parmInq_AttendanceLog");
+                __xpp_callStack = getCallStack("parmInq_AttendanceLog");
                 __xpp_callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nsm(this, _inq_AttendanceLog, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmInq_AttendanceLog(this, _inq_AttendanceLog, a);
             }
             finally
             {
                 __xpp_callStack.Pop();
                 if (__xpp_callStack.Count <= 0)
                 {
-                    jsu("parmInq_AttendanceLog");
+                    removeCallStack("parmInq_AttendanceLog");
                 }
             }
         }
@@ -419,13 +419,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp",
                     "Dynamics.AX.Application.DRABETROPermissionDC::parmInq_AttendanceLog", 579);
                 __xpp_manageSessionState = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmInq_AttendanceLog", 1, "Brivanor");
-                if (jcr != null || jcs != null)
+                if (parmInq_AttendanceLogPreHandler != null || parmInq_AttendanceLogPostHandler != null)
                 {
                     __xpp_args = new XppPrePostArgs(this);
-                    if (jcr != null)
+                    if (parmInq_AttendanceLogPreHandler != null)
                     {
                         __xpp_args.addArg("_inq_AttendanceLog", _inq_AttendanceLog);
-                        jcr(__xpp_args);
+                        parmInq_AttendanceLogPreHandler(__xpp_args);
                         _inq_AttendanceLog = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getArg("_inq_AttendanceLog"));
                     }
                 }
@@ -433,12 +433,12 @@ namespace Dynamics.AX.Application
                 Inq_AttendanceLog = _inq_AttendanceLog;
                 ______xpp____retVal = Inq_AttendanceLog;
 
-                if (jcs != null)
+                if (parmInq_AttendanceLogPostHandler != null)
                 {
                     __xpp_args.setArg("_inq_AttendanceLog", _inq_AttendanceLog);
                     __xpp_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_args.setReturnValue(______xpp____retVal);
-                    jcs(__xpp_args);
+                    parmInq_AttendanceLogPostHandler(__xpp_args);
                     ______xpp____retVal = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getReturnValue());
                 }
             }
@@ -472,16 +472,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_callStack = default(Stack<int>);
             try
             {
-                __xpp_callStack = jst("parmInq_EmployeeBalances");
+                __xpp_callStack = getCallStack("parmInq_EmployeeBalances");
                 __xpp_callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nsn(this, _inq_EmployeeBalances, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmInq_EmployeeBalances(this, _inq_EmployeeBalances, a);
             }
             finally
             {
                 __xpp_callStack.Pop();
                 if (__xpp_callStack.Count <= 0)
                 {
-                    jsu("parmInq_EmployeeBalances");
+                    removeCallStack("parmInq_EmployeeBalances");
                 }
             }
         }
@@ -498,13 +498,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp",
                     "Dynamics.AX.Application.DRABETROPermissionDC::parmInq_EmployeeBalances", 587);
                 __xpp_manageSessionState = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmInq_EmployeeBalances", 1, "Brivanor");
-                if (jct != null || jcu != null)
+                if (parmInq_EmployeeBalancesPreHandler != null || parmInq_EmployeeBalancesPostHandler != null)
                 {
                     __xpp_args = new XppPrePostArgs(this);
-                    if (jct != null)
+                    if (parmInq_EmployeeBalancesPreHandler != null)
                     {
                         __xpp_args.addArg("_inq_EmployeeBalances", _inq_EmployeeBalances);
-                        jct(__xpp_args);
+                        parmInq_EmployeeBalancesPreHandler(__xpp_args);
                         _inq_EmployeeBalances = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getArg("_inq_EmployeeBalances"));
                     }
                 }
@@ -512,12 +512,12 @@ namespace Dynamics.AX.Application
                 Inq_EmployeeBalances = _inq_EmployeeBalances;
                 ______xpp____retVal = Inq_EmployeeBalances;
 
-                if (jcu != null)
+                if (parmInq_EmployeeBalancesPostHandler != null)
                 {
                     __xpp_args.setArg("_inq_EmployeeBalances", _inq_EmployeeBalances);
                     __xpp_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_args.setReturnValue(______xpp____retVal);
-                    jcu(__xpp_args);
+                    parmInq_EmployeeBalancesPostHandler(__xpp_args);
                     ______xpp____retVal = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getReturnValue());
                 }
             }
@@ -551,16 +551,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_callStack = default(Stack<int>);
             try
             {
-                __xpp_callStack = jst("parmInq_excuseChart");
+                __xpp_callStack = getCallStack("parmInq_excuseChart");
                 __xpp_callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nso(this, _inq_excuseChart, a);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmInq_excuseChart(this, _inq_excuseChart, a);
             }
             finally
             {
                 __xpp_callStack.Pop();
                 if (__xpp_callStack.Count <= 0)
                 {
-                    jsu("parmInq_excuseChart");
+                    removeCallStack("parmInq_excuseChart");
                 }
             }
         }
@@ -577,13 +577,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp",
                     "Dynamics.AX.Application.DRABETROPermissionDC::parmInq_excuseChart", 595);
                 __xpp_manageSessionState = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmInq_excuseChart", 1, "Brivanor");
-                if (jcv != null || jcw != null)
+                if (parmInq_excuseChartPreHandler != null || parmInq_excuseChartPostHandler != null)
                 {
                     __xpp_args = new XppPrePostArgs(this);
-                    if (jcv != null)
+                    if (parmInq_excuseChartPreHandler != null)
                     {
                         __xpp_args.addArg("_inq_excuseChart", _inq_excuseChart);
-                        jcv(__xpp_args);
+                        parmInq_excuseChartPreHandler(__xpp_args);
                         _inq_excuseChart = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getArg("_inq_excuseChart"));
                     }
                 }
@@ -591,12 +591,12 @@ namespace Dynamics.AX.Application
                 Inq_excuseChart = _inq_excuseChart;
                 ______xpp____retVal = Inq_excuseChart;
 
-                if (jcw != null)
+                if (parmInq_excuseChartPostHandler != null)
                 {
                     __xpp_args.setArg("_inq_excuseChart", _inq_excuseChart);
                     __xpp_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_args.setReturnValue(______xpp____retVal);
-                    jcw(__xpp_args);
+                    parmInq_excuseChartPostHandler(__xpp_args);
                     ______xpp____retVal = (DRABETROPermission)CastHelper.ObjectToInt(__xpp_args.getReturnValue());
                 }
             }
@@ -625,25 +625,25 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmInq_LeaveChartList.Count <= 0)
             {
-                // Unlike the other accessors, the path with no wrappers calls joa with the same
+                // Unlike the other accessors, the path with no wrappers calls parmInq_LeaveChartImpl with the same
                 // arguments instead of a method named with a Core suffix.
-                return joa(_inq_LeaveChart, a);
+                return parmInq_LeaveChartImpl(_inq_LeaveChart, a);
             }
             Stack<int> __xpp_callStack = default(Stack<int>);
             try
             {
-                __xpp_callStack = jst("parmInq_LeaveChart");
+                __xpp_callStack = getCallStack("parmInq_LeaveChart");
                 __xpp_callStack.Push(0);
-                // With wrappers registered, dispatch goes through the helper nsp, and the stack
-                // count kept in the finally block decides when jsu runs.
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nsp(this, _inq_LeaveChart, a);
+                // With wrappers registered, dispatch goes through the helper parmInq_LeaveChart, and the stack
+                // count kept in the finally block decides when removeCallStack runs.
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmInq_LeaveChart(this, _inq_LeaveChart, a);
             }
             finally
             {
                 __xpp_callStack.Pop();
                 if (__xpp_callStack.Count <= 0)
                 {
-                    jsu("parmInq_LeaveChart");
+                    removeCallStack("parmInq_LeaveChart");
                 }
             }
         }

@@ -119,12 +119,12 @@ namespace Dynamics.AX.Application
                         "Brivanor");
                     // The args object is built only when at least one handler is attached. Plain
                     // calls skip that allocation.
-                    if (DRABETROPermissionDC.jcz != null ||
-                        DRABETROPermissionDC.jda != null)
+                    if (DRABETROPermissionDC.parmInq_LoanedItemsPreHandler != null ||
+                        DRABETROPermissionDC.parmInq_LoanedItemsPostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs(
                             this);
-                        if (DRABETROPermissionDC.jcz != null)
+                        if (DRABETROPermissionDC.parmInq_LoanedItemsPreHandler != null)
                         {
                             // The argument is added by name and read back by the same name below.
                             // Both strings must stay identical, or the value set by the handler is
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                             xppPrePostArgs.addArg(
                                 "_inq_LoanedItems", 
                                 _inq_LoanedItems);
-                            DRABETROPermissionDC.jcz(
+                            DRABETROPermissionDC.parmInq_LoanedItemsPreHandler(
                                 xppPrePostArgs);
                             // The handler may replace the argument, and what comes back is
                             // converted through an int to the enum type. Whatever the handler
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                     // The after-handler runs only after the field has been written. Any change it
                     // makes to the return value reaches the caller, but the stored field keeps its
                     // value.
-                    if (DRABETROPermissionDC.jda != null)
+                    if (DRABETROPermissionDC.parmInq_LoanedItemsPostHandler != null)
                     {
                         // setArg is used here because the arg may already exist from the
                         // before-handler. The after-handler sees the argument value that was
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                             XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(
                             (object)drabeTroPermission);
-                        DRABETROPermissionDC.jda(
+                        DRABETROPermissionDC.parmInq_LoanedItemsPostHandler(
                             xppPrePostArgs);
                         // The handler's return value is converted back through an int to the enum,
                         // replacing what the method returns.
@@ -282,17 +282,17 @@ namespace Dynamics.AX.Application
                         1, 
                         "Brivanor");
                     // The args object is created only if either handler is attached.
-                    if (DRABETROPermissionDC.jdb != null ||
-                        DRABETROPermissionDC.jdc != null)
+                    if (DRABETROPermissionDC.parmInq_MedicalInsurancePreHandler != null ||
+                        DRABETROPermissionDC.parmInq_MedicalInsurancePostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs(
                             this);
-                        if (DRABETROPermissionDC.jdb != null)
+                        if (DRABETROPermissionDC.parmInq_MedicalInsurancePreHandler != null)
                         {
                             xppPrePostArgs.addArg(
                                 "_inq_MedicalInsurance", 
                                 _inq_MedicalInsurance);
-                            DRABETROPermissionDC.jdb(
+                            DRABETROPermissionDC.parmInq_MedicalInsurancePreHandler(
                                 xppPrePostArgs);
                             // The value set by the handler is read back by the same name used in
                             // addArg.
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     drabeTroPermission = this.Inq_MedicalInsurance;
                     // The after-handler can change only the returned value, because the field is
                     // already written at this point.
-                    if (DRABETROPermissionDC.jdc != null)
+                    if (DRABETROPermissionDC.parmInq_MedicalInsurancePostHandler != null)
                     {
                         xppPrePostArgs.setArg(
                             "_inq_MedicalInsurance", 
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                             XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(
                             (object)drabeTroPermission);
-                        DRABETROPermissionDC.jdc(
+                        DRABETROPermissionDC.parmInq_MedicalInsurancePostHandler(
                             xppPrePostArgs);
                         drabeTroPermission = (DRABETROPermission)CastHelper.ObjectToInt(
                             xppPrePostArgs.getReturnValue());
@@ -423,17 +423,17 @@ namespace Dynamics.AX.Application
                         1, 
                         "Brivanor");
                     // When neither handler is attached, no args object is built.
-                    if (DRABETROPermissionDC.jdd != null ||
-                        DRABETROPermissionDC.jde != null)
+                    if (DRABETROPermissionDC.parmInq_PostedTransactionPreHandler != null ||
+                        DRABETROPermissionDC.parmInq_PostedTransactionPostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs(
                             this);
-                        if (DRABETROPermissionDC.jdd != null)
+                        if (DRABETROPermissionDC.parmInq_PostedTransactionPreHandler != null)
                         {
                             xppPrePostArgs.addArg(
                                 "_inq_PostedTransaction", 
                                 _inq_PostedTransaction);
-                            DRABETROPermissionDC.jdd(
+                            DRABETROPermissionDC.parmInq_PostedTransactionPreHandler(
                                 xppPrePostArgs);
                             // The handler may replace the argument, and the replacement is what
                             // gets stored.
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                     drabeTroPermission = this.Inq_PostedTransaction;
                     // The after-handler sees the stored argument and may replace only the return
                     // value.
-                    if (DRABETROPermissionDC.jde != null)
+                    if (DRABETROPermissionDC.parmInq_PostedTransactionPostHandler != null)
                     {
                         xppPrePostArgs.setArg(
                             "_inq_PostedTransaction", 
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
                             XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(
                             (object)drabeTroPermission);
-                        DRABETROPermissionDC.jde(
+                        DRABETROPermissionDC.parmInq_PostedTransactionPostHandler(
                             xppPrePostArgs);
                         drabeTroPermission = (DRABETROPermission)CastHelper.ObjectToInt(
                             xppPrePostArgs.getReturnValue());
@@ -562,17 +562,17 @@ namespace Dynamics.AX.Application
                         1, 
                         "Brivanor");
                     // The args object is allocated only when a handler needs it.
-                    if (DRABETROPermissionDC.jdf != null ||
-                        DRABETROPermissionDC.jdg != null)
+                    if (DRABETROPermissionDC.parmInq_TeamListPreHandler != null ||
+                        DRABETROPermissionDC.parmInq_TeamListPostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs(
                             this);
-                        if (DRABETROPermissionDC.jdf != null)
+                        if (DRABETROPermissionDC.parmInq_TeamListPreHandler != null)
                         {
                             xppPrePostArgs.addArg(
                                 "_inq_TeamList", 
                                 _inq_TeamList);
-                            DRABETROPermissionDC.jdf(
+                            DRABETROPermissionDC.parmInq_TeamListPreHandler(
                                 xppPrePostArgs);
                             // The argument is reassigned from whatever the handler left under this
                             // name.
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application
                     this.Inq_TeamList = _inq_TeamList;
                     drabeTroPermission = this.Inq_TeamList;
                     // Changes made here do not write back to the field.
-                    if (DRABETROPermissionDC.jdg != null)
+                    if (DRABETROPermissionDC.parmInq_TeamListPostHandler != null)
                     {
                         xppPrePostArgs.setArg(
                             "_inq_TeamList", 
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
                             XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(
                             (object)drabeTroPermission);
-                        DRABETROPermissionDC.jdg(
+                        DRABETROPermissionDC.parmInq_TeamListPostHandler(
                             xppPrePostArgs);
                         drabeTroPermission = (DRABETROPermission)CastHelper.ObjectToInt(
                             xppPrePostArgs.getReturnValue());
@@ -698,17 +698,17 @@ namespace Dynamics.AX.Application
                         1, 
                         "Brivanor");
                     // No args object is created unless a handler is attached.
-                    if (DRABETROPermissionDC.jdh != null ||
-                        DRABETROPermissionDC.jdi != null)
+                    if (DRABETROPermissionDC.parmLeaveEncashmentPreHandler != null ||
+                        DRABETROPermissionDC.parmLeaveEncashmentPostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs(
                             this);
-                        if (DRABETROPermissionDC.jdh != null)
+                        if (DRABETROPermissionDC.parmLeaveEncashmentPreHandler != null)
                         {
                             xppPrePostArgs.addArg(
                                 "_leaveEncashment", 
                                 _leaveEncashment);
-                            DRABETROPermissionDC.jdh(
+                            DRABETROPermissionDC.parmLeaveEncashmentPreHandler(
                                 xppPrePostArgs);
                             // The value from the handler replaces the caller's argument before the
                             // store.
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application
                     this.LeaveEncashment = _leaveEncashment;
                     drabeTroPermission = this.LeaveEncashment;
                     // The after-handler may replace only the returned value, not the stored one.
-                    if (DRABETROPermissionDC.jdi != null)
+                    if (DRABETROPermissionDC.parmLeaveEncashmentPostHandler != null)
                     {
                         xppPrePostArgs.setArg(
                             "_leaveEncashment", 
@@ -729,7 +729,7 @@ namespace Dynamics.AX.Application
                             XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(
                             (object)drabeTroPermission);
-                        DRABETROPermissionDC.jdi(
+                        DRABETROPermissionDC.parmLeaveEncashmentPostHandler(
                             xppPrePostArgs);
                         drabeTroPermission = (DRABETROPermission)CastHelper.ObjectToInt(
                             xppPrePostArgs.getReturnValue());
@@ -835,17 +835,17 @@ namespace Dynamics.AX.Application
                         1, 
                         "Brivanor");
                     // The args object exists only if one of the handlers is attached.
-                    if (DRABETROPermissionDC.jdj != null ||
-                        DRABETROPermissionDC.jdk != null)
+                    if (DRABETROPermissionDC.parmLeavePlanRequestPreHandler != null ||
+                        DRABETROPermissionDC.parmLeavePlanRequestPostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs(
                             this);
-                        if (DRABETROPermissionDC.jdj != null)
+                        if (DRABETROPermissionDC.parmLeavePlanRequestPreHandler != null)
                         {
                             xppPrePostArgs.addArg(
                                 "_leavePlanRequest", 
                                 _leavePlanRequest);
-                            DRABETROPermissionDC.jdj(
+                            DRABETROPermissionDC.parmLeavePlanRequestPreHandler(
                                 xppPrePostArgs);
                             // The argument as changed by the handler is what gets stored.
                             _leavePlanRequest = (DRABETROPermission)CastHelper.ObjectToInt(
@@ -856,7 +856,7 @@ namespace Dynamics.AX.Application
                     this.LeavePlanRequest = _leavePlanRequest;
                     drabeTroPermission = this.LeavePlanRequest;
                     // The after-handler affects the return value only.
-                    if (DRABETROPermissionDC.jdk != null)
+                    if (DRABETROPermissionDC.parmLeavePlanRequestPostHandler != null)
                     {
                         xppPrePostArgs.setArg(
                             "_leavePlanRequest", 
@@ -865,7 +865,7 @@ namespace Dynamics.AX.Application
                             XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(
                             (object)drabeTroPermission);
-                        DRABETROPermissionDC.jdk(
+                        DRABETROPermissionDC.parmLeavePlanRequestPostHandler(
                             xppPrePostArgs);
                         drabeTroPermission = (DRABETROPermission)CastHelper.ObjectToInt(
                             xppPrePostArgs.getReturnValue());
@@ -970,17 +970,17 @@ namespace Dynamics.AX.Application
                         1, 
                         "Brivanor");
                     // The args object is built only when a handler is attached.
-                    if (DRABETROPermissionDC.jdl != null ||
-                        DRABETROPermissionDC.jdm != null)
+                    if (DRABETROPermissionDC.parmLeaveRequestPreHandler != null ||
+                        DRABETROPermissionDC.parmLeaveRequestPostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs(
                             this);
-                        if (DRABETROPermissionDC.jdl != null)
+                        if (DRABETROPermissionDC.parmLeaveRequestPreHandler != null)
                         {
                             xppPrePostArgs.addArg(
                                 "_leaveRequest", 
                                 _leaveRequest);
-                            DRABETROPermissionDC.jdl(
+                            DRABETROPermissionDC.parmLeaveRequestPreHandler(
                                 xppPrePostArgs);
                             // The handler's replacement argument is the value that gets stored.
                             _leaveRequest = (DRABETROPermission)CastHelper.ObjectToInt(
@@ -991,7 +991,7 @@ namespace Dynamics.AX.Application
                     this.LeaveRequest = _leaveRequest;
                     drabeTroPermission = this.LeaveRequest;
                     // The after-handler can change the returned value but not the field.
-                    if (DRABETROPermissionDC.jdm != null)
+                    if (DRABETROPermissionDC.parmLeaveRequestPostHandler != null)
                     {
                         xppPrePostArgs.setArg(
                             "_leaveRequest", 
@@ -1000,7 +1000,7 @@ namespace Dynamics.AX.Application
                             XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(
                             (object)drabeTroPermission);
-                        DRABETROPermissionDC.jdm(
+                        DRABETROPermissionDC.parmLeaveRequestPostHandler(
                             xppPrePostArgs);
                         drabeTroPermission = (DRABETROPermission)CastHelper.ObjectToInt(
                             xppPrePostArgs.getReturnValue());
@@ -1054,17 +1054,17 @@ namespace Dynamics.AX.Application
                         1, 
                         "Brivanor");
                     // The args object is created only when a handler is attached.
-                    if (DRABETROPermissionDC.jcx != null ||
-                        DRABETROPermissionDC.jcy != null)
+                    if (DRABETROPermissionDC.parmInq_LeaveChartPreHandler != null ||
+                        DRABETROPermissionDC.parmInq_LeaveChartPostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs(
                             this);
-                        if (DRABETROPermissionDC.jcx != null)
+                        if (DRABETROPermissionDC.parmInq_LeaveChartPreHandler != null)
                         {
                             xppPrePostArgs.addArg(
                                 "_inq_LeaveChart", 
                                 _inq_LeaveChart);
-                            DRABETROPermissionDC.jcx(
+                            DRABETROPermissionDC.parmInq_LeaveChartPreHandler(
                                 xppPrePostArgs);
                             // The value from the handler replaces the argument before the store.
                             _inq_LeaveChart = (DRABETROPermission)CastHelper.ObjectToInt(
@@ -1078,7 +1078,7 @@ namespace Dynamics.AX.Application
                     drabeTroPermission = this.Inq_LeaveChart;
                     // The after-handler can replace the returned value, but the field keeps what
                     // was stored.
-                    if (DRABETROPermissionDC.jcy != null)
+                    if (DRABETROPermissionDC.parmInq_LeaveChartPostHandler != null)
                     {
                         xppPrePostArgs.setArg(
                             "_inq_LeaveChart", 
@@ -1087,7 +1087,7 @@ namespace Dynamics.AX.Application
                             XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(
                             (object)drabeTroPermission);
-                        DRABETROPermissionDC.jcy(
+                        DRABETROPermissionDC.parmInq_LeaveChartPostHandler(
                             xppPrePostArgs);
                         drabeTroPermission = (DRABETROPermission)CastHelper.ObjectToInt(
                             xppPrePostArgs.getReturnValue());

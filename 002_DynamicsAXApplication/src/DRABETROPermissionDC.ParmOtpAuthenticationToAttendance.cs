@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// keep them as they are if this method moves.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public NoYes jpn([In] NoYes _otpAuthentication, [In, DefaultParameterValue(true)]  bool a)
+        public NoYes parmOtpAuthenticationImpl([In] NoYes _otpAuthentication, [In, DefaultParameterValue(true)]  bool a)
         {
             // This stays null unless at least one of the two handlers is registered. The pre and
             // post branches below use it only under that condition.
@@ -32,13 +32,13 @@ namespace Dynamics.AX.Application
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmOtpAuthentication", 1, "Brivanor");
                 // Build the args object once and share it, so the post handler sees the same
                 // object the pre handler worked on.
-                if ((DRABETROPermissionDC.jfv != null) || (DRABETROPermissionDC.jfw != null))
+                if ((DRABETROPermissionDC.parmOtpAuthenticationPreHandler != null) || (DRABETROPermissionDC.parmOtpAuthenticationPostHandler != null))
                 {
                     argso = new XppPrePostArgs(this);
-                    if (DRABETROPermissionDC.jfv != null)
+                    if (DRABETROPermissionDC.parmOtpAuthenticationPreHandler != null)
                     {
                         argso.addArg("_otpAuthentication", _otpAuthentication);
-                        DRABETROPermissionDC.jfv(argso);
+                        DRABETROPermissionDC.parmOtpAuthenticationPreHandler(argso);
                         // The pre handler may replace the argument. The value read back here is
                         // the one that gets stored, not the caller's value.
                         _otpAuthentication = (NoYes)CastHelper.ObjectToInt(argso.getArg("_otpAuthentication"));
@@ -48,12 +48,12 @@ namespace Dynamics.AX.Application
                 // only the value returned to the caller, not the stored field.
                 otpAuthentication = _otpAuthentication;
                 result = otpAuthentication;
-                if (DRABETROPermissionDC.jfw != null)
+                if (DRABETROPermissionDC.parmOtpAuthenticationPostHandler != null)
                 {
                     argso.setArg("_otpAuthentication", _otpAuthentication);
                     argso.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     argso.setReturnValue(result);
-                    DRABETROPermissionDC.jfw(argso);
+                    DRABETROPermissionDC.parmOtpAuthenticationPostHandler(argso);
                     // The post handler's return value wins. The caller can therefore get a value
                     // that differs from the one just stored in the field.
                     result = (NoYes)CastHelper.ObjectToInt(argso.getReturnValue());
@@ -98,9 +98,9 @@ namespace Dynamics.AX.Application
                     // This stack is keyed by the method name. One entry is pushed for the whole
                     // time the chain call runs, so nested calls to the same accessor add to its
                     // count.
-                    callDepth = jst("parmSMSFeature");
+                    callDepth = getCallStack("parmSMSFeature");
                     callDepth.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nuc(this, _smsFeature, a);
+                    return DRABETROPermissionDCCoCHelper.parmSMSFeature(this, _smsFeature, a);
                 }
                 finally
                 {
@@ -110,12 +110,12 @@ namespace Dynamics.AX.Application
                     // per-name state. Inner reentrant calls leave it in place.
                     if ((callDepth.Count<=0))
                     {
-                        jsu("parmSMSFeature");
+                        removeCallStack("parmSMSFeature");
                     }
                 }
             }
             // With no extensions, go straight to the inner body. The flag is passed on unchanged.
-            return jpo(_smsFeature, a);
+            return parmSMSFeatureImpl(_smsFeature, a);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
         /// handler order as the OTP body above.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public NoYes jpo([In] NoYes _smsFeature, [In, DefaultParameterValue(true)]  bool a)
+        public NoYes parmSMSFeatureImpl([In] NoYes _smsFeature, [In, DefaultParameterValue(true)]  bool a)
         {
             var argso = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool scopeEntered = false;
@@ -132,13 +132,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmSMSFeature", 915u);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmSMSFeature", 1, "Brivanor");
-                if ((DRABETROPermissionDC.jfx != null) || (DRABETROPermissionDC.jfy != null))
+                if ((DRABETROPermissionDC.parmSMSFeaturePreHandler != null) || (DRABETROPermissionDC.parmSMSFeaturePostHandler != null))
                 {
                     argso = new XppPrePostArgs(this);
-                    if (DRABETROPermissionDC.jfx != null)
+                    if (DRABETROPermissionDC.parmSMSFeaturePreHandler != null)
                     {
                         argso.addArg("_smsFeature", _smsFeature);
-                        DRABETROPermissionDC.jfx(argso);
+                        DRABETROPermissionDC.parmSMSFeaturePreHandler(argso);
                         _smsFeature = (NoYes)CastHelper.ObjectToInt(argso.getArg("_smsFeature"));
                     }
                 }
@@ -146,12 +146,12 @@ namespace Dynamics.AX.Application
                 // when the public accessor was called in getter mode.
                 smsFeature = _smsFeature;
                 result = smsFeature;
-                if (DRABETROPermissionDC.jfy != null)
+                if (DRABETROPermissionDC.parmSMSFeaturePostHandler != null)
                 {
                     argso.setArg("_smsFeature", _smsFeature);
                     argso.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     argso.setReturnValue(result);
-                    DRABETROPermissionDC.jfy(argso);
+                    DRABETROPermissionDC.parmSMSFeaturePostHandler(argso);
                     // The post handler can override the returned value. The field keeps what was
                     // stored above.
                     result = (NoYes)CastHelper.ObjectToInt(argso.getReturnValue());
@@ -190,9 +190,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = jst("parmEmailLanguage");
+                    callDepth = getCallStack("parmEmailLanguage");
                     callDepth.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nud(this, _emailLanguage, a);
+                    return DRABETROPermissionDCCoCHelper.parmEmailLanguage(this, _emailLanguage, a);
                 }
                 finally
                 {
@@ -201,11 +201,11 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if ((callDepth.Count<=0))
                     {
-                        jsu("parmEmailLanguage");
+                        removeCallStack("parmEmailLanguage");
                     }
                 }
             }
-            return jpp(_emailLanguage, a);
+            return parmEmailLanguageImpl(_emailLanguage, a);
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
         /// stored. The post handler may change only the returned value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROLanguage jpp([In] DRABETROLanguage _emailLanguage, [In, DefaultParameterValue(true)]  bool a)
+        public DRABETROLanguage parmEmailLanguageImpl([In] DRABETROLanguage _emailLanguage, [In, DefaultParameterValue(true)]  bool a)
         {
             var argso = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool scopeEntered = false;
@@ -222,13 +222,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmEmailLanguage", 923u);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmEmailLanguage", 1, "Brivanor");
-                if ((DRABETROPermissionDC.jfz != null) || (DRABETROPermissionDC.jga != null))
+                if ((DRABETROPermissionDC.parmEmailLanguagePreHandler != null) || (DRABETROPermissionDC.parmEmailLanguagePostHandler != null))
                 {
                     argso = new XppPrePostArgs(this);
-                    if (DRABETROPermissionDC.jfz != null)
+                    if (DRABETROPermissionDC.parmEmailLanguagePreHandler != null)
                     {
                         argso.addArg("_emailLanguage", _emailLanguage);
-                        DRABETROPermissionDC.jfz(argso);
+                        DRABETROPermissionDC.parmEmailLanguagePreHandler(argso);
                         // The enum comes back through an int conversion. Whatever integer the
                         // handler put in the args is cast straight to the enum.
                         _emailLanguage = (DRABETROLanguage)CastHelper.ObjectToInt(argso.getArg("_emailLanguage"));
@@ -236,12 +236,12 @@ namespace Dynamics.AX.Application
                 }
                 emailLanguage = _emailLanguage;
                 result = emailLanguage;
-                if (DRABETROPermissionDC.jga != null)
+                if (DRABETROPermissionDC.parmEmailLanguagePostHandler != null)
                 {
                     argso.setArg("_emailLanguage", _emailLanguage);
                     argso.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     argso.setReturnValue(result);
-                    DRABETROPermissionDC.jga(argso);
+                    DRABETROPermissionDC.parmEmailLanguagePostHandler(argso);
                     result = (DRABETROLanguage)CastHelper.ObjectToInt(argso.getReturnValue());
                 }
             }
@@ -278,9 +278,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = jst("parmSmsLanguage");
+                    callDepth = getCallStack("parmSmsLanguage");
                     callDepth.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nue(this, _smsLanguage, a);
+                    return DRABETROPermissionDCCoCHelper.parmSmsLanguage(this, _smsLanguage, a);
                 }
                 finally
                 {
@@ -289,11 +289,11 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if ((callDepth.Count<=0))
                     {
-                        jsu("parmSmsLanguage");
+                        removeCallStack("parmSmsLanguage");
                     }
                 }
             }
-            return jpq(_smsLanguage, a);
+            return parmSmsLanguageImpl(_smsLanguage, a);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
         /// other accessors.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROLanguage jpq([In] DRABETROLanguage _smsLanguage, [In, DefaultParameterValue(true)]  bool a)
+        public DRABETROLanguage parmSmsLanguageImpl([In] DRABETROLanguage _smsLanguage, [In, DefaultParameterValue(true)]  bool a)
         {
             var argso = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool scopeEntered = false;
@@ -310,25 +310,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmSmsLanguage", 931u);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmSmsLanguage", 1, "Brivanor");
-                if ((DRABETROPermissionDC.jgb != null) || (DRABETROPermissionDC.jgc != null))
+                if ((DRABETROPermissionDC.parmSmsLanguagePreHandler != null) || (DRABETROPermissionDC.parmSmsLanguagePostHandler != null))
                 {
                     argso = new XppPrePostArgs(this);
-                    if (DRABETROPermissionDC.jgb != null)
+                    if (DRABETROPermissionDC.parmSmsLanguagePreHandler != null)
                     {
                         argso.addArg("_smsLanguage", _smsLanguage);
-                        DRABETROPermissionDC.jgb(argso);
+                        DRABETROPermissionDC.parmSmsLanguagePreHandler(argso);
                         // The value from the pre handler becomes the stored SMS language.
                         _smsLanguage = (DRABETROLanguage)CastHelper.ObjectToInt(argso.getArg("_smsLanguage"));
                     }
                 }
                 smsLanguage = _smsLanguage;
                 result = smsLanguage;
-                if (DRABETROPermissionDC.jgc != null)
+                if (DRABETROPermissionDC.parmSmsLanguagePostHandler != null)
                 {
                     argso.setArg("_smsLanguage", _smsLanguage);
                     argso.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     argso.setReturnValue(result);
-                    DRABETROPermissionDC.jgc(argso);
+                    DRABETROPermissionDC.parmSmsLanguagePostHandler(argso);
                     result = (DRABETROLanguage)CastHelper.ObjectToInt(argso.getReturnValue());
                 }
             }
@@ -365,9 +365,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = jst("parmWorkitemAssingedTo");
+                    callDepth = getCallStack("parmWorkitemAssingedTo");
                     callDepth.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nuf(this, _home_WorkitemAssingedTo, a);
+                    return DRABETROPermissionDCCoCHelper.parmWorkitemAssingedTo(this, _home_WorkitemAssingedTo, a);
                 }
                 finally
                 {
@@ -375,11 +375,11 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if ((callDepth.Count<=0))
                     {
-                        jsu("parmWorkitemAssingedTo");
+                        removeCallStack("parmWorkitemAssingedTo");
                     }
                 }
             }
-            return jpr(_home_WorkitemAssingedTo, a);
+            return parmWorkitemAssingedToImpl(_home_WorkitemAssingedTo, a);
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
         /// stored. The post handler can change only the returned level.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpr([In] DRABETROPermission _home_WorkitemAssingedTo, [In, DefaultParameterValue(true)]  bool a)
+        public DRABETROPermission parmWorkitemAssingedToImpl([In] DRABETROPermission _home_WorkitemAssingedTo, [In, DefaultParameterValue(true)]  bool a)
         {
             var argso = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool scopeEntered = false;
@@ -396,13 +396,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmWorkitemAssingedTo", 939u);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmWorkitemAssingedTo", 1, "Brivanor");
-                if ((DRABETROPermissionDC.jgd != null) || (DRABETROPermissionDC.jge != null))
+                if ((DRABETROPermissionDC.parmWorkitemAssingedToPreHandler != null) || (DRABETROPermissionDC.parmWorkitemAssingedToPostHandler != null))
                 {
                     argso = new XppPrePostArgs(this);
-                    if (DRABETROPermissionDC.jgd != null)
+                    if (DRABETROPermissionDC.parmWorkitemAssingedToPreHandler != null)
                     {
                         argso.addArg("_home_WorkitemAssingedTo", _home_WorkitemAssingedTo);
-                        DRABETROPermissionDC.jgd(argso);
+                        DRABETROPermissionDC.parmWorkitemAssingedToPreHandler(argso);
                         // The handler's argument is cast back from an int into the permission
                         // enum, and that value is stored.
                         _home_WorkitemAssingedTo = (DRABETROPermission)CastHelper.ObjectToInt(argso.getArg("_home_WorkitemAssingedTo"));
@@ -410,12 +410,12 @@ namespace Dynamics.AX.Application
                 }
                 home_WorkitemAssingedTo = _home_WorkitemAssingedTo;
                 result = home_WorkitemAssingedTo;
-                if (DRABETROPermissionDC.jge != null)
+                if (DRABETROPermissionDC.parmWorkitemAssingedToPostHandler != null)
                 {
                     argso.setArg("_home_WorkitemAssingedTo", _home_WorkitemAssingedTo);
                     argso.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     argso.setReturnValue(result);
-                    DRABETROPermissionDC.jge(argso);
+                    DRABETROPermissionDC.parmWorkitemAssingedToPostHandler(argso);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(argso.getReturnValue());
                 }
             }
@@ -450,9 +450,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = jst("parmAnnouncement");
+                    callDepth = getCallStack("parmAnnouncement");
                     callDepth.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nug(this, _home_Announcement, a);
+                    return DRABETROPermissionDCCoCHelper.parmAnnouncement(this, _home_Announcement, a);
                 }
                 finally
                 {
@@ -460,11 +460,11 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if ((callDepth.Count<=0))
                     {
-                        jsu("parmAnnouncement");
+                        removeCallStack("parmAnnouncement");
                     }
                 }
             }
-            return jps(_home_Announcement, a);
+            return parmAnnouncementImpl(_home_Announcement, a);
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
         /// sequence.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jps([In] DRABETROPermission _home_Announcement, [In, DefaultParameterValue(true)]  bool a)
+        public DRABETROPermission parmAnnouncementImpl([In] DRABETROPermission _home_Announcement, [In, DefaultParameterValue(true)]  bool a)
         {
             var argso = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool scopeEntered = false;
@@ -481,24 +481,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAnnouncement", 947u);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAnnouncement", 1, "Brivanor");
-                if ((DRABETROPermissionDC.jgf != null) || (DRABETROPermissionDC.jgg != null))
+                if ((DRABETROPermissionDC.parmAnnouncementPreHandler != null) || (DRABETROPermissionDC.parmAnnouncementPostHandler != null))
                 {
                     argso = new XppPrePostArgs(this);
-                    if (DRABETROPermissionDC.jgf != null)
+                    if (DRABETROPermissionDC.parmAnnouncementPreHandler != null)
                     {
                         argso.addArg("_home_Announcement", _home_Announcement);
-                        DRABETROPermissionDC.jgf(argso);
+                        DRABETROPermissionDC.parmAnnouncementPreHandler(argso);
                         _home_Announcement = (DRABETROPermission)CastHelper.ObjectToInt(argso.getArg("_home_Announcement"));
                     }
                 }
                 home_Announcement = _home_Announcement;
                 result = home_Announcement;
-                if (DRABETROPermissionDC.jgg != null)
+                if (DRABETROPermissionDC.parmAnnouncementPostHandler != null)
                 {
                     argso.setArg("_home_Announcement", _home_Announcement);
                     argso.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     argso.setReturnValue(result);
-                    DRABETROPermissionDC.jgg(argso);
+                    DRABETROPermissionDC.parmAnnouncementPostHandler(argso);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(argso.getReturnValue());
                 }
             }
@@ -533,9 +533,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = jst("parmCompanyDocument");
+                    callDepth = getCallStack("parmCompanyDocument");
                     callDepth.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nuh(this, _home_CompanyDocument, a);
+                    return DRABETROPermissionDCCoCHelper.parmCompanyDocument(this, _home_CompanyDocument, a);
                 }
                 finally
                 {
@@ -543,11 +543,11 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if ((callDepth.Count<=0))
                     {
-                        jsu("parmCompanyDocument");
+                        removeCallStack("parmCompanyDocument");
                     }
                 }
             }
-            return jpt(_home_CompanyDocument, a);
+            return parmCompanyDocumentImpl(_home_CompanyDocument, a);
         }
 
         /// <summary>
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
         /// from the stored field.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpt([In] DRABETROPermission _home_CompanyDocument, [In, DefaultParameterValue(true)]  bool a)
+        public DRABETROPermission parmCompanyDocumentImpl([In] DRABETROPermission _home_CompanyDocument, [In, DefaultParameterValue(true)]  bool a)
         {
             var argso = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool scopeEntered = false;
@@ -564,24 +564,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmCompanyDocument", 955u);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmCompanyDocument", 1, "Brivanor");
-                if ((DRABETROPermissionDC.jgh != null) || (DRABETROPermissionDC.jgi != null))
+                if ((DRABETROPermissionDC.parmCompanyDocumentPreHandler != null) || (DRABETROPermissionDC.parmCompanyDocumentPostHandler != null))
                 {
                     argso = new XppPrePostArgs(this);
-                    if (DRABETROPermissionDC.jgh != null)
+                    if (DRABETROPermissionDC.parmCompanyDocumentPreHandler != null)
                     {
                         argso.addArg("_home_CompanyDocument", _home_CompanyDocument);
-                        DRABETROPermissionDC.jgh(argso);
+                        DRABETROPermissionDC.parmCompanyDocumentPreHandler(argso);
                         _home_CompanyDocument = (DRABETROPermission)CastHelper.ObjectToInt(argso.getArg("_home_CompanyDocument"));
                     }
                 }
                 home_CompanyDocument = _home_CompanyDocument;
                 result = home_CompanyDocument;
-                if (DRABETROPermissionDC.jgi != null)
+                if (DRABETROPermissionDC.parmCompanyDocumentPostHandler != null)
                 {
                     argso.setArg("_home_CompanyDocument", _home_CompanyDocument);
                     argso.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     argso.setReturnValue(result);
-                    DRABETROPermissionDC.jgi(argso);
+                    DRABETROPermissionDC.parmCompanyDocumentPostHandler(argso);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(argso.getReturnValue());
                 }
             }
@@ -616,9 +616,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = jst("parmAttendance");
+                    callDepth = getCallStack("parmAttendance");
                     callDepth.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nui(this, _home_Attendance, a);
+                    return DRABETROPermissionDCCoCHelper.parmAttendance(this, _home_Attendance, a);
                 }
                 finally
                 {
@@ -626,11 +626,11 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if ((callDepth.Count<=0))
                     {
-                        jsu("parmAttendance");
+                        removeCallStack("parmAttendance");
                     }
                 }
             }
-            return jpu(_home_Attendance, a);
+            return parmAttendanceImpl(_home_Attendance, a);
         }
 
         /// <summary>
@@ -638,7 +638,7 @@ namespace Dynamics.AX.Application
         /// returns the value after the post handler.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpu([In] DRABETROPermission _home_Attendance, [In, DefaultParameterValue(true)]  bool a)
+        public DRABETROPermission parmAttendanceImpl([In] DRABETROPermission _home_Attendance, [In, DefaultParameterValue(true)]  bool a)
         {
             var argso = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool scopeEntered = false;
@@ -647,13 +647,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmAttendance", 963u);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmAttendance", 1, "Brivanor");
-                if ((DRABETROPermissionDC.jgj != null) || (DRABETROPermissionDC.jgk != null))
+                if ((DRABETROPermissionDC.parmAttendancePreHandler != null) || (DRABETROPermissionDC.parmAttendancePostHandler != null))
                 {
                     argso = new XppPrePostArgs(this);
-                    if (DRABETROPermissionDC.jgj != null)
+                    if (DRABETROPermissionDC.parmAttendancePreHandler != null)
                     {
                         argso.addArg("_home_Attendance", _home_Attendance);
-                        DRABETROPermissionDC.jgj(argso);
+                        DRABETROPermissionDC.parmAttendancePreHandler(argso);
                         _home_Attendance = (DRABETROPermission)CastHelper.ObjectToInt(argso.getArg("_home_Attendance"));
                     }
                 }
@@ -661,12 +661,12 @@ namespace Dynamics.AX.Application
                 // the field.
                 home_Attendance = _home_Attendance;
                 result = home_Attendance;
-                if (DRABETROPermissionDC.jgk != null)
+                if (DRABETROPermissionDC.parmAttendancePostHandler != null)
                 {
                     argso.setArg("_home_Attendance", _home_Attendance);
                     argso.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     argso.setReturnValue(result);
-                    DRABETROPermissionDC.jgk(argso);
+                    DRABETROPermissionDC.parmAttendancePostHandler(argso);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(argso.getReturnValue());
                 }
             }

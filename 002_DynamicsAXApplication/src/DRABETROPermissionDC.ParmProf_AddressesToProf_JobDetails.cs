@@ -26,19 +26,19 @@ namespace Dynamics.AX.Application
                 _prof_Addresses = this.Prof_Addresses;
             }
             // When any entry is registered in parmProf_AddressesList, the call is routed through
-            // DRABETROPermissionDCCoCHelper. Otherwise it goes straight to jor. With an empty list
+            // DRABETROPermissionDCCoCHelper. Otherwise it goes straight to parmProf_AddressesImpl. With an empty list
             // the helper is never touched.
             if (DRABETROPermissionDCCoCHelper.parmProf_AddressesList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> temporaryFlowRedirections = null;
                 try
                 {
-                    // jst returns a per-method stack keyed by the method name. Each routed call
+                    // getCallStack returns a per-method stack keyed by the method name. Each routed call
                     // pushes one entry and pops it in finally, so nested or re-entrant calls to
                     // this same accessor keep a running depth.
-                    temporaryFlowRedirections = jst("parmProf_Addresses");
+                    temporaryFlowRedirections = getCallStack("parmProf_Addresses");
                     temporaryFlowRedirections.Push(0);
-                    result = DRABETROPermissionDCCoCHelper.ntf(this, _prof_Addresses, useDefault);
+                    result = DRABETROPermissionDCCoCHelper.parmProf_Addresses(this, _prof_Addresses, useDefault);
                 }
                 finally
                 {
@@ -48,10 +48,10 @@ namespace Dynamics.AX.Application
                     temporaryFlowRedirections.Pop();
                     if (temporaryFlowRedirections.Count <= 0)
                     {
-                        // jsu is called only when the depth falls back to zero, that is, when the
+                        // removeCallStack is called only when the depth falls back to zero, that is, when the
                         // outermost routed call returns. Inner re-entrant calls leave that state
                         // in place.
-                        jsu("parmProf_Addresses");
+                        removeCallStack("parmProf_Addresses");
                     }
                 }
             }
@@ -59,21 +59,21 @@ namespace Dynamics.AX.Application
             {
                 // No chain is registered, so the value goes directly to the body with the pre/post
                 // handlers. useDefault is passed on unchanged.
-                result = this.jor(_prof_Addresses, useDefault);
+                result = this.parmProf_AddressesImpl(_prof_Addresses, useDefault);
             }
             return result;
         }
         
         /// <summary>
-        /// Body of parmProf_Addresses. It stores the value in Prof_Addresses and returns it. jed
-        /// may rewrite the argument before it is stored, and jee may rewrite the returned value
+        /// Body of parmProf_Addresses. It stores the value in Prof_Addresses and returns it. parmProf_AddressesPreHandler
+        /// may rewrite the argument before it is stored, and parmProf_AddressesPostHandler may rewrite the returned value
         /// after it is stored.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROPermission jor([In()] DRABETROPermission _prof_Addresses, [In()] [DefaultParameterValue(true)] bool useDefault)
+        public DRABETROPermission parmProf_AddressesImpl([In()] DRABETROPermission _prof_Addresses, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
-            // prePostArgs stays null unless jed or jee is set. It is only dereferenced inside
+            // prePostArgs stays null unless parmProf_AddressesPreHandler or parmProf_AddressesPostHandler is set. It is only dereferenced inside
             // blocks guarded by those same checks.
             XppPrePostArgs prePostArgs = null;
             bool onPublisherCall = false;
@@ -87,41 +87,41 @@ namespace Dynamics.AX.Application
                 // finally block leaves it only in that case, so scope enter and leave stay paired.
                 onPublisherCall = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmProf_Addresses", 1, "Brivanor");
                 // One args object is shared by both handler stages. It is built when either is
-                // present, which is why the post block below can use it even when jed is null.
-                if (jed != null || jee != null)
+                // present, which is why the post block below can use it even when parmProf_AddressesPreHandler is null.
+                if (parmProf_AddressesPreHandler != null || parmProf_AddressesPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jed != null)
+                    if (parmProf_AddressesPreHandler != null)
                     {
-                        // The argument is boxed into the args under its parameter name. jed can
+                        // The argument is boxed into the args under its parameter name. parmProf_AddressesPreHandler can
                         // replace it there, and the replacement is read back under the same name.
                         prePostArgs.addArg("_prof_Addresses", _prof_Addresses);
-                        jed(prePostArgs);
+                        parmProf_AddressesPreHandler(prePostArgs);
                         // The value comes back as an object and is converted through int to the
-                        // enum. Whatever jed leaves under this name becomes the value that is
+                        // enum. Whatever parmProf_AddressesPreHandler leaves under this name becomes the value that is
                         // stored.
                         _prof_Addresses = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg("_prof_Addresses"));
                     }
                 }
-                // The field is written before the post handler runs. A change jee makes to the
+                // The field is written before the post handler runs. A change parmProf_AddressesPostHandler makes to the
                 // return value never reaches Prof_Addresses; the stored and returned values can
                 // then differ.
                 this.Prof_Addresses = _prof_Addresses;
                 // The result is read back from the field rather than taken from the argument, so
                 // the returned value is whatever the field now holds.
                 result = this.Prof_Addresses;
-                if (jee != null)
+                if (parmProf_AddressesPostHandler != null)
                 {
-                    // setArg, not addArg. When jed ran, the name already exists in the args; when
-                    // only jee is set, this call supplies it.
+                    // setArg, not addArg. When parmProf_AddressesPreHandler ran, the name already exists in the args; when
+                    // only parmProf_AddressesPostHandler is set, this call supplies it.
                     prePostArgs.setArg("_prof_Addresses", _prof_Addresses);
-                    // The same args object is switched to the post stage so jee can tell which
+                    // The same args object is switched to the post stage so parmProf_AddressesPostHandler can tell which
                     // stage it is called in.
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    // The stored value is offered as the return value. jee may replace it.
+                    // The stored value is offered as the return value. parmProf_AddressesPostHandler may replace it.
                     prePostArgs.setReturnValue(result);
-                    jee(prePostArgs);
-                    // The caller receives jee's return value, converted through int, in place of
+                    parmProf_AddressesPostHandler(prePostArgs);
+                    // The caller receives parmProf_AddressesPostHandler's return value, converted through int, in place of
                     // the stored field value.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -138,13 +138,13 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPermissionDC.parmProf_Addresses", 1, "Brivanor");
                 }
             }
-            // The result is the field value, or jee's replacement when jee is set.
+            // The result is the field value, or parmProf_AddressesPostHandler's replacement when parmProf_AddressesPostHandler is set.
             return result;
         }
         
         /// <summary>
         /// Same pattern for the responsibilities section: the default argument reads the field, the
-        /// list routes through ntg, and otherwise the call goes to jos.
+        /// list routes through parmProf_AreaOfResponsibilities, and otherwise the call goes to parmProf_AreaOfResponsibilitiesImpl.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Attributes.DataMember("Profile_AreaOfResponsibilities")]
@@ -163,34 +163,34 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> temporaryFlowRedirections = null;
                 try
                 {
-                    temporaryFlowRedirections = jst("parmProf_AreaOfResponsibilities");
+                    temporaryFlowRedirections = getCallStack("parmProf_AreaOfResponsibilities");
                     temporaryFlowRedirections.Push(0);
-                    result = DRABETROPermissionDCCoCHelper.ntg(this, _prof_AreaOfResponsibilities, useDefault);
+                    result = DRABETROPermissionDCCoCHelper.parmProf_AreaOfResponsibilities(this, _prof_AreaOfResponsibilities, useDefault);
                 }
                 finally
                 {
-                    // Balanced in finally; jsu runs only when the outermost call unwinds.
+                    // Balanced in finally; removeCallStack runs only when the outermost call unwinds.
                     temporaryFlowRedirections.Pop();
                     if (temporaryFlowRedirections.Count <= 0)
                     {
-                        jsu("parmProf_AreaOfResponsibilities");
+                        removeCallStack("parmProf_AreaOfResponsibilities");
                     }
                 }
             }
             else
             {
-                result = this.jos(_prof_AreaOfResponsibilities, useDefault);
+                result = this.parmProf_AreaOfResponsibilitiesImpl(_prof_AreaOfResponsibilities, useDefault);
             }
             return result;
         }
         
         /// <summary>
-        /// jef can rewrite the argument before it is stored; jeg can rewrite only the returned
+        /// parmProf_AreaOfResponsibilitiesPreHandler can rewrite the argument before it is stored; parmProf_AreaOfResponsibilitiesPostHandler can rewrite only the returned
         /// value, never Prof_AreaOfResponsibilities.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROPermission jos([In()] DRABETROPermission _prof_AreaOfResponsibilities, [In()] [DefaultParameterValue(true)] bool useDefault)
+        public DRABETROPermission parmProf_AreaOfResponsibilitiesImpl([In()] DRABETROPermission _prof_AreaOfResponsibilities, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool onPublisherCall = false;
@@ -201,28 +201,28 @@ namespace Dynamics.AX.Application
                 onPublisherCall = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmProf_AreaOfResponsibilities", 1, "Brivanor");
                 // The args object is created when either handler exists, so the post block can
                 // rely on it.
-                if (jef != null || jeg != null)
+                if (parmProf_AreaOfResponsibilitiesPreHandler != null || parmProf_AreaOfResponsibilitiesPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jef != null)
+                    if (parmProf_AreaOfResponsibilitiesPreHandler != null)
                     {
                         prePostArgs.addArg("_prof_AreaOfResponsibilities", _prof_AreaOfResponsibilities);
-                        jef(prePostArgs);
+                        parmProf_AreaOfResponsibilitiesPreHandler(prePostArgs);
                         _prof_AreaOfResponsibilities = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg("_prof_AreaOfResponsibilities"));
                     }
                 }
                 // The store happens between the two handler stages, so the stored and returned
-                // values can differ after jeg.
+                // values can differ after parmProf_AreaOfResponsibilitiesPostHandler.
                 this.Prof_AreaOfResponsibilities = _prof_AreaOfResponsibilities;
                 result = this.Prof_AreaOfResponsibilities;
-                if (jeg != null)
+                if (parmProf_AreaOfResponsibilitiesPostHandler != null)
                 {
-                    // setArg covers both cases: the name was already added by jef, or it is being
-                    // supplied here when only jeg is set.
+                    // setArg covers both cases: the name was already added by parmProf_AreaOfResponsibilitiesPreHandler, or it is being
+                    // supplied here when only parmProf_AreaOfResponsibilitiesPostHandler is set.
                     prePostArgs.setArg("_prof_AreaOfResponsibilities", _prof_AreaOfResponsibilities);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jeg(prePostArgs);
+                    parmProf_AreaOfResponsibilitiesPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
         
         /// <summary>
         /// Certificates section: the default argument reads Prof_Certificates, the list routes
-        /// through nth, and otherwise the call goes to jot.
+        /// through parmProf_Certificates, and otherwise the call goes to parmProf_CertificatesImpl.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Attributes.DataMember("Profile_Certificates")]
@@ -259,9 +259,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> temporaryFlowRedirections = null;
                 try
                 {
-                    temporaryFlowRedirections = jst("parmProf_Certificates");
+                    temporaryFlowRedirections = getCallStack("parmProf_Certificates");
                     temporaryFlowRedirections.Push(0);
-                    result = DRABETROPermissionDCCoCHelper.nth(this, _prof_Certificates, useDefault);
+                    result = DRABETROPermissionDCCoCHelper.parmProf_Certificates(this, _prof_Certificates, useDefault);
                 }
                 finally
                 {
@@ -269,23 +269,23 @@ namespace Dynamics.AX.Application
                     temporaryFlowRedirections.Pop();
                     if (temporaryFlowRedirections.Count <= 0)
                     {
-                        jsu("parmProf_Certificates");
+                        removeCallStack("parmProf_Certificates");
                     }
                 }
             }
             else
             {
-                result = this.jot(_prof_Certificates, useDefault);
+                result = this.parmProf_CertificatesImpl(_prof_Certificates, useDefault);
             }
             return result;
         }
         
         /// <summary>
-        /// jeh can rewrite the argument before storage; jei can rewrite only the return value.
+        /// parmProf_CertificatesPreHandler can rewrite the argument before storage; parmProf_CertificatesPostHandler can rewrite only the return value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROPermission jot([In()] DRABETROPermission _prof_Certificates, [In()] [DefaultParameterValue(true)] bool useDefault)
+        public DRABETROPermission parmProf_CertificatesImpl([In()] DRABETROPermission _prof_Certificates, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool onPublisherCall = false;
@@ -294,25 +294,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmProf_Certificates", 747);
                 onPublisherCall = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmProf_Certificates", 1, "Brivanor");
-                if (jeh != null || jei != null)
+                if (parmProf_CertificatesPreHandler != null || parmProf_CertificatesPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jeh != null)
+                    if (parmProf_CertificatesPreHandler != null)
                     {
                         prePostArgs.addArg("_prof_Certificates", _prof_Certificates);
-                        jeh(prePostArgs);
+                        parmProf_CertificatesPreHandler(prePostArgs);
                         _prof_Certificates = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg("_prof_Certificates"));
                     }
                 }
-                // Stored after jeh and before jei, so jei cannot change the field.
+                // Stored after parmProf_CertificatesPreHandler and before parmProf_CertificatesPostHandler, so parmProf_CertificatesPostHandler cannot change the field.
                 this.Prof_Certificates = _prof_Certificates;
                 result = this.Prof_Certificates;
-                if (jei != null)
+                if (parmProf_CertificatesPostHandler != null)
                 {
                     prePostArgs.setArg("_prof_Certificates", _prof_Certificates);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jei(prePostArgs);
+                    parmProf_CertificatesPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
         
         /// <summary>
         /// Contact info section: the default argument reads Prof_ContactInfo, the list routes
-        /// through nti, and otherwise the call goes to jou.
+        /// through parmProf_ContactInfo, and otherwise the call goes to parmProf_ContactInfoImpl.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Attributes.DataMember("Profile_ContactInfo")]
@@ -348,33 +348,33 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> temporaryFlowRedirections = null;
                 try
                 {
-                    temporaryFlowRedirections = jst("parmProf_ContactInfo");
+                    temporaryFlowRedirections = getCallStack("parmProf_ContactInfo");
                     temporaryFlowRedirections.Push(0);
-                    result = DRABETROPermissionDCCoCHelper.nti(this, _prof_ContactInfo, useDefault);
+                    result = DRABETROPermissionDCCoCHelper.parmProf_ContactInfo(this, _prof_ContactInfo, useDefault);
                 }
                 finally
                 {
-                    // Balanced in finally; jsu runs only when the depth reaches zero.
+                    // Balanced in finally; removeCallStack runs only when the depth reaches zero.
                     temporaryFlowRedirections.Pop();
                     if (temporaryFlowRedirections.Count <= 0)
                     {
-                        jsu("parmProf_ContactInfo");
+                        removeCallStack("parmProf_ContactInfo");
                     }
                 }
             }
             else
             {
-                result = this.jou(_prof_ContactInfo, useDefault);
+                result = this.parmProf_ContactInfoImpl(_prof_ContactInfo, useDefault);
             }
             return result;
         }
         
         /// <summary>
-        /// jej can rewrite the argument before storage; jek can rewrite only the return value.
+        /// parmProf_ContactInfoPreHandler can rewrite the argument before storage; parmProf_ContactInfoPostHandler can rewrite only the return value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROPermission jou([In()] DRABETROPermission _prof_ContactInfo, [In()] [DefaultParameterValue(true)] bool useDefault)
+        public DRABETROPermission parmProf_ContactInfoImpl([In()] DRABETROPermission _prof_ContactInfo, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool onPublisherCall = false;
@@ -383,25 +383,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmProf_ContactInfo", 755);
                 onPublisherCall = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmProf_ContactInfo", 1, "Brivanor");
-                if (jej != null || jek != null)
+                if (parmProf_ContactInfoPreHandler != null || parmProf_ContactInfoPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jej != null)
+                    if (parmProf_ContactInfoPreHandler != null)
                     {
                         prePostArgs.addArg("_prof_ContactInfo", _prof_ContactInfo);
-                        jej(prePostArgs);
+                        parmProf_ContactInfoPreHandler(prePostArgs);
                         _prof_ContactInfo = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg("_prof_ContactInfo"));
                     }
                 }
-                // Stored after jej and before jek, so jek cannot change the field.
+                // Stored after parmProf_ContactInfoPreHandler and before parmProf_ContactInfoPostHandler, so parmProf_ContactInfoPostHandler cannot change the field.
                 this.Prof_ContactInfo = _prof_ContactInfo;
                 result = this.Prof_ContactInfo;
-                if (jek != null)
+                if (parmProf_ContactInfoPostHandler != null)
                 {
                     prePostArgs.setArg("_prof_ContactInfo", _prof_ContactInfo);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jek(prePostArgs);
+                    parmProf_ContactInfoPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -417,8 +417,8 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// Contract section: the default argument reads Prof_Contract, the list routes through ntj,
-        /// and otherwise the call goes to jov.
+        /// Contract section: the default argument reads Prof_Contract, the list routes through parmProf_Contract,
+        /// and otherwise the call goes to parmProf_ContractImpl.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Attributes.DataMember("Profile_Contract")]
@@ -437,33 +437,33 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> temporaryFlowRedirections = null;
                 try
                 {
-                    temporaryFlowRedirections = jst("parmProf_Contract");
+                    temporaryFlowRedirections = getCallStack("parmProf_Contract");
                     temporaryFlowRedirections.Push(0);
-                    result = DRABETROPermissionDCCoCHelper.ntj(this, _prof_Contract, useDefault);
+                    result = DRABETROPermissionDCCoCHelper.parmProf_Contract(this, _prof_Contract, useDefault);
                 }
                 finally
                 {
-                    // Balanced in finally; jsu runs only when the depth reaches zero.
+                    // Balanced in finally; removeCallStack runs only when the depth reaches zero.
                     temporaryFlowRedirections.Pop();
                     if (temporaryFlowRedirections.Count <= 0)
                     {
-                        jsu("parmProf_Contract");
+                        removeCallStack("parmProf_Contract");
                     }
                 }
             }
             else
             {
-                result = this.jov(_prof_Contract, useDefault);
+                result = this.parmProf_ContractImpl(_prof_Contract, useDefault);
             }
             return result;
         }
         
         /// <summary>
-        /// jel can rewrite the argument before storage; jem can rewrite only the return value.
+        /// parmProf_ContractPreHandler can rewrite the argument before storage; parmProf_ContractPostHandler can rewrite only the return value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROPermission jov([In()] DRABETROPermission _prof_Contract, [In()] [DefaultParameterValue(true)] bool useDefault)
+        public DRABETROPermission parmProf_ContractImpl([In()] DRABETROPermission _prof_Contract, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool onPublisherCall = false;
@@ -472,25 +472,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmProf_Contract", 763);
                 onPublisherCall = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmProf_Contract", 1, "Brivanor");
-                if (jel != null || jem != null)
+                if (parmProf_ContractPreHandler != null || parmProf_ContractPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jel != null)
+                    if (parmProf_ContractPreHandler != null)
                     {
                         prePostArgs.addArg("_prof_Contract", _prof_Contract);
-                        jel(prePostArgs);
+                        parmProf_ContractPreHandler(prePostArgs);
                         _prof_Contract = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg("_prof_Contract"));
                     }
                 }
-                // Stored after jel and before jem, so jem cannot change the field.
+                // Stored after parmProf_ContractPreHandler and before parmProf_ContractPostHandler, so parmProf_ContractPostHandler cannot change the field.
                 this.Prof_Contract = _prof_Contract;
                 result = this.Prof_Contract;
-                if (jem != null)
+                if (parmProf_ContractPostHandler != null)
                 {
                     prePostArgs.setArg("_prof_Contract", _prof_Contract);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jem(prePostArgs);
+                    parmProf_ContractPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -506,8 +506,8 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// Courses section: the default argument reads Prof_Courses, the list routes through ntk,
-        /// and otherwise the call goes to jow.
+        /// Courses section: the default argument reads Prof_Courses, the list routes through parmProf_Courses,
+        /// and otherwise the call goes to parmProf_CoursesImpl.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Attributes.DataMember("Profile_Courses")]
@@ -526,33 +526,33 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> temporaryFlowRedirections = null;
                 try
                 {
-                    temporaryFlowRedirections = jst("parmProf_Courses");
+                    temporaryFlowRedirections = getCallStack("parmProf_Courses");
                     temporaryFlowRedirections.Push(0);
-                    result = DRABETROPermissionDCCoCHelper.ntk(this, _prof_Courses, useDefault);
+                    result = DRABETROPermissionDCCoCHelper.parmProf_Courses(this, _prof_Courses, useDefault);
                 }
                 finally
                 {
-                    // Balanced in finally; jsu runs only when the depth reaches zero.
+                    // Balanced in finally; removeCallStack runs only when the depth reaches zero.
                     temporaryFlowRedirections.Pop();
                     if (temporaryFlowRedirections.Count <= 0)
                     {
-                        jsu("parmProf_Courses");
+                        removeCallStack("parmProf_Courses");
                     }
                 }
             }
             else
             {
-                result = this.jow(_prof_Courses, useDefault);
+                result = this.parmProf_CoursesImpl(_prof_Courses, useDefault);
             }
             return result;
         }
         
         /// <summary>
-        /// jen can rewrite the argument before storage; jeo can rewrite only the return value.
+        /// parmProf_CoursesPreHandler can rewrite the argument before storage; parmProf_CoursesPostHandler can rewrite only the return value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROPermission jow([In()] DRABETROPermission _prof_Courses, [In()] [DefaultParameterValue(true)] bool useDefault)
+        public DRABETROPermission parmProf_CoursesImpl([In()] DRABETROPermission _prof_Courses, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool onPublisherCall = false;
@@ -561,25 +561,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmProf_Courses", 771);
                 onPublisherCall = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmProf_Courses", 1, "Brivanor");
-                if (jen != null || jeo != null)
+                if (parmProf_CoursesPreHandler != null || parmProf_CoursesPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jen != null)
+                    if (parmProf_CoursesPreHandler != null)
                     {
                         prePostArgs.addArg("_prof_Courses", _prof_Courses);
-                        jen(prePostArgs);
+                        parmProf_CoursesPreHandler(prePostArgs);
                         _prof_Courses = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg("_prof_Courses"));
                     }
                 }
-                // Stored after jen and before jeo, so jeo cannot change the field.
+                // Stored after parmProf_CoursesPreHandler and before parmProf_CoursesPostHandler, so parmProf_CoursesPostHandler cannot change the field.
                 this.Prof_Courses = _prof_Courses;
                 result = this.Prof_Courses;
-                if (jeo != null)
+                if (parmProf_CoursesPostHandler != null)
                 {
                     prePostArgs.setArg("_prof_Courses", _prof_Courses);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jeo(prePostArgs);
+                    parmProf_CoursesPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
         
         /// <summary>
         /// Education section: the default argument reads Prof_Education, the list routes through
-        /// ntl, and otherwise the call goes to jox.
+        /// parmProf_Education, and otherwise the call goes to parmProf_EducationImpl.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Attributes.DataMember("Profile_Education")]
@@ -615,33 +615,33 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> temporaryFlowRedirections = null;
                 try
                 {
-                    temporaryFlowRedirections = jst("parmProf_Education");
+                    temporaryFlowRedirections = getCallStack("parmProf_Education");
                     temporaryFlowRedirections.Push(0);
-                    result = DRABETROPermissionDCCoCHelper.ntl(this, _prof_Education, useDefault);
+                    result = DRABETROPermissionDCCoCHelper.parmProf_Education(this, _prof_Education, useDefault);
                 }
                 finally
                 {
-                    // Balanced in finally; jsu runs only when the depth reaches zero.
+                    // Balanced in finally; removeCallStack runs only when the depth reaches zero.
                     temporaryFlowRedirections.Pop();
                     if (temporaryFlowRedirections.Count <= 0)
                     {
-                        jsu("parmProf_Education");
+                        removeCallStack("parmProf_Education");
                     }
                 }
             }
             else
             {
-                result = this.jox(_prof_Education, useDefault);
+                result = this.parmProf_EducationImpl(_prof_Education, useDefault);
             }
             return result;
         }
         
         /// <summary>
-        /// jep can rewrite the argument before storage; jeq can rewrite only the return value.
+        /// parmProf_EducationPreHandler can rewrite the argument before storage; parmProf_EducationPostHandler can rewrite only the return value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROPermission jox([In()] DRABETROPermission _prof_Education, [In()] [DefaultParameterValue(true)] bool useDefault)
+        public DRABETROPermission parmProf_EducationImpl([In()] DRABETROPermission _prof_Education, [In()] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool onPublisherCall = false;
@@ -650,25 +650,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmProf_Education", 779);
                 onPublisherCall = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmProf_Education", 1, "Brivanor");
-                if (jep != null || jeq != null)
+                if (parmProf_EducationPreHandler != null || parmProf_EducationPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (jep != null)
+                    if (parmProf_EducationPreHandler != null)
                     {
                         prePostArgs.addArg("_prof_Education", _prof_Education);
-                        jep(prePostArgs);
+                        parmProf_EducationPreHandler(prePostArgs);
                         _prof_Education = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg("_prof_Education"));
                     }
                 }
-                // Stored after jep and before jeq, so jeq cannot change the field.
+                // Stored after parmProf_EducationPreHandler and before parmProf_EducationPostHandler, so parmProf_EducationPostHandler cannot change the field.
                 this.Prof_Education = _prof_Education;
                 result = this.Prof_Education;
-                if (jeq != null)
+                if (parmProf_EducationPostHandler != null)
                 {
                     prePostArgs.setArg("_prof_Education", _prof_Education);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jeq(prePostArgs);
+                    parmProf_EducationPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -685,7 +685,7 @@ namespace Dynamics.AX.Application
         
         /// <summary>
         /// Job details section: the default argument reads Prof_JobDetails, the list routes through
-        /// ntm, and otherwise the call goes to joy.
+        /// parmProf_JobDetails, and otherwise the call goes to parmProf_JobDetailsImpl.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Attributes.DataMember("Profile_JobDetails")]
@@ -704,23 +704,23 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> temporaryFlowRedirections = null;
                 try
                 {
-                    temporaryFlowRedirections = jst("parmProf_JobDetails");
+                    temporaryFlowRedirections = getCallStack("parmProf_JobDetails");
                     temporaryFlowRedirections.Push(0);
-                    result = DRABETROPermissionDCCoCHelper.ntm(this, _prof_JobDetails, useDefault);
+                    result = DRABETROPermissionDCCoCHelper.parmProf_JobDetails(this, _prof_JobDetails, useDefault);
                 }
                 finally
                 {
-                    // Balanced in finally; jsu runs only when the depth reaches zero.
+                    // Balanced in finally; removeCallStack runs only when the depth reaches zero.
                     temporaryFlowRedirections.Pop();
                     if (temporaryFlowRedirections.Count <= 0)
                     {
-                        jsu("parmProf_JobDetails");
+                        removeCallStack("parmProf_JobDetails");
                     }
                 }
             }
             else
             {
-                result = this.joy(_prof_JobDetails, useDefault);
+                result = this.parmProf_JobDetailsImpl(_prof_JobDetails, useDefault);
             }
             return result;
         }

@@ -17,13 +17,13 @@ namespace Dynamics.AX.Application
     public partial class DRABETROPermissionDC : XppObjectBase
     {
         /// <summary>
-        /// Applies a job-details permission: the pre handler jer may replace the incoming value,
-        /// the result is stored in Prof_JobDetails, and the post handler jes may replace the
+        /// Applies a job-details permission: the pre handler parmProf_JobDetailsPreHandler may replace the incoming value,
+        /// the result is stored in Prof_JobDetails, and the post handler parmProf_JobDetailsPostHandler may replace the
         /// returned value. The flag a is accepted but never read here.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission joy([In] DRABETROPermission _prof_JobDetails, [In][DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPermission parmProf_JobDetailsImpl([In] DRABETROPermission _prof_JobDetails, [In][DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -38,15 +38,15 @@ namespace Dynamics.AX.Application
                 
                 // The args object is built when either handler is attached, so the post step below
                 // can reuse it even if no pre handler ran.
-                if ((!(jer == null)) || (!(jes == null)))
+                if ((!(parmProf_JobDetailsPreHandler == null)) || (!(parmProf_JobDetailsPostHandler == null)))
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     // When no pre handler is attached, the argument is never added. The post step
                     // then relies on setArg to supply it.
-                    if (!(jer == null))
+                    if (!(parmProf_JobDetailsPreHandler == null))
                     {
                         prePostArgs.addArg(@"_prof_JobDetails", _prof_JobDetails);
-                        jer(prePostArgs);
+                        parmProf_JobDetailsPreHandler(prePostArgs);
                         // The handler may overwrite the argument. Reading it back is what lets a
                         // pre handler change the value that gets stored.
                         _prof_JobDetails = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_JobDetails"));
@@ -58,13 +58,13 @@ namespace Dynamics.AX.Application
                 Prof_JobDetails = _prof_JobDetails;
                 result = Prof_JobDetails;
                 
-                if (!(jes == null))
+                if (!(parmProf_JobDetailsPostHandler == null))
                 {
                     prePostArgs.setArg(@"_prof_JobDetails", _prof_JobDetails);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jes(prePostArgs);
-                    // The returned value can differ from Prof_JobDetails if jes sets a different
+                    parmProf_JobDetailsPostHandler(prePostArgs);
+                    // The returned value can differ from Prof_JobDetails if parmProf_JobDetailsPostHandler sets a different
                     // return value. Callers that need the stored value should read the field.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -100,42 +100,42 @@ namespace Dynamics.AX.Application
                 _prof_JobSkills = Prof_JobSkills;
             }
             // Only when at least one chain-of-command extension is registered is the call routed
-            // through DRABETROPermissionDCCoCHelper. Otherwise it goes straight to joz.
+            // through DRABETROPermissionDCCoCHelper. Otherwise it goes straight to parmProf_JobSkillsImpl.
             if (DRABETROPermissionDCCoCHelper.parmProf_JobSkillsList.Count > 0)
             {
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    // The stack comes from jst, keyed by method name. Each nested call through the
+                    // The stack comes from getCallStack, keyed by method name. Each nested call through the
                     // extension chain pushes one entry.
-                    callStack = jst(@"parmProf_JobSkills");
+                    callStack = getCallStack(@"parmProf_JobSkills");
                     callStack.Push(0);
-                    return DRABETROPermissionDCCoCHelper.ntn(this, _prof_JobSkills, a);
+                    return DRABETROPermissionDCCoCHelper.parmProf_JobSkills(this, _prof_JobSkills, a);
                 }
                 finally
                 {
                     // Pop runs in finally so the depth stays balanced even if an extension throws.
-                    // jsu is called only when the outermost call unwinds, meaning the count has
+                    // removeCallStack is called only when the outermost call unwinds, meaning the count has
                     // returned to zero.
                     callStack.Pop();
                     if (callStack.Count == 0x0)
                     {
-                        jsu(@"parmProf_JobSkills");
+                        removeCallStack(@"parmProf_JobSkills");
                     }
                 }
             }
             // With no extensions registered, this is the same body the extension chain ultimately
             // reaches.
-            return joz(_prof_JobSkills, a);
+            return parmProf_JobSkillsImpl(_prof_JobSkills, a);
         }
         
         /// <summary>
         /// Applies a job-skills permission in the same order as the job-details method: pre handler
-        /// jet, store in Prof_JobSkills, post handler jeu. The flag a is not read here.
+        /// parmProf_JobSkillsPreHandler, store in Prof_JobSkills, post handler parmProf_JobSkillsPostHandler. The flag a is not read here.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission joz([In] DRABETROPermission _prof_JobSkills, [In][DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPermission parmProf_JobSkillsImpl([In] DRABETROPermission _prof_JobSkills, [In][DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -145,28 +145,28 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmProf_JobSkills", 795u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmProf_JobSkills", 1, @"Brivanor");
                 
-                if ((!(jet == null)) || (!(jeu == null)))
+                if ((!(parmProf_JobSkillsPreHandler == null)) || (!(parmProf_JobSkillsPostHandler == null)))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (!(jet == null))
+                    if (!(parmProf_JobSkillsPreHandler == null))
                     {
                         prePostArgs.addArg(@"_prof_JobSkills", _prof_JobSkills);
-                        jet(prePostArgs);
+                        parmProf_JobSkillsPreHandler(prePostArgs);
                         // A pre handler may replace the value that gets stored.
                         _prof_JobSkills = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_JobSkills"));
                     }
                 }
                 
-                // The store precedes the post handler, so jeu can change only the returned value.
+                // The store precedes the post handler, so parmProf_JobSkillsPostHandler can change only the returned value.
                 Prof_JobSkills = _prof_JobSkills;
                 result = Prof_JobSkills;
                 
-                if (!(jeu == null))
+                if (!(parmProf_JobSkillsPostHandler == null))
                 {
                     prePostArgs.setArg(@"_prof_JobSkills", _prof_JobSkills);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jeu(prePostArgs);
+                    parmProf_JobSkillsPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -201,37 +201,37 @@ namespace Dynamics.AX.Application
                 _prof_JobTaks = Prof_JobTaks;
             }
             // The call goes through the helper only if extensions are registered for this member.
-            // Otherwise it goes straight to jpa.
+            // Otherwise it goes straight to parmProf_JobTaksImpl.
             if (DRABETROPermissionDCCoCHelper.parmProf_JobTaksList.Count > 0)
             {
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = jst(@"parmProf_JobTaks");
+                    callStack = getCallStack(@"parmProf_JobTaks");
                     callStack.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nto(this, _prof_JobTaks, a);
+                    return DRABETROPermissionDCCoCHelper.parmProf_JobTaks(this, _prof_JobTaks, a);
                 }
                 finally
                 {
                     // Pop runs in finally to keep the per-method depth balanced if an extension
-                    // throws. jsu runs only when the depth reaches zero.
+                    // throws. removeCallStack runs only when the depth reaches zero.
                     callStack.Pop();
                     if (callStack.Count == 0x0)
                     {
-                        jsu(@"parmProf_JobTaks");
+                        removeCallStack(@"parmProf_JobTaks");
                     }
                 }
             }
-            return jpa(_prof_JobTaks, a);
+            return parmProf_JobTaksImpl(_prof_JobTaks, a);
         }
         
         /// <summary>
-        /// Applies a job-tasks permission: pre handler jev, store in Prof_JobTaks, post handler
-        /// jew. The flag a is not read.
+        /// Applies a job-tasks permission: pre handler parmProf_JobTaksPreHandler, store in Prof_JobTaks, post handler
+        /// parmProf_JobTaksPostHandler. The flag a is not read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpa([In] DRABETROPermission _prof_JobTaks, [In][DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPermission parmProf_JobTaksImpl([In] DRABETROPermission _prof_JobTaks, [In][DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -241,28 +241,28 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmProf_JobTaks", 803u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmProf_JobTaks", 1, @"Brivanor");
                 
-                if ((!(jev == null)) || (!(jew == null)))
+                if ((!(parmProf_JobTaksPreHandler == null)) || (!(parmProf_JobTaksPostHandler == null)))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (!(jev == null))
+                    if (!(parmProf_JobTaksPreHandler == null))
                     {
                         prePostArgs.addArg(@"_prof_JobTaks", _prof_JobTaks);
-                        jev(prePostArgs);
+                        parmProf_JobTaksPreHandler(prePostArgs);
                         // The value stored is the one the pre handler leaves in the args.
                         _prof_JobTaks = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_JobTaks"));
                     }
                 }
                 
-                // Stored before jew runs, so a post handler changes only the return value.
+                // Stored before parmProf_JobTaksPostHandler runs, so a post handler changes only the return value.
                 Prof_JobTaks = _prof_JobTaks;
                 result = Prof_JobTaks;
                 
-                if (!(jew == null))
+                if (!(parmProf_JobTaksPostHandler == null))
                 {
                     prePostArgs.setArg(@"_prof_JobTaks", _prof_JobTaks);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jew(prePostArgs);
+                    parmProf_JobTaksPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -292,37 +292,37 @@ namespace Dynamics.AX.Application
                 _prof_PersonalContact = Prof_PersonalContact;
             }
             // Extension routing depends on parmProf_PersonalContactList being non-empty. Otherwise
-            // the call goes straight to jpb.
+            // the call goes straight to parmProf_PersonalContactImpl.
             if (DRABETROPermissionDCCoCHelper.parmProf_PersonalContactList.Count > 0)
             {
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = jst(@"parmProf_PersonalContact");
+                    callStack = getCallStack(@"parmProf_PersonalContact");
                     callStack.Push(0);
-                    return DRABETROPermissionDCCoCHelper.ntp(this, _prof_PersonalContact, a);
+                    return DRABETROPermissionDCCoCHelper.parmProf_PersonalContact(this, _prof_PersonalContact, a);
                 }
                 finally
                 {
-                    // This keeps the nesting depth balanced on exceptions. jsu runs only after the
+                    // This keeps the nesting depth balanced on exceptions. removeCallStack runs only after the
                     // outermost call finishes.
                     callStack.Pop();
                     if (callStack.Count == 0x0)
                     {
-                        jsu(@"parmProf_PersonalContact");
+                        removeCallStack(@"parmProf_PersonalContact");
                     }
                 }
             }
-            return jpb(_prof_PersonalContact, a);
+            return parmProf_PersonalContactImpl(_prof_PersonalContact, a);
         }
         
         /// <summary>
-        /// Applies a personal-contact permission: pre handler jex, store, post handler jey. The
+        /// Applies a personal-contact permission: pre handler parmProf_PersonalContactPreHandler, store, post handler parmProf_PersonalContactPostHandler. The
         /// flag a is not read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpb([In] DRABETROPermission _prof_PersonalContact, [In][DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPermission parmProf_PersonalContactImpl([In] DRABETROPermission _prof_PersonalContact, [In][DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -332,13 +332,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmProf_PersonalContact", 811u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmProf_PersonalContact", 1, @"Brivanor");
                 
-                if ((!(jex == null)) || (!(jey == null)))
+                if ((!(parmProf_PersonalContactPreHandler == null)) || (!(parmProf_PersonalContactPostHandler == null)))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (!(jex == null))
+                    if (!(parmProf_PersonalContactPreHandler == null))
                     {
                         prePostArgs.addArg(@"_prof_PersonalContact", _prof_PersonalContact);
-                        jex(prePostArgs);
+                        parmProf_PersonalContactPreHandler(prePostArgs);
                         // A pre handler may substitute the value before it is stored.
                         _prof_PersonalContact = (DRABETROPermission)CastHelper.ObjectToInt(
                             prePostArgs.getArg(
@@ -346,17 +346,17 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                // The field is fixed before the post handler runs, so jey affects only what is
+                // The field is fixed before the post handler runs, so parmProf_PersonalContactPostHandler affects only what is
                 // returned.
                 Prof_PersonalContact = _prof_PersonalContact;
                 result = Prof_PersonalContact;
                 
-                if (!(jey == null))
+                if (!(parmProf_PersonalContactPostHandler == null))
                 {
                     prePostArgs.setArg(@"_prof_PersonalContact", _prof_PersonalContact);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jey(prePostArgs);
+                    parmProf_PersonalContactPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -386,37 +386,37 @@ namespace Dynamics.AX.Application
                 _prof_ProfessionalExperiences = Prof_ProfessionalExperiences;
             }
             // The call is routed through the helper only if extensions are registered. Otherwise
-            // it goes to jpc.
+            // it goes to parmProf_ProfessionalExperiencesImpl.
             if (DRABETROPermissionDCCoCHelper.parmProf_ProfessionalExperiencesList.Count > 0)
             {
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = jst(@"parmProf_ProfessionalExperiences");
+                    callStack = getCallStack(@"parmProf_ProfessionalExperiences");
                     callStack.Push(0);
-                    return DRABETROPermissionDCCoCHelper.ntq(this, _prof_ProfessionalExperiences, a);
+                    return DRABETROPermissionDCCoCHelper.parmProf_ProfessionalExperiences(this, _prof_ProfessionalExperiences, a);
                 }
                 finally
                 {
                     // Pop runs in finally so an exception in the chain does not leave a stale
-                    // entry. jsu runs only at depth zero.
+                    // entry. removeCallStack runs only at depth zero.
                     callStack.Pop();
                     if (callStack.Count == 0x0)
                     {
-                        jsu(@"parmProf_ProfessionalExperiences");
+                        removeCallStack(@"parmProf_ProfessionalExperiences");
                     }
                 }
             }
-            return jpc(_prof_ProfessionalExperiences, a);
+            return parmProf_ProfessionalExperiencesImpl(_prof_ProfessionalExperiences, a);
         }
         
         /// <summary>
-        /// Applies a professional-experience permission: pre handler jez, store, post handler jfa.
+        /// Applies a professional-experience permission: pre handler parmProf_ProfessionalExperiencesPreHandler, store, post handler parmProf_ProfessionalExperiencesPostHandler.
         /// The flag a is not read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpc([In] DRABETROPermission _prof_ProfessionalExperiences, [In][DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPermission parmProf_ProfessionalExperiencesImpl([In] DRABETROPermission _prof_ProfessionalExperiences, [In][DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -426,13 +426,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmProf_ProfessionalExperiences", 819u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmProf_ProfessionalExperiences", 1, @"Brivanor");
                 
-                if ((!(jez == null)) || (!(jfa == null)))
+                if ((!(parmProf_ProfessionalExperiencesPreHandler == null)) || (!(parmProf_ProfessionalExperiencesPostHandler == null)))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (!(jez == null))
+                    if (!(parmProf_ProfessionalExperiencesPreHandler == null))
                     {
                         prePostArgs.addArg(@"_prof_ProfessionalExperiences", _prof_ProfessionalExperiences);
-                        jez(prePostArgs);
+                        parmProf_ProfessionalExperiencesPreHandler(prePostArgs);
                         // The stored value is whatever the pre handler leaves in the args.
                         _prof_ProfessionalExperiences = (DRABETROPermission)CastHelper.ObjectToInt(
                             prePostArgs.getArg(
@@ -440,17 +440,17 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                // The post handler jfa runs after the store and can change only the returned
+                // The post handler parmProf_ProfessionalExperiencesPostHandler runs after the store and can change only the returned
                 // value.
                 Prof_ProfessionalExperiences = _prof_ProfessionalExperiences;
                 result = Prof_ProfessionalExperiences;
                 
-                if (!(jfa == null))
+                if (!(parmProf_ProfessionalExperiencesPostHandler == null))
                 {
                     prePostArgs.setArg(@"_prof_ProfessionalExperiences", _prof_ProfessionalExperiences);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jfa(prePostArgs);
+                    parmProf_ProfessionalExperiencesPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -480,37 +480,37 @@ namespace Dynamics.AX.Application
                 _prof_ProjectExperiences = Prof_ProjectExperiences;
             }
             // Extensions registered for this member take the call through the helper. Otherwise it
-            // goes to jpd.
+            // goes to parmProf_ProjectExperiencesImpl.
             if (DRABETROPermissionDCCoCHelper.parmProf_ProjectExperiencesList.Count > 0)
             {
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = jst(@"parmProf_ProjectExperiences");
+                    callStack = getCallStack(@"parmProf_ProjectExperiences");
                     callStack.Push(0);
-                    return DRABETROPermissionDCCoCHelper.ntr(this, _prof_ProjectExperiences, a);
+                    return DRABETROPermissionDCCoCHelper.parmProf_ProjectExperiences(this, _prof_ProjectExperiences, a);
                 }
                 finally
                 {
-                    // This keeps the per-method depth balanced on exceptions. jsu runs only when
+                    // This keeps the per-method depth balanced on exceptions. removeCallStack runs only when
                     // the outermost call ends.
                     callStack.Pop();
                     if (callStack.Count == 0x0)
                     {
-                        jsu(@"parmProf_ProjectExperiences");
+                        removeCallStack(@"parmProf_ProjectExperiences");
                     }
                 }
             }
-            return jpd(_prof_ProjectExperiences, a);
+            return parmProf_ProjectExperiencesImpl(_prof_ProjectExperiences, a);
         }
         
         /// <summary>
-        /// Applies a project-experience permission: pre handler jfb, store, post handler jfc. The
+        /// Applies a project-experience permission: pre handler parmProf_ProjectExperiencesPreHandler, store, post handler parmProf_ProjectExperiencesPostHandler. The
         /// flag a is not read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpd([In] DRABETROPermission _prof_ProjectExperiences, [In][DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPermission parmProf_ProjectExperiencesImpl([In] DRABETROPermission _prof_ProjectExperiences, [In][DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -520,13 +520,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmProf_ProjectExperiences", 827u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmProf_ProjectExperiences", 1, @"Brivanor");
                 
-                if ((!(jfb == null)) || (!(jfc == null)))
+                if ((!(parmProf_ProjectExperiencesPreHandler == null)) || (!(parmProf_ProjectExperiencesPostHandler == null)))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (!(jfb == null))
+                    if (!(parmProf_ProjectExperiencesPreHandler == null))
                     {
                         prePostArgs.addArg(@"_prof_ProjectExperiences", _prof_ProjectExperiences);
-                        jfb(prePostArgs);
+                        parmProf_ProjectExperiencesPreHandler(prePostArgs);
                         // A pre handler may replace the value before it is stored.
                         _prof_ProjectExperiences = (DRABETROPermission)CastHelper.ObjectToInt(
                             prePostArgs.getArg(
@@ -534,16 +534,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                // Stored before jfc runs, so the post handler alters only the return value.
+                // Stored before parmProf_ProjectExperiencesPostHandler runs, so the post handler alters only the return value.
                 Prof_ProjectExperiences = _prof_ProjectExperiences;
                 result = Prof_ProjectExperiences;
                 
-                if (!(jfc == null))
+                if (!(parmProf_ProjectExperiencesPostHandler == null))
                 {
                     prePostArgs.setArg(@"_prof_ProjectExperiences", _prof_ProjectExperiences);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jfc(prePostArgs);
+                    parmProf_ProjectExperiencesPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -573,36 +573,36 @@ namespace Dynamics.AX.Application
                 _prof_Skill = Prof_Skill;
             }
             // The call goes through the helper only when extensions exist for this member.
-            // Otherwise it goes to jpe.
+            // Otherwise it goes to parmProf_SkillImpl.
             if (DRABETROPermissionDCCoCHelper.parmProf_SkillList.Count > 0)
             {
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = jst(@"parmProf_Skill");
+                    callStack = getCallStack(@"parmProf_Skill");
                     callStack.Push(0);
-                    return DRABETROPermissionDCCoCHelper.nts(this, _prof_Skill, a);
+                    return DRABETROPermissionDCCoCHelper.parmProf_Skill(this, _prof_Skill, a);
                 }
                 finally
                 {
-                    // Pop runs in finally for exception safety. jsu runs only at depth zero.
+                    // Pop runs in finally for exception safety. removeCallStack runs only at depth zero.
                     callStack.Pop();
                     if (callStack.Count == 0x0)
                     {
-                        jsu(@"parmProf_Skill");
+                        removeCallStack(@"parmProf_Skill");
                     }
                 }
             }
-            return jpe(_prof_Skill, a);
+            return parmProf_SkillImpl(_prof_Skill, a);
         }
         
         /// <summary>
-        /// Applies a skill permission: pre handler jfd, store, post handler jfe. The flag a is not
+        /// Applies a skill permission: pre handler parmProf_SkillPreHandler, store, post handler parmProf_SkillPostHandler. The flag a is not
         /// read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpe([In] DRABETROPermission _prof_Skill, [In][DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPermission parmProf_SkillImpl([In] DRABETROPermission _prof_Skill, [In][DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -612,13 +612,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmProf_Skill", 835u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmProf_Skill", 1, @"Brivanor");
                 
-                if ((!(jfd == null)) || (!(jfe == null)))
+                if ((!(parmProf_SkillPreHandler == null)) || (!(parmProf_SkillPostHandler == null)))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (!(jfd == null))
+                    if (!(parmProf_SkillPreHandler == null))
                     {
                         prePostArgs.addArg(@"_prof_Skill", _prof_Skill);
-                        jfd(prePostArgs);
+                        parmProf_SkillPreHandler(prePostArgs);
                         // The value stored is the one left by the pre handler.
                         _prof_Skill = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_Skill"));
                     }
@@ -628,12 +628,12 @@ namespace Dynamics.AX.Application
                 Prof_Skill = _prof_Skill;
                 result = Prof_Skill;
                 
-                if (!(jfe == null))
+                if (!(parmProf_SkillPostHandler == null))
                 {
                     prePostArgs.setArg(@"_prof_Skill", _prof_Skill);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jfe(prePostArgs);
+                    parmProf_SkillPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -664,37 +664,37 @@ namespace Dynamics.AX.Application
                 _mng_recruitmentRequest = Mng_RecruitmentRequest;
             }
             // The call is routed through the helper only when extensions are registered. Otherwise
-            // it goes to jpf.
+            // it goes to parmMngRecruitmentRequestImpl.
             if (DRABETROPermissionDCCoCHelper.parmMngRecruitmentRequestList.Count > 0)
             {
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = jst(@"parmMngRecruitmentRequest");
+                    callStack = getCallStack(@"parmMngRecruitmentRequest");
                     callStack.Push(0);
-                    return DRABETROPermissionDCCoCHelper.ntt(this, _mng_recruitmentRequest, a);
+                    return DRABETROPermissionDCCoCHelper.parmMngRecruitmentRequest(this, _mng_recruitmentRequest, a);
                 }
                 finally
                 {
-                    // This keeps the nesting depth balanced even on exceptions. jsu runs once the
+                    // This keeps the nesting depth balanced even on exceptions. removeCallStack runs once the
                     // outermost call unwinds.
                     callStack.Pop();
                     if (callStack.Count == 0x0)
                     {
-                        jsu(@"parmMngRecruitmentRequest");
+                        removeCallStack(@"parmMngRecruitmentRequest");
                     }
                 }
             }
-            return jpf(_mng_recruitmentRequest, a);
+            return parmMngRecruitmentRequestImpl(_mng_recruitmentRequest, a);
         }
         
         /// <summary>
-        /// Applies a recruitment-request permission: pre handler jff, store, post handler jfg. The
+        /// Applies a recruitment-request permission: pre handler parmMngRecruitmentRequestPreHandler, store, post handler parmMngRecruitmentRequestPostHandler. The
         /// flag a is not read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPermission jpf([In] DRABETROPermission _mng_recruitmentRequest, [In][DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPermission parmMngRecruitmentRequestImpl([In] DRABETROPermission _mng_recruitmentRequest, [In][DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -704,30 +704,30 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmMngRecruitmentRequest", 843u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmMngRecruitmentRequest", 1, @"Brivanor");
                 
-                if ((!(jff == null)) || (!(jfg == null)))
+                if ((!(parmMngRecruitmentRequestPreHandler == null)) || (!(parmMngRecruitmentRequestPostHandler == null)))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (!(jff == null))
+                    if (!(parmMngRecruitmentRequestPreHandler == null))
                     {
                         prePostArgs.addArg(@"_mng_recruitmentRequest", _mng_recruitmentRequest);
-                        jff(prePostArgs);
+                        parmMngRecruitmentRequestPreHandler(prePostArgs);
                         // A pre handler may replace the value before it is stored.
                         _mng_recruitmentRequest = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getArg(
                                     @"_mng_recruitmentRequest"));
                     }
                 }
                 
-                // Stored before jfg runs, so a post handler changes only the returned value, not
+                // Stored before parmMngRecruitmentRequestPostHandler runs, so a post handler changes only the returned value, not
                 // the field.
                 Mng_RecruitmentRequest = _mng_recruitmentRequest;
                 result = Mng_RecruitmentRequest;
                 
-                if (!(jfg == null))
+                if (!(parmMngRecruitmentRequestPostHandler == null))
                 {
                     prePostArgs.setArg(@"_mng_recruitmentRequest", _mng_recruitmentRequest);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    jfg(prePostArgs);
+                    parmMngRecruitmentRequestPostHandler(prePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }

@@ -38,22 +38,22 @@ namespace Dynamics.AX.Application
             {
                 // The stack for this accessor name counts nested entries, so recursive or
                 // re-entrant calls through the extension chain each push and pop their own entry.
-                Stack<int> parmSessionTimeOutListCount = jst("parmSessionTimeOut");
+                Stack<int> parmSessionTimeOutListCount = getCallStack("parmSessionTimeOut");
                 parmSessionTimeOutListCount.Push(0);
                 try
                 {
-                    return DRABETROPermissionDCCoCHelper.ntu(this, _sessionTimeOut, _optional);
+                    return DRABETROPermissionDCCoCHelper.parmSessionTimeOut(this, _sessionTimeOut, _optional);
                 }
                 finally
                 {
                     // Popping in finally keeps the count balanced even when an extension throws,
                     // so a failed call never leaves a stale entry behind.
                     parmSessionTimeOutListCount.Pop();
-                    // jsu runs only once the outermost call has left, that is when the count drops
+                    // removeCallStack runs only once the outermost call has left, that is when the count drops
                     // back to zero; inner calls leave the stack in place.
                     if (parmSessionTimeOutListCount.Count < 1)
                     {
-                        jsu("parmSessionTimeOut");
+                        removeCallStack("parmSessionTimeOut");
                     }
                 }
             }
@@ -81,15 +81,15 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmSessionTimeOut", 1, "Brivanor");
                 // The args object is built whenever either hook is set, which is what lets the
                 // post branch further down use it without a null check.
-                if (jfh != null || jfi != null)
+                if (parmSessionTimeOutPreHandler != null || parmSessionTimeOutPostHandler != null)
                 {
                     parmSessionTimeOut_PrePostArgs = new XppPrePostArgs(this);
-                    if (jfh != null)
+                    if (parmSessionTimeOutPreHandler != null)
                     {
                         // The pre hook receives the incoming value under its parameter name and
                         // may replace it; the value read back is what gets stored.
                         parmSessionTimeOut_PrePostArgs.addArg("_sessionTimeOut", _sessionTimeOut);
-                        jfh(parmSessionTimeOut_PrePostArgs);
+                        parmSessionTimeOutPreHandler(parmSessionTimeOut_PrePostArgs);
                         // The hook hands back an object, so it is converted to int before it is
                         // assigned.
                         _sessionTimeOut = CastHelper.ObjectToInt(parmSessionTimeOut_PrePostArgs.getArg("_sessionTimeOut"));
@@ -99,14 +99,14 @@ namespace Dynamics.AX.Application
                 // value and cannot change what was stored, only what is returned.
                 sessionTimeOut = _sessionTimeOut;
                 retVal = sessionTimeOut;
-                if (jfi != null)
+                if (parmSessionTimeOutPostHandler != null)
                 {
                     // The argument is refreshed so the post hook sees the value after any change
                     // made by the pre hook.
                     parmSessionTimeOut_PrePostArgs.setArg("_sessionTimeOut", _sessionTimeOut);
                     parmSessionTimeOut_PrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     parmSessionTimeOut_PrePostArgs.setReturnValue(retVal);
-                    jfi(parmSessionTimeOut_PrePostArgs);
+                    parmSessionTimeOutPostHandler(parmSessionTimeOut_PrePostArgs);
                     // The post hook's return value replaces retVal, so the caller can get a value
                     // that differs from the stored field.
                     retVal = CastHelper.ObjectToInt(parmSessionTimeOut_PrePostArgs.getReturnValue());
@@ -150,11 +150,11 @@ namespace Dynamics.AX.Application
             // accessor.
             if (DRABETROPermissionDCCoCHelper.parmTicketEncashmentList.Count > 0)
             {
-                Stack<int> parmTicketEncashmentListCount = jst("parmTicketEncashment");
+                Stack<int> parmTicketEncashmentListCount = getCallStack("parmTicketEncashment");
                 parmTicketEncashmentListCount.Push(0);
                 try
                 {
-                    return DRABETROPermissionDCCoCHelper.ntv(this, _ticketEncashment, _optional);
+                    return DRABETROPermissionDCCoCHelper.parmTicketEncashment(this, _ticketEncashment, _optional);
                 }
                 finally
                 {
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                     // Cleanup runs only when the outermost call unwinds.
                     if (parmTicketEncashmentListCount.Count < 1)
                     {
-                        jsu("parmTicketEncashment");
+                        removeCallStack("parmTicketEncashment");
                     }
                 }
             }
@@ -186,13 +186,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmTicketEncashment", 859u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmTicketEncashment", 1, "Brivanor");
                 // Args are created if either hook exists; the post branch depends on this.
-                if (jfj != null || jfk != null)
+                if (parmTicketEncashmentPreHandler != null || parmTicketEncashmentPostHandler != null)
                 {
                     parmTicketEncashment_PrePostArgs = new XppPrePostArgs(this);
-                    if (jfj != null)
+                    if (parmTicketEncashmentPreHandler != null)
                     {
                         parmTicketEncashment_PrePostArgs.addArg("_ticketEncashment", _ticketEncashment);
-                        jfj(parmTicketEncashment_PrePostArgs);
+                        parmTicketEncashmentPreHandler(parmTicketEncashment_PrePostArgs);
                         // The enum value comes back from the hook as an object, so it is converted
                         // to int and then cast to the permission enum.
                         _ticketEncashment = (DRABETROPermission)CastHelper.ObjectToInt(parmTicketEncashment_PrePostArgs.getArg("_ticketEncashment"));
@@ -201,12 +201,12 @@ namespace Dynamics.AX.Application
                 // Stored before the post hook, which can change only the returned value.
                 TicketEncashment = _ticketEncashment;
                 retVal = TicketEncashment;
-                if (jfk != null)
+                if (parmTicketEncashmentPostHandler != null)
                 {
                     parmTicketEncashment_PrePostArgs.setArg("_ticketEncashment", _ticketEncashment);
                     parmTicketEncashment_PrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     parmTicketEncashment_PrePostArgs.setReturnValue(retVal);
-                    jfk(parmTicketEncashment_PrePostArgs);
+                    parmTicketEncashmentPostHandler(parmTicketEncashment_PrePostArgs);
                     // Same int-then-enum conversion as for the argument, applied to the post
                     // hook's return value.
                     retVal = (DRABETROPermission)CastHelper.ObjectToInt(parmTicketEncashment_PrePostArgs.getReturnValue());
@@ -245,11 +245,11 @@ namespace Dynamics.AX.Application
             // The helper path is used only while extensions are registered.
             if (DRABETROPermissionDCCoCHelper.parmTicketRequestList.Count > 0)
             {
-                Stack<int> parmTicketRequestListCount = jst("parmTicketRequest");
+                Stack<int> parmTicketRequestListCount = getCallStack("parmTicketRequest");
                 parmTicketRequestListCount.Push(0);
                 try
                 {
-                    return DRABETROPermissionDCCoCHelper.ntw(this, _ticketRequest, _optional);
+                    return DRABETROPermissionDCCoCHelper.parmTicketRequest(this, _ticketRequest, _optional);
                 }
                 finally
                 {
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                     // Cleanup happens only at the outermost level.
                     if (parmTicketRequestListCount.Count < 1)
                     {
-                        jsu("parmTicketRequest");
+                        removeCallStack("parmTicketRequest");
                     }
                 }
             }
@@ -279,13 +279,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmTicketRequest", 867u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmTicketRequest", 1, "Brivanor");
-                if (jfl != null || jfm != null)
+                if (parmTicketRequestPreHandler != null || parmTicketRequestPostHandler != null)
                 {
                     parmTicketRequest_PrePostArgs = new XppPrePostArgs(this);
-                    if (jfl != null)
+                    if (parmTicketRequestPreHandler != null)
                     {
                         parmTicketRequest_PrePostArgs.addArg("_ticketRequest", _ticketRequest);
-                        jfl(parmTicketRequest_PrePostArgs);
+                        parmTicketRequestPreHandler(parmTicketRequest_PrePostArgs);
                         // The value the pre hook returns is converted through int into the enum
                         // before it is stored.
                         _ticketRequest = (DRABETROPermission)CastHelper.ObjectToInt(parmTicketRequest_PrePostArgs.getArg("_ticketRequest"));
@@ -295,12 +295,12 @@ namespace Dynamics.AX.Application
                 // value.
                 TicketRequest = _ticketRequest;
                 retVal = TicketRequest;
-                if (jfm != null)
+                if (parmTicketRequestPostHandler != null)
                 {
                     parmTicketRequest_PrePostArgs.setArg("_ticketRequest", _ticketRequest);
                     parmTicketRequest_PrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     parmTicketRequest_PrePostArgs.setReturnValue(retVal);
-                    jfm(parmTicketRequest_PrePostArgs);
+                    parmTicketRequestPostHandler(parmTicketRequest_PrePostArgs);
                     retVal = (DRABETROPermission)CastHelper.ObjectToInt(parmTicketRequest_PrePostArgs.getReturnValue());
                 }
             }
@@ -336,11 +336,11 @@ namespace Dynamics.AX.Application
             // The helper is used only while extensions for this accessor exist.
             if (DRABETROPermissionDCCoCHelper.parmTrainingPlanRequestList.Count > 0)
             {
-                Stack<int> parmTrainingPlanRequestListCount = jst("parmTrainingPlanRequest");
+                Stack<int> parmTrainingPlanRequestListCount = getCallStack("parmTrainingPlanRequest");
                 parmTrainingPlanRequestListCount.Push(0);
                 try
                 {
-                    return DRABETROPermissionDCCoCHelper.ntx(this, _trainingPlanRequest, _optional);
+                    return DRABETROPermissionDCCoCHelper.parmTrainingPlanRequest(this, _trainingPlanRequest, _optional);
                 }
                 finally
                 {
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                     parmTrainingPlanRequestListCount.Pop();
                     if (parmTrainingPlanRequestListCount.Count < 1)
                     {
-                        jsu("parmTrainingPlanRequest");
+                        removeCallStack("parmTrainingPlanRequest");
                     }
                 }
             }
@@ -369,13 +369,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmTrainingPlanRequest", 875u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmTrainingPlanRequest", 1, "Brivanor");
-                if (jfn != null || jfo != null)
+                if (parmTrainingPlanRequestPreHandler != null || parmTrainingPlanRequestPostHandler != null)
                 {
                     parmTrainingPlanRequest_PrePostArgs = new XppPrePostArgs(this);
-                    if (jfn != null)
+                    if (parmTrainingPlanRequestPreHandler != null)
                     {
                         parmTrainingPlanRequest_PrePostArgs.addArg("_trainingPlanRequest", _trainingPlanRequest);
-                        jfn(parmTrainingPlanRequest_PrePostArgs);
+                        parmTrainingPlanRequestPreHandler(parmTrainingPlanRequest_PrePostArgs);
                         // The pre hook may replace the value; it is cast back through int to the
                         // enum.
                         _trainingPlanRequest = (DRABETROPermission)CastHelper.ObjectToInt(parmTrainingPlanRequest_PrePostArgs.getArg("_trainingPlanRequest"));
@@ -384,12 +384,12 @@ namespace Dynamics.AX.Application
                 // Written before the post hook, which can change the returned value only.
                 TrainingPlanRequest = _trainingPlanRequest;
                 retVal = TrainingPlanRequest;
-                if (jfo != null)
+                if (parmTrainingPlanRequestPostHandler != null)
                 {
                     parmTrainingPlanRequest_PrePostArgs.setArg("_trainingPlanRequest", _trainingPlanRequest);
                     parmTrainingPlanRequest_PrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     parmTrainingPlanRequest_PrePostArgs.setReturnValue(retVal);
-                    jfo(parmTrainingPlanRequest_PrePostArgs);
+                    parmTrainingPlanRequestPostHandler(parmTrainingPlanRequest_PrePostArgs);
                     retVal = (DRABETROPermission)CastHelper.ObjectToInt(parmTrainingPlanRequest_PrePostArgs.getReturnValue());
                 }
             }
@@ -425,11 +425,11 @@ namespace Dynamics.AX.Application
             // The detour happens only while extensions are registered.
             if (DRABETROPermissionDCCoCHelper.parmTrainingRequestList.Count > 0)
             {
-                Stack<int> parmTrainingRequestListCount = jst("parmTrainingRequest");
+                Stack<int> parmTrainingRequestListCount = getCallStack("parmTrainingRequest");
                 parmTrainingRequestListCount.Push(0);
                 try
                 {
-                    return DRABETROPermissionDCCoCHelper.nty(this, _trainingRequest, _optional);
+                    return DRABETROPermissionDCCoCHelper.parmTrainingRequest(this, _trainingRequest, _optional);
                 }
                 finally
                 {
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                     parmTrainingRequestListCount.Pop();
                     if (parmTrainingRequestListCount.Count < 1)
                     {
-                        jsu("parmTrainingRequest");
+                        removeCallStack("parmTrainingRequest");
                     }
                 }
             }
@@ -458,13 +458,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmTrainingRequest", 883u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmTrainingRequest", 1, "Brivanor");
-                if (jfp != null || jfq != null)
+                if (parmTrainingRequestPreHandler != null || parmTrainingRequestPostHandler != null)
                 {
                     parmTrainingRequest_PrePostArgs = new XppPrePostArgs(this);
-                    if (jfp != null)
+                    if (parmTrainingRequestPreHandler != null)
                     {
                         parmTrainingRequest_PrePostArgs.addArg("_trainingRequest", _trainingRequest);
-                        jfp(parmTrainingRequest_PrePostArgs);
+                        parmTrainingRequestPreHandler(parmTrainingRequest_PrePostArgs);
                         // The value changed by the pre hook is cast back through int to the enum.
                         _trainingRequest = (DRABETROPermission)CastHelper.ObjectToInt(parmTrainingRequest_PrePostArgs.getArg("_trainingRequest"));
                     }
@@ -472,12 +472,12 @@ namespace Dynamics.AX.Application
                 // Stored before the post hook; the post hook alters only retVal.
                 TrainingRequest = _trainingRequest;
                 retVal = TrainingRequest;
-                if (jfq != null)
+                if (parmTrainingRequestPostHandler != null)
                 {
                     parmTrainingRequest_PrePostArgs.setArg("_trainingRequest", _trainingRequest);
                     parmTrainingRequest_PrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     parmTrainingRequest_PrePostArgs.setReturnValue(retVal);
-                    jfq(parmTrainingRequest_PrePostArgs);
+                    parmTrainingRequestPostHandler(parmTrainingRequest_PrePostArgs);
                     retVal = (DRABETROPermission)CastHelper.ObjectToInt(parmTrainingRequest_PrePostArgs.getReturnValue());
                 }
             }
@@ -513,11 +513,11 @@ namespace Dynamics.AX.Application
             // The helper path is used only while extensions are registered.
             if (DRABETROPermissionDCCoCHelper.parmTrainingReturnRequestList.Count > 0)
             {
-                Stack<int> parmTrainingReturnRequestListCount = jst("parmTrainingReturnRequest");
+                Stack<int> parmTrainingReturnRequestListCount = getCallStack("parmTrainingReturnRequest");
                 parmTrainingReturnRequestListCount.Push(0);
                 try
                 {
-                    return DRABETROPermissionDCCoCHelper.ntz(this, _trainingReturnRequest, _optional);
+                    return DRABETROPermissionDCCoCHelper.parmTrainingReturnRequest(this, _trainingReturnRequest, _optional);
                 }
                 finally
                 {
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                     parmTrainingReturnRequestListCount.Pop();
                     if (parmTrainingReturnRequestListCount.Count < 1)
                     {
-                        jsu("parmTrainingReturnRequest");
+                        removeCallStack("parmTrainingReturnRequest");
                     }
                 }
             }
@@ -546,13 +546,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmTrainingReturnRequest", 891u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmTrainingReturnRequest", 1, "Brivanor");
-                if (jfr != null || jfs != null)
+                if (parmTrainingReturnRequestPreHandler != null || parmTrainingReturnRequestPostHandler != null)
                 {
                     parmTrainingReturnRequest_PrePostArgs = new XppPrePostArgs(this);
-                    if (jfr != null)
+                    if (parmTrainingReturnRequestPreHandler != null)
                     {
                         parmTrainingReturnRequest_PrePostArgs.addArg("_trainingReturnRequest", _trainingReturnRequest);
-                        jfr(parmTrainingReturnRequest_PrePostArgs);
+                        parmTrainingReturnRequestPreHandler(parmTrainingReturnRequest_PrePostArgs);
                         // The value from the pre hook is converted through int to the enum.
                         _trainingReturnRequest = (DRABETROPermission)CastHelper.ObjectToInt(parmTrainingReturnRequest_PrePostArgs.getArg("_trainingReturnRequest"));
                     }
@@ -560,12 +560,12 @@ namespace Dynamics.AX.Application
                 // Stored before the post hook, which changes only the returned value.
                 TrainingReturnRequest = _trainingReturnRequest;
                 retVal = TrainingReturnRequest;
-                if (jfs != null)
+                if (parmTrainingReturnRequestPostHandler != null)
                 {
                     parmTrainingReturnRequest_PrePostArgs.setArg("_trainingReturnRequest", _trainingReturnRequest);
                     parmTrainingReturnRequest_PrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     parmTrainingReturnRequest_PrePostArgs.setReturnValue(retVal);
-                    jfs(parmTrainingReturnRequest_PrePostArgs);
+                    parmTrainingReturnRequestPostHandler(parmTrainingReturnRequest_PrePostArgs);
                     retVal = (DRABETROPermission)CastHelper.ObjectToInt(parmTrainingReturnRequest_PrePostArgs.getReturnValue());
                 }
             }
@@ -601,11 +601,11 @@ namespace Dynamics.AX.Application
             // The detour happens only when extensions exist for this accessor.
             if (DRABETROPermissionDCCoCHelper.parmWorkerRecIdList.Count > 0)
             {
-                Stack<int> parmWorkerRecIdListCount = jst("parmWorkerRecId");
+                Stack<int> parmWorkerRecIdListCount = getCallStack("parmWorkerRecId");
                 parmWorkerRecIdListCount.Push(0);
                 try
                 {
-                    return DRABETROPermissionDCCoCHelper.nua(this, _workerRecId, _optional);
+                    return DRABETROPermissionDCCoCHelper.parmWorkerRecId(this, _workerRecId, _optional);
                 }
                 finally
                 {
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                     parmWorkerRecIdListCount.Pop();
                     if (parmWorkerRecIdListCount.Count < 1)
                     {
-                        jsu("parmWorkerRecId");
+                        removeCallStack("parmWorkerRecId");
                     }
                 }
             }
@@ -634,13 +634,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPermissionDC.xpp", "Dynamics.AX.Application.DRABETROPermissionDC::parmWorkerRecId", 899u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROPermissionDC.parmWorkerRecId", 1, "Brivanor");
-                if (jft != null || jfu != null)
+                if (parmWorkerRecIdPreHandler != null || parmWorkerRecIdPostHandler != null)
                 {
                     parmWorkerRecId_PrePostArgs = new XppPrePostArgs(this);
-                    if (jft != null)
+                    if (parmWorkerRecIdPreHandler != null)
                     {
                         parmWorkerRecId_PrePostArgs.addArg("_workerRecId", _workerRecId);
-                        jft(parmWorkerRecId_PrePostArgs);
+                        parmWorkerRecIdPreHandler(parmWorkerRecId_PrePostArgs);
                         // The 64-bit conversion keeps the full record id; an int conversion would
                         // truncate values above 2,147,483,647.
                         _workerRecId = CastHelper.ObjectToInt64(parmWorkerRecId_PrePostArgs.getArg("_workerRecId"));
@@ -649,12 +649,12 @@ namespace Dynamics.AX.Application
                 // Stored before the post hook, so only the returned id can be changed by it.
                 workerRecId = _workerRecId;
                 retVal = workerRecId;
-                if (jfu != null)
+                if (parmWorkerRecIdPostHandler != null)
                 {
                     parmWorkerRecId_PrePostArgs.setArg("_workerRecId", _workerRecId);
                     parmWorkerRecId_PrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     parmWorkerRecId_PrePostArgs.setReturnValue(retVal);
-                    jfu(parmWorkerRecId_PrePostArgs);
+                    parmWorkerRecIdPostHandler(parmWorkerRecId_PrePostArgs);
                     // The post hook's return is also read as 64-bit, for the same reason as the
                     // argument.
                     retVal = CastHelper.ObjectToInt64(parmWorkerRecId_PrePostArgs.getReturnValue());
@@ -692,11 +692,11 @@ namespace Dynamics.AX.Application
             // The helper path is taken only while extensions are registered for this accessor.
             if (DRABETROPermissionDCCoCHelper.parmOtpAuthenticationList.Count > 0)
             {
-                Stack<int> parmOtpAuthenticationListCount = jst("parmOtpAuthentication");
+                Stack<int> parmOtpAuthenticationListCount = getCallStack("parmOtpAuthentication");
                 parmOtpAuthenticationListCount.Push(0);
                 try
                 {
-                    return DRABETROPermissionDCCoCHelper.nub(this, _otpAuthentication, _optional);
+                    return DRABETROPermissionDCCoCHelper.parmOtpAuthentication(this, _otpAuthentication, _optional);
                 }
                 finally
                 {
@@ -704,15 +704,15 @@ namespace Dynamics.AX.Application
                     parmOtpAuthenticationListCount.Pop();
                     if (parmOtpAuthenticationListCount.Count < 1)
                     {
-                        jsu("parmOtpAuthentication");
+                        removeCallStack("parmOtpAuthentication");
                     }
                 }
             }
             else
             {
-                // Unlike the other accessors, the call without extensions goes to jpn rather than
+                // Unlike the other accessors, the call without extensions goes to parmOtpAuthenticationImpl rather than
                 // to an Impl method of the same name.
-                return this.jpn(_otpAuthentication, _optional);
+                return this.parmOtpAuthenticationImpl(_otpAuthentication, _optional);
             }
         }
     }

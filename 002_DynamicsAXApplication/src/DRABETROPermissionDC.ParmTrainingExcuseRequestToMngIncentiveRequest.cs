@@ -32,16 +32,16 @@ namespace Dynamics.AX.Application
                 // The args object is built only if at least one handler is attached. This avoids
                 // an allocation on the common path with no subscribers, and it guarantees args is
                 // non-null whenever the post handler runs below.
-                if ((izz != null) || (jaa != null))
+                if ((parmtrainingExcuseRequestPreHandler != null) || (parmtrainingExcuseRequestPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (izz != null)
+                    if (parmtrainingExcuseRequestPreHandler != null)
                     {
                         args.addArg(@"_trainingExcuseRequest", _trainingExcuseRequest);
                         // The pre handler may rewrite the argument. The value is read back from
                         // args afterwards, so whatever the handler leaves under this key is the
                         // value that gets stored.
-                        izz(args);
+                        parmtrainingExcuseRequestPreHandler(args);
                         // The handler's value comes back as an object and is converted through an
                         // int before the enum cast. The key string must match the one used in
                         // addArg exactly, or the read-back will not find the handler's value.
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                 TrainingExcuseRequest = _trainingExcuseRequest;
                 DRABETROPermission ret = TrainingExcuseRequest;
                 
-                if (jaa != null)
+                if (parmtrainingExcuseRequestPostHandler != null)
                 {
                     // The post handler sees the final argument value and the return value. If only
                     // a post handler is attached, this is the first time the argument is placed in
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                     args.setArg(@"_trainingExcuseRequest", _trainingExcuseRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jaa(args);
+                    parmtrainingExcuseRequestPostHandler(args);
                     // The post handler may replace the return value, so callers can receive a
                     // value different from the stored field. The field itself is not updated from
                     // the post handler's result.
@@ -127,12 +127,12 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> countsPerType = null;
                 try
                 {
-                    countsPerType = jst(@"parmAPR_PeriodicPayment");
+                    countsPerType = getCallStack(@"parmAPR_PeriodicPayment");
                     // Every Push here is matched by exactly one Pop in finally, even when the
                     // helper throws. This keeps the stack depth equal to the number of calls still
                     // in progress for this member.
                     countsPerType.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nre(this, _APR_PeriodicPayment, a);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAPR_PeriodicPayment(this, _APR_PeriodicPayment, a);
                 }
                 finally
                 {
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                     countsPerType.Pop();
                     if (countsPerType.Count <= 0)
                     {
-                        jsu(@"parmAPR_PeriodicPayment");
+                        removeCallStack(@"parmAPR_PeriodicPayment");
                     }
                 }
             }
@@ -166,15 +166,15 @@ namespace Dynamics.AX.Application
                 
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmAPR_PeriodicPayment", 1, @"Brivanor");
                 
-                if ((jab != null) || (jac != null))
+                if ((parmAPR_PeriodicPaymentPreHandler != null) || (parmAPR_PeriodicPaymentPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (jab != null)
+                    if (parmAPR_PeriodicPaymentPreHandler != null)
                     {
                         // The pre handler may replace the value, and it is read back after the
                         // handler returns.
                         args.addArg(@"_APR_PeriodicPayment", _APR_PeriodicPayment);
-                        jab(args);
+                        parmAPR_PeriodicPaymentPreHandler(args);
                         _APR_PeriodicPayment = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getArg(@"_APR_PeriodicPayment"))));
                     }
                 }
@@ -182,12 +182,12 @@ namespace Dynamics.AX.Application
                 APR_PeriodicPayment = _APR_PeriodicPayment;
                 DRABETROPermission ret = APR_PeriodicPayment;
                 
-                if (jac != null)
+                if (parmAPR_PeriodicPaymentPostHandler != null)
                 {
                     args.setArg(@"_APR_PeriodicPayment", _APR_PeriodicPayment);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jac(args);
+                    parmAPR_PeriodicPaymentPostHandler(args);
                     // The return value may be overridden by the post handler, and this does not
                     // change the stored field.
                     ret = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getReturnValue())));
@@ -236,17 +236,17 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // The stack is fetched by member name, so this name string must match the one
-                    // passed to jsu in finally.
-                    countsPerType = jst(@"parmInq_EOSBalances");
+                    // passed to removeCallStack in finally.
+                    countsPerType = getCallStack(@"parmInq_EOSBalances");
                     countsPerType.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrf(this, _Inq_EOSBalances, a);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmInq_EOSBalances(this, _Inq_EOSBalances, a);
                 }
                 finally
                 {
                     countsPerType.Pop();
                     if (countsPerType.Count <= 0)
                     {
-                        jsu(@"parmInq_EOSBalances");
+                        removeCallStack(@"parmInq_EOSBalances");
                     }
                 }
             }
@@ -269,13 +269,13 @@ namespace Dynamics.AX.Application
                 
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmInq_EOSBalances", 1, @"Brivanor");
                 
-                if ((jad != null) || (jae != null))
+                if ((parmInq_EOSBalancesPreHandler != null) || (parmInq_EOSBalancesPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (jad != null)
+                    if (parmInq_EOSBalancesPreHandler != null)
                     {
                         args.addArg(@"_Inq_EOSBalances", _Inq_EOSBalances);
-                        jad(args);
+                        parmInq_EOSBalancesPreHandler(args);
                         // The value set by the pre handler wins over the caller's argument.
                         _Inq_EOSBalances = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getArg(@"_Inq_EOSBalances"))));
                     }
@@ -284,12 +284,12 @@ namespace Dynamics.AX.Application
                 Inq_EOSBalances = _Inq_EOSBalances;
                 DRABETROPermission ret = Inq_EOSBalances;
                 
-                if (jae != null)
+                if (parmInq_EOSBalancesPostHandler != null)
                 {
                     args.setArg(@"_Inq_EOSBalances", _Inq_EOSBalances);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jae(args);
+                    parmInq_EOSBalancesPostHandler(args);
                     ret = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getReturnValue())));
                 }
                 
@@ -334,16 +334,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> countsPerType = null;
                 try
                 {
-                    countsPerType = jst(@"parmInq_LeaveBalances");
+                    countsPerType = getCallStack(@"parmInq_LeaveBalances");
                     countsPerType.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrg(this, _Inq_LeaveBalances, a);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmInq_LeaveBalances(this, _Inq_LeaveBalances, a);
                 }
                 finally
                 {
                     countsPerType.Pop();
                     if (countsPerType.Count <= 0)
                     {
-                        jsu(@"parmInq_LeaveBalances");
+                        removeCallStack(@"parmInq_LeaveBalances");
                     }
                 }
             }
@@ -366,13 +366,13 @@ namespace Dynamics.AX.Application
                 
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmInq_LeaveBalances", 1, @"Brivanor");
                 
-                if ((jaf != null) || (jag != null))
+                if ((parmInq_LeaveBalancesPreHandler != null) || (parmInq_LeaveBalancesPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (jaf != null)
+                    if (parmInq_LeaveBalancesPreHandler != null)
                     {
                         args.addArg(@"_Inq_LeaveBalances", _Inq_LeaveBalances);
-                        jaf(args);
+                        parmInq_LeaveBalancesPreHandler(args);
                         _Inq_LeaveBalances = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getArg(@"_Inq_LeaveBalances"))));
                     }
                 }
@@ -380,12 +380,12 @@ namespace Dynamics.AX.Application
                 Inq_LeaveBalances = _Inq_LeaveBalances;
                 DRABETROPermission ret = Inq_LeaveBalances;
                 
-                if (jag != null)
+                if (parmInq_LeaveBalancesPostHandler != null)
                 {
                     args.setArg(@"_Inq_LeaveBalances", _Inq_LeaveBalances);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jag(args);
+                    parmInq_LeaveBalancesPostHandler(args);
                     ret = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getReturnValue())));
                 }
                 
@@ -430,16 +430,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> countsPerType = null;
                 try
                 {
-                    countsPerType = jst(@"parmAPR_Modify");
+                    countsPerType = getCallStack(@"parmAPR_Modify");
                     countsPerType.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrh(this, _APR_Modify, a);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAPR_Modify(this, _APR_Modify, a);
                 }
                 finally
                 {
                     countsPerType.Pop();
                     if (countsPerType.Count <= 0)
                     {
-                        jsu(@"parmAPR_Modify");
+                        removeCallStack(@"parmAPR_Modify");
                     }
                 }
             }
@@ -462,13 +462,13 @@ namespace Dynamics.AX.Application
                 
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmAPR_Modify", 1, @"Brivanor");
                 
-                if ((jah != null) || (jai != null))
+                if ((parmAPR_ModifyPreHandler != null) || (parmAPR_ModifyPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (jah != null)
+                    if (parmAPR_ModifyPreHandler != null)
                     {
                         args.addArg(@"_APR_Modify", _APR_Modify);
-                        jah(args);
+                        parmAPR_ModifyPreHandler(args);
                         _APR_Modify = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getArg(@"_APR_Modify"))));
                     }
                 }
@@ -476,12 +476,12 @@ namespace Dynamics.AX.Application
                 APR_Modify = _APR_Modify;
                 DRABETROPermission ret = APR_Modify;
                 
-                if (jai != null)
+                if (parmAPR_ModifyPostHandler != null)
                 {
                     args.setArg(@"_APR_Modify", _APR_Modify);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jai(args);
+                    parmAPR_ModifyPostHandler(args);
                     ret = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getReturnValue())));
                 }
                 
@@ -526,16 +526,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> countsPerType = null;
                 try
                 {
-                    countsPerType = jst(@"parmModifyRequest");
+                    countsPerType = getCallStack(@"parmModifyRequest");
                     countsPerType.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nri(this, _ModifyRequest, a);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmModifyRequest(this, _ModifyRequest, a);
                 }
                 finally
                 {
                     countsPerType.Pop();
                     if (countsPerType.Count <= 0)
                     {
-                        jsu(@"parmModifyRequest");
+                        removeCallStack(@"parmModifyRequest");
                     }
                 }
             }
@@ -558,13 +558,13 @@ namespace Dynamics.AX.Application
                 
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmModifyRequest", 1, @"Brivanor");
                 
-                if ((jaj != null) || (jak != null))
+                if ((parmModifyRequestPreHandler != null) || (parmModifyRequestPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (jaj != null)
+                    if (parmModifyRequestPreHandler != null)
                     {
                         args.addArg(@"_ModifyRequest", _ModifyRequest);
-                        jaj(args);
+                        parmModifyRequestPreHandler(args);
                         _ModifyRequest = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getArg(@"_ModifyRequest"))));
                     }
                 }
@@ -572,12 +572,12 @@ namespace Dynamics.AX.Application
                 ModifyRequest = _ModifyRequest;
                 DRABETROPermission ret = ModifyRequest;
                 
-                if (jak != null)
+                if (parmModifyRequestPostHandler != null)
                 {
                     args.setArg(@"_ModifyRequest", _ModifyRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jak(args);
+                    parmModifyRequestPostHandler(args);
                     ret = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getReturnValue())));
                 }
                 
@@ -622,16 +622,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> countsPerType = null;
                 try
                 {
-                    countsPerType = jst(@"parmMngPromotionRequest");
+                    countsPerType = getCallStack(@"parmMngPromotionRequest");
                     countsPerType.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrj(this, _mng_PromotionRequest, a);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmMngPromotionRequest(this, _mng_PromotionRequest, a);
                 }
                 finally
                 {
                     countsPerType.Pop();
                     if (countsPerType.Count <= 0)
                     {
-                        jsu(@"parmMngPromotionRequest");
+                        removeCallStack(@"parmMngPromotionRequest");
                     }
                 }
             }
@@ -654,13 +654,13 @@ namespace Dynamics.AX.Application
                 
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmMngPromotionRequest", 1, @"Brivanor");
                 
-                if ((jal != null) || (jam != null))
+                if ((parmMngPromotionRequestPreHandler != null) || (parmMngPromotionRequestPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (jal != null)
+                    if (parmMngPromotionRequestPreHandler != null)
                     {
                         args.addArg(@"_mng_PromotionRequest", _mng_PromotionRequest);
-                        jal(args);
+                        parmMngPromotionRequestPreHandler(args);
                         _mng_PromotionRequest = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getArg(@"_mng_PromotionRequest"))));
                     }
                 }
@@ -668,12 +668,12 @@ namespace Dynamics.AX.Application
                 Mng_PromotionRequest = _mng_PromotionRequest;
                 DRABETROPermission ret = Mng_PromotionRequest;
                 
-                if (jam != null)
+                if (parmMngPromotionRequestPostHandler != null)
                 {
                     args.setArg(@"_mng_PromotionRequest", _mng_PromotionRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jam(args);
+                    parmMngPromotionRequestPostHandler(args);
                     ret = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getReturnValue())));
                 }
                 
@@ -718,16 +718,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> countsPerType = null;
                 try
                 {
-                    countsPerType = jst(@"parmMngIncentiveRequest");
+                    countsPerType = getCallStack(@"parmMngIncentiveRequest");
                     countsPerType.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrk(this, _mng_IncentiveRequest, a);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmMngIncentiveRequest(this, _mng_IncentiveRequest, a);
                 }
                 finally
                 {
                     countsPerType.Pop();
                     if (countsPerType.Count <= 0)
                     {
-                        jsu(@"parmMngIncentiveRequest");
+                        removeCallStack(@"parmMngIncentiveRequest");
                     }
                 }
             }
@@ -750,13 +750,13 @@ namespace Dynamics.AX.Application
                 
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmMngIncentiveRequest", 1, @"Brivanor");
                 
-                if ((jan != null) || (jao != null))
+                if ((parmMngIncentiveRequestPreHandler != null) || (parmMngIncentiveRequestPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (jan != null)
+                    if (parmMngIncentiveRequestPreHandler != null)
                     {
                         args.addArg(@"_mng_IncentiveRequest", _mng_IncentiveRequest);
-                        jan(args);
+                        parmMngIncentiveRequestPreHandler(args);
                         _mng_IncentiveRequest = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getArg(@"_mng_IncentiveRequest"))));
                     }
                 }
@@ -764,12 +764,12 @@ namespace Dynamics.AX.Application
                 Mng_IncentiveRequest = _mng_IncentiveRequest;
                 DRABETROPermission ret = Mng_IncentiveRequest;
                 
-                if (jao != null)
+                if (parmMngIncentiveRequestPostHandler != null)
                 {
                     args.setArg(@"_mng_IncentiveRequest", _mng_IncentiveRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jao(args);
+                    parmMngIncentiveRequestPostHandler(args);
                     ret = ((DRABETROPermission)(CastHelper.ObjectToInt(args.getReturnValue())));
                 }
                 

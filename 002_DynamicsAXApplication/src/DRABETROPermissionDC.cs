@@ -114,9 +114,9 @@ namespace Dynamics.AX.Application
                 Stack<int> skipCoC = null;
                 try
                 {
-                    skipCoC = jst("parmConnectionString");
+                    skipCoC = getCallStack("parmConnectionString");
                     skipCoC.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nqx(this, _connectionString, _set);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmConnectionString(this, _connectionString, _set);
                                                     
                 }
                 finally
@@ -124,21 +124,21 @@ namespace Dynamics.AX.Application
                     skipCoC.Pop();
                     if (skipCoC.Count <= 0)
                     {
-                        jsu("parmConnectionString");
+                        removeCallStack("parmConnectionString");
                     }
                 }
             }
             else
             {
                 
-                return  this.jmi(_connectionString, _set);
+                return  this.parmConnectionStringImpl(_connectionString, _set);
             }
         }
 
         [
             EditorBrowsable(EditorBrowsableState.Never),OptionalParameterGeneratedMethod()
         ]
-        public string jmi([In] string _connectionString, [In] [DefaultParameterValue(true)] bool _set)
+        public string parmConnectionStringImpl([In] string _connectionString, [In] [DefaultParameterValue(true)] bool _set)
         {
             XppPrePostArgs pre = null;
             bool found = false;
@@ -147,14 +147,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmConnectionString", 252);
                 found = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmConnectionString", 1, "Brivanor");
-                if (izn != null || izo != null)
+                if (parmConnectionStringPreHandler != null || parmConnectionStringPostHandler != null)
                 {
                     pre = new XppPrePostArgs(this);
-                    if (izn != null)
+                    if (parmConnectionStringPreHandler != null)
                     {
                         pre.addArg(@"_connectionString",
                                    _connectionString);
-                        izn.Invoke(pre);
+                        parmConnectionStringPreHandler.Invoke(pre);
                         _connectionString =
                         CastHelper.ObjectToString(pre.getArg("_connectionString"));
                     }
@@ -162,12 +162,12 @@ namespace Dynamics.AX.Application
                 connectionString = _connectionString;
                 ret = connectionString;
 
-                if (izo != null)
+                if (parmConnectionStringPostHandler != null)
                 {
                     pre.setArg(@"_connectionString", _connectionString);
                     pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pre.setReturnValue(ret);
-                    izo.Invoke(pre);
+                    parmConnectionStringPostHandler.Invoke(pre);
                     ret = CastHelper.ObjectToString(pre.getReturnValue());
                 }
             }
@@ -206,9 +206,9 @@ namespace Dynamics.AX.Application
                 Stack<int> skipCoC = null;
                 try
                 {
-                    skipCoC = jst("parmStorageAccount");
+                    skipCoC = getCallStack("parmStorageAccount");
                     skipCoC.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nqy(this, _storageAccount, _set);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmStorageAccount(this, _storageAccount, _set);
                                                     
                 }
                 finally
@@ -216,21 +216,21 @@ namespace Dynamics.AX.Application
                     skipCoC.Pop();
                     if (skipCoC.Count <= 0)
                     {
-                        jsu("parmStorageAccount");
+                        removeCallStack("parmStorageAccount");
                     }
                 }
             }
             else
             {
                 
-                return  this.jmj(_storageAccount, _set);
+                return  this.parmStorageAccountImpl(_storageAccount, _set);
             }
         }
 
         [
             EditorBrowsable(EditorBrowsableState.Never),OptionalParameterGeneratedMethod()
         ]
-        public string jmj([In] string _storageAccount, [In] [DefaultParameterValue(true)] bool _set)
+        public string parmStorageAccountImpl([In] string _storageAccount, [In] [DefaultParameterValue(true)] bool _set)
         {
             XppPrePostArgs pre = null;
             bool found = false;
@@ -239,14 +239,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmStorageAccount", 260);
                 found = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmStorageAccount", 1, "Brivanor");
-                if (izp != null || izq != null)
+                if (parmStorageAccountPreHandler != null || parmStorageAccountPostHandler != null)
                 {
                     pre = new XppPrePostArgs(this);
-                    if (izp != null)
+                    if (parmStorageAccountPreHandler != null)
                     {
                         pre.addArg(@"_storageAccount",
                                    _storageAccount);
-                        izp.Invoke(pre);
+                        parmStorageAccountPreHandler.Invoke(pre);
                         _storageAccount =
                         CastHelper.ObjectToString(pre.getArg("_storageAccount"));
                     }
@@ -254,12 +254,12 @@ namespace Dynamics.AX.Application
                 storageAccount = _storageAccount;
                 ret = storageAccount;
 
-                if (izq != null)
+                if (parmStorageAccountPostHandler != null)
                 {
                     pre.setArg(@"_storageAccount", _storageAccount);
                     pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pre.setReturnValue(ret);
-                    izq.Invoke(pre);
+                    parmStorageAccountPostHandler.Invoke(pre);
                     ret = CastHelper.ObjectToString(pre.getReturnValue());
                 }
             }
@@ -298,9 +298,9 @@ namespace Dynamics.AX.Application
                 Stack<int> skipCoC = null;
                 try
                 {
-                    skipCoC = jst("parmStorageContainer");
+                    skipCoC = getCallStack("parmStorageContainer");
                     skipCoC.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nqz(this, _storageContainer, _set);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmStorageContainer(this, _storageContainer, _set);
                                                     
                 }
                 finally
@@ -308,21 +308,21 @@ namespace Dynamics.AX.Application
                     skipCoC.Pop();
                     if (skipCoC.Count <= 0)
                     {
-                        jsu("parmStorageContainer");
+                        removeCallStack("parmStorageContainer");
                     }
                 }
             }
             else
             {
                 
-                return  this.jmk(_storageContainer, _set);
+                return  this.parmStorageContainerImpl(_storageContainer, _set);
             }
         }
 
         [
             EditorBrowsable(EditorBrowsableState.Never),OptionalParameterGeneratedMethod()
         ]
-        public string jmk([In] string _storageContainer, [In] [DefaultParameterValue(true)] bool _set)
+        public string parmStorageContainerImpl([In] string _storageContainer, [In] [DefaultParameterValue(true)] bool _set)
         {
             XppPrePostArgs pre = null;
             bool found = false;
@@ -331,14 +331,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmStorageContainer", 268);
                 found = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmStorageContainer", 1, "Brivanor");
-                if (izr != null || izs != null)
+                if (parmStorageContainerPreHandler != null || parmStorageContainerPostHandler != null)
                 {
                     pre = new XppPrePostArgs(this);
-                    if (izr != null)
+                    if (parmStorageContainerPreHandler != null)
                     {
                         pre.addArg(@"_storageContainer",
                                    _storageContainer);
-                        izr.Invoke(pre);
+                        parmStorageContainerPreHandler.Invoke(pre);
                         _storageContainer =
                         CastHelper.ObjectToString(pre.getArg("_storageContainer"));
                     }
@@ -346,12 +346,12 @@ namespace Dynamics.AX.Application
                 storageContainer = _storageContainer;
                 ret = storageContainer;
 
-                if (izs != null)
+                if (parmStorageContainerPostHandler != null)
                 {
                     pre.setArg(@"_storageContainer", _storageContainer);
                     pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pre.setReturnValue(ret);
-                    izs.Invoke(pre);
+                    parmStorageContainerPostHandler.Invoke(pre);
                     ret = CastHelper.ObjectToString(pre.getReturnValue());
                 }
             }
@@ -390,9 +390,9 @@ namespace Dynamics.AX.Application
                 Stack<int> skipCoC = null;
                 try
                 {
-                    skipCoC = jst("parmAttachmentPathforBlob");
+                    skipCoC = getCallStack("parmAttachmentPathforBlob");
                     skipCoC.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nra(this, _attachmentPathforBlob, _set);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAttachmentPathforBlob(this, _attachmentPathforBlob, _set);
                                                     
                 }
                 finally
@@ -400,21 +400,21 @@ namespace Dynamics.AX.Application
                     skipCoC.Pop();
                     if (skipCoC.Count <= 0)
                     {
-                        jsu("parmAttachmentPathforBlob");
+                        removeCallStack("parmAttachmentPathforBlob");
                     }
                 }
             }
             else
             {
                 
-                return  this.jml(_attachmentPathforBlob, _set);
+                return  this.parmAttachmentPathforBlobImpl(_attachmentPathforBlob, _set);
             }
         }
 
         [
             EditorBrowsable(EditorBrowsableState.Never),OptionalParameterGeneratedMethod()
         ]
-        public string jml([In] string _attachmentPathforBlob, [In] [DefaultParameterValue(true)] bool _set)
+        public string parmAttachmentPathforBlobImpl([In] string _attachmentPathforBlob, [In] [DefaultParameterValue(true)] bool _set)
         {
             XppPrePostArgs pre = null;
             bool found = false;
@@ -423,14 +423,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmAttachmentPathforBlob", 276);
                 found = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmAttachmentPathforBlob", 1, "Brivanor");
-                if (izt != null || izu != null)
+                if (parmAttachmentPathforBlobPreHandler != null || parmAttachmentPathforBlobPostHandler != null)
                 {
                     pre = new XppPrePostArgs(this);
-                    if (izt != null)
+                    if (parmAttachmentPathforBlobPreHandler != null)
                     {
                         pre.addArg(@"_attachmentPathforBlob",
                                    EdtHelper.GetEdtStringTruncated(_attachmentPathforBlob, @"DRABETROAttachmentFile"));
-                        izt.Invoke(pre);
+                        parmAttachmentPathforBlobPreHandler.Invoke(pre);
                         _attachmentPathforBlob =
                         CastHelper.ObjectToString(pre.getArg("_attachmentPathforBlob"));
                     }
@@ -439,12 +439,12 @@ namespace Dynamics.AX.Application
                 attachmentPathforBlob = EdtHelper.GetEdtStringTruncated(_attachmentPathforBlob, @"DRABETROAttachmentFile");
                 ret = attachmentPathforBlob;
 
-                if (izu != null)
+                if (parmAttachmentPathforBlobPostHandler != null)
                 {
                     pre.setArg(@"_attachmentPathforBlob", _attachmentPathforBlob);
                     pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pre.setReturnValue(ret);
-                    izu.Invoke(pre);
+                    parmAttachmentPathforBlobPostHandler.Invoke(pre);
                     ret = CastHelper.ObjectToString(pre.getReturnValue());
                 }
             }
@@ -483,9 +483,9 @@ namespace Dynamics.AX.Application
                 Stack<int> skipCoC = null;
                 try
                 {
-                    skipCoC = jst("parmletterPathforBlob");
+                    skipCoC = getCallStack("parmletterPathforBlob");
                     skipCoC.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrb(this, _letterPathforBlob, _set);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmletterPathforBlob(this, _letterPathforBlob, _set);
                                                     
                 }
                 finally
@@ -493,21 +493,21 @@ namespace Dynamics.AX.Application
                     skipCoC.Pop();
                     if (skipCoC.Count <= 0)
                     {
-                        jsu("parmletterPathforBlob");
+                        removeCallStack("parmletterPathforBlob");
                     }
                 }
             }
             else
             {
                 
-                return  this.jmm(_letterPathforBlob, _set);
+                return  this.parmletterPathforBlobImpl(_letterPathforBlob, _set);
             }
         }
 
         [
             EditorBrowsable(EditorBrowsableState.Never),OptionalParameterGeneratedMethod()
         ]
-        public string jmm([In] string _letterPathforBlob, [In] [DefaultParameterValue(true)] bool _set)
+        public string parmletterPathforBlobImpl([In] string _letterPathforBlob, [In] [DefaultParameterValue(true)] bool _set)
         {
             XppPrePostArgs pre = null;
             bool found = false;
@@ -516,14 +516,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmletterPathforBlob", 284);
                 found = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmletterPathforBlob", 1, "Brivanor");
-                if (izv != null || izw != null)
+                if (parmletterPathforBlobPreHandler != null || parmletterPathforBlobPostHandler != null)
                 {
                     pre = new XppPrePostArgs(this);
-                    if (izv != null)
+                    if (parmletterPathforBlobPreHandler != null)
                     {
                         pre.addArg(@"_letterPathforBlob",
                                    EdtHelper.GetEdtStringTruncated(_letterPathforBlob, @"DRABETROAttachmentFile"));
-                        izv.Invoke(pre);
+                        parmletterPathforBlobPreHandler.Invoke(pre);
                         _letterPathforBlob =
                         CastHelper.ObjectToString(pre.getArg("_letterPathforBlob"));
                     }
@@ -532,12 +532,12 @@ namespace Dynamics.AX.Application
                 letterPathforBlob = EdtHelper.GetEdtStringTruncated(_letterPathforBlob, @"DRABETROAttachmentFile");
                 ret = letterPathforBlob;
 
-                if (izw != null)
+                if (parmletterPathforBlobPostHandler != null)
                 {
                     pre.setArg(@"_letterPathforBlob", _letterPathforBlob);
                     pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pre.setReturnValue(ret);
-                    izw.Invoke(pre);
+                    parmletterPathforBlobPostHandler.Invoke(pre);
                     ret = CastHelper.ObjectToString(pre.getReturnValue());
                 }
             }
@@ -576,9 +576,9 @@ namespace Dynamics.AX.Application
                 Stack<int> skipCoC = null;
                 try
                 {
-                    skipCoC = jst("parmpayslipPathforBlob");
+                    skipCoC = getCallStack("parmpayslipPathforBlob");
                     skipCoC.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrc(this, _payslipPathforBlob, _set);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmpayslipPathforBlob(this, _payslipPathforBlob, _set);
                                                     
                 }
                 finally
@@ -586,21 +586,21 @@ namespace Dynamics.AX.Application
                     skipCoC.Pop();
                     if (skipCoC.Count <= 0)
                     {
-                        jsu("parmpayslipPathforBlob");
+                        removeCallStack("parmpayslipPathforBlob");
                     }
                 }
             }
             else
             {
                 
-                return  this.jmn(_payslipPathforBlob, _set);
+                return  this.parmpayslipPathforBlobImpl(_payslipPathforBlob, _set);
             }
         }
 
         [
             EditorBrowsable(EditorBrowsableState.Never),OptionalParameterGeneratedMethod()
         ]
-        public string jmn([In] string _payslipPathforBlob, [In] [DefaultParameterValue(true)] bool _set)
+        public string parmpayslipPathforBlobImpl([In] string _payslipPathforBlob, [In] [DefaultParameterValue(true)] bool _set)
         {
             XppPrePostArgs pre = null;
             bool found = false;
@@ -609,14 +609,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPermissionDC.xpp", @"Dynamics.AX.Application.DRABETROPermissionDC::parmpayslipPathforBlob", 292);
                 found = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPermissionDC.parmpayslipPathforBlob", 1, "Brivanor");
-                if (izx != null || izy != null)
+                if (parmpayslipPathforBlobPreHandler != null || parmpayslipPathforBlobPostHandler != null)
                 {
                     pre = new XppPrePostArgs(this);
-                    if (izx != null)
+                    if (parmpayslipPathforBlobPreHandler != null)
                     {
                         pre.addArg(@"_payslipPathforBlob",
                                    EdtHelper.GetEdtStringTruncated(_payslipPathforBlob, @"DRABETROAttachmentFile"));
-                        izx.Invoke(pre);
+                        parmpayslipPathforBlobPreHandler.Invoke(pre);
                         _payslipPathforBlob =
                         CastHelper.ObjectToString(pre.getArg("_payslipPathforBlob"));
                     }
@@ -625,12 +625,12 @@ namespace Dynamics.AX.Application
                 payslipPathforBlob = EdtHelper.GetEdtStringTruncated(_payslipPathforBlob, @"DRABETROAttachmentFile");
                 ret = payslipPathforBlob;
 
-                if (izy != null)
+                if (parmpayslipPathforBlobPostHandler != null)
                 {
                     pre.setArg(@"_payslipPathforBlob", _payslipPathforBlob);
                     pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pre.setReturnValue(ret);
-                    izy.Invoke(pre);
+                    parmpayslipPathforBlobPostHandler.Invoke(pre);
                     ret = CastHelper.ObjectToString(pre.getReturnValue());
                 }
             }
@@ -669,9 +669,9 @@ namespace Dynamics.AX.Application
                 Stack<int> skipCoC = null;
                 try
                 {
-                    skipCoC = jst("parmtrainingExcuseRequest");
+                    skipCoC = getCallStack("parmtrainingExcuseRequest");
                     skipCoC.Push(0);
-                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.nrd(this, _trainingExcuseRequest, _set);
+                    return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmtrainingExcuseRequest(this, _trainingExcuseRequest, _set);
                                                     
                 }
                 finally
@@ -679,14 +679,14 @@ namespace Dynamics.AX.Application
                     skipCoC.Pop();
                     if (skipCoC.Count <= 0)
                     {
-                        jsu("parmtrainingExcuseRequest");
+                        removeCallStack("parmtrainingExcuseRequest");
                     }
                 }
             }
             else
             {
                 
-                return  this.jmo(_trainingExcuseRequest, _set);
+                return  this.parmtrainingExcuseRequestImpl(_trainingExcuseRequest, _set);
             }
         }
     }
