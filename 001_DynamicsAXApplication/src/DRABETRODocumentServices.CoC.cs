@@ -1,5 +1,5 @@
 // A piece of the project's class DRABETRODocumentServices: the generated plumbing its pieces call and no
-// piece held (the call-stack helpers har/has, the CoC helper with its lists and dispatch mjp, mjq and
+// piece held (the call-stack helpers getCallStack/removeCallStack, the CoC helper with its lists and dispatch noOfAttachments, getDocumentList and
 // getWorkerAttachmentDetailsList, their delegate types), and the methods the pieces and
 // DRABETRODashboardServices call that no piece holds: includeChildTableAttachment, getDocumentChildList,
 // getWorkerAttachmentTypeDocumentList and getTotalAttachmentCount, written from their names, their
@@ -12,9 +12,9 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETRODocumentServices : XppObjectBase
     {
-        private Stack<int> har(string _member) => this.CreateOrUseCoCFlow(_member);
+        private Stack<int> getCallStack(string _member) => this.CreateOrUseCoCFlow(_member);
 
-        private void has(string _member) => this.ReplaceCoCFlow(_member);
+        private void removeCallStack(string _member) => this.ReplaceCoCFlow(_member);
 
         public delegate DRABETROServiceNumberDC noOfAttachmentsDelegate(DRABETRODocumentServices _this, string _dataAreaId, int _tableId, long _refRecId, string _LanguageId);
         public delegate DRABETRODocumentListDC getDocumentListDelegate(DRABETRODocumentServices _this, string _dataAreaId, int _refTableId, long _refRecId, string _LanguageId);
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
             // the member's own body runs.
             private static T Next<T, TD>(DRABETRODocumentServices instance, string member, List<TD> list, List<Type> types, Func<TD, T> call, Func<T> body)
             {
-                Stack<int> s = instance.har(member);
+                Stack<int> s = instance.getCallStack(member);
                 if (s.Count > 0 && s.Peek() < list.Count)
                 {
                     int i = s.Peek();
@@ -46,11 +46,11 @@ namespace Dynamics.AX.Application
                 return body();
             }
 
-            public static DRABETROServiceNumberDC mjp(DRABETRODocumentServices instance, string _dataAreaId, int _tableId, long _refRecId, string _LanguageId, bool e)
-                => Next(instance, "noOfAttachments", noOfAttachmentsList, noOfAttachmentsTypeList, d => d(instance, _dataAreaId, _tableId, _refRecId, _LanguageId), () => instance.hah(_dataAreaId, _tableId, _refRecId, _LanguageId, e));
+            public static DRABETROServiceNumberDC noOfAttachments(DRABETRODocumentServices instance, string _dataAreaId, int _tableId, long _refRecId, string _LanguageId, bool e)
+                => Next(instance, "noOfAttachments", noOfAttachmentsList, noOfAttachmentsTypeList, d => d(instance, _dataAreaId, _tableId, _refRecId, _LanguageId), () => instance.noOfAttachmentsImpl(_dataAreaId, _tableId, _refRecId, _LanguageId, e));
 
-            public static DRABETRODocumentListDC mjq(DRABETRODocumentServices instance, string _dataAreaId, int _refTableId, long _refRecId, string _LanguageId, bool e)
-                => Next(instance, "getDocumentList", getDocumentListList, getDocumentListTypeList, d => d(instance, _dataAreaId, _refTableId, _refRecId, _LanguageId), () => instance.hai(_dataAreaId, _refTableId, _refRecId, _LanguageId, e));
+            public static DRABETRODocumentListDC getDocumentList(DRABETRODocumentServices instance, string _dataAreaId, int _refTableId, long _refRecId, string _LanguageId, bool e)
+                => Next(instance, "getDocumentList", getDocumentListList, getDocumentListTypeList, d => d(instance, _dataAreaId, _refTableId, _refRecId, _LanguageId), () => instance.getDocumentListImpl(_dataAreaId, _refTableId, _refRecId, _LanguageId, e));
 
             public static DRABETRODocumentListDC getWorkerAttachmentDetailsList(DRABETRODocumentServices instance, DRABETROWorkerAttachmentType _attachmentType, long _WorkerRecId, string _dataAreaId, string _languageId, bool _isHQMode)
                 => Next(instance, "getWorkerAttachmentDetailsList", getWorkerAttachmentDetailsListList, getWorkerAttachmentDetailsListTypeList, d => d(instance, _attachmentType, _WorkerRecId, _dataAreaId, _languageId), () => instance.getWorkerAttachmentDetailsListImpl(_attachmentType, _WorkerRecId, _dataAreaId, _languageId, _isHQMode));

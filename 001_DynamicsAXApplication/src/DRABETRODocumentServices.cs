@@ -30,8 +30,8 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate gzx;
         public static XppPrePostDelegate gzy;
         public static XppPrePostDelegate gzz;
-        public static XppPrePostDelegate haa;
-        public static XppPrePostDelegate hab;
+        public static XppPrePostDelegate getWorkerAttachmentDetailsListPreHandler;
+        public static XppPrePostDelegate getWorkerAttachmentDetailsListPostHandler;
         public static XppPrePostDelegate hac;
         public static XppPrePostDelegate had;
         public static XppPrePostDelegate hae;
@@ -77,25 +77,25 @@ namespace Dynamics.AX.Application
                 Stack<int> __k_localCounts = default(Stack<int>);
                 try
                 {
-                    __k_localCounts = this.har(@"noOfAttachments");
+                    __k_localCounts = this.getCallStack(@"noOfAttachments");
                     __k_localCounts.Push(0);
-                    return DRABETRODocumentServices.DRABETRODocumentServicesCoCHelper.mjp(this, _dataAreaId, _tableId, _refRecId, _LanguageId, e);
+                    return DRABETRODocumentServices.DRABETRODocumentServicesCoCHelper.noOfAttachments(this, _dataAreaId, _tableId, _refRecId, _LanguageId, e);
                 }
                 finally
                 {
                     __k_localCounts.Pop();
                     if (__k_localCounts.Count <= 0)
                     {
-                        this.has(@"noOfAttachments");
+                        this.removeCallStack(@"noOfAttachments");
                     }
                 }
             }
-            return this.hah(_dataAreaId, _tableId, _refRecId, _LanguageId, e);
+            return this.noOfAttachmentsImpl(_dataAreaId, _tableId, _refRecId, _LanguageId, e);
         }
     
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROServiceNumberDC hah([In()] string _dataAreaId, [In()] int _tableId, [In()] long _refRecId, [In()] string _LanguageId, [In()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public Dynamics.AX.Application.DRABETROServiceNumberDC noOfAttachmentsImpl([In()] string _dataAreaId, [In()] int _tableId, [In()] long _refRecId, [In()] string _LanguageId, [In()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs __k_args = default(XppPrePostArgs);
             bool __k_hasProcessHandler = default(bool);
@@ -186,25 +186,25 @@ namespace Dynamics.AX.Application
                 Stack<int> __k_localCounts = default(Stack<int>);
                 try
                 {
-                    __k_localCounts = this.har(@"getDocumentList");
+                    __k_localCounts = this.getCallStack(@"getDocumentList");
                     __k_localCounts.Push(0);
-                    return DRABETRODocumentServices.DRABETRODocumentServicesCoCHelper.mjq(this, _dataAreaId, _refTableId, _refRecId, _LanguageId, e);
+                    return DRABETRODocumentServices.DRABETRODocumentServicesCoCHelper.getDocumentList(this, _dataAreaId, _refTableId, _refRecId, _LanguageId, e);
                 }
                 finally
                 {
                     __k_localCounts.Pop();
                     if (__k_localCounts.Count <= 0)
                     {
-                        this.has(@"getDocumentList");
+                        this.removeCallStack(@"getDocumentList");
                     }
                 }
             }
-            return this.hai(_dataAreaId, _refTableId, _refRecId, _LanguageId, e);
+            return this.getDocumentListImpl(_dataAreaId, _refTableId, _refRecId, _LanguageId, e);
         }
     
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETRODocumentListDC hai([In()] string _dataAreaId, [In()] int _refTableId, [In()] long _refRecId, [In()] string _LanguageId, [In()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public Dynamics.AX.Application.DRABETRODocumentListDC getDocumentListImpl([In()] string _dataAreaId, [In()] int _refTableId, [In()] long _refRecId, [In()] string _LanguageId, [In()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs __k_args = default(XppPrePostArgs);
             bool __k_hasProcessHandler = default(bool);

@@ -201,10 +201,10 @@ namespace Dynamics.AX.Application
                     "class:DRABETRODocumentServices.getWorkerAttachmentDetailsList", 1, "Brivanor");
                 // The argument object is built when either handler exists, because the post
                 // handler below writes into the same object.
-                if ((haa != null) || (hab != null))
+                if ((getWorkerAttachmentDetailsListPreHandler != null) || (getWorkerAttachmentDetailsListPostHandler != null))
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (haa != null)
+                    if (getWorkerAttachmentDetailsListPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_attachmentType", _attachmentType);
                         xppPrePostArgs.addArg("_WorkerRecId", _WorkerRecId);
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                         // them, so handlers see the same values the lookup would use.
                         xppPrePostArgs.addArg("_dataAreaId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId"));
                         xppPrePostArgs.addArg("_languageId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId"));
-                        haa(xppPrePostArgs);
+                        getWorkerAttachmentDetailsListPreHandler(xppPrePostArgs);
                         // The pre handler may rewrite any argument; the values read back replace
                         // the caller's, including the attachment kind used for the dispatch below.
                         _attachmentType =
@@ -282,8 +282,8 @@ namespace Dynamics.AX.Application
                 retValue = documentDC;
 
                 // xppPrePostArgs is set only when a handler existed, and that check passes here
-                // because hab is not null.
-                if ((hab != null))
+                // because getWorkerAttachmentDetailsListPostHandler is not null.
+                if ((getWorkerAttachmentDetailsListPostHandler != null))
                 {
                     // Final argument values are copied back so the post handler sees what the
                     // lookup actually used, not what the caller passed.
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(retValue);
-                    hab(xppPrePostArgs);
+                    getWorkerAttachmentDetailsListPostHandler(xppPrePostArgs);
                     // The post handler can replace the result; its return value wins, including
                     // null.
                     retValue = (Dynamics.AX.Application.DRABETRODocumentListDC)xppPrePostArgs.getReturnValue();
