@@ -11,9 +11,9 @@ namespace Dynamics.AX.Application
     {
         public delegate bool getWorkerPresentDelegate(DRABETRODashboardServices p0, long p1);
 
-        private Stack<int> clx(string _methodName) => this.getCallStack(_methodName);
+        private Stack<int> getCoCStack(string _methodName) => this.getCallStack(_methodName);
 
-        private void cly(string _methodName) => this.removeCallStack(_methodName);
+        private void releaseCoCStack(string _methodName) => this.removeCallStack(_methodName);
 
         private Stack<int> getCoCSecondLevelNextStack(string _methodName) => this.getCallStack(_methodName);
 

@@ -133,15 +133,15 @@ namespace Dynamics.AX.Application
                 ManagedSessionStatePublisherBitEngaged = ManagedSessionState.EnterPublisherScope("class:DRABETRODashboardServices.getDashboard_EosServicePeriod", 1, "Brivanor");
 
                 // prePostArgs is built when either handler is set. The post step below therefore
-                // has it even when clp is null.
-                if (clp != null || clq != null)
+                // has it even when getDashboard_EosServicePeriodPreHandler is null.
+                if (getDashboard_EosServicePeriodPreHandler != null || getDashboard_EosServicePeriodPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (clp != null)
+                    if (getDashboard_EosServicePeriodPreHandler != null)
                     {
                         prePostArgs.addArg(nameof(_workerRecid), _workerRecid);
                         prePostArgs.addArg(nameof(_dataAreaId), EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId"));
-                        clp.Invoke(prePostArgs);
+                        getDashboard_EosServicePeriodPreHandler.Invoke(prePostArgs);
                         // Read the arguments back, because the handler may have replaced them.
                         _workerRecid = CastHelper.ObjectToInt64(prePostArgs.getArg(nameof(_workerRecid)));
                         _dataAreaId = CastHelper.ObjectToString(prePostArgs.getArg(nameof(_dataAreaId)));
@@ -178,13 +178,13 @@ namespace Dynamics.AX.Application
 
                 result = eosServicePeriod;
 
-                if (clq != null)
+                if (getDashboard_EosServicePeriodPostHandler != null)
                 {
                     prePostArgs.setArg(nameof(_workerRecid), _workerRecid);
                     prePostArgs.setArg(nameof(_dataAreaId), _dataAreaId);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    clq.Invoke(prePostArgs);
+                    getDashboard_EosServicePeriodPostHandler.Invoke(prePostArgs);
                     // The post handler sees the final arguments and may replace the return value.
                     result = (RALRANORDashboard_EOSServicePeriodDC)prePostArgs.getReturnValue();
                 }
@@ -204,26 +204,26 @@ namespace Dynamics.AX.Application
         private System.Collections.Generic.Stack<int> getCallStack(string _methodName)
         {
             // The dictionary is created on first use and holds one stack per method name.
-            if (clr == null)
+            if (callStacks == null)
             {
-                clr = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
 
             System.Collections.Generic.Stack<int> callStack;
-            if (clr.TryGetValue(_methodName, out callStack))
+            if (callStacks.TryGetValue(_methodName, out callStack))
             {
                 return callStack;
             }
 
             callStack = new System.Collections.Generic.Stack<int>();
             // A new stack starts empty. Callers push the starting position themselves.
-            clr.Add(_methodName, callStack);
+            callStacks.Add(_methodName, callStack);
             return callStack;
         }
 
         private void removeCallStack(string _methodName)
         {
-            clr.Remove(_methodName);
+            callStacks.Remove(_methodName);
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -322,9 +322,9 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                // Reached when no walk is in progress or no extension is left. cls runs with the
+                // Reached when no walk is in progress or no extension is left. getDashboardImpl runs with the
                 // original arguments.
-                return instance.cls(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14);
+                return instance.getDashboardImpl(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.clt(arg0);
+                return instance.getWorkerPresentBase(arg0);
             }
         }
     }

@@ -17,13 +17,13 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DRABETRODashboardServicesId;
 
-        public static XppPrePostDelegate clh;
+        public static XppPrePostDelegate getDashboardPreHandler;
 
-        public static XppPrePostDelegate cli;
+        public static XppPrePostDelegate getDashboardPostHandler;
 
-        public static XppPrePostDelegate clj;
+        public static XppPrePostDelegate getWorkerPresentPreHandler;
 
-        public static XppPrePostDelegate clk;
+        public static XppPrePostDelegate getWorkerPresentPostHandler;
 
         public static XppPrePostDelegate cll;
 
@@ -33,12 +33,12 @@ namespace Dynamics.AX.Application
 
         public static XppPrePostDelegate clo;
 
-        public static XppPrePostDelegate clp;
+        public static XppPrePostDelegate getDashboard_EosServicePeriodPreHandler;
 
-        public static XppPrePostDelegate clq;
+        public static XppPrePostDelegate getDashboard_EosServicePeriodPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> clr;
+        private Dictionary<string, Stack<int>> callStacks;
 
         [DebuggerHidden()]
         public DRABETRODashboardServices()

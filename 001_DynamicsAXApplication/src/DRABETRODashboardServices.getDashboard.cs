@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     {
         /// <summary>
         /// Public entry point for the dashboard. When extensions are registered for this method the
-        /// call goes through the extension chain; otherwise it goes straight to cls. Either way the
+        /// call goes through the extension chain; otherwise it goes straight to getDashboardImpl. Either way the
         /// parameters have already been resolved by the flag checks below.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -41,21 +41,21 @@ namespace Dynamics.AX.Application
             if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboardList.Count > 0)) {
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try {
-                    callStack = this.clx((string)("getDashboard"));
+                    callStack = this.getCoCStack((string)("getDashboard"));
                     // Each call pushes onto the per-method stack so that nested calls through the
-                    // chain are counted. cly runs only after the outermost call pops and the stack
+                    // chain are counted. releaseCoCStack runs only after the outermost call pops and the stack
                     // becomes empty.
                     callStack.Push(0);
                     return (Dynamics.AX.Application.DRABETRODashboardDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
-                        this.cly((string)("getDashboard"));
+                        this.releaseCoCStack((string)("getDashboard"));
                     }
                 }
             }
             else {
-                return (Dynamics.AX.Application.DRABETRODashboardDC)(this.cls((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
+                return (Dynamics.AX.Application.DRABETRODashboardDC)(this.getDashboardImpl((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
             }
         }
 
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
         /// <param name="_workerRecid"></param>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DRABETRODashboardDC cls([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] DRABETRODevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _LanguageId, [In] [DefaultParameterValue(true)] bool e, [In] [DefaultParameterValue(true)] bool @as, [In] [DefaultParameterValue(true)] bool by, [In] [DefaultParameterValue(true)] bool @do, [In] [DefaultParameterValue(true)] bool id)
+        public DRABETRODashboardDC getDashboardImpl([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] DRABETRODevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _LanguageId, [In] [DefaultParameterValue(true)] bool e, [In] [DefaultParameterValue(true)] bool @as, [In] [DefaultParameterValue(true)] bool by, [In] [DefaultParameterValue(true)] bool @do, [In] [DefaultParameterValue(true)] bool id)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -72,11 +72,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getDashboard"), 716u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope((string)("class:DRABETRODashboardServices.getDashboard"), (int)(1), (string)("Brivanor"));
                 // args is created only when at least one handler exists. The post block relies on
-                // this, because it runs only when cli is non-null.
-                if (((clh != null) 
-                            || (cli != null))) {
+                // this, because it runs only when getDashboardPostHandler is non-null.
+                if (((getDashboardPreHandler != null) 
+                            || (getDashboardPostHandler != null))) {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)(this));
-                    if ((clh != null)) {
+                    if ((getDashboardPreHandler != null)) {
                         args.addArg((string)("_workerRecid"), (object)(_workerRecid));
                         // Strings are cut to their extended data type length before the pre
                         // handler sees them.
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                         args.addArg((string)("_LanguageId"), (object)(EdtHelper.GetEdtStringTruncated((string)(_LanguageId), (string)("LanguageId"))));
                         // The pre handler may rewrite any argument. Every value is read back, so
                         // changes made by the handler take effect in the build below.
-                        clh.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
+                        getDashboardPreHandler.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
                         _workerRecid = (long)(CastHelper.ObjectToInt64((object)(args.getArg((string)("_workerRecid")))));
                         _dataAreaId = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_dataAreaId")))));
                         _deviceId = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_deviceId")))));
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                 // result is set before the post handler runs, so the handler receives the built
                 // dashboard and can replace it through its return value.
                 result = (Dynamics.AX.Application.DRABETRODashboardDC)(dashboard);
-                if ((cli != null)) {
+                if ((getDashboardPostHandler != null)) {
                     // The post handler receives the final parameter values, meaning those after
                     // truncation and any rewrite by the pre handler, not the raw inputs.
                     args.setArg((string)("_workerRecid"), (object)(_workerRecid));
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                     args.setArg((string)("_LanguageId"), (object)(_LanguageId));
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)(result));
-                    cli.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
+                    getDashboardPostHandler.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
                     result = (Dynamics.AX.Application.DRABETRODashboardDC)(args.getReturnValue());
                 }
             } finally {
@@ -173,18 +173,18 @@ namespace Dynamics.AX.Application
             if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getWorkerPresentList.Count > 0)) {
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try {
-                    callStack = this.clx((string)("getWorkerPresent"));
+                    callStack = this.getCoCStack((string)("getWorkerPresent"));
                     callStack.Push(0);
                     return (bool)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getWorkerPresent((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid)));
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
-                        this.cly((string)("getWorkerPresent"));
+                        this.releaseCoCStack((string)("getWorkerPresent"));
                     }
                 }
             }
             else {
-                return (bool)(this.clt((long)(_workerRecid)));
+                return (bool)(this.getWorkerPresentBase((long)(_workerRecid)));
             }
         }
 
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
         /// The worker is present when no absence is found for today. <see cref="DRABETROInquiryServices.checkAbsentProcesses" />
         /// </summary>
         /// <param name="_workerRecid"></param>
-        public bool clt([In] long _workerRecid)
+        public bool getWorkerPresentBase([In] long _workerRecid)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -200,14 +200,14 @@ namespace Dynamics.AX.Application
             try {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getWorkerPresent"), 731u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope((string)("class:DRABETRODashboardServices.getWorkerPresent"), (int)(1), (string)("Brivanor"));
-                if (((clj != null) 
-                            || (clk != null))) {
+                if (((getWorkerPresentPreHandler != null) 
+                            || (getWorkerPresentPostHandler != null))) {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)(this));
-                    if ((clj != null)) {
+                    if ((getWorkerPresentPreHandler != null)) {
                         args.addArg((string)("_workerRecid"), (object)(_workerRecid));
                         // The pre handler may substitute a different worker record id, which is
                         // then used for the absence check.
-                        clj.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
+                        getWorkerPresentPreHandler.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
                         _workerRecid = (long)(CastHelper.ObjectToInt64((object)(args.getArg((string)("_workerRecid")))));
                     }
                 }
@@ -225,11 +225,11 @@ namespace Dynamics.AX.Application
                 // The flag is inverted. A found absence means not present, and no absence means
                 // present.
                 result = (bool)(!(checkProlongList));
-                if ((clk != null)) {
+                if ((getWorkerPresentPostHandler != null)) {
                     args.setArg((string)("_workerRecid"), (object)(_workerRecid));
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)(result));
-                    clk.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
+                    getWorkerPresentPostHandler.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
                     // The post handler can override the present/absent answer. Its return value is
                     // converted back to a boolean.
                     result = (bool)(CastHelper.ToBoolean((object)(args.getReturnValue())));
@@ -292,13 +292,13 @@ namespace Dynamics.AX.Application
             if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard_HomeList.Count > 0)) {
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try {
-                    callStack = this.clx((string)("getDashboard_Home"));
+                    callStack = this.getCoCStack((string)("getDashboard_Home"));
                     callStack.Push(0);
                     return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard_HomeNext((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
-                        this.cly((string)("getDashboard_Home"));
+                        this.releaseCoCStack((string)("getDashboard_Home"));
                     }
                 }
             }
