@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// calculation if any are subscribed.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROServiceRealDC fcl([In] long _workerRecid, [In] string _destinationGrpId, [In] string _fromDestination, [In] string _destination, [In] string _city, [In] int _noOfDays, [In] NoYes _isAccomodation, [In] NoYes _isMeals, [In] NoYes _isTransport, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
+        public DRABETROServiceRealDC getPerdiemAmountImpl([In] long _workerRecid, [In] string _destinationGrpId, [In] string _fromDestination, [In] string _destination, [In] string _city, [In] int _noOfDays, [In] NoYes _isAccomodation, [In] NoYes _isMeals, [In] NoYes _isTransport, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
             bool inPublisherScope = false;
             DRABETROServiceRealDC result;
@@ -29,10 +29,10 @@ namespace Dynamics.AX.Application
                 // A single args object serves both the pre and the post handlers. It is built when
                 // either handler is present, so the post step can call setArg on it even when no
                 // pre handler ran.
-                if (eza != null || ezb != null)
+                if (getPerdiemAmountPreHandler != null || getPerdiemAmountPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (eza != null)
+                    if (getPerdiemAmountPreHandler != null)
                     {
                         // String arguments are truncated to their extended data type length before
                         // a pre handler sees them, so the handler gets the same values the body
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                         args.addArg("_isTransport", _isTransport);
                         args.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
                         args.addArg("_LanguageId", EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
-                        eza(args);
+                        getPerdiemAmountPreHandler(args);
                         // A pre handler may replace any argument, so every value is read back from
                         // args before the calculation uses it.
                         _workerRecid = CastHelper.ObjectToInt64(args.getArg("_workerRecid"));
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                     rdc = DRABETROServiceRealDC.newTableFromRecord(totalPerdiem);
                     result = rdc;
                 }
-                if (ezb != null)
+                if (getPerdiemAmountPostHandler != null)
                 {
                     args.setArg("_workerRecid", _workerRecid);
                     args.setArg("_destinationGrpId", _destinationGrpId);
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                     // sets as the return value replaces the result.
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    ezb(args);
+                    getPerdiemAmountPostHandler(args);
                     result = (DRABETROServiceRealDC) args.getReturnValue();
                 }
             }
@@ -147,23 +147,23 @@ namespace Dynamics.AX.Application
             // the call-stack bookkeeping.
             if (DRABETROBusinessTripRequestServicesCoCHelper.getPerdiemAmount_V2List.Count <= 0)
             {
-                return this.fcm(_workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _LanguageId, useDefaultTrainingCurrencyCode, useDefaultAmtTrainingExpenses, useDefaultLanguageId);
+                return this.getPerdiemAmount_V2Impl(_workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _LanguageId, useDefaultTrainingCurrencyCode, useDefaultAmtTrainingExpenses, useDefaultLanguageId);
             }
             Stack<int> callStack = null;
             try
             {
                 // The call stack is tracked per method name. Its registration is released only
                 // when the outermost call unwinds, so nested or reentrant calls share one entry.
-                callStack = this.fdo("getPerdiemAmount_V2");
+                callStack = this.getCallStack("getPerdiemAmount_V2");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestServicesCoCHelper.lvs(this, _workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _LanguageId, useDefaultTrainingCurrencyCode, useDefaultAmtTrainingExpenses, useDefaultLanguageId);
+                return DRABETROBusinessTripRequestServicesCoCHelper.getPerdiemAmount_V2(this, _workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _LanguageId, useDefaultTrainingCurrencyCode, useDefaultAmtTrainingExpenses, useDefaultLanguageId);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.fdp("getPerdiemAmount_V2");
+                    this.removeCallStack("getPerdiemAmount_V2");
                 }
             }
         }
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
         /// expenses converted into the worker's commitment currency, and that currency code.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSBTPerdiemAmountDC fcm([In] long _workerRecid, [In] string _fromDestination, [In] string _destinationGrpId, [In] string _destination, [In] string _city, [In] int _noOfDays, [In] NoYes _isAccomodation, [In] NoYes _isMeals, [In] NoYes _isTransport, [In] string _dataAreaid, [In] SDSBTCycleCategory _cycyleCategory, [In] DRABETROPerdieemCover _perdieemCover, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _trainingCurrencyCode, [In] decimal _amtTrainingExpenses, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultTrainingCurrencyCode, [In, DefaultParameterValue(true)] bool useDefaultAmtTrainingExpenses, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
+        public SDSBTPerdiemAmountDC getPerdiemAmount_V2Impl([In] long _workerRecid, [In] string _fromDestination, [In] string _destinationGrpId, [In] string _destination, [In] string _city, [In] int _noOfDays, [In] NoYes _isAccomodation, [In] NoYes _isMeals, [In] NoYes _isTransport, [In] string _dataAreaid, [In] SDSBTCycleCategory _cycyleCategory, [In] DRABETROPerdieemCover _perdieemCover, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _trainingCurrencyCode, [In] decimal _amtTrainingExpenses, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultTrainingCurrencyCode, [In, DefaultParameterValue(true)] bool useDefaultAmtTrainingExpenses, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
             bool inPublisherScope = false;
             SDSBTPerdiemAmountDC result;
@@ -184,11 +184,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestServices.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestServices::getPerdiemAmount_V2", 2561u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestServices.getPerdiemAmount_V2", 1, "Brivanor");
                 // One args object is shared by the pre and post handlers; see the same pattern in
-                // fcl.
-                if (ezc != null || ezd != null)
+                // getPerdiemAmountImpl.
+                if (getPerdiemAmount_V2PreHandler != null || getPerdiemAmount_V2PostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ezc != null)
+                    if (getPerdiemAmount_V2PreHandler != null)
                     {
                         args.addArg("_workerRecid", _workerRecid);
                         args.addArg("_fromDestination", EdtHelper.GetEdtStringTruncated(_fromDestination, "LogisticsAddressCountryRegionId"));
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                         args.addArg("_trainingCurrencyCode", EdtHelper.GetEdtStringTruncated(_trainingCurrencyCode, "CurrencyCode"));
                         args.addArg("_amtTrainingExpenses", _amtTrainingExpenses);
                         args.addArg("_LanguageId", EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
-                        ezc(args);
+                        getPerdiemAmount_V2PreHandler(args);
                         // Every argument is read back, because a pre handler may have changed any
                         // of them.
                         _workerRecid = CastHelper.ObjectToInt64(args.getArg("_workerRecid"));
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                     result = amountDC;
                 }
                 // A post handler may replace the returned data contract.
-                if (ezd != null)
+                if (getPerdiemAmount_V2PostHandler != null)
                 {
                     args.setArg("_workerRecid", _workerRecid);
                     args.setArg("_fromDestination", _fromDestination);
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_LanguageId", _LanguageId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    ezd(args);
+                    getPerdiemAmount_V2PostHandler(args);
                     result = (SDSBTPerdiemAmountDC) args.getReturnValue();
                 }
             }
@@ -406,22 +406,22 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROBusinessTripRequestServicesCoCHelper.getPlanningReferenceReq_LookupList.Count <= 0)
             {
-                return this.fcn(_workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, useDefaultLanguageId);
+                return this.getPlanningReferenceReq_LookupImpl(_workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, useDefaultLanguageId);
             }
             Stack<int> callStack = null;
             try
             {
                 // Per-method call-stack bookkeeping, the same as in getPerdiemAmount_V2.
-                callStack = this.fdo("getPlanningReferenceReq_Lookup");
+                callStack = this.getCallStack("getPlanningReferenceReq_Lookup");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestServicesCoCHelper.lvt(this, _workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, useDefaultLanguageId);
+                return DRABETROBusinessTripRequestServicesCoCHelper.getPlanningReferenceReq_Lookup(this, _workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, useDefaultLanguageId);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.fdp("getPlanningReferenceReq_Lookup");
+                    this.removeCallStack("getPlanningReferenceReq_Lookup");
                 }
             }
         }

@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROBusinessTripRequestServices (the other piece:
-// DRABETROBusinessTripRequestServices.cs): the public getPerdiemAmount that the body fcl is written
-// for, the body fcn of getPlanningReferenceReq_Lookup (its rules are the planning reference lookup
+// DRABETROBusinessTripRequestServices.cs): the public getPerdiemAmount that the body getPerdiemAmountImpl is written
+// for, the body getPlanningReferenceReq_LookupImpl of getPlanningReferenceReq_Lookup (its rules are the planning reference lookup
 // of the business trip request form, 017 Dynamics.AX.Application.Forms.DRABETROBusinessTripRequest.cs
 // PlanningRefRequest.lookup), getAppExtensionDetailsList that DRABETROBusinessTripTypeDC calls, and
 // the generated plumbing the wrappers call (pre/post fields, call-stack accessors, CoC helper).
@@ -16,10 +16,10 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROBusinessTripRequestServices : XppObjectBase
     {
-        public static XppPrePostDelegate eza;
-        public static XppPrePostDelegate ezb;
-        public static XppPrePostDelegate ezc;
-        public static XppPrePostDelegate ezd;
+        public static XppPrePostDelegate getPerdiemAmountPreHandler;
+        public static XppPrePostDelegate getPerdiemAmountPostHandler;
+        public static XppPrePostDelegate getPerdiemAmount_V2PreHandler;
+        public static XppPrePostDelegate getPerdiemAmount_V2PostHandler;
 
         [DebuggerHidden]
         public virtual DRABETROServiceRealDC getPerdiemAmount([In] long _workerRecid, [In] string _destinationGrpId, [In] string _fromDestination, [In] string _destination, [In] string _city, [In] int _noOfDays, [In] NoYes _isAccomodation, [In] NoYes _isMeals, [In] NoYes _isTransport, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
@@ -28,13 +28,13 @@ namespace Dynamics.AX.Application
             {
                 _LanguageId = "en-us";
             }
-            return this.fcl(_workerRecid, _destinationGrpId, _fromDestination, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _LanguageId, useDefaultLanguageId);
+            return this.getPerdiemAmountImpl(_workerRecid, _destinationGrpId, _fromDestination, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _LanguageId, useDefaultLanguageId);
         }
 
         // The approved, open planning trips of the worker that a request of the given nature and
         // travel expense type may refer to: of the same nature for the natures that plan ahead
         // (business planning, field training, customer visit), of any nature otherwise.
-        public DRABETROLookupListDC fcn([In] long _workerRecid, [In] DRABETROBusinessNature _nature, [In] DRABETROTrvExpType _trvExpType, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
+        public DRABETROLookupListDC getPlanningReferenceReq_LookupImpl([In] long _workerRecid, [In] DRABETROBusinessNature _nature, [In] DRABETROTrvExpType _trvExpType, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
             DRABETROLookupListDC lookupList = new DRABETROLookupListDC();
             try
@@ -75,12 +75,12 @@ namespace Dynamics.AX.Application
             return new RALRANORAppExtensionFIeldsListDC();
         }
 
-        public Stack<int> fdo(string _member)
+        public Stack<int> getCallStack(string _member)
         {
             return this.xpp_pushCallersMemberName(_member);
         }
 
-        public void fdp(string _member)
+        public void removeCallStack(string _member)
         {
             this.xpp_popCallersMemberName(_member);
         }
@@ -91,29 +91,29 @@ namespace Dynamics.AX.Application
             public static List<GetPlanningReferenceReqLookupHandler> getPlanningReferenceReq_LookupList = new List<GetPlanningReferenceReqLookupHandler>(4);
 
             [DebuggerHidden]
-            public static SDSBTPerdiemAmountDC lvs(DRABETROBusinessTripRequestServices instance, long _workerRecid, string _fromDestination, string _destinationGrpId, string _destination, string _city, int _noOfDays, NoYes _isAccomodation, NoYes _isMeals, NoYes _isTransport, string _dataAreaid, SDSBTCycleCategory _cycyleCategory, DRABETROPerdieemCover _perdieemCover, Date _fromDate, Date _toDate, string _trainingCurrencyCode, decimal _amtTrainingExpenses, string _LanguageId, bool useDefaultTrainingCurrencyCode, bool useDefaultAmtTrainingExpenses, bool useDefaultLanguageId)
+            public static SDSBTPerdiemAmountDC getPerdiemAmount_V2(DRABETROBusinessTripRequestServices instance, long _workerRecid, string _fromDestination, string _destinationGrpId, string _destination, string _city, int _noOfDays, NoYes _isAccomodation, NoYes _isMeals, NoYes _isTransport, string _dataAreaid, SDSBTCycleCategory _cycyleCategory, DRABETROPerdieemCover _perdieemCover, Date _fromDate, Date _toDate, string _trainingCurrencyCode, decimal _amtTrainingExpenses, string _LanguageId, bool useDefaultTrainingCurrencyCode, bool useDefaultAmtTrainingExpenses, bool useDefaultLanguageId)
             {
-                Stack<int> callStack = instance.fdo("getPerdiemAmount_V2");
+                Stack<int> callStack = instance.getCallStack("getPerdiemAmount_V2");
                 if (callStack.Count != 0 && callStack.Peek() < getPerdiemAmount_V2List.Count)
                 {
                     int position = callStack.Pop();
                     callStack.Push(position + 1);
                     return getPerdiemAmount_V2List[position](instance, _workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _LanguageId);
                 }
-                return instance.fcm(_workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _LanguageId, useDefaultTrainingCurrencyCode, useDefaultAmtTrainingExpenses, useDefaultLanguageId);
+                return instance.getPerdiemAmount_V2Impl(_workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _LanguageId, useDefaultTrainingCurrencyCode, useDefaultAmtTrainingExpenses, useDefaultLanguageId);
             }
 
             [DebuggerHidden]
-            public static DRABETROLookupListDC lvt(DRABETROBusinessTripRequestServices instance, long _workerRecid, DRABETROBusinessNature _nature, DRABETROTrvExpType _trvExpType, string _dataAreaid, string _LanguageId, bool useDefaultLanguageId)
+            public static DRABETROLookupListDC getPlanningReferenceReq_Lookup(DRABETROBusinessTripRequestServices instance, long _workerRecid, DRABETROBusinessNature _nature, DRABETROTrvExpType _trvExpType, string _dataAreaid, string _LanguageId, bool useDefaultLanguageId)
             {
-                Stack<int> callStack = instance.fdo("getPlanningReferenceReq_Lookup");
+                Stack<int> callStack = instance.getCallStack("getPlanningReferenceReq_Lookup");
                 if (callStack.Count != 0 && callStack.Peek() < getPlanningReferenceReq_LookupList.Count)
                 {
                     int position = callStack.Pop();
                     callStack.Push(position + 1);
                     return getPlanningReferenceReq_LookupList[position](instance, _workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId);
                 }
-                return instance.fcn(_workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, useDefaultLanguageId);
+                return instance.getPlanningReferenceReq_LookupImpl(_workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, useDefaultLanguageId);
             }
         }
 
