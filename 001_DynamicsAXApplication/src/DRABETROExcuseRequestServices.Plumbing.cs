@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROExcuseRequestServices: the generated chain-of-command
 // plumbing that DRABETROExcuseRequestServices.cs calls and no piece held (the pre/post handler fields
-// iom..iot, the CoC helper with its lists and delegate types) and the overloads the compiler makes
+// getAllExcuseReqeustByNaturePreHandler..getExcuseCourseTypeIdPostHandler, the CoC helper with its lists and delegate types) and the overloads the compiler makes
 // for the optional language (left out: "en-us" with the flag true; given: passed on, flag false).
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -11,14 +11,14 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROExcuseRequestServices : XppObjectBase
     {
-        public static XppPrePostDelegate iom;
-        public static XppPrePostDelegate ion;
-        public static XppPrePostDelegate ioo;
-        public static XppPrePostDelegate iop;
-        public static XppPrePostDelegate ioq;
-        public static XppPrePostDelegate ior;
-        public static XppPrePostDelegate ios;
-        public static XppPrePostDelegate iot;
+        public static XppPrePostDelegate getAllExcuseReqeustByNaturePreHandler;
+        public static XppPrePostDelegate getAllExcuseReqeustByNaturePostHandler;
+        public static XppPrePostDelegate getAttendanceLogListPreHandler;
+        public static XppPrePostDelegate getAttendanceLogListPostHandler;
+        public static XppPrePostDelegate getExcuseCourseLocationPreHandler;
+        public static XppPrePostDelegate getExcuseCourseLocationPostHandler;
+        public static XppPrePostDelegate getExcuseCourseTypeIdPreHandler;
+        public static XppPrePostDelegate getExcuseCourseTypeIdPostHandler;
 
         [DebuggerHidden]
         public DRABETROExcuseRequestListDC getAllExcuseReqeustByNature(long _workerRecid, DRABETROExcuseNature _excuseNature, string _dataAreaid)

@@ -70,11 +70,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestServices.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestServices::getAllExcuseReqeustByNature", 787);
                 ihw_markedPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestServices.getAllExcuseReqeustByNature", 1, "Brivanor");
                 // The args object is built only if a pre or a post handler is attached. The post
-                // block below relies on ion being non-null, which guarantees the object exists.
-                if ((((object)iom) != null) || (((object)ion) != null))
+                // block below relies on getAllExcuseReqeustByNaturePostHandler being non-null, which guarantees the object exists.
+                if ((((object)getAllExcuseReqeustByNaturePreHandler) != null) || (((object)getAllExcuseReqeustByNaturePostHandler) != null))
                 {
                     ihx_prePostArgs = new XppPrePostArgs(this);
-                    if (((object)iom) != null)
+                    if (((object)getAllExcuseReqeustByNaturePreHandler) != null)
                     {
                         ihx_prePostArgs.addArg("_workerRecid", _workerRecid);
                         ihx_prePostArgs.addArg("_excuseNature", _excuseNature);
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                         // below.
                         ihx_prePostArgs.addArg("_dataAreaid", (((string)EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"))));
                         ihx_prePostArgs.addArg("_LanguageId", (((string)EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"))));
-                        iom(ihx_prePostArgs);
+                        getAllExcuseReqeustByNaturePreHandler(ihx_prePostArgs);
                         // The pre handler may rewrite any argument. The query uses the values read
                         // back here, not the ones the caller passed.
                         _workerRecid = CastHelper.ObjectToInt64(ihx_prePostArgs.getArg("_workerRecid"));
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 }
                 // The post handler gets the arguments as they were after truncation. It may swap
                 // in a different return value, and whatever it sets is what this method returns.
-                if (((object)ion) != null)
+                if (((object)getAllExcuseReqeustByNaturePostHandler) != null)
                 {
                     ihx_prePostArgs.setArg("_workerRecid", _workerRecid);
                     ihx_prePostArgs.setArg("_excuseNature", _excuseNature);
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                     ihx_prePostArgs.setArg("_LanguageId", _LanguageId);
                     ihx_prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     ihx_prePostArgs.setReturnValue(ihx_ret);
-                    ion(ihx_prePostArgs);
+                    getAllExcuseReqeustByNaturePostHandler(ihx_prePostArgs);
                     ihx_ret = (DRABETROExcuseRequestListDC)ihx_prePostArgs.getReturnValue();
                 }
             }
@@ -201,10 +201,10 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestServices.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestServices::getAttendanceLogList", 804);
                 ihw_markedPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestServices.getAttendanceLogList", 1, "Brivanor");
-                if ((((object)ioo) != null) || (((object)iop) != null))
+                if ((((object)getAttendanceLogListPreHandler) != null) || (((object)getAttendanceLogListPostHandler) != null))
                 {
                     ihx_prePostArgs = new XppPrePostArgs(this);
-                    if (((object)ioo) != null)
+                    if (((object)getAttendanceLogListPreHandler) != null)
                     {
                         // The excuse id is truncated to the DRABETROExcuseId length both before the pre
                         // handler and again after it.
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                         ihx_prePostArgs.addArg("_transDate", _transDate);
                         ihx_prePostArgs.addArg("_dataAreaid", (((string)EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"))));
                         ihx_prePostArgs.addArg("_LanguageId", (((string)EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"))));
-                        ioo(ihx_prePostArgs);
+                        getAttendanceLogListPreHandler(ihx_prePostArgs);
                         _excuseId = CastHelper.ObjectToString(ihx_prePostArgs.getArg("_excuseId"));
                         _workerRecid = CastHelper.ObjectToInt64(ihx_prePostArgs.getArg("_workerRecid"));
                         // The date may also be changed by the pre handler. The lookup uses this
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                         ihv_dispose_1.Dispose();
                     }
                 }
-                if (((object)iop) != null)
+                if (((object)getAttendanceLogListPostHandler) != null)
                 {
                     ihx_prePostArgs.setArg("_excuseId", _excuseId);
                     ihx_prePostArgs.setArg("_workerRecid", _workerRecid);
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
                     ihx_prePostArgs.setArg("_LanguageId", _LanguageId);
                     ihx_prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     ihx_prePostArgs.setReturnValue(ihx_ret);
-                    iop(ihx_prePostArgs);
+                    getAttendanceLogListPostHandler(ihx_prePostArgs);
                     ihx_ret = (DRABETROAttendanceLogLookUpList)ihx_prePostArgs.getReturnValue();
                 }
             }
@@ -349,14 +349,14 @@ namespace Dynamics.AX.Application
                 // The same handler contract as the other service methods applies: the pre handler
                 // may change the company and language, and the post handler may replace the
                 // result.
-                if ((((object)ioq) != null) || (((object)ior) != null))
+                if ((((object)getExcuseCourseLocationPreHandler) != null) || (((object)getExcuseCourseLocationPostHandler) != null))
                 {
                     ihx_prePostArgs = new XppPrePostArgs(this);
-                    if (((object)ioq) != null)
+                    if (((object)getExcuseCourseLocationPreHandler) != null)
                     {
                         ihx_prePostArgs.addArg("_dataAreaid", (((string)EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"))));
                         ihx_prePostArgs.addArg("_LanguageId", (((string)EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"))));
-                        ioq(ihx_prePostArgs);
+                        getExcuseCourseLocationPreHandler(ihx_prePostArgs);
                         _dataAreaid = CastHelper.ObjectToString(ihx_prePostArgs.getArg("_dataAreaid"));
                         _LanguageId = CastHelper.ObjectToString(ihx_prePostArgs.getArg("_LanguageId"));
                     }
@@ -388,13 +388,13 @@ namespace Dynamics.AX.Application
                         ihv_dispose_2.Dispose();
                     }
                 }
-                if (((object)ior) != null)
+                if (((object)getExcuseCourseLocationPostHandler) != null)
                 {
                     ihx_prePostArgs.setArg("_dataAreaid", _dataAreaid);
                     ihx_prePostArgs.setArg("_LanguageId", _LanguageId);
                     ihx_prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     ihx_prePostArgs.setReturnValue(ihx_ret);
-                    ior(ihx_prePostArgs);
+                    getExcuseCourseLocationPostHandler(ihx_prePostArgs);
                     ihx_ret = (DRABETROExcuse_CourseLocationListDC)ihx_prePostArgs.getReturnValue();
                 }
             }
@@ -451,14 +451,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestServices.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestServices::getExcuseCourseTypeId", 856);
                 ihw_markedPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestServices.getExcuseCourseTypeId", 1, "Brivanor");
-                if ((((object)ios) != null) || (((object)iot) != null))
+                if ((((object)getExcuseCourseTypeIdPreHandler) != null) || (((object)getExcuseCourseTypeIdPostHandler) != null))
                 {
                     ihx_prePostArgs = new XppPrePostArgs(this);
-                    if (((object)ios) != null)
+                    if (((object)getExcuseCourseTypeIdPreHandler) != null)
                     {
                         ihx_prePostArgs.addArg("_dataAreaid", (((string)EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"))));
                         ihx_prePostArgs.addArg("_LanguageId", (((string)EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"))));
-                        ios(ihx_prePostArgs);
+                        getExcuseCourseTypeIdPreHandler(ihx_prePostArgs);
                         _dataAreaid = CastHelper.ObjectToString(ihx_prePostArgs.getArg("_dataAreaid"));
                         _LanguageId = CastHelper.ObjectToString(ihx_prePostArgs.getArg("_LanguageId"));
                     }
@@ -492,13 +492,13 @@ namespace Dynamics.AX.Application
                 }
                 // The post handler may replace the list that is returned. Its result is cast back
                 // to the list type.
-                if (((object)iot) != null)
+                if (((object)getExcuseCourseTypeIdPostHandler) != null)
                 {
                     ihx_prePostArgs.setArg("_dataAreaid", _dataAreaid);
                     ihx_prePostArgs.setArg("_LanguageId", _LanguageId);
                     ihx_prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     ihx_prePostArgs.setReturnValue(ihx_ret);
-                    iot(ihx_prePostArgs);
+                    getExcuseCourseTypeIdPostHandler(ihx_prePostArgs);
                     ihx_ret = (DRABETROExcuse_CourseTypeListDC)ihx_prePostArgs.getReturnValue();
                 }
             }
