@@ -178,14 +178,14 @@ namespace Dynamics.AX.Application
             return __k_DRABETROEosRequestId;
         }
 
-        public static XppPrePostDelegate jbv;
-        public static XppPrePostDelegate jbw;
-        public static XppPrePostDelegate jbx;
-        public static XppPrePostDelegate jby;
-        public static XppPrePostDelegate jbz;
-        public static XppPrePostDelegate jca;
-        public static XppPrePostDelegate jcb;
-        public static XppPrePostDelegate jcc;
+        public static XppPrePostDelegate canSubmitToWorkflowPreHandler;
+        public static XppPrePostDelegate canSubmitToWorkflowPostHandler;
+        public static XppPrePostDelegate checkOnBehalfOfPreHandler;
+        public static XppPrePostDelegate checkOnBehalfOfPostHandler;
+        public static XppPrePostDelegate updatePreHandler;
+        public static XppPrePostDelegate updatePostHandler;
+        public static XppPrePostDelegate initValuePreHandler;
+        public static XppPrePostDelegate initValuePostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocMethodStacks;
@@ -205,12 +205,12 @@ namespace Dynamics.AX.Application
         public void update__input()
         {
             XppPrePostArgs arguments = default(XppPrePostArgs);
-            if (jbz != null || jca != null)
+            if (updatePreHandler != null || updatePostHandler != null)
             {
                 arguments = new XppPrePostArgs(this);
-                if (jbz != null)
+                if (updatePreHandler != null)
                 {
-                    jbz(arguments);
+                    updatePreHandler(arguments);
                 }
             }
             DRABETROWorkflowState previousState = ((DRABETROEosRequest)this.orig()).WorkflowState;
@@ -219,10 +219,10 @@ namespace Dynamics.AX.Application
             {
                 this.terminateWorkerAction();
             }
-            if (jca != null)
+            if (updatePostHandler != null)
             {
                 arguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                jca(arguments);
+                updatePostHandler(arguments);
             }
         }
 

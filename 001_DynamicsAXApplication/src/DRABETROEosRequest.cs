@@ -295,13 +295,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROEosRequest.xpp", "Dynamics.AX.Application.DRABETROEosRequest::canSubmitToWorkflow", 812U);
                 hasCallChainScopeChanged = ManagedSessionState.EnterPublisherScope("table:DRABETROEosRequest.canSubmitToWorkflow", 1, "Brivanor");
-                if (jbv != null || jbw != null)
+                if (canSubmitToWorkflowPreHandler != null || canSubmitToWorkflowPostHandler != null)
                 {
                     arguments = new XppPrePostArgs(this);
-                    if (jbv != null)
+                    if (canSubmitToWorkflowPreHandler != null)
                     {
                         arguments.addArg("_workflowType", _workflowType);
-                        jbv(arguments);
+                        canSubmitToWorkflowPreHandler(arguments);
                         _workflowType = CastHelper.ObjectToString(arguments.getArg("_workflowType"));
                     }
                 }
@@ -317,12 +317,12 @@ namespace Dynamics.AX.Application
                     returnValue = this.checkMandatoryAttachment();
                 }
 
-                if (jbw != null)
+                if (canSubmitToWorkflowPostHandler != null)
                 {
                     arguments.setArg("_workflowType", _workflowType);
                     arguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     arguments.setReturnValue(returnValue);
-                    jbw(arguments);
+                    canSubmitToWorkflowPostHandler(arguments);
                     // A post handler may override the computed result.
                     returnValue = CastHelper.ToBoolean(arguments.getReturnValue());
                 }
@@ -373,12 +373,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROEosRequest.xpp", "Dynamics.AX.Application.DRABETROEosRequest::checkOnBehalfOf", 836U);
                 hasCallChainScopeChanged = ManagedSessionState.EnterPublisherScope("table:DRABETROEosRequest.checkOnBehalfOf", 1, "Brivanor");
-                if (jbx != null || jby != null)
+                if (checkOnBehalfOfPreHandler != null || checkOnBehalfOfPostHandler != null)
                 {
                     arguments = new XppPrePostArgs(this);
-                    if (jbx != null)
+                    if (checkOnBehalfOfPreHandler != null)
                     {
-                        jbx(arguments);
+                        checkOnBehalfOfPreHandler(arguments);
                     }
                 }
 
@@ -401,11 +401,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (jby != null)
+                if (checkOnBehalfOfPostHandler != null)
                 {
                     arguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     arguments.setReturnValue(returnValue);
-                    jby(arguments);
+                    checkOnBehalfOfPostHandler(arguments);
                     returnValue = CastHelper.ToBoolean(arguments.getReturnValue());
                 }
             }
@@ -483,12 +483,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROEosRequest.xpp", "Dynamics.AX.Application.DRABETROEosRequest::initValue", 862U);
                 hasCallChainScopeChanged = ManagedSessionState.EnterPublisherScope("table:DRABETROEosRequest.initValue", 1, "Brivanor");
-                if (jcb != null || jcc != null)
+                if (initValuePreHandler != null || initValuePostHandler != null)
                 {
                     arguments = new XppPrePostArgs(this);
-                    if (jcb != null)
+                    if (initValuePreHandler != null)
                     {
-                        jcb(arguments);
+                        initValuePreHandler(arguments);
                     }
                 }
 
@@ -496,10 +496,10 @@ namespace Dynamics.AX.Application
                 // The request date defaults to today in the user's preferred time zone, set after
                 // the base defaults so it is not overwritten.
                 this.TransDate = DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone());
-                if (jcc != null)
+                if (initValuePostHandler != null)
                 {
                     arguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    jcc(arguments);
+                    initValuePostHandler(arguments);
                 }
             }
             finally
