@@ -24,20 +24,20 @@ namespace Dynamics.AX.Application
 				// written even on an exception.
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROExcuseRequest.xpp", @"Dynamics.AX.Application.DRABETROExcuseRequest::allowCancel", 3675u);
 				_es = ManagedSessionState.EnterPublisherScope(@"table:DRABETROExcuseRequest.allowCancel", 1, @"Brivanor");
-				if (jmd != null || jme != null)
+				if (allowCancelPreHandler != null || allowCancelPostHandler != null)
 				{
 					_p = new XppPrePostArgs(this);
-					if (jmd != null)
-						jmd(_p);
+					if (allowCancelPreHandler != null)
+						allowCancelPreHandler(_p);
 				}
 				// The decision rests only on the workflow state. A post-handler may still override
 				// the returned value.
 				allowed = DRABETROGlobal.allowCancel(this.WorkflowState);
-				if (jme != null)
+				if (allowCancelPostHandler != null)
 				{
 					_p.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
 					_p.setReturnValue(allowed);
-					jme(_p);
+					allowCancelPostHandler(_p);
 					// A post-handler's return value replaces the workflow decision.
 					allowed = CastHelper.ToBoolean(_p.getReturnValue());
 				}
@@ -63,21 +63,21 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					if (jrp() == null)
+					if (getIsOvertimePeriodRequestExistsForWorkerStack() == null)
 					{
-						jrq(new Stack<int>());
+						setIsOvertimePeriodRequestExistsForWorkerStack(new Stack<int>());
 					}
-					jrp().Push(0);
-					DRABETROExcuseRequest.DRABETROExcuseRequestCoCHelper.nch(null, _worker, _frmDate, _toDate, _result);
+					getIsOvertimePeriodRequestExistsForWorkerStack().Push(0);
+					DRABETROExcuseRequest.DRABETROExcuseRequestCoCHelper.MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorker(null, _worker, _frmDate, _toDate, _result);
 				}
 				finally
 				{
 					// The stack is popped even when the chain throws. It is cleared once the
 					// outermost call returns, so the next call starts fresh.
-					jrp().Pop();
-					if (jrp().Count <= 0)
+					getIsOvertimePeriodRequestExistsForWorkerStack().Pop();
+					if (getIsOvertimePeriodRequestExistsForWorkerStack().Count <= 0)
 					{
-						jrq(null);
+						setIsOvertimePeriodRequestExistsForWorkerStack(null);
 					}
 				}
 			}
@@ -93,17 +93,17 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROExcuseRequest.xpp", @"Dynamics.AX.Application.DRABETROExcuseRequest::MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorker", 3719u);
 				_es = ManagedSessionState.EnterPublisherScope(@"table:DRABETROExcuseRequest.MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorker", 1, @"Brivanor");
-				if (jmf != null || jmg != null)
+				if (MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerPreHandler != null || MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerPostHandler != null)
 				{
 					// The args are static, so they are built with no owning record.
 					_p = new XppPrePostArgs(((object)null));
-					if (jmf != null)
+					if (MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerPreHandler != null)
 					{
 						_p.addArg("_worker", _worker);
 						_p.addArg("_frmDate", _frmDate);
 						_p.addArg("_toDate", _toDate);
 						_p.addArg("_result", _result);
-						jmf(_p);
+						MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerPreHandler(_p);
 						// Pre-handlers may change any argument, so the values are read back before
 						// the lookups use them.
 						_worker = CastHelper.ObjectToInt64(_p.getArg("_worker"));
@@ -167,14 +167,14 @@ namespace Dynamics.AX.Application
 				}
 				// Post-handlers get the arguments as the pre-handler left them and the result as
 				// this method updated it.
-				if (jmg != null)
+				if (MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerPostHandler != null)
 				{
 					_p.setArg("_worker", _worker);
 					_p.setArg("_frmDate", _frmDate);
 					_p.setArg("_toDate", _toDate);
 					_p.setArg("_result", _result);
 					_p.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
-					jmg(_p);
+					MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerPostHandler(_p);
 				}
 			}
 			finally
@@ -195,21 +195,21 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					if (jrr() == null)
+					if (getOnValidatingDeleteStack() == null)
 					{
-						jrs(new Stack<int>());
+						setOnValidatingDeleteStack(new Stack<int>());
 					}
-					jrr().Push(0);
-					DRABETROExcuseRequest.DRABETROExcuseRequestCoCHelper.nci(null, sender, e);
+					getOnValidatingDeleteStack().Push(0);
+					DRABETROExcuseRequest.DRABETROExcuseRequestCoCHelper.MPCalculatedOvertimeForPeriod_onValidatingDelete(null, sender, e);
 				}
 				finally
 				{
 					// Pop runs in finally, so an exception in the chain does not leave the depth
 					// counter out of step.
-					jrr().Pop();
-					if (jrr().Count <= 0)
+					getOnValidatingDeleteStack().Pop();
+					if (getOnValidatingDeleteStack().Count <= 0)
 					{
-						jrs(null);
+						setOnValidatingDeleteStack(null);
 					}
 				}
 			}
@@ -225,14 +225,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROExcuseRequest.xpp", @"Dynamics.AX.Application.DRABETROExcuseRequest::MPCalculatedOvertimeForPeriod_onValidatingDelete", 3761u);
 				_es = ManagedSessionState.EnterPublisherScope(@"table:DRABETROExcuseRequest.MPCalculatedOvertimeForPeriod_onValidatingDelete", 1, @"Brivanor");
-				if (jmh != null || jmi != null)
+				if (MPCalculatedOvertimeForPeriod_onValidatingDeletePreHandler != null || MPCalculatedOvertimeForPeriod_onValidatingDeletePostHandler != null)
 				{
 					_p = new XppPrePostArgs(((object)null));
-					if (jmh != null)
+					if (MPCalculatedOvertimeForPeriod_onValidatingDeletePreHandler != null)
 					{
 						_p.addArg("sender", sender);
 						_p.addArg("e", e);
-						jmh(_p);
+						MPCalculatedOvertimeForPeriod_onValidatingDeletePreHandler(_p);
 						// A pre-handler may have swapped or cleared the sender. A null value is
 						// replaced with an empty null-cursor Common, so the record lookup below
 						// still has an object to work on.
@@ -308,12 +308,12 @@ namespace Dynamics.AX.Application
 						validate.parmValidateResult(false);
 					}
 				}
-				if (jmi != null)
+				if (MPCalculatedOvertimeForPeriod_onValidatingDeletePostHandler != null)
 				{
 					_p.setArg("sender", sender);
 					_p.setArg("e", e);
 					_p.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
-					jmi(_p);
+					MPCalculatedOvertimeForPeriod_onValidatingDeletePostHandler(_p);
 				}
 			}
 			finally
@@ -331,26 +331,26 @@ namespace Dynamics.AX.Application
 			{
 				// Here the depth stack is kept per method name. It is released by name once the
 				// outermost call finishes.
-				Stack<int> callStack = jrf(@"checkCrossWithLeaveAndBusinessTripRequest");
+				Stack<int> callStack = getCallStack(@"checkCrossWithLeaveAndBusinessTripRequest");
 				callStack.Push(0);
 				bool result;
 				try
 				{
-					result = DRABETROExcuseRequest.DRABETROExcuseRequestCoCHelper.ncj(this);
+					result = DRABETROExcuseRequest.DRABETROExcuseRequestCoCHelper.checkCrossWithLeaveAndBusinessTripRequest(this);
 				}
 				finally
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						jrg(@"checkCrossWithLeaveAndBusinessTripRequest");
+						removeCallStack(@"checkCrossWithLeaveAndBusinessTripRequest");
 					}
 				}
 				return result;
 			}
 			// With no chain-of-command extensions registered, the base implementation runs
 			// directly.
-			return jql();
+			return checkCrossWithLeaveAndBusinessTripRequestLogic();
 		}
 	}
 }

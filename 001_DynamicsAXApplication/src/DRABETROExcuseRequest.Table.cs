@@ -619,12 +619,12 @@ namespace Dynamics.AX.Application
             return record;
         }
 
-        public static XppPrePostDelegate jmd;
-        public static XppPrePostDelegate jme;
-        public static XppPrePostDelegate jmf;
-        public static XppPrePostDelegate jmg;
-        public static XppPrePostDelegate jmh;
-        public static XppPrePostDelegate jmi;
+        public static XppPrePostDelegate allowCancelPreHandler;
+        public static XppPrePostDelegate allowCancelPostHandler;
+        public static XppPrePostDelegate MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerPreHandler;
+        public static XppPrePostDelegate MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorkerPostHandler;
+        public static XppPrePostDelegate MPCalculatedOvertimeForPeriod_onValidatingDeletePreHandler;
+        public static XppPrePostDelegate MPCalculatedOvertimeForPeriod_onValidatingDeletePostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> instanceCallStacks;
 
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
         // The body of checkCrossWithLeaveAndBusinessTripRequest (DRABETROExcuseRequest.OvertimePeriodHandlers.cs): the
         // days of the excuse (the training dates of a training excuse, else its date) may not fall in
         // a leave or a business trip of the worker that is not cancelled or rejected.
-        public bool jql()
+        public bool checkCrossWithLeaveAndBusinessTripRequestLogic()
         {
             Date fromDate = this.ExcuseNature == DRABETROExcuseNature.Training ? this.TrainingFromDate : this.TransDate;
             Date toDate = this.ExcuseNature == DRABETROExcuseNature.Training ? this.TrainingToDate : this.TransDate;
@@ -775,7 +775,7 @@ namespace Dynamics.AX.Application
             return true;
         }
 
-        public Stack<int> jrf(string _key)
+        public Stack<int> getCallStack(string _key)
         {
             if (instanceCallStacks == null)
             {
@@ -794,31 +794,31 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void jrg(string _key)
+        public void removeCallStack(string _key)
         {
             instanceCallStacks.Remove(_key);
         }
 
         [SpecialName]
-        public static Stack<int> jrp()
+        public static Stack<int> getIsOvertimePeriodRequestExistsForWorkerStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 1));
         }
 
         [SpecialName]
-        public static void jrq(Stack<int> _value)
+        public static void setIsOvertimePeriodRequestExistsForWorkerStack(Stack<int> _value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 1), _value);
         }
 
         [SpecialName]
-        public static Stack<int> jrr()
+        public static Stack<int> getOnValidatingDeleteStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 2));
         }
 
         [SpecialName]
-        public static void jrs(Stack<int> _value)
+        public static void setOnValidatingDeleteStack(Stack<int> _value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 2), _value);
         }
@@ -844,9 +844,9 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void nch(DRABETROExcuseRequest instance, long arg0, Date arg1, Date arg2, EventHandlerResult arg3)
+            public static void MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorker(DRABETROExcuseRequest instance, long arg0, Date arg1, Date arg2, EventHandlerResult arg3)
             {
-                var callStack = DRABETROExcuseRequest.jrp();
+                var callStack = DRABETROExcuseRequest.getIsOvertimePeriodRequestExistsForWorkerStack();
 
                 if (callStack != null && callStack.Count != 0)
                 {
@@ -864,9 +864,9 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void nci(DRABETROExcuseRequest instance, Common arg0, DataEventArgs arg1)
+            public static void MPCalculatedOvertimeForPeriod_onValidatingDelete(DRABETROExcuseRequest instance, Common arg0, DataEventArgs arg1)
             {
-                var callStack = DRABETROExcuseRequest.jrr();
+                var callStack = DRABETROExcuseRequest.getOnValidatingDeleteStack();
 
                 if (callStack != null && callStack.Count != 0)
                 {
@@ -884,9 +884,9 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static bool ncj(DRABETROExcuseRequest instance)
+            public static bool checkCrossWithLeaveAndBusinessTripRequest(DRABETROExcuseRequest instance)
             {
-                var callStack = instance.jrf("checkCrossWithLeaveAndBusinessTripRequest");
+                var callStack = instance.getCallStack("checkCrossWithLeaveAndBusinessTripRequest");
 
                 if (callStack.Count != 0)
                 {
@@ -899,7 +899,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.jql();
+                return instance.checkCrossWithLeaveAndBusinessTripRequestLogic();
             }
         }
 
