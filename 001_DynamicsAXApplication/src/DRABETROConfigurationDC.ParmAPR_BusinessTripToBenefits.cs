@@ -86,13 +86,13 @@ namespace Dynamics.AX.Application
 
 				// The argument object is created if either handler is present. The post handler
 				// below relies on it existing even when no pre handler ran.
-				if (edd != null || ede != null)
+				if (parmAPR_BusinessTripPreHandler != null || parmAPR_BusinessTripPostHandler != null)
 				{
 					_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (edd != null)
+					if (parmAPR_BusinessTripPreHandler != null)
 					{
 						_args.addArg("_aPR_BusinessTrip", _aPR_BusinessTrip);
-						edd(_args);
+						parmAPR_BusinessTripPreHandler(_args);
 						// The pre handler may replace the incoming value. It is read back from the
 						// args and cast to an int, so the stored permission is whatever value the
 						// handler left under this key.
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 				APR_BusinessTrip = _aPR_BusinessTrip;
 				var result = APR_BusinessTrip;
 
-				if (ede != null)
+				if (parmAPR_BusinessTripPostHandler != null)
 				{
 					_args.setArg("_aPR_BusinessTrip", _aPR_BusinessTrip);
 
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
 					// The return value is seeded with the stored value. If the post handler leaves
 					// it untouched, the caller gets exactly what was stored.
 					_args.setReturnValue(result);
-					ede(_args);
+					parmAPR_BusinessTripPostHandler(_args);
 					result = (DRABETROPermission)CastHelper.ObjectToInt(_args.getReturnValue());
 				}
 
@@ -192,13 +192,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmAPR_EndOfService", 280);
 				_publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmAPR_EndOfService", 1, "Brivanor");
 
-				if (edf != null || edg != null)
+				if (parmAPR_EndOfServicePreHandler != null || parmAPR_EndOfServicePostHandler != null)
 				{
 					_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (edf != null)
+					if (parmAPR_EndOfServicePreHandler != null)
 					{
 						_args.addArg("_aPR_EndOfService", _aPR_EndOfService);
-						edf(_args);
+						parmAPR_EndOfServicePreHandler(_args);
 						_aPR_EndOfService = (DRABETROPermission)CastHelper.ObjectToInt(_args.getArg("_aPR_EndOfService"));
 					}
 				}
@@ -208,13 +208,13 @@ namespace Dynamics.AX.Application
 				APR_EndOfService = _aPR_EndOfService;
 				var result = APR_EndOfService;
 
-				if (edg != null)
+				if (parmAPR_EndOfServicePostHandler != null)
 				{
 					_args.setArg("_aPR_EndOfService", _aPR_EndOfService);
 
 					_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_args.setReturnValue(result);
-					edg(_args);
+					parmAPR_EndOfServicePostHandler(_args);
 					result = (DRABETROPermission)CastHelper.ObjectToInt(_args.getReturnValue());
 				}
 
@@ -289,13 +289,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmAPR_Excuse", 288);
 				_publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmAPR_Excuse", 1, "Brivanor");
 
-				if (edh != null || edi != null)
+				if (parmAPR_ExcusePreHandler != null || parmAPR_ExcusePostHandler != null)
 				{
 					_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (edh != null)
+					if (parmAPR_ExcusePreHandler != null)
 					{
 						_args.addArg("_aPR_Excuse", _aPR_Excuse);
-						edh(_args);
+						parmAPR_ExcusePreHandler(_args);
 						_aPR_Excuse = (DRABETROPermission)CastHelper.ObjectToInt(_args.getArg("_aPR_Excuse"));
 					}
 				}
@@ -304,13 +304,13 @@ namespace Dynamics.AX.Application
 				APR_Excuse = _aPR_Excuse;
 				var result = APR_Excuse;
 
-				if (edi != null)
+				if (parmAPR_ExcusePostHandler != null)
 				{
 					_args.setArg("_aPR_Excuse", _aPR_Excuse);
 
 					_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_args.setReturnValue(result);
-					edi(_args);
+					parmAPR_ExcusePostHandler(_args);
 					result = (DRABETROPermission)CastHelper.ObjectToInt(_args.getReturnValue());
 				}
 
@@ -382,13 +382,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmAPR_General", 296);
 				_publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmAPR_General", 1, "Brivanor");
 
-				if (edj != null || edk != null)
+				if (parmAPR_GeneralPreHandler != null || parmAPR_GeneralPostHandler != null)
 				{
 					_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (edj != null)
+					if (parmAPR_GeneralPreHandler != null)
 					{
 						_args.addArg("_aPR_General", _aPR_General);
-						edj(_args);
+						parmAPR_GeneralPreHandler(_args);
 						_aPR_General = (DRABETROPermission)CastHelper.ObjectToInt(_args.getArg("_aPR_General"));
 					}
 				}
@@ -397,13 +397,13 @@ namespace Dynamics.AX.Application
 				APR_General = _aPR_General;
 				var result = APR_General;
 
-				if (edk != null)
+				if (parmAPR_GeneralPostHandler != null)
 				{
 					_args.setArg("_aPR_General", _aPR_General);
 
 					_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_args.setReturnValue(result);
-					edk(_args);
+					parmAPR_GeneralPostHandler(_args);
 					result = (DRABETROPermission)CastHelper.ObjectToInt(_args.getReturnValue());
 				}
 
@@ -475,13 +475,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmAPR_Leave", 304);
 				_publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmAPR_Leave", 1, "Brivanor");
 
-				if (edl != null || edm != null)
+				if (parmAPR_LeavePreHandler != null || parmAPR_LeavePostHandler != null)
 				{
 					_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (edl != null)
+					if (parmAPR_LeavePreHandler != null)
 					{
 						_args.addArg("_aPR_Leave", _aPR_Leave);
-						edl(_args);
+						parmAPR_LeavePreHandler(_args);
 						_aPR_Leave = (DRABETROPermission)CastHelper.ObjectToInt(_args.getArg("_aPR_Leave"));
 					}
 				}
@@ -490,13 +490,13 @@ namespace Dynamics.AX.Application
 				APR_Leave = _aPR_Leave;
 				var result = APR_Leave;
 
-				if (edm != null)
+				if (parmAPR_LeavePostHandler != null)
 				{
 					_args.setArg("_aPR_Leave", _aPR_Leave);
 
 					_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_args.setReturnValue(result);
-					edm(_args);
+					parmAPR_LeavePostHandler(_args);
 					result = (DRABETROPermission)CastHelper.ObjectToInt(_args.getReturnValue());
 				}
 
@@ -567,13 +567,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmAPR_Loan", 312);
 				_publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmAPR_Loan", 1, "Brivanor");
 
-				if (edn != null || edo != null)
+				if (parmAPR_LoanPreHandler != null || parmAPR_LoanPostHandler != null)
 				{
 					_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (edn != null)
+					if (parmAPR_LoanPreHandler != null)
 					{
 						_args.addArg("_aPR_Loan", _aPR_Loan);
-						edn(_args);
+						parmAPR_LoanPreHandler(_args);
 						_aPR_Loan = (DRABETROPermission)CastHelper.ObjectToInt(_args.getArg("_aPR_Loan"));
 					}
 				}
@@ -583,13 +583,13 @@ namespace Dynamics.AX.Application
 				APR_Loan = _aPR_Loan;
 				var result = APR_Loan;
 
-				if (edo != null)
+				if (parmAPR_LoanPostHandler != null)
 				{
 					_args.setArg("_aPR_Loan", _aPR_Loan);
 
 					_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_args.setReturnValue(result);
-					edo(_args);
+					parmAPR_LoanPostHandler(_args);
 					result = (DRABETROPermission)CastHelper.ObjectToInt(_args.getReturnValue());
 				}
 
@@ -662,13 +662,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmBank", 320);
 				_publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmBank", 1, "Brivanor");
 
-				if (edp != null || edq != null)
+				if (parmBankPreHandler != null || parmBankPostHandler != null)
 				{
 					_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (edp != null)
+					if (parmBankPreHandler != null)
 					{
 						_args.addArg("_bank", _bank);
-						edp(_args);
+						parmBankPreHandler(_args);
 						_bank = (DRABETROPermission)CastHelper.ObjectToInt(_args.getArg("_bank"));
 					}
 				}
@@ -677,13 +677,13 @@ namespace Dynamics.AX.Application
 				Bank = _bank;
 				var result = Bank;
 
-				if (edq != null)
+				if (parmBankPostHandler != null)
 				{
 					_args.setArg("_bank", _bank);
 
 					_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_args.setReturnValue(result);
-					edq(_args);
+					parmBankPostHandler(_args);
 					result = (DRABETROPermission)CastHelper.ObjectToInt(_args.getReturnValue());
 				}
 
@@ -755,13 +755,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmBenefits", 328);
 				_publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmBenefits", 1, "Brivanor");
 
-				if (edr != null || eds != null)
+				if (parmBenefitsPreHandler != null || parmBenefitsPostHandler != null)
 				{
 					_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (edr != null)
+					if (parmBenefitsPreHandler != null)
 					{
 						_args.addArg("_benefits", _benefits);
-						edr(_args);
+						parmBenefitsPreHandler(_args);
 						_benefits = (DRABETROPermission)CastHelper.ObjectToInt(_args.getArg("_benefits"));
 					}
 				}
@@ -771,13 +771,13 @@ namespace Dynamics.AX.Application
 				Benefits = _benefits;
 				var result = Benefits;
 
-				if (eds != null)
+				if (parmBenefitsPostHandler != null)
 				{
 					_args.setArg("_benefits", _benefits);
 
 					_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_args.setReturnValue(result);
-					eds(_args);
+					parmBenefitsPostHandler(_args);
 					result = (DRABETROPermission)CastHelper.ObjectToInt(_args.getReturnValue());
 				}
 

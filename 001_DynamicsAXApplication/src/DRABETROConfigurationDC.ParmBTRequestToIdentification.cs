@@ -88,13 +88,13 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmBTRequest", 1, @"Brivanor");
                 // The args object is built only when a pre or post handler exists. With neither
                 // present, nothing is allocated and the value is stored as it is.
-                if (edt != null || edu != null)
+                if (parmBTRequestPreHandler != null || parmBTRequestPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (edt != null)
+                    if (parmBTRequestPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_bTRequest", _bTRequest);
-                        edt(xppPrePostArgs);
+                        parmBTRequestPreHandler(xppPrePostArgs);
                         // A pre handler may replace the argument, so the value is read back from
                         // the args, converted to an int and cast to the enum before it is stored.
                         // If the handler leaves an integer that is not a defined member, it is
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                 // value that differs from what is stored.
                 this.BTRequest = _bTRequest;
                 bTRequest = this.BTRequest;
-                if (edu != null)
+                if (parmBTRequestPostHandler != null)
                 {
                     // The args object was created at the top when a post handler exists, so it is
                     // non-null here. setArg, not addArg, is used because the argument may already
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg(@"_bTRequest", _bTRequest);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(bTRequest);
-                    edu(xppPrePostArgs);
+                    parmBTRequestPostHandler(xppPrePostArgs);
                     // Whatever the post handler leaves as the return value becomes the result,
                     // converted through the same int cast as the argument.
                     bTRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -185,13 +185,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmBTReturnRequest", 344u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmBTReturnRequest", 1, @"Brivanor");
-                if (edv != null || edw != null)
+                if (parmBTReturnRequestPreHandler != null || parmBTReturnRequestPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (edv != null)
+                    if (parmBTReturnRequestPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_bTReturnRequest", _bTReturnRequest);
-                        edv(xppPrePostArgs);
+                        parmBTReturnRequestPreHandler(xppPrePostArgs);
                         // A pre handler may substitute the value, and the substituted value is
                         // what gets stored.
                         _bTReturnRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_bTReturnRequest"));
@@ -201,12 +201,12 @@ namespace Dynamics.AX.Application
                 // leaves the field untouched.
                 this.BTReturnRequest = _bTReturnRequest;
                 _bTReturnRequest1 = this.BTReturnRequest;
-                if (edw != null)
+                if (parmBTReturnRequestPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_bTReturnRequest", _bTReturnRequest);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_bTReturnRequest1);
-                    edw(xppPrePostArgs);
+                    parmBTReturnRequestPostHandler(xppPrePostArgs);
                     _bTReturnRequest1 = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -268,13 +268,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmDependent", 352u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmDependent", 1, @"Brivanor");
-                if (edx != null || edy != null)
+                if (parmDependentPreHandler != null || parmDependentPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (edx != null)
+                    if (parmDependentPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_dependent", _dependent);
-                        edx(xppPrePostArgs);
+                        parmDependentPreHandler(xppPrePostArgs);
                         // The value is read back after the pre handler, because the handler may
                         // have replaced it.
                         _dependent = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_dependent"));
@@ -284,12 +284,12 @@ namespace Dynamics.AX.Application
                 // returned value.
                 this.Dependent = _dependent;
                 _dependent1 = this.Dependent;
-                if (edy != null)
+                if (parmDependentPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_dependent", _dependent);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_dependent1);
-                    edy(xppPrePostArgs);
+                    parmDependentPostHandler(xppPrePostArgs);
                     _dependent1 = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -351,13 +351,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmEOSRequest", 360u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmEOSRequest", 1, @"Brivanor");
-                if (edz != null || eea != null)
+                if (parmEOSRequestPreHandler != null || parmEOSRequestPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (edz != null)
+                    if (parmEOSRequestPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_eOSRequest", _eOSRequest);
-                        edz(xppPrePostArgs);
+                        parmEOSRequestPreHandler(xppPrePostArgs);
                         // The value after the pre handler replaces the caller's value before it is
                         // stored.
                         _eOSRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_eOSRequest"));
@@ -367,12 +367,12 @@ namespace Dynamics.AX.Application
                 // returned.
                 this.EOSRequest = _eOSRequest;
                 _eOSRequest1 = this.EOSRequest;
-                if (eea != null)
+                if (parmEOSRequestPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_eOSRequest", _eOSRequest);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_eOSRequest1);
-                    eea(xppPrePostArgs);
+                    parmEOSRequestPostHandler(xppPrePostArgs);
                     _eOSRequest1 = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -434,13 +434,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmExcuseRequest", 368u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmExcuseRequest", 1, @"Brivanor");
-                if (eeb != null || eec != null)
+                if (parmExcuseRequestPreHandler != null || parmExcuseRequestPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eeb != null)
+                    if (parmExcuseRequestPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_excuseRequest", _excuseRequest);
-                        eeb(xppPrePostArgs);
+                        parmExcuseRequestPreHandler(xppPrePostArgs);
                         // The stored value is the one left in the args by the pre handler.
                         _excuseRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_excuseRequest"));
                     }
@@ -448,12 +448,12 @@ namespace Dynamics.AX.Application
                 // The store precedes the post handler, so the two can disagree after an override.
                 this.ExcuseRequest = _excuseRequest;
                 _excuseRequest1 = this.ExcuseRequest;
-                if (eec != null)
+                if (parmExcuseRequestPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_excuseRequest", _excuseRequest);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_excuseRequest1);
-                    eec(xppPrePostArgs);
+                    parmExcuseRequestPostHandler(xppPrePostArgs);
                     _excuseRequest1 = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -515,13 +515,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmGeneral_LetterRequest", 376u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmGeneral_LetterRequest", 1, @"Brivanor");
-                if (eed != null || eee != null)
+                if (parmGeneral_LetterRequestPreHandler != null || parmGeneral_LetterRequestPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eed != null)
+                    if (parmGeneral_LetterRequestPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_general_LetterRequest", _general_LetterRequest);
-                        eed(xppPrePostArgs);
+                        parmGeneral_LetterRequestPreHandler(xppPrePostArgs);
                         // A pre handler may replace the letter setting before it is stored.
                         _general_LetterRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_general_LetterRequest"));
                     }
@@ -530,12 +530,12 @@ namespace Dynamics.AX.Application
                 // returned value.
                 this.General_LetterRequest = _general_LetterRequest;
                 _general_LetterRequest1 = this.General_LetterRequest;
-                if (eee != null)
+                if (parmGeneral_LetterRequestPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_general_LetterRequest", _general_LetterRequest);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_general_LetterRequest1);
-                    eee(xppPrePostArgs);
+                    parmGeneral_LetterRequestPostHandler(xppPrePostArgs);
                     _general_LetterRequest1 = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -597,13 +597,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmGeneralRequest", 384u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmGeneralRequest", 1, @"Brivanor");
-                if (eef != null || eeg != null)
+                if (parmGeneralRequestPreHandler != null || parmGeneralRequestPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eef != null)
+                    if (parmGeneralRequestPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_generalRequest", _generalRequest);
-                        eef(xppPrePostArgs);
+                        parmGeneralRequestPreHandler(xppPrePostArgs);
                         // The value read back after the pre handler is the one stored.
                         _generalRequest = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_generalRequest"));
                     }
@@ -612,12 +612,12 @@ namespace Dynamics.AX.Application
                 // field.
                 this.GeneralRequest = _generalRequest;
                 _generalRequest1 = this.GeneralRequest;
-                if (eeg != null)
+                if (parmGeneralRequestPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_generalRequest", _generalRequest);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_generalRequest1);
-                    eeg(xppPrePostArgs);
+                    parmGeneralRequestPostHandler(xppPrePostArgs);
                     _generalRequest1 = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -679,13 +679,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmIdentification", 392u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmIdentification", 1, @"Brivanor");
-                if (eeh != null || eei != null)
+                if (parmIdentificationPreHandler != null || parmIdentificationPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eeh != null)
+                    if (parmIdentificationPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_identification", _identification);
-                        eeh(xppPrePostArgs);
+                        parmIdentificationPreHandler(xppPrePostArgs);
                         // A pre handler's substitution is what gets stored.
                         _identification = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_identification"));
                     }
@@ -694,12 +694,12 @@ namespace Dynamics.AX.Application
                 // value.
                 this.Identification = _identification;
                 _identification1 = this.Identification;
-                if (eei != null)
+                if (parmIdentificationPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_identification", _identification);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_identification1);
-                    eei(xppPrePostArgs);
+                    parmIdentificationPostHandler(xppPrePostArgs);
                     _identification1 = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }

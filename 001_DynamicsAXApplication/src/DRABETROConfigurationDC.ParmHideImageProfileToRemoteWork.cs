@@ -68,13 +68,13 @@ namespace Dynamics.AX.Application
                 // The args object is created whenever a pre or a post handler exists. The post
                 // block further down relies on this, because it uses args without building its
                 // own.
-                if((ejr != null) || (ejs != null))
+                if((parmHideImageProfilePreHandler != null) || (parmHideImageProfilePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if(ejr != null)
+                    if(parmHideImageProfilePreHandler != null)
                     {
                         args.addArg("_hideImageProfile", _hideImageProfile);
-                        ejr(args);
+                        parmHideImageProfilePreHandler(args);
                         // A pre handler may replace the incoming value, so it is read back from
                         // args and cast to the enum. The replaced value is what gets stored.
                         _hideImageProfile = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg("_hideImageProfile"));
@@ -83,12 +83,12 @@ namespace Dynamics.AX.Application
                 // The field is written on every call, whatever set_ is.
                 this.hideImageProfile = _hideImageProfile;
                 returnValue = this.hideImageProfile;
-                if(ejs != null)
+                if(parmHideImageProfilePostHandler != null)
                 {
                     args.setArg("_hideImageProfile", _hideImageProfile);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    ejs(args);
+                    parmHideImageProfilePostHandler(args);
                     // A post handler may override the returned value. The field keeps the value
                     // stored above, so the caller can get a value that differs from the stored
                     // field.
@@ -155,13 +155,13 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmHideImageSignature", 1, "Brivanor");
                 // Args is built whenever a pre or a post handler is attached. The post block below
                 // depends on it.
-                if((ejt != null) || (eju != null))
+                if((parmHideImageSignaturePreHandler != null) || (parmHideImageSignaturePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if(ejt != null)
+                    if(parmHideImageSignaturePreHandler != null)
                     {
                         args.addArg("_hideImageSignature", _hideImageSignature);
-                        ejt(args);
+                        parmHideImageSignaturePreHandler(args);
                         // A value changed by the pre handler is read back and cast before it is
                         // stored.
                         _hideImageSignature = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg("_hideImageSignature"));
@@ -169,12 +169,12 @@ namespace Dynamics.AX.Application
                 }
                 this.hideImageSignature = _hideImageSignature;
                 returnValue = this.hideImageSignature;
-                if(eju != null)
+                if(parmHideImageSignaturePostHandler != null)
                 {
                     args.setArg("_hideImageSignature", _hideImageSignature);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    eju(args);
+                    parmHideImageSignaturePostHandler(args);
                     // The post handler's return value wins over the stored field.
                     returnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }
@@ -232,24 +232,24 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmJobConfirmation", 1, "Brivanor");
                 // Args is built whenever a pre or a post handler exists, because the post path
                 // reuses it.
-                if((ejv != null) || (ejw != null))
+                if((parmJobConfirmationPreHandler != null) || (parmJobConfirmationPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if(ejv != null)
+                    if(parmJobConfirmationPreHandler != null)
                     {
                         args.addArg("_jobConfirmation", _jobConfirmation);
-                        ejv(args);
+                        parmJobConfirmationPreHandler(args);
                         _jobConfirmation = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg("_jobConfirmation"));
                     }
                 }
                 this.jobConfirmation = _jobConfirmation;
                 returnValue = this.jobConfirmation;
-                if(ejw != null)
+                if(parmJobConfirmationPostHandler != null)
                 {
                     args.setArg("_jobConfirmation", _jobConfirmation);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    ejw(args);
+                    parmJobConfirmationPostHandler(args);
                     // The returned value may differ from the field if the post handler overrides
                     // it.
                     returnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
@@ -307,24 +307,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmJoiningConfirmation", 0x3d0);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmJoiningConfirmation", 1, "Brivanor");
-                if((ejx != null) || (ejy != null))
+                if((parmJoiningConfirmationPreHandler != null) || (parmJoiningConfirmationPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if(ejx != null)
+                    if(parmJoiningConfirmationPreHandler != null)
                     {
                         args.addArg("_joiningConfirmation", _joiningConfirmation);
-                        ejx(args);
+                        parmJoiningConfirmationPreHandler(args);
                         _joiningConfirmation = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg("_joiningConfirmation"));
                     }
                 }
                 this.joiningConfirmation = _joiningConfirmation;
                 returnValue = this.joiningConfirmation;
-                if(ejy != null)
+                if(parmJoiningConfirmationPostHandler != null)
                 {
                     args.setArg("_joiningConfirmation", _joiningConfirmation);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    ejy(args);
+                    parmJoiningConfirmationPostHandler(args);
                     // The post handler can change the returned value, but the field does not
                     // change.
                     returnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
@@ -384,24 +384,24 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmShiftRequest", 1, "Brivanor");
                 // Args is shared between the pre and post handlers, so the post handler sees the
                 // value after the pre handler has changed it.
-                if((ejz != null) || (eka != null))
+                if((parmShiftRequestPreHandler != null) || (parmShiftRequestPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if(ejz != null)
+                    if(parmShiftRequestPreHandler != null)
                     {
                         args.addArg("_shiftRequest", _shiftRequest);
-                        ejz(args);
+                        parmShiftRequestPreHandler(args);
                         _shiftRequest = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg("_shiftRequest"));
                     }
                 }
                 this.shiftRequest = _shiftRequest;
                 returnValue = this.shiftRequest;
-                if(eka != null)
+                if(parmShiftRequestPostHandler != null)
                 {
                     args.setArg("_shiftRequest", _shiftRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    eka(args);
+                    parmShiftRequestPostHandler(args);
                     // The post handler's result replaces the value read from the field.
                     returnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }
@@ -460,24 +460,24 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmProf_WorkflowHistory", 1, "Brivanor");
                 // Args is created whenever a pre or a post handler exists, and the post block
                 // relies on it.
-                if((ekb != null) || (ekc != null))
+                if((parmProf_WorkflowHistoryPreHandler != null) || (parmProf_WorkflowHistoryPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if(ekb != null)
+                    if(parmProf_WorkflowHistoryPreHandler != null)
                     {
                         args.addArg("_prof_WorkflowHistory", _prof_WorkflowHistory);
-                        ekb(args);
+                        parmProf_WorkflowHistoryPreHandler(args);
                         _prof_WorkflowHistory = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg("_prof_WorkflowHistory"));
                     }
                 }
                 this.prof_WorkflowHistory = _prof_WorkflowHistory;
                 returnValue = this.prof_WorkflowHistory;
-                if(ekc != null)
+                if(parmProf_WorkflowHistoryPostHandler != null)
                 {
                     args.setArg("_prof_WorkflowHistory", _prof_WorkflowHistory);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    ekc(args);
+                    parmProf_WorkflowHistoryPostHandler(args);
                     // The returned value can be overridden by the post handler without touching
                     // the field.
                     returnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
@@ -536,24 +536,24 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmNotification", 1, "Brivanor");
                 // Args is created whenever a pre or a post handler exists, and the post block
                 // relies on it.
-                if((ekd != null) || (eke != null))
+                if((parmNotificationPreHandler != null) || (parmNotificationPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if(ekd != null)
+                    if(parmNotificationPreHandler != null)
                     {
                         args.addArg("_notification", _notification);
-                        ekd(args);
+                        parmNotificationPreHandler(args);
                         _notification = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg("_notification"));
                     }
                 }
                 this.notification = _notification;
                 returnValue = this.notification;
-                if(eke != null)
+                if(parmNotificationPostHandler != null)
                 {
                     args.setArg("_notification", _notification);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    eke(args);
+                    parmNotificationPostHandler(args);
                     // The post handler's return value wins over the stored field.
                     returnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }

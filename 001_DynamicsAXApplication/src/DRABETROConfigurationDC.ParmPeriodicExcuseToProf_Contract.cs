@@ -26,13 +26,13 @@ namespace Dynamics.AX.Application
                 // The args object is built when either handler is attached, not just the pre
                 // handler. Without that, a post-only subscription would reach setArg on a null
                 // reference.
-                if (efn != null || efo != null)
+                if (parmPeriodicExcuseImplPreHandler != null || parmPeriodicExcuseImplPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (efn != null)
+                    if (parmPeriodicExcuseImplPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_periodicExcuse", _periodicExcuse);
-                        efn(xppPrePostArgs);
+                        parmPeriodicExcuseImplPreHandler(xppPrePostArgs);
                         // The pre handler may replace the argument, and the replacement is what
                         // gets stored. It comes back boxed, so it is converted to an int and cast
                         // back to the enum. Any integer survives that cast, even one that is not a
@@ -44,12 +44,12 @@ namespace Dynamics.AX.Application
                 // the object sees the new value already stored.
                 PeriodicExcuse = _periodicExcuse;
                 result = PeriodicExcuse;
-                if (efo != null)
+                if (parmPeriodicExcuseImplPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_periodicExcuse", _periodicExcuse);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    efo(xppPrePostArgs);
+                    parmPeriodicExcuseImplPostHandler(xppPrePostArgs);
                     // Only the returned value takes the post handler's override. The field keeps
                     // what was stored above.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -118,13 +118,13 @@ namespace Dynamics.AX.Application
                 xppPublisherCallSucceeded = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmPersonalInfo", 1, @"Brivanor");
                 // The args object is created if either handler exists, so the post branch never
                 // works on a null args object.
-                if (efp != null || efq != null)
+                if (parmPersonalInfoPreHandler != null || parmPersonalInfoPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (efp != null)
+                    if (parmPersonalInfoPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_personalInfo", _personalInfo);
-                        efp(xppPrePostArgs);
+                        parmPersonalInfoPreHandler(xppPrePostArgs);
                         // The handler's replacement comes back boxed and is cast to the enum
                         // through an int. Undefined numeric values are not rejected here.
                         _personalInfo = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_personalInfo"));
@@ -134,12 +134,12 @@ namespace Dynamics.AX.Application
                 // makes to the return value do not reach the field.
                 PersonalInfo = _personalInfo;
                 result = PersonalInfo;
-                if (efq != null)
+                if (parmPersonalInfoPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_personalInfo", _personalInfo);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    efq(xppPrePostArgs);
+                    parmPersonalInfoPostHandler(xppPrePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -198,25 +198,25 @@ namespace Dynamics.AX.Application
                 xppPublisherCallSucceeded = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmPosition", 1, @"Brivanor");
                 // Building the args object for a post-only subscription too keeps the post branch
                 // from dereferencing null.
-                if (efr != null || efs != null)
+                if (parmPositionPreHandler != null || parmPositionPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (efr != null)
+                    if (parmPositionPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_position", _position);
-                        efr(xppPrePostArgs);
+                        parmPositionPreHandler(xppPrePostArgs);
                         _position = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_position"));
                     }
                 }
                 // The value stored here is the argument as possibly rewritten by the pre handler.
                 Position = _position;
                 result = Position;
-                if (efs != null)
+                if (parmPositionPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_position", _position);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    efs(xppPrePostArgs);
+                    parmPositionPostHandler(xppPrePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -271,13 +271,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_Addresses", 544);
                 xppPublisherCallSucceeded = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_Addresses", 1, @"Brivanor");
-                if (eft != null || efu != null)
+                if (parmProf_AddressesPreHandler != null || parmProf_AddressesPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eft != null)
+                    if (parmProf_AddressesPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_prof_Addresses", _prof_Addresses);
-                        eft(xppPrePostArgs);
+                        parmProf_AddressesPreHandler(xppPrePostArgs);
                         // The cast back from the boxed argument accepts any integer as an
                         // DRABETROPermission.
                         _prof_Addresses = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_prof_Addresses"));
@@ -285,12 +285,12 @@ namespace Dynamics.AX.Application
                 }
                 Prof_Addresses = _prof_Addresses;
                 result = Prof_Addresses;
-                if (efu != null)
+                if (parmProf_AddressesPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_prof_Addresses", _prof_Addresses);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    efu(xppPrePostArgs);
+                    parmProf_AddressesPostHandler(xppPrePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -343,13 +343,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_AreaOfResponsibilities", 552);
                 xppPublisherCallSucceeded = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_AreaOfResponsibilities", 1, @"Brivanor");
-                if (efv != null || efw != null)
+                if (parmProf_AreaOfResponsibilitiesPreHandler != null || parmProf_AreaOfResponsibilitiesPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (efv != null)
+                    if (parmProf_AreaOfResponsibilitiesPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_prof_AreaOfResponsibilities", _prof_AreaOfResponsibilities);
-                        efv(xppPrePostArgs);
+                        parmProf_AreaOfResponsibilitiesPreHandler(xppPrePostArgs);
                         _prof_AreaOfResponsibilities = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_prof_AreaOfResponsibilities"));
                     }
                 }
@@ -357,12 +357,12 @@ namespace Dynamics.AX.Application
                 // updated object.
                 Prof_AreaOfResponsibilities = _prof_AreaOfResponsibilities;
                 result = Prof_AreaOfResponsibilities;
-                if (efw != null)
+                if (parmProf_AreaOfResponsibilitiesPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_prof_AreaOfResponsibilities", _prof_AreaOfResponsibilities);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    efw(xppPrePostArgs);
+                    parmProf_AreaOfResponsibilitiesPostHandler(xppPrePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -417,24 +417,24 @@ namespace Dynamics.AX.Application
                 xppPublisherCallSucceeded = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_Certificates", 1, @"Brivanor");
                 // The args object is needed by whichever handler is attached, so it is created
                 // when either one exists.
-                if (efx != null || efy != null)
+                if (parmProf_CertificatesPreHandler != null || parmProf_CertificatesPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (efx != null)
+                    if (parmProf_CertificatesPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_prof_Certificates", _prof_Certificates);
-                        efx(xppPrePostArgs);
+                        parmProf_CertificatesPreHandler(xppPrePostArgs);
                         _prof_Certificates = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_prof_Certificates"));
                     }
                 }
                 Prof_Certificates = _prof_Certificates;
                 result = Prof_Certificates;
-                if (efy != null)
+                if (parmProf_CertificatesPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_prof_Certificates", _prof_Certificates);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    efy(xppPrePostArgs);
+                    parmProf_CertificatesPostHandler(xppPrePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -487,13 +487,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_ContactInfo", 568);
                 xppPublisherCallSucceeded = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_ContactInfo", 1, @"Brivanor");
-                if (efz != null || ega != null)
+                if (parmProf_ContactInfoPreHandler != null || parmProf_ContactInfoPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (efz != null)
+                    if (parmProf_ContactInfoPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_prof_ContactInfo", _prof_ContactInfo);
-                        efz(xppPrePostArgs);
+                        parmProf_ContactInfoPreHandler(xppPrePostArgs);
                         _prof_ContactInfo = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_prof_ContactInfo"));
                     }
                 }
@@ -501,12 +501,12 @@ namespace Dynamics.AX.Application
                 // result.
                 Prof_ContactInfo = _prof_ContactInfo;
                 result = Prof_ContactInfo;
-                if (ega != null)
+                if (parmProf_ContactInfoPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_prof_ContactInfo", _prof_ContactInfo);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    ega(xppPrePostArgs);
+                    parmProf_ContactInfoPostHandler(xppPrePostArgs);
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -562,24 +562,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_Contract", 576);
                 xppPublisherCallSucceeded = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_Contract", 1, @"Brivanor");
-                if (egb != null || egc != null)
+                if (parmProf_ContractPreHandler != null || parmProf_ContractPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (egb != null)
+                    if (parmProf_ContractPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_prof_Contract", _prof_Contract);
-                        egb(xppPrePostArgs);
+                        parmProf_ContractPreHandler(xppPrePostArgs);
                         _prof_Contract = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_prof_Contract"));
                     }
                 }
                 Prof_Contract = _prof_Contract;
                 result = Prof_Contract;
-                if (egc != null)
+                if (parmProf_ContractPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_prof_Contract", _prof_Contract);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    egc(xppPrePostArgs);
+                    parmProf_ContractPostHandler(xppPrePostArgs);
                     // Like the pre-handler argument, the post handler's return value is unboxed
                     // through an int, and out-of-range numbers pass unchecked.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());

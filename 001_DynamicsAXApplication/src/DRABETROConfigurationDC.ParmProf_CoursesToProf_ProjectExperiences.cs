@@ -75,15 +75,15 @@ namespace Dynamics.AX.Application
 				// when Enter did not open one.
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_Courses", 1, "Brivanor");
 				// The args object is built only when at least one handler is attached. The post
-				// branch below may rely on it, because ege being non-null means it was created
+				// branch below may rely on it, because parmProf_CoursesPostHandler being non-null means it was created
 				// here.
-				if (egd != null || ege != null)
+				if (parmProf_CoursesPreHandler != null || parmProf_CoursesPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(this);
-					if (egd != null)
+					if (parmProf_CoursesPreHandler != null)
 					{
 						prePostArgs.addArg(@"_prof_Courses", _prof_Courses);
-						egd(prePostArgs);
+						parmProf_CoursesPreHandler(prePostArgs);
 						// The handler may have swapped the argument. It is read back and converted
 						// to an int, so the handler must leave a value that ObjectToInt accepts.
 						_prof_Courses = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_Courses"));
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
 				// redirect the change.
 				Prof_Courses = _prof_Courses;
 				result = Prof_Courses;
-				if (ege != null)
+				if (parmProf_CoursesPostHandler != null)
 				{
 					prePostArgs.setArg(@"_prof_Courses", _prof_Courses);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
 					// not updated from the replaced value, so the return and the field can differ
 					// afterwards.
 					prePostArgs.setReturnValue(result);
-					ege(prePostArgs);
+					parmProf_CoursesPostHandler(prePostArgs);
 					result = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue());
 				}
 			}
@@ -169,25 +169,25 @@ namespace Dynamics.AX.Application
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_Education", 1, "Brivanor");
 				// The args object exists only if a handler is attached. The post branch depends on
 				// that.
-				if (egf != null || egg != null)
+				if (parmProf_EducationPreHandler != null || parmProf_EducationPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(this);
-					if (egf != null)
+					if (parmProf_EducationPreHandler != null)
 					{
 						prePostArgs.addArg(@"_prof_Education", _prof_Education);
-						egf(prePostArgs);
+						parmProf_EducationPreHandler(prePostArgs);
 						_prof_Education = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_Education"));
 					}
 				}
 				Prof_Education = _prof_Education;
 				result = Prof_Education;
-				if (egg != null)
+				if (parmProf_EducationPostHandler != null)
 				{
 					prePostArgs.setArg(@"_prof_Education", _prof_Education);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					prePostArgs.setReturnValue(result);
-					egg(prePostArgs);
-					// The returned value may differ from the stored field once egg replaces it.
+					parmProf_EducationPostHandler(prePostArgs);
+					// The returned value may differ from the stored field once parmProf_EducationPostHandler replaces it.
 					result = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue());
 				}
 			}
@@ -252,13 +252,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_JobDetails", 600u);
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_JobDetails", 1, "Brivanor");
-				if (egh != null || egi != null)
+				if (parmProf_JobDetailsPreHandler != null || parmProf_JobDetailsPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(this);
-					if (egh != null)
+					if (parmProf_JobDetailsPreHandler != null)
 					{
 						prePostArgs.addArg(@"_prof_JobDetails", _prof_JobDetails);
-						egh(prePostArgs);
+						parmProf_JobDetailsPreHandler(prePostArgs);
 						// The value from the pre handler must convert to an int through
 						// ObjectToInt.
 						_prof_JobDetails = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_JobDetails"));
@@ -266,12 +266,12 @@ namespace Dynamics.AX.Application
 				}
 				Prof_JobDetails = _prof_JobDetails;
 				result = Prof_JobDetails;
-				if (egi != null)
+				if (parmProf_JobDetailsPostHandler != null)
 				{
 					prePostArgs.setArg(@"_prof_JobDetails", _prof_JobDetails);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					prePostArgs.setReturnValue(result);
-					egi(prePostArgs);
+					parmProf_JobDetailsPostHandler(prePostArgs);
 					// From here the result may no longer equal the stored field.
 					result = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue());
 				}
@@ -335,25 +335,25 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_JobSkills", 608u);
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_JobSkills", 1, "Brivanor");
-				if (egj != null || egk != null)
+				if (parmProf_JobSkillsPreHandler != null || parmProf_JobSkillsPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(this);
-					if (egj != null)
+					if (parmProf_JobSkillsPreHandler != null)
 					{
 						prePostArgs.addArg(@"_prof_JobSkills", _prof_JobSkills);
-						egj(prePostArgs);
+						parmProf_JobSkillsPreHandler(prePostArgs);
 						_prof_JobSkills = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_JobSkills"));
 					}
 				}
 				Prof_JobSkills = _prof_JobSkills;
 				result = Prof_JobSkills;
-				if (egk != null)
+				if (parmProf_JobSkillsPostHandler != null)
 				{
 					prePostArgs.setArg(@"_prof_JobSkills", _prof_JobSkills);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					prePostArgs.setReturnValue(result);
-					egk(prePostArgs);
-					// After egk the result may diverge from the stored field.
+					parmProf_JobSkillsPostHandler(prePostArgs);
+					// After parmProf_JobSkillsPostHandler the result may diverge from the stored field.
 					result = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue());
 				}
 			}
@@ -417,25 +417,25 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_JobTaks", 616u);
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_JobTaks", 1, "Brivanor");
-				if (egl != null || egm != null)
+				if (parmProf_JobTaksPreHandler != null || parmProf_JobTaksPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(this);
-					if (egl != null)
+					if (parmProf_JobTaksPreHandler != null)
 					{
 						prePostArgs.addArg(@"_prof_JobTaks", _prof_JobTaks);
-						egl(prePostArgs);
+						parmProf_JobTaksPreHandler(prePostArgs);
 						_prof_JobTaks = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_JobTaks"));
 					}
 				}
 				Prof_JobTaks = _prof_JobTaks;
 				result = Prof_JobTaks;
-				if (egm != null)
+				if (parmProf_JobTaksPostHandler != null)
 				{
 					prePostArgs.setArg(@"_prof_JobTaks", _prof_JobTaks);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					prePostArgs.setReturnValue(result);
-					egm(prePostArgs);
-					// After egm the result may diverge from the stored field.
+					parmProf_JobTaksPostHandler(prePostArgs);
+					// After parmProf_JobTaksPostHandler the result may diverge from the stored field.
 					result = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue());
 				}
 			}
@@ -497,25 +497,25 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_PersonalContact", 624u);
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_PersonalContact", 1, "Brivanor");
-				if (egn != null || ego != null)
+				if (parmProf_PersonalContactPreHandler != null || parmProf_PersonalContactPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(this);
-					if (egn != null)
+					if (parmProf_PersonalContactPreHandler != null)
 					{
 						prePostArgs.addArg(@"_prof_PersonalContact", _prof_PersonalContact);
-						egn(prePostArgs);
+						parmProf_PersonalContactPreHandler(prePostArgs);
 						_prof_PersonalContact = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_PersonalContact"));
 					}
 				}
 				Prof_PersonalContact = _prof_PersonalContact;
 				result = Prof_PersonalContact;
-				if (ego != null)
+				if (parmProf_PersonalContactPostHandler != null)
 				{
 					prePostArgs.setArg(@"_prof_PersonalContact", _prof_PersonalContact);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					prePostArgs.setReturnValue(result);
-					ego(prePostArgs);
-					// After ego the result may diverge from the stored field.
+					parmProf_PersonalContactPostHandler(prePostArgs);
+					// After parmProf_PersonalContactPostHandler the result may diverge from the stored field.
 					result = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue());
 				}
 			}
@@ -578,25 +578,25 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_ProfessionalExperiences", 632u);
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_ProfessionalExperiences", 1, "Brivanor");
-				if (egp != null || egq != null)
+				if (parmProf_ProfessionalExperiencesPreHandler != null || parmProf_ProfessionalExperiencesPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(this);
-					if (egp != null)
+					if (parmProf_ProfessionalExperiencesPreHandler != null)
 					{
 						prePostArgs.addArg(@"_prof_ProfessionalExperiences", _prof_ProfessionalExperiences);
-						egp(prePostArgs);
+						parmProf_ProfessionalExperiencesPreHandler(prePostArgs);
 						_prof_ProfessionalExperiences = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg(@"_prof_ProfessionalExperiences"));
 					}
 				}
 				Prof_ProfessionalExperiences = _prof_ProfessionalExperiences;
 				result = Prof_ProfessionalExperiences;
-				if (egq != null)
+				if (parmProf_ProfessionalExperiencesPostHandler != null)
 				{
 					prePostArgs.setArg(@"_prof_ProfessionalExperiences", _prof_ProfessionalExperiences);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					prePostArgs.setReturnValue(result);
-					egq(prePostArgs);
-					// After egq the result may diverge from the stored field.
+					parmProf_ProfessionalExperiencesPostHandler(prePostArgs);
+					// After parmProf_ProfessionalExperiencesPostHandler the result may diverge from the stored field.
 					result = (DRABETROPermission)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue());
 				}
 			}

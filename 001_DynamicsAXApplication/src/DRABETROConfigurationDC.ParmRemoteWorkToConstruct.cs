@@ -53,14 +53,14 @@ namespace Dynamics.AX.Application
 				// block runs. A post-only subscription would otherwise find args still default.
 				// One args object is shared, so the post handler sees what the pre handler left in
 				// it.
-				if (ekf != null || ekg != null)
+				if (parmRemoteWorkPreHandler != null || parmRemoteWorkPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
 
-					if (ekf != null)
+					if (parmRemoteWorkPreHandler != null)
 					{
 						args.addArg(@"_remoteWork", _remoteWork);
-						ekf(args);
+						parmRemoteWorkPreHandler(args);
 						// The argument is read back because the pre handler may replace it.
 						// ObjectToInt followed by the enum cast accepts any integer, and nothing
 						// here checks it against the DRABETROPermission members.
@@ -75,14 +75,14 @@ namespace Dynamics.AX.Application
 				this.remoteWork = _remoteWork;
 				result = this.remoteWork;
 
-				if (ekg != null)
+				if (parmRemoteWorkPostHandler != null)
 				{
 					// The post handler sees the argument after any change the pre handler made,
 					// not the value originally passed in.
 					args.setArg(@"_remoteWork", _remoteWork);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					ekg(args);
+					parmRemoteWorkPostHandler(args);
 					result= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
 				}
 			}
@@ -170,14 +170,14 @@ namespace Dynamics.AX.Application
 
 				xppGeneratedCoCScopeIdentifier = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( @"class:DRABETROConfigurationDC.parmTeamsAttendanceStatus", 1, @"Brivanor");
 
-				if (ekh != null || eki != null)
+				if (parmTeamsAttendanceStatusPreHandler != null || parmTeamsAttendanceStatusPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
 
-					if (ekh != null)
+					if (parmTeamsAttendanceStatusPreHandler != null)
 					{
 						args.addArg(@"_teamsAttendanceStatus", _teamsAttendanceStatus);
-						ekh(args);
+						parmTeamsAttendanceStatusPreHandler(args);
 						_teamsAttendanceStatus= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"_teamsAttendanceStatus"));
 					}
 				}
@@ -185,12 +185,12 @@ namespace Dynamics.AX.Application
 				this.teamsAttendanceStatus = _teamsAttendanceStatus;
 				result = this.teamsAttendanceStatus;
 
-				if (eki != null)
+				if (parmTeamsAttendanceStatusPostHandler != null)
 				{
 					args.setArg(@"_teamsAttendanceStatus", _teamsAttendanceStatus);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					eki(args);
+					parmTeamsAttendanceStatusPostHandler(args);
 					result= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
 				}
 			}
@@ -262,14 +262,14 @@ namespace Dynamics.AX.Application
 
 				xppGeneratedCoCScopeIdentifier = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( @"class:DRABETROConfigurationDC.parmVisaRequest", 1, @"Brivanor");
 
-				if (ekj != null || ekk != null)
+				if (parmVisaRequestPreHandler != null || parmVisaRequestPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
 
-					if (ekj != null)
+					if (parmVisaRequestPreHandler != null)
 					{
 						args.addArg(@"_visaRequest", _visaRequest);
-						ekj(args);
+						parmVisaRequestPreHandler(args);
 						_visaRequest= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"_visaRequest"));
 					}
 				}
@@ -277,12 +277,12 @@ namespace Dynamics.AX.Application
 				this.visaRequest = _visaRequest;
 				result = this.visaRequest;
 
-				if (ekk != null)
+				if (parmVisaRequestPostHandler != null)
 				{
 					args.setArg(@"_visaRequest", _visaRequest);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					ekk(args);
+					parmVisaRequestPostHandler(args);
 					result= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
 				}
 			}
@@ -354,14 +354,14 @@ namespace Dynamics.AX.Application
 
 				xppGeneratedCoCScopeIdentifier = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( @"class:DRABETROConfigurationDC.parmGrossSalary", 1, @"Brivanor");
 
-				if (ekl != null || ekm != null)
+				if (parmGrossSalaryPreHandler != null || parmGrossSalaryPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
 
-					if (ekl != null)
+					if (parmGrossSalaryPreHandler != null)
 					{
 						args.addArg(@"_grossSalary", _grossSalary);
-						ekl(args);
+						parmGrossSalaryPreHandler(args);
 						_grossSalary= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"_grossSalary"));
 					}
 				}
@@ -369,12 +369,12 @@ namespace Dynamics.AX.Application
 				this.grossSalary = _grossSalary;
 				result = this.grossSalary;
 
-				if (ekm != null)
+				if (parmGrossSalaryPostHandler != null)
 				{
 					args.setArg(@"_grossSalary", _grossSalary);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					ekm(args);
+					parmGrossSalaryPostHandler(args);
 					result= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
 				}
 			}
@@ -446,14 +446,14 @@ namespace Dynamics.AX.Application
 
 				xppGeneratedCoCScopeIdentifier = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( @"class:DRABETROConfigurationDC.parmEmergencyContact", 1, @"Brivanor");
 
-				if (ekn != null || eko != null)
+				if (parmEmergencyContactPreHandler != null || parmEmergencyContactPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
 
-					if (ekn != null)
+					if (parmEmergencyContactPreHandler != null)
 					{
 						args.addArg(@"_emergencyContact", _emergencyContact);
-						ekn(args);
+						parmEmergencyContactPreHandler(args);
 						_emergencyContact= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"_emergencyContact"));
 					}
 				}
@@ -461,12 +461,12 @@ namespace Dynamics.AX.Application
 				this.emergencyContact = _emergencyContact;
 				result = this.emergencyContact;
 
-				if (eko != null)
+				if (parmEmergencyContactPostHandler != null)
 				{
 					args.setArg(@"_emergencyContact", _emergencyContact);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					eko(args);
+					parmEmergencyContactPostHandler(args);
 					result= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
 				}
 			}
@@ -538,14 +538,14 @@ namespace Dynamics.AX.Application
 
 				xppGeneratedCoCScopeIdentifier = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( @"class:DRABETROConfigurationDC.parmVisitorRequest", 1, @"Brivanor");
 
-				if (ekp != null || ekq != null)
+				if (parmVisitorRequestPreHandler != null || parmVisitorRequestPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
 
-					if (ekp != null)
+					if (parmVisitorRequestPreHandler != null)
 					{
 						args.addArg(@"_visitorRequest", _visitorRequest);
-						ekp(args);
+						parmVisitorRequestPreHandler(args);
 						_visitorRequest= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"_visitorRequest"));
 					}
 				}
@@ -553,12 +553,12 @@ namespace Dynamics.AX.Application
 				this.visitorRequest = _visitorRequest;
 				result = this.visitorRequest;
 
-				if (ekq != null)
+				if (parmVisitorRequestPostHandler != null)
 				{
 					args.setArg(@"_visitorRequest", _visitorRequest);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					ekq(args);
+					parmVisitorRequestPostHandler(args);
 					result= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
 				}
 			}
@@ -630,14 +630,14 @@ namespace Dynamics.AX.Application
 
 				xppGeneratedCoCScopeIdentifier = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( @"class:DRABETROConfigurationDC.parmEventRequest", 1, @"Brivanor");
 
-				if (ekr != null || eks != null)
+				if (parmEventRequestPreHandler != null || parmEventRequestPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
 
-					if (ekr != null)
+					if (parmEventRequestPreHandler != null)
 					{
 						args.addArg(@"_eventRequest", _eventRequest);
-						ekr(args);
+						parmEventRequestPreHandler(args);
 						_eventRequest= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"_eventRequest"));
 					}
 				}
@@ -645,12 +645,12 @@ namespace Dynamics.AX.Application
 				this.eventRequest = _eventRequest;
 				result = this.eventRequest;
 
-				if (eks != null)
+				if (parmEventRequestPostHandler != null)
 				{
 					args.setArg(@"_eventRequest", _eventRequest);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					eks(args);
+					parmEventRequestPostHandler(args);
 					result= (DRABETROPermission) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
 				}
 			}
@@ -717,26 +717,26 @@ namespace Dynamics.AX.Application
 
 				xppGeneratedCoCScopeIdentifier = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( @"class:DRABETROConfigurationDC.construct", 1, @"Brivanor");
 
-				if (ekt != null || eku != null)
+				if (constructPreHandler != null || constructPostHandler != null)
 				{
 					args = new XppPrePostArgs(null);
 
 					// The pre handler gets no arguments, so it cannot shape the object created
 					// below.
-					if (ekt != null)
+					if (constructPreHandler != null)
 					{
-						ekt(args);
+						constructPreHandler(args);
 					}
 				}
 
 				// The new object is built only after the pre handler has returned.
 				result= new DRABETROConfigurationDC();
 
-				if (eku != null)
+				if (constructPostHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					eku(args);
+					constructPostHandler(args);
 					// Whatever the post handler leaves as the return value replaces the object
 					// built above.
 					result= (DRABETROConfigurationDC) args.getReturnValue();

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         public DRABETROPermission parmTeamEducationImpl( DRABETROPermission _teamEducation, bool _set = true )
         {
-            // Created only when at least one of ehv or ehw is attached, so with no handlers no
+            // Created only when at least one of parmTeamEducationPreHandler or parmTeamEducationPostHandler is attached, so with no handlers no
             // argument object is allocated at all.
             XppPrePostArgs xppEventArgs = null;
             // Stays false until EnterPublisherScope returns, so the finally block never leaves a
@@ -36,16 +36,16 @@ namespace Dynamics.AX.Application
 
                 // Both handler checks share one args object, so the post handler sees the same
                 // object the pre handler was given.
-                if ( ehv != null || ehw != null)
+                if ( parmTeamEducationPreHandler != null || parmTeamEducationPostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if ( ehv != null )
+                    if ( parmTeamEducationPreHandler != null )
                     {
                         // The pre handler reads the incoming value under the parameter name and
                         // may overwrite it; whatever it leaves under that name is what gets
                         // stored.
                         xppEventArgs.addArg("_teamEducation", _teamEducation);
-                        ehv.Invoke(xppEventArgs);
+                        parmTeamEducationPreHandler.Invoke(xppEventArgs);
                         // A handler may return the value in any integer-compatible form, so it is
                         // converted back through ObjectToInt before being cast to DRABETROPermission.
                         _teamEducation = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getArg("_teamEducation"));
@@ -57,16 +57,16 @@ namespace Dynamics.AX.Application
                 this.teamEducation = _teamEducation;
                 result = this.teamEducation;
 
-                // When ehw is attached, xppEventArgs is never null here, because the check on both
+                // When parmTeamEducationPostHandler is attached, xppEventArgs is never null here, because the check on both
                 // handlers above has already created it.
-                if ( ehw != null )
+                if ( parmTeamEducationPostHandler != null )
                 {
                     // The parameter is refreshed so the post handler sees the value that was
                     // actually stored, not the one first passed in.
                     xppEventArgs.setArg("_teamEducation", _teamEducation);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue( result );
-                    ehw.Invoke(xppEventArgs);
+                    parmTeamEducationPostHandler.Invoke(xppEventArgs);
                     // The post handler can change the returned value, but only the return value:
                     // the field keeps what was stored above, so the two can differ.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getReturnValue());
@@ -137,8 +137,8 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Same flow as parmTeamEducationImpl: the pre handler ehx may change the value before it
-        /// is stored, and the post handler ehy may change only the returned value.
+        /// Same flow as parmTeamEducationImpl: the pre handler parmTeamCoursePreHandler may change the value before it
+        /// is stored, and the post handler parmTeamCoursePostHandler may change only the returned value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -154,28 +154,28 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamCourse", 768U);
                 __callstackInfoSet = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamCourse", 1, "Brivanor");
 
-                if ( ehx != null || ehy != null)
+                if ( parmTeamCoursePreHandler != null || parmTeamCoursePostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if ( ehx != null )
+                    if ( parmTeamCoursePreHandler != null )
                     {
                         xppEventArgs.addArg("_teamCourse", _teamCourse);
-                        ehx.Invoke(xppEventArgs);
+                        parmTeamCoursePreHandler.Invoke(xppEventArgs);
                         _teamCourse = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getArg("_teamCourse"));
                     }
                 }
 
-                // Stores the value as left by ehx, if ehx is attached.
+                // Stores the value as left by parmTeamCoursePreHandler, if parmTeamCoursePreHandler is attached.
                 this.teamCourse = _teamCourse;
                 result = this.teamCourse;
 
-                if ( ehy != null )
+                if ( parmTeamCoursePostHandler != null )
                 {
                     xppEventArgs.setArg("_teamCourse", _teamCourse);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue( result );
-                    ehy.Invoke(xppEventArgs);
-                    // After ehy runs, the result may differ from the teamCourse field.
+                    parmTeamCoursePostHandler.Invoke(xppEventArgs);
+                    // After parmTeamCoursePostHandler runs, the result may differ from the teamCourse field.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getReturnValue());
                 }
             }
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// The pre handler ehz may change the value that is stored; the post handler eia may change
+        /// The pre handler parmTeamLoanedItemsPreHandler may change the value that is stored; the post handler parmTeamLoanedItemsPostHandler may change
         /// only what is returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -247,13 +247,13 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamLoanedItems", 776U);
                 __callstackInfoSet = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamLoanedItems", 1, "Brivanor");
 
-                if ( ehz != null || eia != null)
+                if ( parmTeamLoanedItemsPreHandler != null || parmTeamLoanedItemsPostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if ( ehz != null )
+                    if ( parmTeamLoanedItemsPreHandler != null )
                     {
                         xppEventArgs.addArg("_teamLoanedItems", _teamLoanedItems);
-                        ehz.Invoke(xppEventArgs);
+                        parmTeamLoanedItemsPreHandler.Invoke(xppEventArgs);
                         _teamLoanedItems = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getArg("_teamLoanedItems"));
                     }
                 }
@@ -261,12 +261,12 @@ namespace Dynamics.AX.Application
                 this.teamLoanedItems = _teamLoanedItems;
                 result = this.teamLoanedItems;
 
-                if ( eia != null )
+                if ( parmTeamLoanedItemsPostHandler != null )
                 {
                     xppEventArgs.setArg("_teamLoanedItems", _teamLoanedItems);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue( result );
-                    eia.Invoke(xppEventArgs);
+                    parmTeamLoanedItemsPostHandler.Invoke(xppEventArgs);
                     // The teamLoanedItems field is not updated with the post handler's result.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getReturnValue());
                 }
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// The pre handler eib may change the value that is stored; the post handler eic may change
+        /// The pre handler parmTeamCertificatesPreHandler may change the value that is stored; the post handler parmTeamCertificatesPostHandler may change
         /// only what is returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -338,13 +338,13 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamCertificates", 784U);
                 __callstackInfoSet = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamCertificates", 1, "Brivanor");
 
-                if ( eib != null || eic != null)
+                if ( parmTeamCertificatesPreHandler != null || parmTeamCertificatesPostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if ( eib != null )
+                    if ( parmTeamCertificatesPreHandler != null )
                     {
                         xppEventArgs.addArg("_teamCertificates", _teamCertificates);
-                        eib.Invoke(xppEventArgs);
+                        parmTeamCertificatesPreHandler.Invoke(xppEventArgs);
                         _teamCertificates = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getArg("_teamCertificates"));
                     }
                 }
@@ -352,13 +352,13 @@ namespace Dynamics.AX.Application
                 this.teamCertificates = _teamCertificates;
                 result = this.teamCertificates;
 
-                if ( eic != null )
+                if ( parmTeamCertificatesPostHandler != null )
                 {
                     xppEventArgs.setArg("_teamCertificates", _teamCertificates);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue( result );
-                    eic.Invoke(xppEventArgs);
-                    // The teamCertificates field keeps the value that was stored before eic ran.
+                    parmTeamCertificatesPostHandler.Invoke(xppEventArgs);
+                    // The teamCertificates field keeps the value that was stored before parmTeamCertificatesPostHandler ran.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getReturnValue());
                 }
             }
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// The pre handler eid may change the value that is stored; the post handler eie may change
+        /// The pre handler parmTeamEosbalancePreHandler may change the value that is stored; the post handler parmTeamEosbalancePostHandler may change
         /// only what is returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -428,13 +428,13 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamEosbalance", 792U);
                 __callstackInfoSet = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamEosbalance", 1, "Brivanor");
 
-                if ( eid != null || eie != null)
+                if ( parmTeamEosbalancePreHandler != null || parmTeamEosbalancePostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if ( eid != null )
+                    if ( parmTeamEosbalancePreHandler != null )
                     {
                         xppEventArgs.addArg("_teamEosbalance", _teamEosbalance);
-                        eid.Invoke(xppEventArgs);
+                        parmTeamEosbalancePreHandler.Invoke(xppEventArgs);
                         _teamEosbalance = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getArg("_teamEosbalance"));
                     }
                 }
@@ -442,13 +442,13 @@ namespace Dynamics.AX.Application
                 this.teamEosbalance = _teamEosbalance;
                 result = this.teamEosbalance;
 
-                if ( eie != null )
+                if ( parmTeamEosbalancePostHandler != null )
                 {
                     xppEventArgs.setArg("_teamEosbalance", _teamEosbalance);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue( result );
-                    eie.Invoke(xppEventArgs);
-                    // The teamEosbalance field keeps the value that was stored before eie ran.
+                    parmTeamEosbalancePostHandler.Invoke(xppEventArgs);
+                    // The teamEosbalance field keeps the value that was stored before parmTeamEosbalancePostHandler ran.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getReturnValue());
                 }
             }
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// The pre handler eif may change the value that is stored; the post handler eig may change
+        /// The pre handler parmTeamAttendancelogPreHandler may change the value that is stored; the post handler parmTeamAttendancelogPostHandler may change
         /// only what is returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -518,13 +518,13 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamAttendancelog", 800U);
                 __callstackInfoSet = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamAttendancelog", 1, "Brivanor");
 
-                if ( eif != null || eig != null)
+                if ( parmTeamAttendancelogPreHandler != null || parmTeamAttendancelogPostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if ( eif != null )
+                    if ( parmTeamAttendancelogPreHandler != null )
                     {
                         xppEventArgs.addArg("_teamAttendancelog", _teamAttendancelog);
-                        eif.Invoke(xppEventArgs);
+                        parmTeamAttendancelogPreHandler.Invoke(xppEventArgs);
                         _teamAttendancelog = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getArg("_teamAttendancelog"));
                     }
                 }
@@ -532,13 +532,13 @@ namespace Dynamics.AX.Application
                 this.teamAttendancelog = _teamAttendancelog;
                 result = this.teamAttendancelog;
 
-                if ( eig != null )
+                if ( parmTeamAttendancelogPostHandler != null )
                 {
                     xppEventArgs.setArg("_teamAttendancelog", _teamAttendancelog);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue( result );
-                    eig.Invoke(xppEventArgs);
-                    // The teamAttendancelog field keeps the value that was stored before eig ran.
+                    parmTeamAttendancelogPostHandler.Invoke(xppEventArgs);
+                    // The teamAttendancelog field keeps the value that was stored before parmTeamAttendancelogPostHandler ran.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getReturnValue());
                 }
             }
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// The pre handler eih may change the value that is stored; the post handler eii may change
+        /// The pre handler parmTeamEmployeebalancePreHandler may change the value that is stored; the post handler parmTeamEmployeebalancePostHandler may change
         /// only what is returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -608,13 +608,13 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamEmployeebalance", 808U);
                 __callstackInfoSet = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamEmployeebalance", 1, "Brivanor");
 
-                if ( eih != null || eii != null)
+                if ( parmTeamEmployeebalancePreHandler != null || parmTeamEmployeebalancePostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if ( eih != null )
+                    if ( parmTeamEmployeebalancePreHandler != null )
                     {
                         xppEventArgs.addArg("_teamEmployeebalance", _teamEmployeebalance);
-                        eih.Invoke(xppEventArgs);
+                        parmTeamEmployeebalancePreHandler.Invoke(xppEventArgs);
                         _teamEmployeebalance = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getArg("_teamEmployeebalance"));
                     }
                 }
@@ -622,13 +622,13 @@ namespace Dynamics.AX.Application
                 this.teamEmployeebalance = _teamEmployeebalance;
                 result = this.teamEmployeebalance;
 
-                if ( eii != null )
+                if ( parmTeamEmployeebalancePostHandler != null )
                 {
                     xppEventArgs.setArg("_teamEmployeebalance", _teamEmployeebalance);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue( result );
-                    eii.Invoke(xppEventArgs);
-                    // The teamEmployeebalance field keeps the value that was stored before eii
+                    parmTeamEmployeebalancePostHandler.Invoke(xppEventArgs);
+                    // The teamEmployeebalance field keeps the value that was stored before parmTeamEmployeebalancePostHandler
                     // ran.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getReturnValue());
                 }
@@ -683,7 +683,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// The pre handler eij may change the value that is stored; the post handler eik may change
+        /// The pre handler parmTeamPaysilpPreHandler may change the value that is stored; the post handler parmTeamPaysilpPostHandler may change
         /// only what is returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -700,13 +700,13 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamPaysilp", 816U);
                 __callstackInfoSet = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamPaysilp", 1, "Brivanor");
 
-                if ( eij != null || eik != null)
+                if ( parmTeamPaysilpPreHandler != null || parmTeamPaysilpPostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if ( eij != null )
+                    if ( parmTeamPaysilpPreHandler != null )
                     {
                         xppEventArgs.addArg("_teamPaysilp", _teamPaysilp);
-                        eij.Invoke(xppEventArgs);
+                        parmTeamPaysilpPreHandler.Invoke(xppEventArgs);
                         _teamPaysilp = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getArg("_teamPaysilp"));
                     }
                 }
@@ -714,13 +714,13 @@ namespace Dynamics.AX.Application
                 this.teamPaysilp = _teamPaysilp;
                 result = this.teamPaysilp;
 
-                if ( eik != null )
+                if ( parmTeamPaysilpPostHandler != null )
                 {
                     xppEventArgs.setArg("_teamPaysilp", _teamPaysilp);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue( result );
-                    eik.Invoke(xppEventArgs);
-                    // The teamPaysilp field keeps the value that was stored before eik ran.
+                    parmTeamPaysilpPostHandler.Invoke(xppEventArgs);
+                    // The teamPaysilp field keeps the value that was stored before parmTeamPaysilpPostHandler ran.
                     result = (DRABETROPermission)CastHelper.ObjectToInt(xppEventArgs.getReturnValue());
                 }
             }

@@ -72,14 +72,14 @@ namespace Dynamics.AX.Application
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmTeamIdentification", 1, "Brivanor");
                 // Args are built only when at least one handler is attached, so a plain call
                 // allocates nothing. The post branch below depends on this: it can only run when
-                // eim is set, and then args already exists.
-                if ((eil != null) || (eim != null))
+                // parmTeamIdentificationPostHandler is set, and then args already exists.
+                if ((parmTeamIdentificationPreHandler != null) || (parmTeamIdentificationPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (eil != null)
+                    if (parmTeamIdentificationPreHandler != null)
                     {
                         args.addArg("_teamIdentification", _teamIdentification);
-                        eil(args);
+                        parmTeamIdentificationPreHandler(args);
                         // The value is read back with ObjectToInt because the args hold it boxed,
                         // and a pre handler may have stored a different value under this name.
                         _teamIdentification = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_teamIdentification"));
@@ -89,14 +89,14 @@ namespace Dynamics.AX.Application
                 // the parameter, so it reflects exactly what was stored.
                 this.teamIdentification = _teamIdentification;
                 result = this.teamIdentification;
-                if (eim != null)
+                if (parmTeamIdentificationPostHandler != null)
                 {
                     // The post handler receives the value after any change by the pre handler. It
                     // does not receive what the caller originally passed.
                     args.setArg("_teamIdentification", _teamIdentification);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    eim(args);
+                    parmTeamIdentificationPostHandler(args);
                     // A post handler may override the returned value through the args. That
                     // override affects only the return, not the stored teamIdentification.
                     result = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
@@ -162,25 +162,25 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamBenefit", 0x340);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmTeamBenefit", 1, "Brivanor");
                 // Args are created only when a pre or post handler is attached.
-                if ((ein != null) || (eio != null))
+                if ((parmTeamBenefitPreHandler != null) || (parmTeamBenefitPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ein != null)
+                    if (parmTeamBenefitPreHandler != null)
                     {
                         args.addArg("_teamBenefit", _teamBenefit);
-                        ein(args);
+                        parmTeamBenefitPreHandler(args);
                         // A pre handler's replacement value is what gets stored.
                         _teamBenefit = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_teamBenefit"));
                     }
                 }
                 this.teamBenefit = _teamBenefit;
                 result = this.teamBenefit;
-                if (eio != null)
+                if (parmTeamBenefitPostHandler != null)
                 {
                     args.setArg("_teamBenefit", _teamBenefit);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    eio(args);
+                    parmTeamBenefitPostHandler(args);
                     // A post handler can change only the returned value. The stored teamBenefit
                     // keeps the value assigned above.
                     result = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
@@ -238,24 +238,24 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmMyTask", 0x348);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmMyTask", 1, "Brivanor");
                 // Args exist only when a handler is attached, so the post branch can rely on them.
-                if ((eip != null) || (eiq != null))
+                if ((parmMyTaskPreHandler != null) || (parmMyTaskPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (eip != null)
+                    if (parmMyTaskPreHandler != null)
                     {
                         args.addArg("_myTask", _myTask);
-                        eip(args);
+                        parmMyTaskPreHandler(args);
                         _myTask = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_myTask"));
                     }
                 }
                 this.myTask = _myTask;
                 result = this.myTask;
-                if (eiq != null)
+                if (parmMyTaskPostHandler != null)
                 {
                     args.setArg("_myTask", _myTask);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    eiq(args);
+                    parmMyTaskPostHandler(args);
                     // A post override changes the return value of parmMyTask, but myTask itself is
                     // not changed.
                     result = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
@@ -315,25 +315,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmMaxCheckIn", 0x350);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmMaxCheckIn", 1, "Brivanor");
-                if ((eir != null) || (eis != null))
+                if ((parmMaxCheckInPreHandler != null) || (parmMaxCheckInPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (eir != null)
+                    if (parmMaxCheckInPreHandler != null)
                     {
                         args.addArg("_maxCheckIn", _maxCheckIn);
-                        eir(args);
+                        parmMaxCheckInPreHandler(args);
                         // A pre handler may adjust the check-in value before it is stored.
                         _maxCheckIn = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_maxCheckIn"));
                     }
                 }
                 this.maxCheckIn = _maxCheckIn;
                 result = this.maxCheckIn;
-                if (eis != null)
+                if (parmMaxCheckInPostHandler != null)
                 {
                     args.setArg("_maxCheckIn", _maxCheckIn);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    eis(args);
+                    parmMaxCheckInPostHandler(args);
                     // A post handler's return override does not reach the maxCheckIn field.
                     result = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }
@@ -390,13 +390,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmDevGoal", 0x358);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmDevGoal", 1, "Brivanor");
-                if ((eit != null) || (eiu != null))
+                if ((parmDevGoalPreHandler != null) || (parmDevGoalPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (eit != null)
+                    if (parmDevGoalPreHandler != null)
                     {
                         args.addArg("_devGoal", _devGoal);
-                        eit(args);
+                        parmDevGoalPreHandler(args);
                         // The value from the pre handler replaces the caller's value before
                         // storage.
                         _devGoal = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_devGoal"));
@@ -404,12 +404,12 @@ namespace Dynamics.AX.Application
                 }
                 this.devGoal = _devGoal;
                 result = this.devGoal;
-                if (eiu != null)
+                if (parmDevGoalPostHandler != null)
                 {
                     args.setArg("_devGoal", _devGoal);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    eiu(args);
+                    parmDevGoalPostHandler(args);
                     // A post override changes only what parmDevGoal returns, not what is stored.
                     result = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }
@@ -465,25 +465,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmWifiValidation", 0x360);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmWifiValidation", 1, "Brivanor");
-                if ((eiv != null) || (eiw != null))
+                if ((parmWifiValidationPreHandler != null) || (parmWifiValidationPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (eiv != null)
+                    if (parmWifiValidationPreHandler != null)
                     {
                         args.addArg("_wifiValidation", _wifiValidation);
-                        eiv(args);
+                        parmWifiValidationPreHandler(args);
                         // The pre handler's result is what is stored.
                         _wifiValidation = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_wifiValidation"));
                     }
                 }
                 this.wifiValidation = _wifiValidation;
                 result = this.wifiValidation;
-                if (eiw != null)
+                if (parmWifiValidationPostHandler != null)
                 {
                     args.setArg("_wifiValidation", _wifiValidation);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    eiw(args);
+                    parmWifiValidationPostHandler(args);
                     // A post override affects only the returned value, not the stored
                     // wifiValidation.
                     result = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
@@ -540,25 +540,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmDevCourse", 0x368);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmDevCourse", 1, "Brivanor");
-                if ((eix != null) || (eiy != null))
+                if ((parmDevCoursePreHandler != null) || (parmDevCoursePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (eix != null)
+                    if (parmDevCoursePreHandler != null)
                     {
                         args.addArg("_devCourse", _devCourse);
-                        eix(args);
+                        parmDevCoursePreHandler(args);
                         // The pre handler may replace the value before it is stored.
                         _devCourse = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_devCourse"));
                     }
                 }
                 this.devCourse = _devCourse;
                 result = this.devCourse;
-                if (eiy != null)
+                if (parmDevCoursePostHandler != null)
                 {
                     args.setArg("_devCourse", _devCourse);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    eiy(args);
+                    parmDevCoursePostHandler(args);
                     // A post override affects only the returned value, not the stored devCourse.
                     result = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }
@@ -616,16 +616,16 @@ namespace Dynamics.AX.Application
                 // The exit call below must keep the same number.
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmDevJournal", 880);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmDevJournal", 1, "Brivanor");
-                if ((eiz != null) || (eja != null))
+                if ((parmDevJournalPreHandler != null) || (parmDevJournalPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
                     // The pre handler may replace the incoming value. What it leaves in the args
                     // is read back as an int and cast to the enum, so the replacement is what gets
                     // stored.
-                    if (eiz != null)
+                    if (parmDevJournalPreHandler != null)
                     {
                         args.addArg("_devJournal", _devJournal);
-                        eiz(args);
+                        parmDevJournalPreHandler(args);
                         _devJournal = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_devJournal"));
                     }
                 }
@@ -633,12 +633,12 @@ namespace Dynamics.AX.Application
                 // the value returned to the caller, but never the stored field.
                 this.devJournal = _devJournal;
                 result = this.devJournal;
-                if (eja != null)
+                if (parmDevJournalPostHandler != null)
                 {
                     args.setArg("_devJournal", _devJournal);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    eja(args);
+                    parmDevJournalPostHandler(args);
                     // A post override affects only the returned value, not the stored devJournal.
                     result = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }

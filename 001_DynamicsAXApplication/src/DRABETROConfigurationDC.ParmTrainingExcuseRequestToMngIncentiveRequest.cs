@@ -34,17 +34,17 @@ namespace Dynamics.AX.Application
                 // Only a successful enter sets the flag that the finally block checks. This keeps
                 // LeavePublisherScope from running for a scope that was never entered.
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmtrainingExcuseRequest", 1, @"Brivanor");
-                if (ebz != null || eca != null)
+                if (parmtrainingExcuseRequestPreHandler != null || parmtrainingExcuseRequestPostHandler != null)
                 {
                     // A single args object carries the value from the pre handler through to the
                     // post handler. Each post handler therefore sees what the pre handler left.
                     args = new XppPrePostArgs(this);
-                    if (ebz != null)
+                    if (parmtrainingExcuseRequestPreHandler != null)
                     {
                         // The pre handler receives the value under the parameter's own name, and
                         // the same key is read back just below.
                         args.addArg(@"_trainingExcuseRequest", _trainingExcuseRequest);
-                        ebz(args);
+                        parmtrainingExcuseRequestPreHandler(args);
                         // The handler may overwrite the argument, and whatever it left is
                         // converted back to the enum through an int. A non-numeric value would
                         // make that conversion fail before anything is stored.
@@ -55,14 +55,14 @@ namespace Dynamics.AX.Application
                 // the return value does not change the stored field.
                 this.trainingExcuseRequest = _trainingExcuseRequest;
                 DRABETROPermission ReturnValue = this.trainingExcuseRequest;
-                if (eca != null)
+                if (parmtrainingExcuseRequestPostHandler != null)
                 {
                     // The post handler is given the value actually stored, which may differ from
                     // the caller's value if the pre handler replaced it.
                     args.setArg(@"_trainingExcuseRequest", _trainingExcuseRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ReturnValue);
-                    eca(args);
+                    parmtrainingExcuseRequestPostHandler(args);
                     // The caller receives the post handler's return value, which can differ from
                     // the field just assigned.
                     ReturnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
@@ -124,8 +124,8 @@ namespace Dynamics.AX.Application
             }
         }
         /// <summary>
-        /// Same pattern as the other Impl setters: the pre handler ecb may replace the incoming
-        /// value, then the field is stored, and the post handler ecc may replace only the returned
+        /// Same pattern as the other Impl setters: the pre handler parmAPR_PeriodicPaymentPreHandler may replace the incoming
+        /// value, then the field is stored, and the post handler parmAPR_PeriodicPaymentPostHandler may replace only the returned
         /// value.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute(), EditorBrowsable(EditorBrowsableState.Never)]
@@ -137,28 +137,28 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmAPR_PeriodicPayment", 161);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmAPR_PeriodicPayment", 1, @"Brivanor");
-                // The args object is created only when ecb or ecc is attached. The post block
-                // later relies on it being non-null whenever ecc is set.
-                if (ecb != null || ecc != null)
+                // The args object is created only when parmAPR_PeriodicPaymentPreHandler or parmAPR_PeriodicPaymentPostHandler is attached. The post block
+                // later relies on it being non-null whenever parmAPR_PeriodicPaymentPostHandler is set.
+                if (parmAPR_PeriodicPaymentPreHandler != null || parmAPR_PeriodicPaymentPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ecb != null)
+                    if (parmAPR_PeriodicPaymentPreHandler != null)
                     {
                         args.addArg(@"_APR_PeriodicPayment", _APR_PeriodicPayment);
-                        ecb(args);
+                        parmAPR_PeriodicPaymentPreHandler(args);
                         _APR_PeriodicPayment = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg(@"_APR_PeriodicPayment"));
                     }
                 }
-                // The stored value is whatever ecb left. The value returned after ecc may differ
+                // The stored value is whatever parmAPR_PeriodicPaymentPreHandler left. The value returned after parmAPR_PeriodicPaymentPostHandler may differ
                 // from it.
                 this.APR_PeriodicPayment = _APR_PeriodicPayment;
                 DRABETROPermission ReturnValue = this.APR_PeriodicPayment;
-                if (ecc != null)
+                if (parmAPR_PeriodicPaymentPostHandler != null)
                 {
                     args.setArg(@"_APR_PeriodicPayment", _APR_PeriodicPayment);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ReturnValue);
-                    ecc(args);
+                    parmAPR_PeriodicPaymentPostHandler(args);
                     ReturnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return ReturnValue;
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
             }
         }
         /// <summary>
-        /// Pre handler ecd may rewrite the value before it is stored. Post handler ece may rewrite
+        /// Pre handler parmInq_EOSBalancesPreHandler may rewrite the value before it is stored. Post handler parmInq_EOSBalancesPostHandler may rewrite
         /// only what is returned.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute(), EditorBrowsable(EditorBrowsableState.Never)]
@@ -224,26 +224,26 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmInq_EOSBalances", 168);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmInq_EOSBalances", 1, @"Brivanor");
-                if (ecd != null || ece != null)
+                if (parmInq_EOSBalancesPreHandler != null || parmInq_EOSBalancesPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ecd != null)
+                    if (parmInq_EOSBalancesPreHandler != null)
                     {
                         args.addArg(@"_Inq_EOSBalances", _Inq_EOSBalances);
-                        ecd(args);
+                        parmInq_EOSBalancesPreHandler(args);
                         _Inq_EOSBalances = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg(@"_Inq_EOSBalances"));
                     }
                 }
-                // The field is written before the post handler, so ece cannot change what is
+                // The field is written before the post handler, so parmInq_EOSBalancesPostHandler cannot change what is
                 // stored.
                 this.Inq_EOSBalances = _Inq_EOSBalances;
                 DRABETROPermission ReturnValue = this.Inq_EOSBalances;
-                if (ece != null)
+                if (parmInq_EOSBalancesPostHandler != null)
                 {
                     args.setArg(@"_Inq_EOSBalances", _Inq_EOSBalances);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ReturnValue);
-                    ece(args);
+                    parmInq_EOSBalancesPostHandler(args);
                     ReturnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return ReturnValue;
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
             }
         }
         /// <summary>
-        /// Pre handler ecf may rewrite the value before it is stored. Post handler ecg may rewrite
+        /// Pre handler parmInq_LeaveBalancesPreHandler may rewrite the value before it is stored. Post handler parmInq_LeaveBalancesPostHandler may rewrite
         /// only the returned value.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute(), EditorBrowsable(EditorBrowsableState.Never)]
@@ -306,26 +306,26 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmInq_LeaveBalances", 176);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmInq_LeaveBalances", 1, @"Brivanor");
-                if (ecf != null || ecg != null)
+                if (parmInq_LeaveBalancesPreHandler != null || parmInq_LeaveBalancesPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ecf != null)
+                    if (parmInq_LeaveBalancesPreHandler != null)
                     {
                         args.addArg(@"_Inq_LeaveBalances", _Inq_LeaveBalances);
-                        ecf(args);
+                        parmInq_LeaveBalancesPreHandler(args);
                         _Inq_LeaveBalances = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg(@"_Inq_LeaveBalances"));
                     }
                 }
-                // Assigned before ecg runs, so a post handler's change reaches only the caller and
+                // Assigned before parmInq_LeaveBalancesPostHandler runs, so a post handler's change reaches only the caller and
                 // never the field.
                 this.Inq_LeaveBalances = _Inq_LeaveBalances;
                 DRABETROPermission ReturnValue = this.Inq_LeaveBalances;
-                if (ecg != null)
+                if (parmInq_LeaveBalancesPostHandler != null)
                 {
                     args.setArg(@"_Inq_LeaveBalances", _Inq_LeaveBalances);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ReturnValue);
-                    ecg(args);
+                    parmInq_LeaveBalancesPostHandler(args);
                     ReturnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return ReturnValue;
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             }
         }
         /// <summary>
-        /// Pre handler ech may rewrite the value before it is stored. Post handler eci may rewrite
+        /// Pre handler parmAPR_ModifyPreHandler may rewrite the value before it is stored. Post handler parmAPR_ModifyPostHandler may rewrite
         /// only the returned value.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute(), EditorBrowsable(EditorBrowsableState.Never)]
@@ -389,26 +389,26 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmAPR_Modify", 184);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmAPR_Modify", 1, @"Brivanor");
-                if (ech != null || eci != null)
+                if (parmAPR_ModifyPreHandler != null || parmAPR_ModifyPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ech != null)
+                    if (parmAPR_ModifyPreHandler != null)
                     {
                         args.addArg(@"_APR_Modify", _APR_Modify);
-                        ech(args);
+                        parmAPR_ModifyPreHandler(args);
                         _APR_Modify = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg(@"_APR_Modify"));
                     }
                 }
-                // Stored before eci runs, so the returned value and the field can diverge after
+                // Stored before parmAPR_ModifyPostHandler runs, so the returned value and the field can diverge after
                 // the post handler.
                 this.APR_Modify = _APR_Modify;
                 DRABETROPermission ReturnValue = this.APR_Modify;
-                if (eci != null)
+                if (parmAPR_ModifyPostHandler != null)
                 {
                     args.setArg(@"_APR_Modify", _APR_Modify);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ReturnValue);
-                    eci(args);
+                    parmAPR_ModifyPostHandler(args);
                     ReturnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return ReturnValue;
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
             }
         }
         /// <summary>
-        /// Pre handler ecj may rewrite the value before it is stored. Post handler eck may rewrite
+        /// Pre handler parmModifyRequestPreHandler may rewrite the value before it is stored. Post handler parmModifyRequestPostHandler may rewrite
         /// only the returned value.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute(), EditorBrowsable(EditorBrowsableState.Never)]
@@ -472,25 +472,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmModifyRequest", 192);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmModifyRequest", 1, @"Brivanor");
-                if (ecj != null || eck != null)
+                if (parmModifyRequestPreHandler != null || parmModifyRequestPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ecj != null)
+                    if (parmModifyRequestPreHandler != null)
                     {
                         args.addArg(@"_ModifyRequest", _ModifyRequest);
-                        ecj(args);
+                        parmModifyRequestPreHandler(args);
                         _ModifyRequest = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg(@"_ModifyRequest"));
                     }
                 }
-                // Written before eck, so the post handler's result is not stored back.
+                // Written before parmModifyRequestPostHandler, so the post handler's result is not stored back.
                 this.ModifyRequest = _ModifyRequest;
                 DRABETROPermission ReturnValue = this.ModifyRequest;
-                if (eck != null)
+                if (parmModifyRequestPostHandler != null)
                 {
                     args.setArg(@"_ModifyRequest", _ModifyRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ReturnValue);
-                    eck(args);
+                    parmModifyRequestPostHandler(args);
                     ReturnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return ReturnValue;
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
             }
         }
         /// <summary>
-        /// Pre handler ecl may rewrite the value before it is stored. Post handler ecm may rewrite
+        /// Pre handler parmMngPromotionRequestPreHandler may rewrite the value before it is stored. Post handler parmMngPromotionRequestPostHandler may rewrite
         /// only the returned value.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute(), EditorBrowsable(EditorBrowsableState.Never)]
@@ -554,27 +554,27 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmMngPromotionRequest", 200);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmMngPromotionRequest", 1, @"Brivanor");
-                if (ecl != null || ecm != null)
+                if (parmMngPromotionRequestPreHandler != null || parmMngPromotionRequestPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ecl != null)
+                    if (parmMngPromotionRequestPreHandler != null)
                     {
                         args.addArg(@"_mng_PromotionRequest", _mng_PromotionRequest);
-                        ecl(args);
+                        parmMngPromotionRequestPreHandler(args);
                         // The value is read back under the same lower-case key that was added just
                         // above. A handler that renames the key would leave nothing to read.
                         _mng_PromotionRequest = (DRABETROPermission)CastHelper.ObjectToInt(args.getArg(@"_mng_PromotionRequest"));
                     }
                 }
-                // Assigned before ecm runs, so ecm affects only what the caller receives.
+                // Assigned before parmMngPromotionRequestPostHandler runs, so parmMngPromotionRequestPostHandler affects only what the caller receives.
                 this.Mng_PromotionRequest = _mng_PromotionRequest;
                 DRABETROPermission ReturnValue = this.Mng_PromotionRequest;
-                if (ecm != null)
+                if (parmMngPromotionRequestPostHandler != null)
                 {
                     args.setArg(@"_mng_PromotionRequest", _mng_PromotionRequest);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ReturnValue);
-                    ecm(args);
+                    parmMngPromotionRequestPostHandler(args);
                     ReturnValue = (DRABETROPermission)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return ReturnValue;

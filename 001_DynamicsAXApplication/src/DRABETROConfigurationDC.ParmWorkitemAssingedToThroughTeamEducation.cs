@@ -72,16 +72,16 @@ namespace Dynamics.AX.Application
                 hasEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmWorkitemAssingedTo", 1, "Brivanor");
                 // One args object is shared by the before and after handlers. It is created if
                 // either handler is present, so the after handler never sees null.
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehh || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehi)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmWorkitemAssingedToPreHandler || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmWorkitemAssingedToPostHandler)
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehh)
+                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmWorkitemAssingedToPreHandler)
                     {
                         // The before handler may replace the value. It is read back from the args,
                         // so the handler's choice is what gets stored, even on a read where _b is
                         // true.
                         xppPrePostArgs.addArg("_home_WorkitemAssingedTo", _home_WorkitemAssingedTo);
-                        global::Dynamics.AX.Application.DRABETROConfigurationDC.ehh(xppPrePostArgs);
+                        global::Dynamics.AX.Application.DRABETROConfigurationDC.parmWorkitemAssingedToPreHandler(xppPrePostArgs);
                         // The enum goes through an int conversion. A handler that stores a value
                         // outside the enum's defined members is not rejected here.
                         _home_WorkitemAssingedTo = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getArg("_home_WorkitemAssingedTo")))));
@@ -92,14 +92,14 @@ namespace Dynamics.AX.Application
                 this.home_WorkitemAssingedTo = (_home_WorkitemAssingedTo);
                 result = this.home_WorkitemAssingedTo;
 
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehi)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmWorkitemAssingedToPostHandler)
                 {
                     // The after handler sees the possibly adjusted argument. It gets only the
                     // argument set here, because addArg ran only if a before handler existed.
                     xppPrePostArgs.setArg("_home_WorkitemAssingedTo", _home_WorkitemAssingedTo);
                     xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    global::Dynamics.AX.Application.DRABETROConfigurationDC.ehi(xppPrePostArgs);
+                    global::Dynamics.AX.Application.DRABETROConfigurationDC.parmWorkitemAssingedToPostHandler(xppPrePostArgs);
                     // The returned value can differ from the stored field. For example, if the
                     // field holds 1 and the after handler sets the return value to 2, the caller
                     // gets 2 but a later read returns 1.
@@ -172,13 +172,13 @@ namespace Dynamics.AX.Application
                 hasEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmAnnouncement", 1, "Brivanor");
                 // Handlers are attached per accessor. Only this pair affects the announcement
                 // value.
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehj || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehk)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAnnouncementPreHandler || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAnnouncementPostHandler)
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehj)
+                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAnnouncementPreHandler)
                     {
                         xppPrePostArgs.addArg("_home_Announcement", _home_Announcement);
-                        global::Dynamics.AX.Application.DRABETROConfigurationDC.ehj(xppPrePostArgs);
+                        global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAnnouncementPreHandler(xppPrePostArgs);
                         _home_Announcement = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getArg("_home_Announcement")))));
                     }
                 }
@@ -187,12 +187,12 @@ namespace Dynamics.AX.Application
                 this.home_Announcement = (_home_Announcement);
                 result = this.home_Announcement;
 
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehk)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAnnouncementPostHandler)
                 {
                     xppPrePostArgs.setArg("_home_Announcement", _home_Announcement);
                     xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    global::Dynamics.AX.Application.DRABETROConfigurationDC.ehk(xppPrePostArgs);
+                    global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAnnouncementPostHandler(xppPrePostArgs);
                     // Same int-based enum conversion as above. A handler's override is returned to
                     // the caller as is.
                     result = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getReturnValue()))));
@@ -258,14 +258,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmCompanyDocument", 720U);
                 hasEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmCompanyDocument", 1, "Brivanor");
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehl || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehm)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmCompanyDocumentPreHandler || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmCompanyDocumentPostHandler)
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehl)
+                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmCompanyDocumentPreHandler)
                     {
                         // The before handler can rewrite the value that gets stored.
                         xppPrePostArgs.addArg("_home_CompanyDocument", _home_CompanyDocument);
-                        global::Dynamics.AX.Application.DRABETROConfigurationDC.ehl(xppPrePostArgs);
+                        global::Dynamics.AX.Application.DRABETROConfigurationDC.parmCompanyDocumentPreHandler(xppPrePostArgs);
                         _home_CompanyDocument = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getArg("_home_CompanyDocument")))));
                     }
                 }
@@ -273,12 +273,12 @@ namespace Dynamics.AX.Application
                 this.home_CompanyDocument = (_home_CompanyDocument);
                 result = this.home_CompanyDocument;
 
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehm)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmCompanyDocumentPostHandler)
                 {
                     xppPrePostArgs.setArg("_home_CompanyDocument", _home_CompanyDocument);
                     xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    global::Dynamics.AX.Application.DRABETROConfigurationDC.ehm(xppPrePostArgs);
+                    global::Dynamics.AX.Application.DRABETROConfigurationDC.parmCompanyDocumentPostHandler(xppPrePostArgs);
                     // The after handler's return value reaches the caller but is not written to
                     // the field.
                     result = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getReturnValue()))));
@@ -343,13 +343,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmAttendanceSource", 728U);
                 hasEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmAttendanceSource", 1, "Brivanor");
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehn || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.eho)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAttendanceSourcePreHandler || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAttendanceSourcePostHandler)
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehn)
+                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAttendanceSourcePreHandler)
                     {
                         xppPrePostArgs.addArg("_home_AttendanceSource", _home_AttendanceSource);
-                        global::Dynamics.AX.Application.DRABETROConfigurationDC.ehn(xppPrePostArgs);
+                        global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAttendanceSourcePreHandler(xppPrePostArgs);
                         // The conversion goes through int into the attendance source enum. Any int
                         // value the handler puts here is accepted.
                         _home_AttendanceSource = ((Dynamics.AX.Application.DRABETROAttendanceSource)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getArg("_home_AttendanceSource")))));
@@ -359,12 +359,12 @@ namespace Dynamics.AX.Application
                 this.home_AttendanceSource = (_home_AttendanceSource);
                 result = this.home_AttendanceSource;
 
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.eho)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAttendanceSourcePostHandler)
                 {
                     xppPrePostArgs.setArg("_home_AttendanceSource", _home_AttendanceSource);
                     xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    global::Dynamics.AX.Application.DRABETROConfigurationDC.eho(xppPrePostArgs);
+                    global::Dynamics.AX.Application.DRABETROConfigurationDC.parmAttendanceSourcePostHandler(xppPrePostArgs);
                     // The return value can be overridden by the after handler without changing the
                     // field.
                     result = ((Dynamics.AX.Application.DRABETROAttendanceSource)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getReturnValue()))));
@@ -428,15 +428,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamPositionDetails", 736U);
                 hasEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamPositionDetails", 1, "Brivanor");
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehp || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehq)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPositionDetailsPreHandler || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPositionDetailsPostHandler)
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehp)
+                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPositionDetailsPreHandler)
                     {
                         // The argument key is _teamPositionDetails. Handlers must read and write
                         // this exact key, or getArg returns something other than what they set.
                         xppPrePostArgs.addArg("_teamPositionDetails", _teamPositionDetails);
-                        global::Dynamics.AX.Application.DRABETROConfigurationDC.ehp(xppPrePostArgs);
+                        global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPositionDetailsPreHandler(xppPrePostArgs);
                         _teamPositionDetails = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getArg("_teamPositionDetails")))));
                     }
                 }
@@ -444,12 +444,12 @@ namespace Dynamics.AX.Application
                 this.teamPositionDetails = (_teamPositionDetails);
                 result = this.teamPositionDetails;
 
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehq)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPositionDetailsPostHandler)
                 {
                     xppPrePostArgs.setArg("_teamPositionDetails", _teamPositionDetails);
                     xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    global::Dynamics.AX.Application.DRABETROConfigurationDC.ehq(xppPrePostArgs);
+                    global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPositionDetailsPostHandler(xppPrePostArgs);
                     // The after handler's override is returned but not stored.
                     result = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getReturnValue()))));
                 }
@@ -512,14 +512,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeam", 744U);
                 hasEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeam", 1, "Brivanor");
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehr || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehs)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPreHandler || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPostHandler)
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehr)
+                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPreHandler)
                     {
                         // The argument key is _team. Handlers must use this exact key.
                         xppPrePostArgs.addArg("_team", _team);
-                        global::Dynamics.AX.Application.DRABETROConfigurationDC.ehr(xppPrePostArgs);
+                        global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPreHandler(xppPrePostArgs);
                         _team = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getArg("_team")))));
                     }
                 }
@@ -527,12 +527,12 @@ namespace Dynamics.AX.Application
                 this.team = (_team);
                 result = this.team;
 
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehs)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPostHandler)
                 {
                     xppPrePostArgs.setArg("_team", _team);
                     xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    global::Dynamics.AX.Application.DRABETROConfigurationDC.ehs(xppPrePostArgs);
+                    global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamPostHandler(xppPrePostArgs);
                     // The returned value may differ from the stored team value.
                     result = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getReturnValue()))));
                 }
@@ -595,14 +595,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmTeamSkill", 752U);
                 hasEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTeamSkill", 1, "Brivanor");
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.eht || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehu)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamSkillPreHandler || null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamSkillPostHandler)
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.eht)
+                    if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamSkillPreHandler)
                     {
                         // The argument key is _teamSkill. Handlers must use this exact key.
                         xppPrePostArgs.addArg("_teamSkill", _teamSkill);
-                        global::Dynamics.AX.Application.DRABETROConfigurationDC.eht(xppPrePostArgs);
+                        global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamSkillPreHandler(xppPrePostArgs);
                         _teamSkill = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getArg("_teamSkill")))));
                     }
                 }
@@ -610,12 +610,12 @@ namespace Dynamics.AX.Application
                 this.teamSkill = (_teamSkill);
                 result = this.teamSkill;
 
-                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.ehu)
+                if (null != global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamSkillPostHandler)
                 {
                     xppPrePostArgs.setArg("_teamSkill", _teamSkill);
                     xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    global::Dynamics.AX.Application.DRABETROConfigurationDC.ehu(xppPrePostArgs);
+                    global::Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamSkillPostHandler(xppPrePostArgs);
                     // The after handler's override is returned only.
                     result = ((Dynamics.AX.Application.DRABETROPermission)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((xppPrePostArgs.getReturnValue()))));
                 }

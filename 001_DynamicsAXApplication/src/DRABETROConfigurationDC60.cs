@@ -84,14 +84,14 @@ namespace Dynamics.AX.Application
                 publisherCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmInq_AttendanceLog", 1, "Brivanor");
                 // The args object is built only when a pre or post handler is attached, so nothing
                 // is allocated when neither is set. The post step further down relies on this
-                // block having run whenever eek is non-null.
-                if ((eej != null) || (eek != null))
+                // block having run whenever parmInq_AttendanceLogPostHandler is non-null.
+                if ((parmInq_AttendanceLogPreHandler != null) || (parmInq_AttendanceLogPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eej != null)
+                    if (parmInq_AttendanceLogPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_inq_AttendanceLog", _inq_AttendanceLog);
-                        eej(xppPrePostArgs);
+                        parmInq_AttendanceLogPreHandler(xppPrePostArgs);
                         // The pre handler may replace the argument, and the replacement is what
                         // gets stored. The value comes back as an object and is turned into an int
                         // before the enum cast, so the handler must leave an integer-compatible
@@ -103,17 +103,17 @@ namespace Dynamics.AX.Application
                 // The return value is read back from the field rather than taken from the
                 // argument, so callers get whatever the field now holds.
                 ret = this.Inq_AttendanceLog;
-                if (eek != null)
+                if (parmInq_AttendanceLogPostHandler != null)
                 {
                     // The args object is only non-null here because the outer check above also
-                    // tested eek. If that check is narrowed to the pre handler alone, this line
+                    // tested parmInq_AttendanceLogPostHandler. If that check is narrowed to the pre handler alone, this line
                     // throws.
                     xppPrePostArgs.setArg(@"_inq_AttendanceLog", _inq_AttendanceLog);
                     // The same args object that carried the pre call is reused, so the post
                     // handler sees the value as stored after any pre-handler change.
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    eek(xppPrePostArgs);
+                    parmInq_AttendanceLogPostHandler(xppPrePostArgs);
                     // The post handler can override what the caller receives. The field keeps the
                     // stored value, so after this line the return value and the field can differ.
                     ret = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -191,14 +191,14 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmInq_EmployeeBalances", 408U);
                 publisherCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmInq_EmployeeBalances", 1, "Brivanor");
                 // Args are created only when a hook exists. The post branch depends on this when
-                // eem is set.
-                if ((eel != null) || (eem != null))
+                // parmInq_EmployeeBalancesPostHandler is set.
+                if ((parmInq_EmployeeBalancesPreHandler != null) || (parmInq_EmployeeBalancesPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eel != null)
+                    if (parmInq_EmployeeBalancesPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_inq_EmployeeBalances", _inq_EmployeeBalances);
-                        eel(xppPrePostArgs);
+                        parmInq_EmployeeBalancesPreHandler(xppPrePostArgs);
                         // A pre-hook replacement is stored in place of the caller's value and must
                         // stay integer-convertible.
                         _inq_EmployeeBalances = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_inq_EmployeeBalances"));
@@ -206,12 +206,12 @@ namespace Dynamics.AX.Application
                 }
                 this.Inq_EmployeeBalances = _inq_EmployeeBalances;
                 ret = this.Inq_EmployeeBalances;
-                if (eem != null)
+                if (parmInq_EmployeeBalancesPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_inq_EmployeeBalances", _inq_EmployeeBalances);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    eem(xppPrePostArgs);
+                    parmInq_EmployeeBalancesPostHandler(xppPrePostArgs);
                     // The post hook may override the returned value without changing the stored
                     // field.
                     ret = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -286,25 +286,25 @@ namespace Dynamics.AX.Application
                 publisherCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmInq_excuseChart", 1, "Brivanor");
                 // The args object exists only if a pre or post hook is set. The post branch
                 // assumes this.
-                if ((een != null) || (eeo != null))
+                if ((parmInq_excuseChartPreHandler != null) || (parmInq_excuseChartPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (een != null)
+                    if (parmInq_excuseChartPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_inq_excuseChart", _inq_excuseChart);
-                        een(xppPrePostArgs);
+                        parmInq_excuseChartPreHandler(xppPrePostArgs);
                         // The pre hook can change the value before it is stored.
                         _inq_excuseChart = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_inq_excuseChart"));
                     }
                 }
                 this.Inq_excuseChart = _inq_excuseChart;
                 ret = this.Inq_excuseChart;
-                if (eeo != null)
+                if (parmInq_excuseChartPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_inq_excuseChart", _inq_excuseChart);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    eeo(xppPrePostArgs);
+                    parmInq_excuseChartPostHandler(xppPrePostArgs);
                     // The post hook's return value wins over the stored field for this call.
                     ret = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
@@ -375,27 +375,27 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmInq_LeaveChart", 424U);
                 publisherCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmInq_LeaveChart", 1, "Brivanor");
-                // Args are allocated only when needed. The post branch relies on that when eeq is
+                // Args are allocated only when needed. The post branch relies on that when parmInq_LeaveChartPostHandler is
                 // set.
-                if ((eep != null) || (eeq != null))
+                if ((parmInq_LeaveChartPreHandler != null) || (parmInq_LeaveChartPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eep != null)
+                    if (parmInq_LeaveChartPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_inq_LeaveChart", _inq_LeaveChart);
-                        eep(xppPrePostArgs);
+                        parmInq_LeaveChartPreHandler(xppPrePostArgs);
                         // The pre-hook result replaces the argument and must convert to int.
                         _inq_LeaveChart = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_inq_LeaveChart"));
                     }
                 }
                 this.Inq_LeaveChart = _inq_LeaveChart;
                 ret = this.Inq_LeaveChart;
-                if (eeq != null)
+                if (parmInq_LeaveChartPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_inq_LeaveChart", _inq_LeaveChart);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    eeq(xppPrePostArgs);
+                    parmInq_LeaveChartPostHandler(xppPrePostArgs);
                     // The post hook can override the return value, but not the stored field.
                     ret = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
@@ -466,25 +466,25 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmInq_LoanedItems", 432U);
                 publisherCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmInq_LoanedItems", 1, "Brivanor");
                 // Args are built only if a hook exists. The post branch depends on it.
-                if ((eer != null) || (ees != null))
+                if ((parmInq_LoanedItemsPreHandler != null) || (parmInq_LoanedItemsPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eer != null)
+                    if (parmInq_LoanedItemsPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_inq_LoanedItems", _inq_LoanedItems);
-                        eer(xppPrePostArgs);
+                        parmInq_LoanedItemsPreHandler(xppPrePostArgs);
                         // The stored value is whatever the pre hook left under the argument key.
                         _inq_LoanedItems = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_inq_LoanedItems"));
                     }
                 }
                 this.Inq_LoanedItems = _inq_LoanedItems;
                 ret = this.Inq_LoanedItems;
-                if (ees != null)
+                if (parmInq_LoanedItemsPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_inq_LoanedItems", _inq_LoanedItems);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    ees(xppPrePostArgs);
+                    parmInq_LoanedItemsPostHandler(xppPrePostArgs);
                     // The post hook may replace what is returned.
                     ret = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
@@ -556,13 +556,13 @@ namespace Dynamics.AX.Application
                 publisherCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmInq_MedicalInsurance", 1, "Brivanor");
                 // The args object is created only when a hook is attached. The post branch assumes
                 // it.
-                if ((eet != null) || (eeu != null))
+                if ((parmInq_MedicalInsurancePreHandler != null) || (parmInq_MedicalInsurancePostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eet != null)
+                    if (parmInq_MedicalInsurancePreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_inq_MedicalInsurance", _inq_MedicalInsurance);
-                        eet(xppPrePostArgs);
+                        parmInq_MedicalInsurancePreHandler(xppPrePostArgs);
                         // The pre hook may change the stored value and must keep it
                         // integer-convertible.
                         _inq_MedicalInsurance = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_inq_MedicalInsurance"));
@@ -570,12 +570,12 @@ namespace Dynamics.AX.Application
                 }
                 this.Inq_MedicalInsurance = _inq_MedicalInsurance;
                 ret = this.Inq_MedicalInsurance;
-                if (eeu != null)
+                if (parmInq_MedicalInsurancePostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_inq_MedicalInsurance", _inq_MedicalInsurance);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    eeu(xppPrePostArgs);
+                    parmInq_MedicalInsurancePostHandler(xppPrePostArgs);
                     // The post hook's return value replaces the one read from the field.
                     ret = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
@@ -646,25 +646,25 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", "Dynamics.AX.Application.DRABETROConfigurationDC::parmInq_PostedTransaction", 448U);
                 publisherCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmInq_PostedTransaction", 1, "Brivanor");
                 // Args exist only when a hook is set. The post branch relies on this.
-                if ((eev != null) || (eew != null))
+                if ((parmInq_PostedTransactionPreHandler != null) || (parmInq_PostedTransactionPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eev != null)
+                    if (parmInq_PostedTransactionPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_inq_PostedTransaction", _inq_PostedTransaction);
-                        eev(xppPrePostArgs);
+                        parmInq_PostedTransactionPreHandler(xppPrePostArgs);
                         // The pre-hook replacement is what gets stored.
                         _inq_PostedTransaction = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_inq_PostedTransaction"));
                     }
                 }
                 this.Inq_PostedTransaction = _inq_PostedTransaction;
                 ret = this.Inq_PostedTransaction;
-                if (eew != null)
+                if (parmInq_PostedTransactionPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_inq_PostedTransaction", _inq_PostedTransaction);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    eew(xppPrePostArgs);
+                    parmInq_PostedTransactionPostHandler(xppPrePostArgs);
                     // The post hook can override the returned value.
                     ret = (DRABETROPermission) CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }

@@ -68,16 +68,16 @@ namespace Dynamics.AX.Application
             flag = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmDevReview", 1, "Brivanor");
             try
             {
-                if ((ejb != null) || (ejc != null))
+                if ((parmDevReviewPreHandler != null) || (parmDevReviewPostHandler != null))
                 {
                     // The args object is built only when at least one handler exists; the post
-                    // branch reuses it, which works because args is non-null whenever ejc is
+                    // branch reuses it, which works because args is non-null whenever parmDevReviewPostHandler is
                     // non-null.
                     args = new XppPrePostArgs(this);
-                    if (ejb != null)
+                    if (parmDevReviewPreHandler != null)
                     {
                         args.addArg("_devReview", _devReview);
-                        ejb(args);
+                        parmDevReviewPreHandler(args);
                         // A pre handler may replace the argument; the value read back here, not
                         // the caller's, is what gets stored in the field.
                         _devReview = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_devReview"));
@@ -87,12 +87,12 @@ namespace Dynamics.AX.Application
                 // changes the return value does not change what is stored.
                 this.devReview = _devReview;
                 res = this.devReview;
-                if (ejc != null)
+                if (parmDevReviewPostHandler != null)
                 {
                     args.setArg("_devReview", _devReview);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(res);
-                    ejc(args);
+                    parmDevReviewPostHandler(args);
                     // A post handler can alter only the value returned to the caller; the field
                     // keeps the value stored above.
                     res = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
@@ -163,13 +163,13 @@ namespace Dynamics.AX.Application
             flag = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmDevQuestionnaire", 1, "Brivanor");
             try
             {
-                if ((ejd != null) || (eje != null))
+                if ((parmDevQuestionnairePreHandler != null) || (parmDevQuestionnairePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ejd != null)
+                    if (parmDevQuestionnairePreHandler != null)
                     {
                         args.addArg("_devQuestionnaire", _devQuestionnaire);
-                        ejd(args);
+                        parmDevQuestionnairePreHandler(args);
                         // The stored value comes from the pre handler's args, not the caller's
                         // argument.
                         _devQuestionnaire = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_devQuestionnaire"));
@@ -177,12 +177,12 @@ namespace Dynamics.AX.Application
                 }
                 this.devQuestionnaire = _devQuestionnaire;
                 res = this.devQuestionnaire;
-                if (eje != null)
+                if (parmDevQuestionnairePostHandler != null)
                 {
                     args.setArg("_devQuestionnaire", _devQuestionnaire);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(res);
-                    eje(args);
+                    parmDevQuestionnairePostHandler(args);
                     // Only the result is overridden here; devQuestionnaire keeps the value stored
                     // above.
                     res = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
@@ -245,13 +245,13 @@ namespace Dynamics.AX.Application
             flag = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmDevelopment", 1, "Brivanor");
             try
             {
-                if ((ejf != null) || (ejg != null))
+                if ((parmDevelopmentPreHandler != null) || (parmDevelopmentPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ejf != null)
+                    if (parmDevelopmentPreHandler != null)
                     {
                         args.addArg("_development", _development);
-                        ejf(args);
+                        parmDevelopmentPreHandler(args);
                         _development = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_development"));
                     }
                 }
@@ -259,12 +259,12 @@ namespace Dynamics.AX.Application
                 // updated.
                 this.development = _development;
                 res = this.development;
-                if (ejg != null)
+                if (parmDevelopmentPostHandler != null)
                 {
                     args.setArg("_development", _development);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(res);
-                    ejg(args);
+                    parmDevelopmentPostHandler(args);
                     res = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Core body for the primary check-in permission; handlers ejh and eji run before and after
+        /// Core body for the primary check-in permission; handlers parmPrimaryCheckinPreHandler and parmPrimaryCheckinPostHandler run before and after
         /// the store.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -326,13 +326,13 @@ namespace Dynamics.AX.Application
             flag = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmPrimaryCheckin", 1, "Brivanor");
             try
             {
-                if ((ejh != null) || (eji != null))
+                if ((parmPrimaryCheckinPreHandler != null) || (parmPrimaryCheckinPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ejh != null)
+                    if (parmPrimaryCheckinPreHandler != null)
                     {
                         args.addArg("_primaryCheckin", _primaryCheckin);
-                        ejh(args);
+                        parmPrimaryCheckinPreHandler(args);
                         // A pre handler's replacement value is cast back to the enum and becomes
                         // the stored value.
                         _primaryCheckin = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_primaryCheckin"));
@@ -340,12 +340,12 @@ namespace Dynamics.AX.Application
                 }
                 this.primaryCheckin = _primaryCheckin;
                 res = this.primaryCheckin;
-                if (eji != null)
+                if (parmPrimaryCheckinPostHandler != null)
                 {
                     args.setArg("_primaryCheckin", _primaryCheckin);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(res);
-                    eji(args);
+                    parmPrimaryCheckinPostHandler(args);
                     res = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -392,8 +392,8 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Core body for the auto check-in permission; ejj may change the value before it is
-        /// stored, ejk may change only the returned result.
+        /// Core body for the auto check-in permission; parmAutoCheckInPreHandler may change the value before it is
+        /// stored, parmAutoCheckInPostHandler may change only the returned result.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public DRABETROPermission eoo([In] DRABETROPermission _autoCheckIn, [In, DefaultParameterValue(true)] bool e)
@@ -405,13 +405,13 @@ namespace Dynamics.AX.Application
             flag = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmAutoCheckIn", 1, "Brivanor");
             try
             {
-                if ((ejj != null) || (ejk != null))
+                if ((parmAutoCheckInPreHandler != null) || (parmAutoCheckInPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ejj != null)
+                    if (parmAutoCheckInPreHandler != null)
                     {
                         args.addArg("_autoCheckIn", _autoCheckIn);
-                        ejj(args);
+                        parmAutoCheckInPreHandler(args);
                         _autoCheckIn = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_autoCheckIn"));
                     }
                 }
@@ -419,12 +419,12 @@ namespace Dynamics.AX.Application
                 // this same path.
                 this.autoCheckIn = _autoCheckIn;
                 res = this.autoCheckIn;
-                if (ejk != null)
+                if (parmAutoCheckInPostHandler != null)
                 {
                     args.setArg("_autoCheckIn", _autoCheckIn);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(res);
-                    ejk(args);
+                    parmAutoCheckInPostHandler(args);
                     res = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -484,24 +484,24 @@ namespace Dynamics.AX.Application
             flag = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTravelTrip", 1, "Brivanor");
             try
             {
-                if ((ejl != null) || (ejm != null))
+                if ((parmTravelTripPreHandler != null) || (parmTravelTripPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ejl != null)
+                    if (parmTravelTripPreHandler != null)
                     {
                         args.addArg("_travelTrip", _travelTrip);
-                        ejl(args);
+                        parmTravelTripPreHandler(args);
                         _travelTrip = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_travelTrip"));
                     }
                 }
                 this.travelTrip = _travelTrip;
                 res = this.travelTrip;
-                if (ejm != null)
+                if (parmTravelTripPostHandler != null)
                 {
                     args.setArg("_travelTrip", _travelTrip);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(res);
-                    ejm(args);
+                    parmTravelTripPostHandler(args);
                     // The returned value may differ from travelTrip when a post handler overrides
                     // it.
                     res = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Core body for the travel claim permission; handlers ejn and ejo run around the store.
+        /// Core body for the travel claim permission; handlers parmTravelCalimPreHandler and parmTravelCalimPostHandler run around the store.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public DRABETROPermission eoq([In] DRABETROPermission _travelCalim, [DefaultParameterValue(true), In] bool e)
@@ -564,24 +564,24 @@ namespace Dynamics.AX.Application
             flag = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTravelCalim", 1, "Brivanor");
             try
             {
-                if ((ejn != null) || (ejo != null))
+                if ((parmTravelCalimPreHandler != null) || (parmTravelCalimPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ejn != null)
+                    if (parmTravelCalimPreHandler != null)
                     {
                         args.addArg("_travelCalim", _travelCalim);
-                        ejn(args);
+                        parmTravelCalimPreHandler(args);
                         _travelCalim = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_travelCalim"));
                     }
                 }
                 this.travelCalim = _travelCalim;
                 res = this.travelCalim;
-                if (ejo != null)
+                if (parmTravelCalimPostHandler != null)
                 {
                     args.setArg("_travelCalim", _travelCalim);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(res);
-                    ejo(args);
+                    parmTravelCalimPostHandler(args);
                     res = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Core body for the travel training permission; handlers ejp and ejq run around the store.
+        /// Core body for the travel training permission; handlers parmTravelTrainingPreHandler and parmTravelTrainingPostHandler run around the store.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public DRABETROPermission eor([In] DRABETROPermission _travelTraining, [DefaultParameterValue(true), In] bool e)
@@ -640,26 +640,26 @@ namespace Dynamics.AX.Application
             flag = ManagedSessionState.EnterPublisherScope("class:DRABETROConfigurationDC.parmTravelTraining", 1, "Brivanor");
             try
             {
-                if ((ejp != null) || (ejq != null))
+                if ((parmTravelTrainingPreHandler != null) || (parmTravelTrainingPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ejp != null)
+                    if (parmTravelTrainingPreHandler != null)
                     {
                         args.addArg("_travelTraining", _travelTraining);
-                        ejp(args);
+                        parmTravelTrainingPreHandler(args);
                         _travelTraining = (DRABETROPermission) CastHelper.ObjectToInt(args.getArg("_travelTraining"));
                     }
                 }
-                // The field is set before ejq runs, so the post handler sees the new value and can
+                // The field is set before parmTravelTrainingPostHandler runs, so the post handler sees the new value and can
                 // change only the result.
                 this.travelTraining = _travelTraining;
                 res = this.travelTraining;
-                if (ejq != null)
+                if (parmTravelTrainingPostHandler != null)
                 {
                     args.setArg("_travelTraining", _travelTraining);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(res);
-                    ejq(args);
+                    parmTravelTrainingPostHandler(args);
                     res = (DRABETROPermission) CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }

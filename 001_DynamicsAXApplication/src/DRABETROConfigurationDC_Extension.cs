@@ -33,18 +33,18 @@ namespace Dynamics.AX.Application
                 // nested or re-entrant calls from closing a scope they did not open.
                 pr = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_ProjectExperiences", 1, @"Brivanor");
                 // The args object is built only when a pre or post handler is attached. The post
-                // branch below depends on this: whenever egs is non-null, the object already
+                // branch below depends on this: whenever parmProf_ProjectExperiencesPostHandler is non-null, the object already
                 // exists.
-                if ((null != egr) || (null != egs))
+                if ((null != parmProf_ProjectExperiencesPreHandler) || (null != parmProf_ProjectExperiencesPostHandler))
                 {
                     _xppfxprepostargs = new XppPrePostArgs(this);
-                    if (null != egr)
+                    if (null != parmProf_ProjectExperiencesPreHandler)
                     {
                         // The pre handler receives the incoming value under this exact name and
                         // may replace it. The name must match the getArg key below, or the
                         // replacement is lost.
                         _xppfxprepostargs.addArg(@"_prof_ProjectExperiences", _prof_ProjectExperiences);
-                        egr.Invoke(_xppfxprepostargs);
+                        parmProf_ProjectExperiencesPreHandler.Invoke(_xppfxprepostargs);
                         // The handler's value is read back and converted to an integer before the
                         // enum cast. A handler that stores a value outside the enum range still
                         // gets cast and stored.
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                 // cannot change what is stored here.
                 Prof_ProjectExperiences = _prof_ProjectExperiences;
                 _result = Prof_ProjectExperiences;
-                if (null != egs)
+                if (null != parmProf_ProjectExperiencesPostHandler)
                 {
                     // setArg updates the entry added in the pre step. It holds the value that was
                     // actually stored, so the post handler sees what was written, not the original
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
                     // The post handler is given the stored value as its return value and may
                     // replace it. The caller can then receive a value that differs from the field.
                     _xppfxprepostargs.setReturnValue(_result);
-                    egs.Invoke(_xppfxprepostargs);
+                    parmProf_ProjectExperiencesPostHandler.Invoke(_xppfxprepostargs);
                     // Whatever the post handler leaves as the return value becomes the result,
                     // converted through the integer cast in the same way as the argument.
                     _result = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getReturnValue());
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
         
         /// <summary>
         /// Base accessor for the skill level. It follows the same pre-handler, store, post-handler
-        /// order as the project-experiences accessor, using egt before the store and egu after it.
+        /// order as the project-experiences accessor, using parmProf_SkillPreHandler before the store and parmProf_SkillPostHandler after it.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -99,28 +99,28 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmProf_Skill", 648u);
                 pr = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmProf_Skill", 1, @"Brivanor");
-                // The args object exists only if egt or egu is attached. The egu block relies on
+                // The args object exists only if parmProf_SkillPreHandler or parmProf_SkillPostHandler is attached. The parmProf_SkillPostHandler block relies on
                 // this.
-                if ((null != egt) || (null != egu))
+                if ((null != parmProf_SkillPreHandler) || (null != parmProf_SkillPostHandler))
                 {
                     _xppfxprepostargs = new XppPrePostArgs(this);
-                    if (null != egt)
+                    if (null != parmProf_SkillPreHandler)
                     {
                         _xppfxprepostargs.addArg(@"_prof_Skill", _prof_Skill);
-                        egt.Invoke(_xppfxprepostargs);
+                        parmProf_SkillPreHandler.Invoke(_xppfxprepostargs);
                         _prof_Skill = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getArg(@"_prof_Skill"));
                     }
                 }
-                // The stored value is the argument after egt has run. egu can change only the
+                // The stored value is the argument after parmProf_SkillPreHandler has run. parmProf_SkillPostHandler can change only the
                 // returned value, not the field.
                 Prof_Skill = _prof_Skill;
                 _result = Prof_Skill;
-                if (null != egu)
+                if (null != parmProf_SkillPostHandler)
                 {
                     _xppfxprepostargs.setArg(@"_prof_Skill", _prof_Skill);
                     _xppfxprepostargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppfxprepostargs.setReturnValue(_result);
-                    egu.Invoke(_xppfxprepostargs);
+                    parmProf_SkillPostHandler.Invoke(_xppfxprepostargs);
                     _result = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getReturnValue());
                 }
             }
@@ -138,8 +138,8 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// Base accessor for the recruitment-request level. egv runs before the store and may
-        /// replace the argument. egw runs after and may replace the result.
+        /// Base accessor for the recruitment-request level. parmMngRecruitmentRequestPreHandler runs before the store and may
+        /// replace the argument. parmMngRecruitmentRequestPostHandler runs after and may replace the result.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -152,26 +152,26 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmMngRecruitmentRequest", 656u);
                 pr = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmMngRecruitmentRequest", 1, @"Brivanor");
-                if ((null != egv) || (null != egw))
+                if ((null != parmMngRecruitmentRequestPreHandler) || (null != parmMngRecruitmentRequestPostHandler))
                 {
                     _xppfxprepostargs = new XppPrePostArgs(this);
-                    if (null != egv)
+                    if (null != parmMngRecruitmentRequestPreHandler)
                     {
                         _xppfxprepostargs.addArg(@"_mng_recruitmentRequest", _mng_recruitmentRequest);
-                        egv.Invoke(_xppfxprepostargs);
+                        parmMngRecruitmentRequestPreHandler.Invoke(_xppfxprepostargs);
                         _mng_recruitmentRequest = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getArg(@"_mng_recruitmentRequest"));
                     }
                 }
-                // The field receives the post-egv value. A different value returned by egw is
+                // The field receives the post-parmMngRecruitmentRequestPreHandler value. A different value returned by parmMngRecruitmentRequestPostHandler is
                 // never written back.
                 Mng_RecruitmentRequest = _mng_recruitmentRequest;
                 _result = Mng_RecruitmentRequest;
-                if (null != egw)
+                if (null != parmMngRecruitmentRequestPostHandler)
                 {
                     _xppfxprepostargs.setArg(@"_mng_recruitmentRequest", _mng_recruitmentRequest);
                     _xppfxprepostargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppfxprepostargs.setReturnValue(_result);
-                    egw.Invoke(_xppfxprepostargs);
+                    parmMngRecruitmentRequestPostHandler.Invoke(_xppfxprepostargs);
                     _result = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getReturnValue());
                 }
             }
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// Base accessor for the ticket-encashment level. egx runs before the store and egy after
+        /// Base accessor for the ticket-encashment level. parmTicketEncashmentPreHandler runs before the store and parmTicketEncashmentPostHandler after
         /// it, in the same pattern as the other accessors.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -201,26 +201,26 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmTicketEncashment", 664u);
                 pr = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmTicketEncashment", 1, @"Brivanor");
-                if ((null != egx) || (null != egy))
+                if ((null != parmTicketEncashmentPreHandler) || (null != parmTicketEncashmentPostHandler))
                 {
                     _xppfxprepostargs = new XppPrePostArgs(this);
-                    if (null != egx)
+                    if (null != parmTicketEncashmentPreHandler)
                     {
                         _xppfxprepostargs.addArg(@"_ticketEncashment", _ticketEncashment);
-                        egx.Invoke(_xppfxprepostargs);
+                        parmTicketEncashmentPreHandler.Invoke(_xppfxprepostargs);
                         _ticketEncashment = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getArg(@"_ticketEncashment"));
                     }
                 }
-                // The stored value is the one left by egx. egy changes only what the caller
+                // The stored value is the one left by parmTicketEncashmentPreHandler. parmTicketEncashmentPostHandler changes only what the caller
                 // receives.
                 TicketEncashment = _ticketEncashment;
                 _result = TicketEncashment;
-                if (null != egy)
+                if (null != parmTicketEncashmentPostHandler)
                 {
                     _xppfxprepostargs.setArg(@"_ticketEncashment", _ticketEncashment);
                     _xppfxprepostargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppfxprepostargs.setReturnValue(_result);
-                    egy.Invoke(_xppfxprepostargs);
+                    parmTicketEncashmentPostHandler.Invoke(_xppfxprepostargs);
                     _result = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getReturnValue());
                 }
             }
@@ -236,8 +236,8 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// Base accessor for the ticket-request level. egz runs before the store and may alter the
-        /// argument. eha runs after and may alter the result.
+        /// Base accessor for the ticket-request level. parmTicketRequestPreHandler runs before the store and may alter the
+        /// argument. parmTicketRequestPostHandler runs after and may alter the result.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -250,25 +250,25 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmTicketRequest", 672u);
                 pr = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmTicketRequest", 1, @"Brivanor");
-                if ((null != egz) || (null != eha))
+                if ((null != parmTicketRequestPreHandler) || (null != parmTicketRequestPostHandler))
                 {
                     _xppfxprepostargs = new XppPrePostArgs(this);
-                    if (null != egz)
+                    if (null != parmTicketRequestPreHandler)
                     {
                         _xppfxprepostargs.addArg(@"_ticketRequest", _ticketRequest);
-                        egz.Invoke(_xppfxprepostargs);
+                        parmTicketRequestPreHandler.Invoke(_xppfxprepostargs);
                         _ticketRequest = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getArg(@"_ticketRequest"));
                     }
                 }
-                // The field receives the value after egz, independent of anything eha returns.
+                // The field receives the value after parmTicketRequestPreHandler, independent of anything parmTicketRequestPostHandler returns.
                 TicketRequest = _ticketRequest;
                 _result = TicketRequest;
-                if (null != eha)
+                if (null != parmTicketRequestPostHandler)
                 {
                     _xppfxprepostargs.setArg(@"_ticketRequest", _ticketRequest);
                     _xppfxprepostargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppfxprepostargs.setReturnValue(_result);
-                    eha.Invoke(_xppfxprepostargs);
+                    parmTicketRequestPostHandler.Invoke(_xppfxprepostargs);
                     _result = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getReturnValue());
                 }
             }
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// Base accessor for the training-plan level. ehb runs before the store and ehc after it.
+        /// Base accessor for the training-plan level. parmTrainingPlanRequestPreHandler runs before the store and parmTrainingPlanRequestPostHandler after it.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -297,26 +297,26 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmTrainingPlanRequest", 680u);
                 pr = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmTrainingPlanRequest", 1, @"Brivanor");
-                if ((null != ehb) || (null != ehc))
+                if ((null != parmTrainingPlanRequestPreHandler) || (null != parmTrainingPlanRequestPostHandler))
                 {
                     _xppfxprepostargs = new XppPrePostArgs(this);
-                    if (null != ehb)
+                    if (null != parmTrainingPlanRequestPreHandler)
                     {
                         _xppfxprepostargs.addArg(@"_trainingPlanRequest", _trainingPlanRequest);
-                        ehb.Invoke(_xppfxprepostargs);
+                        parmTrainingPlanRequestPreHandler.Invoke(_xppfxprepostargs);
                         _trainingPlanRequest = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getArg(@"_trainingPlanRequest"));
                     }
                 }
-                // The field receives the value left by ehb. ehc can change only the returned
+                // The field receives the value left by parmTrainingPlanRequestPreHandler. parmTrainingPlanRequestPostHandler can change only the returned
                 // value.
                 TrainingPlanRequest = _trainingPlanRequest;
                 _result = TrainingPlanRequest;
-                if (null != ehc)
+                if (null != parmTrainingPlanRequestPostHandler)
                 {
                     _xppfxprepostargs.setArg(@"_trainingPlanRequest", _trainingPlanRequest);
                     _xppfxprepostargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppfxprepostargs.setReturnValue(_result);
-                    ehc.Invoke(_xppfxprepostargs);
+                    parmTrainingPlanRequestPostHandler.Invoke(_xppfxprepostargs);
                     _result = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getReturnValue());
                 }
             }
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// Base accessor for the training-request level. ehd runs before the store and ehe after
+        /// Base accessor for the training-request level. parmTrainingRequestPreHandler runs before the store and parmTrainingRequestPostHandler after
         /// it.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -346,26 +346,26 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmTrainingRequest", 688u);
                 pr = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmTrainingRequest", 1, @"Brivanor");
-                if ((null != ehd) || (null != ehe))
+                if ((null != parmTrainingRequestPreHandler) || (null != parmTrainingRequestPostHandler))
                 {
                     _xppfxprepostargs = new XppPrePostArgs(this);
-                    if (null != ehd)
+                    if (null != parmTrainingRequestPreHandler)
                     {
                         _xppfxprepostargs.addArg(@"_trainingRequest", _trainingRequest);
-                        ehd.Invoke(_xppfxprepostargs);
+                        parmTrainingRequestPreHandler.Invoke(_xppfxprepostargs);
                         _trainingRequest = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getArg(@"_trainingRequest"));
                     }
                 }
-                // The stored value is the argument after ehd. A replacement from ehe reaches only
+                // The stored value is the argument after parmTrainingRequestPreHandler. A replacement from parmTrainingRequestPostHandler reaches only
                 // the caller.
                 TrainingRequest = _trainingRequest;
                 _result = TrainingRequest;
-                if (null != ehe)
+                if (null != parmTrainingRequestPostHandler)
                 {
                     _xppfxprepostargs.setArg(@"_trainingRequest", _trainingRequest);
                     _xppfxprepostargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppfxprepostargs.setReturnValue(_result);
-                    ehe.Invoke(_xppfxprepostargs);
+                    parmTrainingRequestPostHandler.Invoke(_xppfxprepostargs);
                     _result = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getReturnValue());
                 }
             }
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// Base accessor for the training-return level. ehf runs before the store and ehg after it.
+        /// Base accessor for the training-return level. parmTrainingReturnRequestPreHandler runs before the store and parmTrainingReturnRequestPostHandler after it.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -394,26 +394,26 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROConfigurationDC.xpp", @"Dynamics.AX.Application.DRABETROConfigurationDC::parmTrainingReturnRequest", 696u);
                 pr = ManagedSessionState.EnterPublisherScope(@"class:DRABETROConfigurationDC.parmTrainingReturnRequest", 1, @"Brivanor");
-                if ((null != ehf) || (null != ehg))
+                if ((null != parmTrainingReturnRequestPreHandler) || (null != parmTrainingReturnRequestPostHandler))
                 {
                     _xppfxprepostargs = new XppPrePostArgs(this);
-                    if (null != ehf)
+                    if (null != parmTrainingReturnRequestPreHandler)
                     {
                         _xppfxprepostargs.addArg(@"_trainingReturnRequest", _trainingReturnRequest);
-                        ehf.Invoke(_xppfxprepostargs);
+                        parmTrainingReturnRequestPreHandler.Invoke(_xppfxprepostargs);
                         _trainingReturnRequest = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getArg(@"_trainingReturnRequest"));
                     }
                 }
-                // The field receives the value left by ehf. ehg's return value is not written
+                // The field receives the value left by parmTrainingReturnRequestPreHandler. parmTrainingReturnRequestPostHandler's return value is not written
                 // back.
                 TrainingReturnRequest = _trainingReturnRequest;
                 _result = TrainingReturnRequest;
-                if (null != ehg)
+                if (null != parmTrainingReturnRequestPostHandler)
                 {
                     _xppfxprepostargs.setArg(@"_trainingReturnRequest", _trainingReturnRequest);
                     _xppfxprepostargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppfxprepostargs.setReturnValue(_result);
-                    ehg.Invoke(_xppfxprepostargs);
+                    parmTrainingReturnRequestPostHandler.Invoke(_xppfxprepostargs);
                     _result = (DRABETROPermission)CastHelper.ObjectToInt(_xppfxprepostargs.getReturnValue());
                 }
             }
