@@ -6,136 +6,136 @@ namespace Dynamics.AX.Application
     public partial class DRABETROConfigurationDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         /// <summary>
-        /// vh is the shape of a construction chain entry: it takes nothing and returns a record of
+        /// constructDelegate is the shape of a construction chain entry: it takes nothing and returns a record of
         /// this class.
         /// </summary>
-        public delegate Dynamics.AX.Application.DRABETROConfigurationDC vh();
+        public delegate Dynamics.AX.Application.DRABETROConfigurationDC constructDelegate();
         /// <summary>
         /// Each delegate from here on takes the record and a value and returns a value of the same
-        /// type. The helpers below use uy through vg, one per member.
+        /// type. The helpers below use parmProf_WorkflowHistoryDelegate through parmEventRequestDelegate, one per member.
         /// </summary>
-        public delegate Dynamics.AX.Application.DRABETROPermission rm(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rn(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ro(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rp(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rq(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rr(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rb(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission qy(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rl(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tp(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAPR_BusinessTripDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAPR_EndOfServiceDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAPR_ExcuseDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAPR_GeneralDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAPR_LeaveDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAPR_LoanDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAPR_ModifyDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAPR_PeriodicPaymentDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAbsenceRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAnnouncementDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
         /// <summary>
-        /// tr is the only one here whose argument and result are a DRABETROAttendanceSource rather
+        /// parmAttendanceSourceDelegate is the only one here whose argument and result are a DRABETROAttendanceSource rather
         /// than a DRABETROPermission.
         /// </summary>
-        public delegate Dynamics.AX.Application.DRABETROAttendanceSource tr(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROAttendanceSource p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission up(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ru(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rv(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rs(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rt(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tq(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rw(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uj(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uh(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uk(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission um(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ul(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission un(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rx(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rf(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ve(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission vg(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ry(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sa(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rz(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rk(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission vd(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ut(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uu(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sb(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sc(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission qz(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sd(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ra(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sf(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sg(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sh(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission si(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sj(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission se(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uv(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uw(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sk(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sl(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sm(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sn(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission so(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ug(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rj(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rh(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission re(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rd(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ti(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rg(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission rc(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uf(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uz(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sp(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sq(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sr(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ss(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission st(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uo(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission su(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sv(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sw(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sx(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sy(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission sz(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ta(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tb(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tc(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission td(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission te(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tf(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tg(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission th(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uy(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission va(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ux(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tt(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ua(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ue(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ty(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tw(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tv(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ub(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tz(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ud(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tx(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uc(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ts(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tu(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission vb(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tj(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tk(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tl(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tm(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission tn(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ri(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ur(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission us(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission uq(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission vc(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission vf(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission ui(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission to(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
-        public delegate Dynamics.AX.Application.DRABETROPermission qx(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROAttendanceSource parmAttendanceSourceDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROAttendanceSource p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmAutoCheckInDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmBTRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmBTReturnRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmBankDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmBenefitsDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmCompanyDocumentDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmDependentDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmDevCourseDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmDevGoalDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmDevJournalDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmDevQuestionnaireDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmDevReviewDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmDevelopmentDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmEOSRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmEducationRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmEmergencyContactDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmEventRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmExcuseRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmGeneralRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmGeneral_LetterRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmGrievanceRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmGrossSalaryDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmHideImageProfileDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmHideImageSignatureDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmIdentificationDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_AttendanceLogDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_EOSBalancesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_EmployeeBalancesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_LeaveBalancesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_LeaveChartDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_LoanedItemsDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_MedicalInsuranceDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_PostedTransactionDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_TeamListDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmInq_excuseChartDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmJobConfirmationDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmJoiningConfirmationDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmLeaveEncashmentDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmLeavePlanRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmLeaveRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmLeaveReturnDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmLoanRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmMaxCheckInDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmMedicalRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmMngDisciplinaryRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmMngIncentiveRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmMngPromotionRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmMngRecruitmentRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmMngTransferWorkerRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmModifyRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmMyTaskDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmNotificationDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmOTRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmPayslipDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmPeriodicExcuseDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmPersonalInfoDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmPositionDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmPrimaryCheckinDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_AddressesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_AreaOfResponsibilitiesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_CertificatesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_ContactInfoDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_ContractDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_CoursesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_EducationDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_JobDetailsDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_JobSkillsDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_JobTaksDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_PersonalContactDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_ProfessionalExperiencesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_ProjectExperiencesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_SkillDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmProf_WorkflowHistoryDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmRemoteWorkDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmShiftRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamAttendancelogDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamBenefitDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamCertificatesDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamCourseDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamEducationDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamEmployeebalanceDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamEosbalanceDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamIdentificationDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamLoanedItemsDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamPaysilpDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamPositionDetailsDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamSkillDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTeamsAttendanceStatusDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTicketEncashmentDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTicketRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTrainingPlanRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTrainingRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTrainingReturnRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTransportationRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTravelCalimDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTravelTrainingDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmTravelTripDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmVisaRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmVisitorRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmWifiValidationDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmWorkitemAssingedToDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
+        public delegate Dynamics.AX.Application.DRABETROPermission parmtrainingExcuseRequestDelegate(Dynamics.AX.Application.DRABETROConfigurationDC p0, Dynamics.AX.Application.DRABETROPermission p1);
         public partial class DRABETROConfigurationDCCoCHelper
         {
             /// <summary>
-            /// Chains parmProf_WorkflowHistory through delegates of type uy held in
+            /// Chains parmProf_WorkflowHistory through delegates of type parmProf_WorkflowHistoryDelegate held in
             /// parmProf_WorkflowHistoryList, each with a matching type in
             /// parmProf_WorkflowHistoryTypeList, and falls back to eox. The attribute makes the
             /// debugger step over this helper.
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_WorkflowHistoryList.Count)
                         {
-                            Dynamics.AX.Application.DRABETROConfigurationDC.uy next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_WorkflowHistoryList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmProf_WorkflowHistoryDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_WorkflowHistoryList[i];
                             // Only the top entry is read and rewritten; entries below it on the
                             // stack stay as they were.
                             _instancesCounters.Pop();
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                 return instance.eox(arg0, e);
             }
             /// <summary>
-            /// Same walk for parmNotification, using uz delegates from parmNotificationList
+            /// Same walk for parmNotification, using parmNotificationDelegate delegates from parmNotificationList
             /// filtered by parmNotificationTypeList. The fallback is eoy. The type filter and stack
             /// updates behave as in lsb.
             /// </summary>
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationList.Count)
                         {
-                            Dynamics.AX.Application.DRABETROConfigurationDC.uz next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmNotificationDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationList[i];
                             _instancesCounters.Pop();
                             _instancesCounters.Push(i + 1);
                             return next(instance, arg0);
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                 return instance.eoy(arg0, e);
             }
             /// <summary>
-            /// Same walk for parmRemoteWork, using va delegates from parmRemoteWorkList filtered by
+            /// Same walk for parmRemoteWork, using parmRemoteWorkDelegate delegates from parmRemoteWorkList filtered by
             /// parmRemoteWorkTypeList. The fallback is eoz.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                         {
                             // The stack top moves past this entry before the delegate runs, so a
                             // repeat call on the same stack continues from the next one.
-                            Dynamics.AX.Application.DRABETROConfigurationDC.va next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmRemoteWorkList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmRemoteWorkDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmRemoteWorkList[i];
                             _instancesCounters.Pop();
                             _instancesCounters.Push(i + 1);
                             return next(instance, arg0);
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                 return instance.eoz(arg0, e);
             }
             /// <summary>
-            /// Same walk for parmTeamsAttendanceStatus, using vb delegates from
+            /// Same walk for parmTeamsAttendanceStatus, using parmTeamsAttendanceStatusDelegate delegates from
             /// parmTeamsAttendanceStatusList filtered by parmTeamsAttendanceStatusTypeList. The
             /// fallback is epa. The value passed along is a DRABETROPermission, like the other
             /// getters.
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamsAttendanceStatusList.Count)
                         {
-                            Dynamics.AX.Application.DRABETROConfigurationDC.vb next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamsAttendanceStatusList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmTeamsAttendanceStatusDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamsAttendanceStatusList[i];
                             _instancesCounters.Pop();
                             _instancesCounters.Push(i + 1);
                             return next(instance, arg0);
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 return instance.epa(arg0, e);
             }
             /// <summary>
-            /// Same walk for parmVisaRequest, using vc delegates from parmVisaRequestList filtered
+            /// Same walk for parmVisaRequest, using parmVisaRequestDelegate delegates from parmVisaRequestList filtered
             /// by parmVisaRequestTypeList. The fallback is epb.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisaRequestList.Count)
                         {
-                            Dynamics.AX.Application.DRABETROConfigurationDC.vc next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisaRequestList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmVisaRequestDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisaRequestList[i];
                             _instancesCounters.Pop();
                             _instancesCounters.Push(i + 1);
                             // The permission value goes to the delegate as received; whatever the
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
                 return instance.epb(arg0, e);
             }
             /// <summary>
-            /// Same walk for parmGrossSalary, using vd delegates from parmGrossSalaryList filtered
+            /// Same walk for parmGrossSalary, using parmGrossSalaryDelegate delegates from parmGrossSalaryList filtered
             /// by parmGrossSalaryTypeList. The fallback is epc.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrossSalaryList.Count)
                         {
-                            Dynamics.AX.Application.DRABETROConfigurationDC.vd next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrossSalaryList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmGrossSalaryDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrossSalaryList[i];
                             _instancesCounters.Pop();
                             _instancesCounters.Push(i + 1);
                             return next(instance, arg0);
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                 return instance.epc(arg0, e);
             }
             /// <summary>
-            /// Same walk for parmEmergencyContact, using ve delegates from parmEmergencyContactList
+            /// Same walk for parmEmergencyContact, using parmEmergencyContactDelegate delegates from parmEmergencyContactList
             /// filtered by parmEmergencyContactTypeList. The fallback is epd.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEmergencyContactList.Count)
                         {
-                            Dynamics.AX.Application.DRABETROConfigurationDC.ve next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEmergencyContactList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmEmergencyContactDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEmergencyContactList[i];
                             _instancesCounters.Pop();
                             _instancesCounters.Push(i + 1);
                             return next(instance, arg0);
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                 return instance.epd(arg0, e);
             }
             /// <summary>
-            /// Same walk for parmVisitorRequest, using vf delegates from parmVisitorRequestList
+            /// Same walk for parmVisitorRequest, using parmVisitorRequestDelegate delegates from parmVisitorRequestList
             /// filtered by parmVisitorRequestTypeList. The fallback is epe.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisitorRequestList.Count)
                         {
-                            Dynamics.AX.Application.DRABETROConfigurationDC.vf next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisitorRequestList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmVisitorRequestDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisitorRequestList[i];
                             _instancesCounters.Pop();
                             _instancesCounters.Push(i + 1);
                             return next(instance, arg0);
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                 return instance.epe(arg0, e);
             }
             /// <summary>
-            /// Same walk for parmEventRequest, using vg delegates from parmEventRequestList
+            /// Same walk for parmEventRequest, using parmEventRequestDelegate delegates from parmEventRequestList
             /// filtered by parmEventRequestTypeList. The fallback is epf.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEventRequestList.Count)
                         {
-                            Dynamics.AX.Application.DRABETROConfigurationDC.vg next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEventRequestList[i];
+                            Dynamics.AX.Application.DRABETROConfigurationDC.parmEventRequestDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEventRequestList[i];
                             _instancesCounters.Pop();
                             _instancesCounters.Push(i + 1);
                             return next(instance, arg0);
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
                 return instance.epf(arg0, e);
             }
             /// <summary>
-            /// Chains creation of the record through the vh entries in constructList, then falls
+            /// Chains creation of the record through the constructDelegate entries in constructList, then falls
             /// back to epg.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -473,10 +473,10 @@ namespace Dynamics.AX.Application
                 {
                     int i = _instancesCounters.Peek();
                     // There is no type filter here. Entries are taken strictly in list order,
-                    // since a vh delegate is given no instance whose type could be tested.
+                    // since a constructDelegate delegate is given no instance whose type could be tested.
                     if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.constructList.Count)
                     {
-                        Dynamics.AX.Application.DRABETROConfigurationDC.vh next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.constructList[i];
+                        Dynamics.AX.Application.DRABETROConfigurationDC.constructDelegate next = Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.constructList[i];
                         // The top is advanced before next runs, so a later read of this stack
                         // moves on to the following entry.
                         _instancesCounters.Pop();

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
                 stack = instance.eph("parmBank");
                 // A null stack, a null parmBankList or an empty stack skips every entry and goes
                 // straight to elr. So does a top that is already at or past the end of the list.
-                if (stack is System.Collections.Generic.Stack<int> __a && parmBankList is System.Collections.Generic.List<rs> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmBankList is System.Collections.Generic.List<parmBankDelegate> __b && __a.Count > 0)
                 {
             
                     // Peek is used rather than Pop because only the top value moves here, not the
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmBenefits");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmBenefitsList is System.Collections.Generic.List<rt> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmBenefitsList is System.Collections.Generic.List<parmBenefitsDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmBTRequest");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmBTRequestList is System.Collections.Generic.List<ru> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmBTRequestList is System.Collections.Generic.List<parmBTRequestDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmBTReturnRequest");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmBTReturnRequestList is System.Collections.Generic.List<rv> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmBTReturnRequestList is System.Collections.Generic.List<parmBTReturnRequestDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmDependent");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmDependentList is System.Collections.Generic.List<rw> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmDependentList is System.Collections.Generic.List<parmDependentDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmEOSRequest");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmEOSRequestList is System.Collections.Generic.List<rx> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmEOSRequestList is System.Collections.Generic.List<parmEOSRequestDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmExcuseRequest");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmExcuseRequestList is System.Collections.Generic.List<ry> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmExcuseRequestList is System.Collections.Generic.List<parmExcuseRequestDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmGeneral_LetterRequest");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmGeneral_LetterRequestList is System.Collections.Generic.List<rz> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmGeneral_LetterRequestList is System.Collections.Generic.List<parmGeneral_LetterRequestDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmGeneralRequest");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmGeneralRequestList is System.Collections.Generic.List<sa> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmGeneralRequestList is System.Collections.Generic.List<parmGeneralRequestDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmIdentification");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmIdentificationList is System.Collections.Generic.List<sb> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmIdentificationList is System.Collections.Generic.List<parmIdentificationDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmInq_AttendanceLog");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_AttendanceLogList is System.Collections.Generic.List<sc> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_AttendanceLogList is System.Collections.Generic.List<parmInq_AttendanceLogDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmInq_EmployeeBalances");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_EmployeeBalancesList is System.Collections.Generic.List<sd> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_EmployeeBalancesList is System.Collections.Generic.List<parmInq_EmployeeBalancesDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmInq_excuseChart");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_excuseChartList is System.Collections.Generic.List<se> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_excuseChartList is System.Collections.Generic.List<parmInq_excuseChartDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -573,7 +573,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmInq_LeaveChart");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_LeaveChartList is System.Collections.Generic.List<sf> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_LeaveChartList is System.Collections.Generic.List<parmInq_LeaveChartDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmInq_LoanedItems");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_LoanedItemsList is System.Collections.Generic.List<sg> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_LoanedItemsList is System.Collections.Generic.List<parmInq_LoanedItemsDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmInq_MedicalInsurance");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_MedicalInsuranceList is System.Collections.Generic.List<sh> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_MedicalInsuranceList is System.Collections.Generic.List<parmInq_MedicalInsuranceDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmInq_PostedTransaction");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_PostedTransactionList is System.Collections.Generic.List<si> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_PostedTransactionList is System.Collections.Generic.List<parmInq_PostedTransactionDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmInq_TeamList");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_TeamListList is System.Collections.Generic.List<sj> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmInq_TeamListList is System.Collections.Generic.List<parmInq_TeamListDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -774,7 +774,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmLeaveEncashment");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmLeaveEncashmentList is System.Collections.Generic.List<sk> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmLeaveEncashmentList is System.Collections.Generic.List<parmLeaveEncashmentDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -814,7 +814,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmLeavePlanRequest");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmLeavePlanRequestList is System.Collections.Generic.List<sl> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmLeavePlanRequestList is System.Collections.Generic.List<parmLeavePlanRequestDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();
@@ -854,7 +854,7 @@ namespace Dynamics.AX.Application
             
                 System.Collections.Generic.Stack<int> stack;
                 stack = instance.eph("parmLeaveRequest");
-                if (stack is System.Collections.Generic.Stack<int> __a && parmLeaveRequestList is System.Collections.Generic.List<sm> __b && __a.Count > 0)
+                if (stack is System.Collections.Generic.Stack<int> __a && parmLeaveRequestList is System.Collections.Generic.List<parmLeaveRequestDelegate> __b && __a.Count > 0)
                 {
             
                     var __pos = __a.Peek();

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                         // index below the link count is called.
                         if (__i < parmMngRecruitmentRequestList.Count)
                         {
-                            DRABETROConfigurationDC.ti baseFunc;
+                            DRABETROConfigurationDC.parmMngRecruitmentRequestDelegate baseFunc;
                             baseFunc = parmMngRecruitmentRequestList[__i];
 
                             // These locals alias the arguments. __stackLevRef is the same Stack
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTicketEncashmentList.Count)
                         {
-                            DRABETROConfigurationDC.tj baseFunc;
+                            DRABETROConfigurationDC.parmTicketEncashmentDelegate baseFunc;
                             baseFunc = parmTicketEncashmentList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTicketRequestList.Count)
                         {
-                            DRABETROConfigurationDC.tk baseFunc;
+                            DRABETROConfigurationDC.parmTicketRequestDelegate baseFunc;
                             baseFunc = parmTicketRequestList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTrainingPlanRequestList.Count)
                         {
-                            DRABETROConfigurationDC.tl baseFunc;
+                            DRABETROConfigurationDC.parmTrainingPlanRequestDelegate baseFunc;
                             baseFunc = parmTrainingPlanRequestList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTrainingRequestList.Count)
                         {
-                            DRABETROConfigurationDC.tm baseFunc;
+                            DRABETROConfigurationDC.parmTrainingRequestDelegate baseFunc;
                             baseFunc = parmTrainingRequestList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTrainingReturnRequestList.Count)
                         {
-                            DRABETROConfigurationDC.tn baseFunc;
+                            DRABETROConfigurationDC.parmTrainingReturnRequestDelegate baseFunc;
                             baseFunc = parmTrainingReturnRequestList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmWorkitemAssingedToList.Count)
                         {
-                            DRABETROConfigurationDC.to baseFunc;
+                            DRABETROConfigurationDC.parmWorkitemAssingedToDelegate baseFunc;
                             baseFunc = parmWorkitemAssingedToList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmAnnouncementList.Count)
                         {
-                            DRABETROConfigurationDC.tp baseFunc;
+                            DRABETROConfigurationDC.parmAnnouncementDelegate baseFunc;
                             baseFunc = parmAnnouncementList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmCompanyDocumentList.Count)
                         {
-                            DRABETROConfigurationDC.tq baseFunc;
+                            DRABETROConfigurationDC.parmCompanyDocumentDelegate baseFunc;
                             baseFunc = parmCompanyDocumentList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmAttendanceSourceList.Count)
                         {
-                            DRABETROConfigurationDC.tr baseFunc;
+                            DRABETROConfigurationDC.parmAttendanceSourceDelegate baseFunc;
                             baseFunc = parmAttendanceSourceList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamPositionDetailsList.Count)
                         {
-                            DRABETROConfigurationDC.ts baseFunc;
+                            DRABETROConfigurationDC.parmTeamPositionDetailsDelegate baseFunc;
                             baseFunc = parmTeamPositionDetailsList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamList.Count)
                         {
-                            DRABETROConfigurationDC.tt baseFunc;
+                            DRABETROConfigurationDC.parmTeamDelegate baseFunc;
                             baseFunc = parmTeamList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamSkillList.Count)
                         {
-                            DRABETROConfigurationDC.tu baseFunc;
+                            DRABETROConfigurationDC.parmTeamSkillDelegate baseFunc;
                             baseFunc = parmTeamSkillList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamEducationList.Count)
                         {
-                            DRABETROConfigurationDC.tv baseFunc;
+                            DRABETROConfigurationDC.parmTeamEducationDelegate baseFunc;
                             baseFunc = parmTeamEducationList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamCourseList.Count)
                         {
-                            DRABETROConfigurationDC.tw baseFunc;
+                            DRABETROConfigurationDC.parmTeamCourseDelegate baseFunc;
                             baseFunc = parmTeamCourseList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -808,7 +808,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamLoanedItemsList.Count)
                         {
-                            DRABETROConfigurationDC.tx baseFunc;
+                            DRABETROConfigurationDC.parmTeamLoanedItemsDelegate baseFunc;
                             baseFunc = parmTeamLoanedItemsList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -856,7 +856,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamCertificatesList.Count)
                         {
-                            DRABETROConfigurationDC.ty baseFunc;
+                            DRABETROConfigurationDC.parmTeamCertificatesDelegate baseFunc;
                             baseFunc = parmTeamCertificatesList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -904,7 +904,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamEosbalanceList.Count)
                         {
-                            DRABETROConfigurationDC.tz baseFunc;
+                            DRABETROConfigurationDC.parmTeamEosbalanceDelegate baseFunc;
                             baseFunc = parmTeamEosbalanceList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -952,7 +952,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamAttendancelogList.Count)
                         {
-                            DRABETROConfigurationDC.ua baseFunc;
+                            DRABETROConfigurationDC.parmTeamAttendancelogDelegate baseFunc;
                             baseFunc = parmTeamAttendancelogList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -1000,7 +1000,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamEmployeebalanceList.Count)
                         {
-                            DRABETROConfigurationDC.ub baseFunc;
+                            DRABETROConfigurationDC.parmTeamEmployeebalanceDelegate baseFunc;
                             baseFunc = parmTeamEmployeebalanceList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
@@ -1048,7 +1048,7 @@ namespace Dynamics.AX.Application
 
                         if (__i < parmTeamPaysilpList.Count)
                         {
-                            DRABETROConfigurationDC.uc baseFunc;
+                            DRABETROConfigurationDC.parmTeamPaysilpDelegate baseFunc;
                             baseFunc = parmTeamPaysilpList[__i];
 
                             DRABETROConfigurationDC _instanceRef;
