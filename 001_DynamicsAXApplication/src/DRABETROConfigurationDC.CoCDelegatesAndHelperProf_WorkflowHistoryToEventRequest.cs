@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
             /// debugger step over this helper.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lsb(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmProf_WorkflowHistory(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 // Counter state is looked up by member name, so each getter walks its own list
                 // apart from the others.
@@ -197,10 +197,10 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Same walk for parmNotification, using parmNotificationDelegate delegates from parmNotificationList
             /// filtered by parmNotificationTypeList. The fallback is eoy. The type filter and stack
-            /// updates behave as in lsb.
+            /// updates behave as in parmProf_WorkflowHistory.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lsc(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmNotification(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmNotification");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationList != null && _instancesCounters.Count != 0)
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                     int i = _instancesCounters.Peek();
                     if (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationList.Count)
                     {
-                        // As in lsb, the scan is bounded by the type list while the following test
+                        // As in parmProf_WorkflowHistory, the scan is bounded by the type list while the following test
                         // is against the delegate list, so both lists are read at the same index.
                         while (i < Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationTypeList.Count
                             && !(instance.GetType().Equals(Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationTypeList[i]) || instance.GetType().IsSubclassOf(Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationTypeList[i])))
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             /// parmRemoteWorkTypeList. The fallback is eoz.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lsd(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmRemoteWork(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmRemoteWork");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmRemoteWorkList != null && _instancesCounters.Count != 0)
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
             /// getters.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lse(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmTeamsAttendanceStatus(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmTeamsAttendanceStatus");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamsAttendanceStatusList != null && _instancesCounters.Count != 0)
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
             /// by parmVisaRequestTypeList. The fallback is epb.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lsf(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmVisaRequest(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmVisaRequest");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisaRequestList != null && _instancesCounters.Count != 0)
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
             /// by parmGrossSalaryTypeList. The fallback is epc.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lsg(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmGrossSalary(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmGrossSalary");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrossSalaryList != null && _instancesCounters.Count != 0)
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             /// filtered by parmEmergencyContactTypeList. The fallback is epd.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lsh(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmEmergencyContact(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmEmergencyContact");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEmergencyContactList != null && _instancesCounters.Count != 0)
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
             /// filtered by parmVisitorRequestTypeList. The fallback is epe.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lsi(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmVisitorRequest(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmVisitorRequest");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisitorRequestList != null && _instancesCounters.Count != 0)
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
             /// filtered by parmEventRequestTypeList. The fallback is epf.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lsj(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
+            public static Dynamics.AX.Application.DRABETROPermission parmEventRequest(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmEventRequest");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEventRequestList != null && _instancesCounters.Count != 0)
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
             /// back to epg.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROConfigurationDC lsk(Dynamics.AX.Application.DRABETROConfigurationDC instance)
+            public static Dynamics.AX.Application.DRABETROConfigurationDC construct(Dynamics.AX.Application.DRABETROConfigurationDC instance)
             {
                 // The stack comes from the static epj rather than from eph on the instance, so it
                 // is not keyed by a member name.

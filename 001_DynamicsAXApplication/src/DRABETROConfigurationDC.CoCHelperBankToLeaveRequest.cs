@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
             /// stack eph returns for "parmBank". If none applies, it ends in instance.elr(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lov(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmBankNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
                             // of that stack.
                             __d.Pop();
                             // The top is set to pos+1 before the delegate runs, not after. A
-                            // nested call to lov that reads the same stack while this entry is
+                            // nested call to parmBankNext that reads the same stack while this entry is
                             // running then resumes at the next entry instead of invoking this one
                             // again.
                             __d.Push(__pos+1);
@@ -83,11 +83,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmBenefits". Entries come from parmBenefitsList,
+            /// Same dispatch as parmBankNext, keyed by "parmBenefits". Entries come from parmBenefitsList,
             /// filtered by type through parmBenefitsTypeList, and the fallback is els(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission low(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmBenefitsNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                             var __p = arg0;
                             var __d = __a;
                             __d.Pop();
-                            // As in lov, the position moves past this entry before the entry runs.
+                            // As in parmBankNext, the position moves past this entry before the entry runs.
                             __d.Push(__pos+1);
                             return __n(__o, __p);
                         }
@@ -124,11 +124,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmBTRequest", using parmBTRequestList and
+            /// Same dispatch as parmBankNext, keyed by "parmBTRequest", using parmBTRequestList and
             /// parmBTRequestTypeList. The fallback is elt(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lox(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmBTRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -164,11 +164,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmBTReturnRequest", using parmBTReturnRequestList
+            /// Same dispatch as parmBankNext, keyed by "parmBTReturnRequest", using parmBTReturnRequestList
             /// and its type list. The fallback is elu(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission loy(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmBTReturnRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -204,11 +204,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmDependent", using parmDependentList and
+            /// Same dispatch as parmBankNext, keyed by "parmDependent", using parmDependentList and
             /// parmDependentTypeList. The fallback is elv(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission loz(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmDependent(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -244,11 +244,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmEOSRequest", using parmEOSRequestList and its
+            /// Same dispatch as parmBankNext, keyed by "parmEOSRequest", using parmEOSRequestList and its
             /// type list. The fallback is elw(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpa(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmEOSRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -284,11 +284,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmExcuseRequest", using parmExcuseRequestList and
+            /// Same dispatch as parmBankNext, keyed by "parmExcuseRequest", using parmExcuseRequestList and
             /// its type list. The fallback is elx(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpb(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmExcuseRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -324,11 +324,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmGeneral_LetterRequest", using
+            /// Same dispatch as parmBankNext, keyed by "parmGeneral_LetterRequest", using
             /// parmGeneral_LetterRequestList and its type list. The fallback is ely(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpc(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmGeneral_LetterRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -364,11 +364,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmGeneralRequest", using parmGeneralRequestList
+            /// Same dispatch as parmBankNext, keyed by "parmGeneralRequest", using parmGeneralRequestList
             /// and its type list. The fallback is elz(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpd(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmGeneralRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -404,11 +404,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmIdentification", using parmIdentificationList
+            /// Same dispatch as parmBankNext, keyed by "parmIdentification", using parmIdentificationList
             /// and its type list. The fallback is ema(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpe(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmIdentification(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -444,11 +444,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmInq_AttendanceLog", using
+            /// Same dispatch as parmBankNext, keyed by "parmInq_AttendanceLog", using
             /// parmInq_AttendanceLogList and its type list. The fallback is emb(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpf(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmInq_AttendanceLog(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -484,11 +484,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmInq_EmployeeBalances", using
+            /// Same dispatch as parmBankNext, keyed by "parmInq_EmployeeBalances", using
             /// parmInq_EmployeeBalancesList and its type list. The fallback is emc(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpg(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmInq_EmployeeBalances(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -524,11 +524,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmInq_excuseChart", with the lowercase e kept as
+            /// Same dispatch as parmBankNext, keyed by "parmInq_excuseChart", with the lowercase e kept as
             /// written in the key and list names. The fallback is emd(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lph(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmInq_excuseChart(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -564,11 +564,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmInq_LeaveChart", using parmInq_LeaveChartList
+            /// Same dispatch as parmBankNext, keyed by "parmInq_LeaveChart", using parmInq_LeaveChartList
             /// and its type list. The fallback is eme(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpi(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmInq_LeaveChart(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -604,11 +604,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmInq_LoanedItems", using parmInq_LoanedItemsList
+            /// Same dispatch as parmBankNext, keyed by "parmInq_LoanedItems", using parmInq_LoanedItemsList
             /// and its type list. The fallback is emf(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpj(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmInq_LoanedItems(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -644,11 +644,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmInq_MedicalInsurance", using
+            /// Same dispatch as parmBankNext, keyed by "parmInq_MedicalInsurance", using
             /// parmInq_MedicalInsuranceList and its type list. The fallback is emg(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpk(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmInq_MedicalInsurance(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -684,11 +684,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmInq_PostedTransaction", using
+            /// Same dispatch as parmBankNext, keyed by "parmInq_PostedTransaction", using
             /// parmInq_PostedTransactionList and its type list. The fallback is emh(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpl(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmInq_PostedTransaction(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -724,12 +724,12 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmInq_TeamList". The entry list is
+            /// Same dispatch as parmBankNext, keyed by "parmInq_TeamList". The entry list is
             /// parmInq_TeamListList, with List repeated as it stands, and the fallback is emi(arg0,
             /// e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpm(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmInq_TeamList(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -765,11 +765,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmLeaveEncashment", using parmLeaveEncashmentList
+            /// Same dispatch as parmBankNext, keyed by "parmLeaveEncashment", using parmLeaveEncashmentList
             /// and its type list. The fallback is emj(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpn(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmLeaveEncashment(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -805,11 +805,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmLeavePlanRequest", using
+            /// Same dispatch as parmBankNext, keyed by "parmLeavePlanRequest", using
             /// parmLeavePlanRequestList and its type list. The fallback is emk(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpo(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmLeavePlanRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
@@ -845,11 +845,11 @@ namespace Dynamics.AX.Application
             }
         
             /// <summary>
-            /// Same dispatch as lov, keyed by "parmLeaveRequest", using parmLeaveRequestList and
+            /// Same dispatch as parmBankNext, keyed by "parmLeaveRequest", using parmLeaveRequestList and
             /// its type list. The fallback is eml(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPermission lpp(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
+            public static DRABETROPermission parmLeaveRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
 			/// through. Every method below follows the same pattern for its own setting.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission loa(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmtrainingExcuseRequest(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				// The top of this stack is the index of the next list entry to try. The key must
 				// name the same setting as the lists and the base method used here; otherwise this
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
 			/// delegate type and the base call must all name that setting.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lob(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAPR_PeriodicPaymentNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAPR_PeriodicPayment");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_PeriodicPaymentList != null && data.Count > 0)
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
 			/// for its own key, separate from every other setting's chain.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission loc(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmInq_EOSBalancesNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmInq_EOSBalances");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmInq_EOSBalancesList != null && data.Count > 0)
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
 			/// registered type equals the instance's runtime type or is a base class of it.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lod(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmInq_LeaveBalancesNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmInq_LeaveBalances");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmInq_LeaveBalancesList != null && data.Count > 0)
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
 			/// so a call back into this method moves on to the next entry.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission loe(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAPR_ModifyNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAPR_Modify");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_ModifyList != null && data.Count > 0)
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 			/// keeps every later call going straight to the base method.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lof(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmModifyRequestNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmModifyRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmModifyRequestList != null && data.Count > 0)
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
 			/// is, and the base method is not called here on that path.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission log(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmMngPromotionRequestNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmMngPromotionRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngPromotionRequestList != null && data.Count > 0)
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
 			/// all extensions and calls the base method.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission loh(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmMngIncentiveRequestNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmMngIncentiveRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngIncentiveRequestList != null && data.Count > 0)
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
 			/// delegate list entry i.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission loi(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmEducationRequest(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmEducationRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEducationRequestList != null && data.Count > 0)
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
 			/// replaced; lower entries are left as they are.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission loj(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmMngTransferWorkerRequest(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmMngTransferWorkerRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngTransferWorkerRequestList != null && data.Count > 0)
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
 			/// method, never the delegates.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lok(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmMngDisciplinaryRequest(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmMngDisciplinaryRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMngDisciplinaryRequestList != null && data.Count > 0)
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
 			/// setting exactly for its position to be tracked.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lol(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmTransportationRequest(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmTransportationRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTransportationRequestList != null && data.Count > 0)
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
 			/// returning.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lom(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmMedicalRequest(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmMedicalRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmMedicalRequestList != null && data.Count > 0)
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
 			/// fit this instance are passed over without being run.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lon(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmGrievanceRequest(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmGrievanceRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrievanceRequestList != null && data.Count > 0)
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
 			/// whichever delegate or base method runs.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission loo(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAbsenceRequest(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAbsenceRequest");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAbsenceRequestList != null && data.Count > 0)
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
 			/// and the base call must all name that setting.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lop(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAPR_BusinessTripNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAPR_BusinessTrip");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_BusinessTripList != null && data.Count > 0)
@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
 			/// calls the base method without scanning.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission loq(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAPR_EndOfServiceNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAPR_EndOfService");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_EndOfServiceList != null && data.Count > 0)
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
 			/// so re-entry does not repeat it.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lor(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAPR_ExcuseNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAPR_Excuse");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_ExcuseList != null && data.Count > 0)
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
 			/// its own key.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission los(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAPR_GeneralNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAPR_General");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_GeneralList != null && data.Count > 0)
@@ -787,7 +787,7 @@ namespace Dynamics.AX.Application
 			/// equals the instance's type or is a base class of it.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lot(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAPR_LeaveNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAPR_Leave");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_LeaveList != null && data.Count > 0)
@@ -826,7 +826,7 @@ namespace Dynamics.AX.Application
 			/// parmAPR_Loan runs with the caller's arguments.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROPermission lou(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
+			public static DRABETROPermission parmAPR_LoanNext(DRABETROConfigurationDC instance, DRABETROPermission _canEdit, bool invokeNext)
 			{
 				System.Collections.Generic.Stack<int> data = instance.GetNextChainCalls("parmAPR_Loan");
 				if (data != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAPR_LoanList != null && data.Count > 0)

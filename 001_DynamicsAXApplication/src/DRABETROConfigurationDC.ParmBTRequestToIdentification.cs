@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 // finally block pops unconditionally, so pushing later, or not at all, would
                 // unbalance the count.
                 callDepthBefore.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lox(this, _bTRequest, _valueOmitted);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmBTRequest(this, _bTRequest, _valueOmitted);
             }
             finally
             {
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
             {
                 callDepthBefore = eph("parmBTReturnRequest");
                 callDepthBefore.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.loy(this, _bTReturnRequest, _valueOmitted);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmBTReturnRequest(this, _bTReturnRequest, _valueOmitted);
             }
             finally
             {
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
             {
                 callDepthBefore = eph("parmDependent");
                 callDepthBefore.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.loz(this, _dependent, _valueOmitted);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmDependent(this, _dependent, _valueOmitted);
             }
             finally
             {
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
             {
                 callDepthBefore = eph("parmEOSRequest");
                 callDepthBefore.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpa(this, _eOSRequest, _valueOmitted);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEOSRequest(this, _eOSRequest, _valueOmitted);
             }
             finally
             {
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
             {
                 callDepthBefore = eph("parmExcuseRequest");
                 callDepthBefore.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpb(this, _excuseRequest, _valueOmitted);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmExcuseRequest(this, _excuseRequest, _valueOmitted);
             }
             finally
             {
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
             {
                 callDepthBefore = eph("parmGeneral_LetterRequest");
                 callDepthBefore.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpc(this, _general_LetterRequest, _valueOmitted);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGeneral_LetterRequest(this, _general_LetterRequest, _valueOmitted);
             }
             finally
             {
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
             {
                 callDepthBefore = eph("parmGeneralRequest");
                 callDepthBefore.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpd(this, _generalRequest, _valueOmitted);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGeneralRequest(this, _generalRequest, _valueOmitted);
             }
             finally
             {
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
             {
                 callDepthBefore = eph("parmIdentification");
                 callDepthBefore.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpe(this, _identification, _valueOmitted);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmIdentification(this, _identification, _valueOmitted);
             }
             finally
             {

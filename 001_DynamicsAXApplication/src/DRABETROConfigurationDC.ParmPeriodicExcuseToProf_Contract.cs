@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
                 callStack.Push(0);
                 // The extension chain receives the possibly replaced argument and the original
                 // _chain flag, and whatever it returns becomes the result of this accessor.
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpv(this, _personalInfo,_chain);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmPersonalInfoNext(this, _personalInfo,_chain);
             }
             finally
             {
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
             try
             {
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpw(this, _position,_chain);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmPositionNext(this, _position,_chain);
             }
             finally
             {
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
             try
             {
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpx(this, _prof_Addresses,_chain);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_AddressesNext(this, _prof_Addresses,_chain);
             }
             finally
             {
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
             try
             {
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpy(this, _prof_AreaOfResponsibilities,_chain);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_AreaOfResponsibilitiesNext(this, _prof_AreaOfResponsibilities,_chain);
             }
             finally
             {
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
             try
             {
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lpz(this, _prof_Certificates,_chain);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_CertificatesNext(this, _prof_Certificates,_chain);
             }
             finally
             {
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
             try
             {
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqa(this, _prof_ContactInfo,_chain);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_ContactInfoNext(this, _prof_ContactInfo,_chain);
             }
             finally
             {
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
             try
             {
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqb(this, _prof_Contract,_chain);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_ContractNext(this, _prof_Contract,_chain);
             }
             finally
             {

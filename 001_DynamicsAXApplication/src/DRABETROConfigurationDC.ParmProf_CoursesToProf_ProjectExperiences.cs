@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
 					// The helper runs the registered chain-of-command extensions. It reaches the
 					// base body (emy) only if the chain passes the call down. The list count
 					// checked above decides whether this path is taken at all.
-					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqc(this, _prof_Courses, e);
+					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_CoursesNext(this, _prof_Courses, e);
 				}
 				finally
 				{
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
 					// only at depth zero.
 					callStack = eph(@"parmProf_Education");
 					callStack.Push(0);
-					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqd(this, _prof_Education, e);
+					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_EducationNext(this, _prof_Education, e);
 				}
 				finally
 				{
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
 					// right across exceptions and nesting.
 					callStack = eph(@"parmProf_JobDetails");
 					callStack.Push(0);
-					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqe(this, _prof_JobDetails, e);
+					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_JobDetailsNext(this, _prof_JobDetails, e);
 				}
 				finally
 				{
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
 					// outermost call exits.
 					callStack = eph(@"parmProf_JobSkills");
 					callStack.Push(0);
-					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqf(this, _prof_JobSkills, e);
+					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_JobSkillsNext(this, _prof_JobSkills, e);
 				}
 				finally
 				{
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
 					// name.
 					callStack = eph(@"parmProf_JobTaks");
 					callStack.Push(0);
-					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqg(this, _prof_JobTaks, e);
+					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_JobTaksNext(this, _prof_JobTaks, e);
 				}
 				finally
 				{
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
 					// The depth counter for this method name is released through epi only at zero.
 					callStack = eph(@"parmProf_PersonalContact");
 					callStack.Push(0);
-					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqh(this, _prof_PersonalContact, e);
+					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_PersonalContactNext(this, _prof_PersonalContact, e);
 				}
 				finally
 				{
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
 					// it balanced on exceptions.
 					callStack = eph(@"parmProf_ProfessionalExperiences");
 					callStack.Push(0);
-					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqi(this, _prof_ProfessionalExperiences, e);
+					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_ProfessionalExperiencesNext(this, _prof_ProfessionalExperiences, e);
 				}
 				finally
 				{
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
 					// name.
 					callStack = eph(@"parmProf_ProjectExperiences");
 					callStack.Push(0);
-					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqj(this, _prof_ProjectExperiences, e);
+					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_ProjectExperiencesNext(this, _prof_ProjectExperiences, e);
 				}
 				finally
 				{

@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
 					// calls are in progress.
 					chainDepth = this.getChainDepth("parmTeamsAttendanceStatus");
 					chainDepth.Push(0);
-					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lse(this, _teamsAttendanceStatus, argumentDefaulted);
+					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamsAttendanceStatus(this, _teamsAttendanceStatus, argumentDefaulted);
 				}
 				finally
 				{
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
 				{
 					chainDepth = this.getChainDepth("parmVisaRequest");
 					chainDepth.Push(0);
-					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lsf(this, _visaRequest, argumentDefaulted);
+					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisaRequest(this, _visaRequest, argumentDefaulted);
 				}
 				finally
 				{
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
 				{
 					chainDepth = this.getChainDepth("parmGrossSalary");
 					chainDepth.Push(0);
-					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lsg(this, _grossSalary, argumentDefaulted);
+					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrossSalary(this, _grossSalary, argumentDefaulted);
 				}
 				finally
 				{
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
 				{
 					chainDepth = this.getChainDepth("parmEmergencyContact");
 					chainDepth.Push(0);
-					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lsh(this, _emergencyContact, argumentDefaulted);
+					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEmergencyContact(this, _emergencyContact, argumentDefaulted);
 				}
 				finally
 				{
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
 				{
 					chainDepth = this.getChainDepth("parmVisitorRequest");
 					chainDepth.Push(0);
-					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lsi(this, _visitorRequest, argumentDefaulted);
+					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisitorRequest(this, _visitorRequest, argumentDefaulted);
 				}
 				finally
 				{
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
 				{
 					chainDepth = this.getChainDepth("parmEventRequest");
 					chainDepth.Push(0);
-					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lsj(this, _eventRequest, argumentDefaulted);
+					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEventRequest(this, _eventRequest, argumentDefaulted);
 				}
 				finally
 				{
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
 						DRABETROConfigurationDC.xppCOC_publicationDepth = new System.Collections.Generic.Stack<global::System.Int32>();
 					}
 					DRABETROConfigurationDC.xppCOC_publicationDepth.Push(0);
-					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lsk(null);
+					return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.construct(null);
 				}
 				finally
 				{

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return DRABETROConfigurationDCCoCHelper.lrg(this, _teamIdentification, e);
+                    return DRABETROConfigurationDCCoCHelper.parmTeamIdentification(this, _teamIdentification, e);
                 }
                 finally
                 {
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return DRABETROConfigurationDCCoCHelper.lrh(this, _teamBenefit, e);
+                    return DRABETROConfigurationDCCoCHelper.parmTeamBenefit(this, _teamBenefit, e);
                 }
                 finally
                 {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return DRABETROConfigurationDCCoCHelper.lri(this, _myTask, e);
+                    return DRABETROConfigurationDCCoCHelper.parmMyTask(this, _myTask, e);
                 }
                 finally
                 {
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return DRABETROConfigurationDCCoCHelper.lrj(this, _maxCheckIn, e);
+                    return DRABETROConfigurationDCCoCHelper.parmMaxCheckIn(this, _maxCheckIn, e);
                 }
                 finally
                 {
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return DRABETROConfigurationDCCoCHelper.lrk(this, _devGoal, e);
+                    return DRABETROConfigurationDCCoCHelper.parmDevGoal(this, _devGoal, e);
                 }
                 finally
                 {
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return DRABETROConfigurationDCCoCHelper.lrl(this, _wifiValidation, e);
+                    return DRABETROConfigurationDCCoCHelper.parmWifiValidation(this, _wifiValidation, e);
                 }
                 finally
                 {
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return DRABETROConfigurationDCCoCHelper.lrm(this, _devCourse, e);
+                    return DRABETROConfigurationDCCoCHelper.parmDevCourse(this, _devCourse, e);
                 }
                 finally
                 {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return DRABETROConfigurationDCCoCHelper.lrn(this, _devJournal, e);
+                    return DRABETROConfigurationDCCoCHelper.parmDevJournal(this, _devJournal, e);
                 }
                 finally
                 {

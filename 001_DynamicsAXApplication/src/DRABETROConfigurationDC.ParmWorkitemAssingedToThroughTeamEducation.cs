@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                 callStack.Push(0);
                 // The wrapper chain receives the value already resolved above. On a read it sees
                 // the stored field, not the caller's argument.
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqr(this, _home_WorkitemAssingedTo, _b);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmWorkitemAssingedTo(this, _home_WorkitemAssingedTo, _b);
             }
             finally
             {
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                 // one passed to epi below.
                 callStack = this.eph("parmAnnouncement");
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqs(this, _home_Announcement, _b);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAnnouncement(this, _home_Announcement, _b);
             }
             finally
             {
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                 // tracking will not close.
                 callStack = this.eph("parmCompanyDocument");
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqt(this, _home_CompanyDocument, _b);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmCompanyDocument(this, _home_CompanyDocument, _b);
             }
             finally
             {
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                 // The name string must match the epi call in the finally block.
                 callStack = this.eph("parmAttendanceSource");
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqu(this, _home_AttendanceSource, _b);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAttendanceSource(this, _home_AttendanceSource, _b);
             }
             finally
             {
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
                 // The name string must match the epi call in the finally block.
                 callStack = this.eph("parmTeamPositionDetails");
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqv(this, _teamPositionDetails, _b);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamPositionDetails(this, _teamPositionDetails, _b);
             }
             finally
             {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                 // The name string must match the epi call in the finally block.
                 callStack = this.eph("parmTeam");
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqw(this, _team, _b);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeam(this, _team, _b);
             }
             finally
             {
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                 // The name string must match the epi call in the finally block.
                 callStack = this.eph("parmTeamSkill");
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqx(this, _teamSkill, _b);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamSkill(this, _teamSkill, _b);
             }
             finally
             {
@@ -656,7 +656,7 @@ namespace Dynamics.AX.Application
                 // exit is never detected.
                 callStack = this.eph("parmTeamEducation");
                 callStack.Push(0);
-                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.lqy(this, _teamEducation, _b);
+                return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamEducation(this, _teamEducation, _b);
             }
             finally
             {

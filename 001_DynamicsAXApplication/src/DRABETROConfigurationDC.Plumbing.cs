@@ -709,121 +709,121 @@ namespace Dynamics.AX.Application
             public static DRABETROPermission imbeddedParmTrainingReturnRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmTrainingReturnRequest", parmTrainingReturnRequestList, new object[] { instance, arg0 }, () => instance.originalParmTrainingReturnRequest(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lpv(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
+            public static DRABETROPermission parmPersonalInfoNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
                 => (DRABETROPermission)Next(instance, "parmPersonalInfo", parmPersonalInfoList, new object[] { instance, arg0 }, () => instance.emr(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lpw(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
+            public static DRABETROPermission parmPositionNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
                 => (DRABETROPermission)Next(instance, "parmPosition", parmPositionList, new object[] { instance, arg0 }, () => instance.ems(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lpx(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
+            public static DRABETROPermission parmProf_AddressesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_Addresses", parmProf_AddressesList, new object[] { instance, arg0 }, () => instance.emt(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lpy(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
+            public static DRABETROPermission parmProf_AreaOfResponsibilitiesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_AreaOfResponsibilities", parmProf_AreaOfResponsibilitiesList, new object[] { instance, arg0 }, () => instance.emu(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lpz(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
+            public static DRABETROPermission parmProf_CertificatesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_Certificates", parmProf_CertificatesList, new object[] { instance, arg0 }, () => instance.emv(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqa(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
+            public static DRABETROPermission parmProf_ContactInfoNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_ContactInfo", parmProf_ContactInfoList, new object[] { instance, arg0 }, () => instance.emw(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqb(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
+            public static DRABETROPermission parmProf_ContractNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_Contract", parmProf_ContractList, new object[] { instance, arg0 }, () => instance.emx(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqc(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmProf_CoursesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_Courses", parmProf_CoursesList, new object[] { instance, arg0 }, () => instance.emy(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqd(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmProf_EducationNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_Education", parmProf_EducationList, new object[] { instance, arg0 }, () => instance.emz(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqe(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmProf_JobDetailsNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_JobDetails", parmProf_JobDetailsList, new object[] { instance, arg0 }, () => instance.ena(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqf(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmProf_JobSkillsNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_JobSkills", parmProf_JobSkillsList, new object[] { instance, arg0 }, () => instance.enb(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqg(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmProf_JobTaksNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_JobTaks", parmProf_JobTaksList, new object[] { instance, arg0 }, () => instance.enc(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqh(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmProf_PersonalContactNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_PersonalContact", parmProf_PersonalContactList, new object[] { instance, arg0 }, () => instance.end(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqi(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmProf_ProfessionalExperiencesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_ProfessionalExperiences", parmProf_ProfessionalExperiencesList, new object[] { instance, arg0 }, () => instance.ene(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqj(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmProf_ProjectExperiencesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_ProjectExperiences", parmProf_ProjectExperiencesList, new object[] { instance, arg0 }, () => instance.originalParmProf_ProjectExperiences(arg0, arg1));
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lqr(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
+            public static Dynamics.AX.Application.DRABETROPermission parmWorkitemAssingedTo(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
                 => (Dynamics.AX.Application.DRABETROPermission)Next(instance, "parmWorkitemAssingedTo", parmWorkitemAssingedToList, new object[] { instance, arg0 }, () => instance.DRABETROConfigurationDC_Extension_parmWorkitemAssingedTo_Original(arg0, arg1));
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lqs(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
+            public static Dynamics.AX.Application.DRABETROPermission parmAnnouncement(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
                 => (Dynamics.AX.Application.DRABETROPermission)Next(instance, "parmAnnouncement", parmAnnouncementList, new object[] { instance, arg0 }, () => instance.DRABETROConfigurationDC_Extension_parmAnnouncement_Original(arg0, arg1));
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lqt(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
+            public static Dynamics.AX.Application.DRABETROPermission parmCompanyDocument(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
                 => (Dynamics.AX.Application.DRABETROPermission)Next(instance, "parmCompanyDocument", parmCompanyDocumentList, new object[] { instance, arg0 }, () => instance.DRABETROConfigurationDC_Extension_parmCompanyDocument_Original(arg0, arg1));
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROAttendanceSource lqu(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROAttendanceSource arg0, bool arg1)
+            public static Dynamics.AX.Application.DRABETROAttendanceSource parmAttendanceSource(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROAttendanceSource arg0, bool arg1)
                 => (Dynamics.AX.Application.DRABETROAttendanceSource)Next(instance, "parmAttendanceSource", parmAttendanceSourceList, new object[] { instance, arg0 }, () => instance.DRABETROConfigurationDC_Extension_parmAttendanceSource_Original(arg0, arg1));
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lqv(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
+            public static Dynamics.AX.Application.DRABETROPermission parmTeamPositionDetails(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
                 => (Dynamics.AX.Application.DRABETROPermission)Next(instance, "parmTeamPositionDetails", parmTeamPositionDetailsList, new object[] { instance, arg0 }, () => instance.DRABETROConfigurationDC_Extension_parmTeamPositionDetails_Original(arg0, arg1));
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lqw(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
+            public static Dynamics.AX.Application.DRABETROPermission parmTeam(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
                 => (Dynamics.AX.Application.DRABETROPermission)Next(instance, "parmTeam", parmTeamList, new object[] { instance, arg0 }, () => instance.DRABETROConfigurationDC_Extension_parmTeam_Original(arg0, arg1));
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROPermission lqx(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
+            public static Dynamics.AX.Application.DRABETROPermission parmTeamSkill(DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool arg1)
                 => (Dynamics.AX.Application.DRABETROPermission)Next(instance, "parmTeamSkill", parmTeamSkillList, new object[] { instance, arg0 }, () => instance.DRABETROConfigurationDC_Extension_parmTeamSkill_Original(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lqy(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmTeamEducation(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmTeamEducation", parmTeamEducationList, new object[] { instance, arg0 }, () => instance.parmTeamEducationImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrg(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmTeamIdentification(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmTeamIdentification", parmTeamIdentificationList, new object[] { instance, arg0 }, () => instance.parmTeamIdentificationImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrh(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmTeamBenefit(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmTeamBenefit", parmTeamBenefitList, new object[] { instance, arg0 }, () => instance.parmTeamBenefitImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lri(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmMyTask(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmMyTask", parmMyTaskList, new object[] { instance, arg0 }, () => instance.parmMyTaskImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrj(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmMaxCheckIn(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmMaxCheckIn", parmMaxCheckInList, new object[] { instance, arg0 }, () => instance.parmMaxCheckInImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrk(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmDevGoal(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmDevGoal", parmDevGoalList, new object[] { instance, arg0 }, () => instance.parmDevGoalImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrl(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmWifiValidation(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmWifiValidation", parmWifiValidationList, new object[] { instance, arg0 }, () => instance.parmWifiValidationImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrm(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmDevCourse(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmDevCourse", parmDevCourseList, new object[] { instance, arg0 }, () => instance.parmDevCourseImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrn(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmDevJournal(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmDevJournal", parmDevJournalList, new object[] { instance, arg0 }, () => instance.parmDevJournalImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lro(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmDevReview(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmDevReview", parmDevReviewList, new object[] { instance, arg0 }, () => instance.eok(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrp(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmDevQuestionnaire(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmDevQuestionnaire", parmDevQuestionnaireList, new object[] { instance, arg0 }, () => instance.eol(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrq(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmDevelopment(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmDevelopment", parmDevelopmentList, new object[] { instance, arg0 }, () => instance.eom(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrr(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmPrimaryCheckin(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmPrimaryCheckin", parmPrimaryCheckinList, new object[] { instance, arg0 }, () => instance.eon(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrs(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmAutoCheckIn(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmAutoCheckIn", parmAutoCheckInList, new object[] { instance, arg0 }, () => instance.eoo(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrt(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmTravelTrip(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmTravelTrip", parmTravelTripList, new object[] { instance, arg0 }, () => instance.eop(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lru(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmTravelCalim(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmTravelCalim", parmTravelCalimList, new object[] { instance, arg0 }, () => instance.eoq(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROPermission lrv(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
+            public static DRABETROPermission parmTravelTraining(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmTravelTraining", parmTravelTrainingList, new object[] { instance, arg0 }, () => instance.eor(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmAPR_BusinessTrip(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)

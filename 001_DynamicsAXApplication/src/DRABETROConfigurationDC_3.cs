@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                     // The stack depth tracks nested entries on this object for this method, so
                     // re-entrant calls through the extension chain share one stack.
                     num.Push(0);
-                    return DRABETROConfigurationDCCoCHelper.lro(this, _devReview, e);
+                    return DRABETROConfigurationDCCoCHelper.parmDevReview(this, _devReview, e);
                 }
                 finally
                 {
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     num.Push(0);
-                    return DRABETROConfigurationDCCoCHelper.lrp(this, _devQuestionnaire, e);
+                    return DRABETROConfigurationDCCoCHelper.parmDevQuestionnaire(this, _devQuestionnaire, e);
                 }
                 finally
                 {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                 {
                     num.Push(0);
                     // The helper runs the extension chain, which is expected to end in eom.
-                    return DRABETROConfigurationDCCoCHelper.lrq(this, _development, e);
+                    return DRABETROConfigurationDCCoCHelper.parmDevelopment(this, _development, e);
                 }
                 finally
                 {
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     num.Push(0);
-                    return DRABETROConfigurationDCCoCHelper.lrr(this, _primaryCheckin, e);
+                    return DRABETROConfigurationDCCoCHelper.parmPrimaryCheckin(this, _primaryCheckin, e);
                 }
                 finally
                 {
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     num.Push(0);
-                    return DRABETROConfigurationDCCoCHelper.lrs(this, _autoCheckIn, e);
+                    return DRABETROConfigurationDCCoCHelper.parmAutoCheckIn(this, _autoCheckIn, e);
                 }
                 finally
                 {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     num.Push(0);
-                    return DRABETROConfigurationDCCoCHelper.lrt(this, _travelTrip, e);
+                    return DRABETROConfigurationDCCoCHelper.parmTravelTrip(this, _travelTrip, e);
                 }
                 finally
                 {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     num.Push(0);
-                    return DRABETROConfigurationDCCoCHelper.lru(this, _travelCalim, e);
+                    return DRABETROConfigurationDCCoCHelper.parmTravelCalim(this, _travelCalim, e);
                 }
                 finally
                 {
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     num.Push(0);
-                    return DRABETROConfigurationDCCoCHelper.lrv(this, _travelTraining, e);
+                    return DRABETROConfigurationDCCoCHelper.parmTravelTraining(this, _travelTraining, e);
                 }
                 finally
                 {
