@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Chains parmProf_WorkflowHistory through delegates of type parmProf_WorkflowHistoryDelegate held in
             /// parmProf_WorkflowHistoryList, each with a matching type in
-            /// parmProf_WorkflowHistoryTypeList, and falls back to eox. The attribute makes the
+            /// parmProf_WorkflowHistoryTypeList, and falls back to parmProf_WorkflowHistoryImpl. The attribute makes the
             /// debugger step over this helper.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
             {
                 // Counter state is looked up by member name, so each getter walks its own list
                 // apart from the others.
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmProf_WorkflowHistory");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmProf_WorkflowHistory");
                 // A null stack, a null delegate list or an empty stack leaves no chain position to
                 // use, and the call goes straight to the fallback.
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_WorkflowHistoryList != null && _instancesCounters.Count != 0)
@@ -177,10 +177,10 @@ namespace Dynamics.AX.Application
                             // later call reading this stack starts after this entry instead of
                             // calling it again. Continuing the example, the top becomes 2. The
                             // next call peeks 2, skips C, and reaches 3. That is not below a count
-                            // of 3, so it goes to eox.
+                            // of 3, so it goes to parmProf_WorkflowHistoryImpl.
                             _instancesCounters.Push(i + 1);
                             // arg0 is passed on unchanged. The flag e is not given to the
-                            // delegates and reaches only eox.
+                            // delegates and reaches only parmProf_WorkflowHistoryImpl.
                             return next(instance, arg0);
                         }
                         _instancesCounters.Pop();
@@ -191,18 +191,18 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when there is no counter state, the list is used up or no entry matched.
-                // The same argument and flag go to eox.
-                return instance.eox(arg0, e);
+                // The same argument and flag go to parmProf_WorkflowHistoryImpl.
+                return instance.parmProf_WorkflowHistoryImpl(arg0, e);
             }
             /// <summary>
             /// Same walk for parmNotification, using parmNotificationDelegate delegates from parmNotificationList
-            /// filtered by parmNotificationTypeList. The fallback is eoy. The type filter and stack
+            /// filtered by parmNotificationTypeList. The fallback is parmNotificationImpl. The type filter and stack
             /// updates behave as in parmProf_WorkflowHistory.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROPermission parmNotification(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmNotification");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmNotification");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmNotificationList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -226,16 +226,16 @@ namespace Dynamics.AX.Application
                         _instancesCounters.Push(i);
                     }
                 }
-                return instance.eoy(arg0, e);
+                return instance.parmNotificationImpl(arg0, e);
             }
             /// <summary>
             /// Same walk for parmRemoteWork, using parmRemoteWorkDelegate delegates from parmRemoteWorkList filtered by
-            /// parmRemoteWorkTypeList. The fallback is eoz.
+            /// parmRemoteWorkTypeList. The fallback is parmRemoteWorkBody.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROPermission parmRemoteWork(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmRemoteWork");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmRemoteWork");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmRemoteWorkList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -259,18 +259,18 @@ namespace Dynamics.AX.Application
                         _instancesCounters.Push(i);
                     }
                 }
-                return instance.eoz(arg0, e);
+                return instance.parmRemoteWorkBody(arg0, e);
             }
             /// <summary>
             /// Same walk for parmTeamsAttendanceStatus, using parmTeamsAttendanceStatusDelegate delegates from
             /// parmTeamsAttendanceStatusList filtered by parmTeamsAttendanceStatusTypeList. The
-            /// fallback is epa. The value passed along is a DRABETROPermission, like the other
+            /// fallback is parmTeamsAttendanceStatusBody. The value passed along is a DRABETROPermission, like the other
             /// getters.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROPermission parmTeamsAttendanceStatus(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmTeamsAttendanceStatus");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmTeamsAttendanceStatus");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamsAttendanceStatusList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -292,16 +292,16 @@ namespace Dynamics.AX.Application
                         _instancesCounters.Push(i);
                     }
                 }
-                return instance.epa(arg0, e);
+                return instance.parmTeamsAttendanceStatusBody(arg0, e);
             }
             /// <summary>
             /// Same walk for parmVisaRequest, using parmVisaRequestDelegate delegates from parmVisaRequestList filtered
-            /// by parmVisaRequestTypeList. The fallback is epb.
+            /// by parmVisaRequestTypeList. The fallback is parmVisaRequestBody.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROPermission parmVisaRequest(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmVisaRequest");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmVisaRequest");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisaRequestList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -325,16 +325,16 @@ namespace Dynamics.AX.Application
                         _instancesCounters.Push(i);
                     }
                 }
-                return instance.epb(arg0, e);
+                return instance.parmVisaRequestBody(arg0, e);
             }
             /// <summary>
             /// Same walk for parmGrossSalary, using parmGrossSalaryDelegate delegates from parmGrossSalaryList filtered
-            /// by parmGrossSalaryTypeList. The fallback is epc.
+            /// by parmGrossSalaryTypeList. The fallback is parmGrossSalaryBody.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROPermission parmGrossSalary(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmGrossSalary");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmGrossSalary");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGrossSalaryList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -354,20 +354,20 @@ namespace Dynamics.AX.Application
                         }
                         _instancesCounters.Pop();
                         // Writing back the scanned index lets the next call on this stack go
-                        // straight to epc without scanning again.
+                        // straight to parmGrossSalaryBody without scanning again.
                         _instancesCounters.Push(i);
                     }
                 }
-                return instance.epc(arg0, e);
+                return instance.parmGrossSalaryBody(arg0, e);
             }
             /// <summary>
             /// Same walk for parmEmergencyContact, using parmEmergencyContactDelegate delegates from parmEmergencyContactList
-            /// filtered by parmEmergencyContactTypeList. The fallback is epd.
+            /// filtered by parmEmergencyContactTypeList. The fallback is parmEmergencyContactBody.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROPermission parmEmergencyContact(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmEmergencyContact");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmEmergencyContact");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEmergencyContactList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -391,16 +391,16 @@ namespace Dynamics.AX.Application
                         _instancesCounters.Push(i);
                     }
                 }
-                return instance.epd(arg0, e);
+                return instance.parmEmergencyContactBody(arg0, e);
             }
             /// <summary>
             /// Same walk for parmVisitorRequest, using parmVisitorRequestDelegate delegates from parmVisitorRequestList
-            /// filtered by parmVisitorRequestTypeList. The fallback is epe.
+            /// filtered by parmVisitorRequestTypeList. The fallback is parmVisitorRequestBody.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROPermission parmVisitorRequest(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmVisitorRequest");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmVisitorRequest");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmVisitorRequestList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -420,20 +420,20 @@ namespace Dynamics.AX.Application
                         }
                         _instancesCounters.Pop();
                         // With no matching type left, the index that ran past the end is stored so
-                        // later calls skip directly to epe.
+                        // later calls skip directly to parmVisitorRequestBody.
                         _instancesCounters.Push(i);
                     }
                 }
-                return instance.epe(arg0, e);
+                return instance.parmVisitorRequestBody(arg0, e);
             }
             /// <summary>
             /// Same walk for parmEventRequest, using parmEventRequestDelegate delegates from parmEventRequestList
-            /// filtered by parmEventRequestTypeList. The fallback is epf.
+            /// filtered by parmEventRequestTypeList. The fallback is parmEventRequestBody.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROPermission parmEventRequest(Dynamics.AX.Application.DRABETROConfigurationDC instance, Dynamics.AX.Application.DRABETROPermission arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> _instancesCounters = instance.eph(@"parmEventRequest");
+                System.Collections.Generic.Stack<int> _instancesCounters = instance.getCallStack(@"parmEventRequest");
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEventRequestList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -453,22 +453,22 @@ namespace Dynamics.AX.Application
                         }
                         _instancesCounters.Pop();
                         // The stored index equals the count of scanned entries, so a later call
-                        // fails the count test at once and reaches epf.
+                        // fails the count test at once and reaches parmEventRequestBody.
                         _instancesCounters.Push(i);
                     }
                 }
-                return instance.epf(arg0, e);
+                return instance.parmEventRequestBody(arg0, e);
             }
             /// <summary>
             /// Chains creation of the record through the constructDelegate entries in constructList, then falls
-            /// back to epg.
+            /// back to constructBody.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.DRABETROConfigurationDC construct(Dynamics.AX.Application.DRABETROConfigurationDC instance)
             {
-                // The stack comes from the static epj rather than from eph on the instance, so it
+                // The stack comes from the static getStaticCallStack rather than from getCallStack on the instance, so it
                 // is not keyed by a member name.
-                System.Collections.Generic.Stack<int> _instancesCounters = Dynamics.AX.Application.DRABETROConfigurationDC.epj();
+                System.Collections.Generic.Stack<int> _instancesCounters = Dynamics.AX.Application.DRABETROConfigurationDC.getStaticCallStack();
                 if (_instancesCounters != null && Dynamics.AX.Application.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.constructList != null && _instancesCounters.Count != 0)
                 {
                     int i = _instancesCounters.Peek();
@@ -487,8 +487,8 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Unlike the getter helpers, nothing is written back when the list is used up; the
-                // stack top stays where it is and epg supplies the record.
-                return Dynamics.AX.Application.DRABETROConfigurationDC.epg();
+                // stack top stays where it is and constructBody supplies the record.
+                return Dynamics.AX.Application.DRABETROConfigurationDC.constructBody();
             }
         }
     }

@@ -13,16 +13,16 @@ namespace Dynamics.AX.Application
         
             /// <summary>
             /// Invokes at most one parmBank entry per call, chosen by the position kept on the
-            /// stack eph returns for "parmBank". If none applies, it ends in instance.elr(arg0, e).
+            /// stack getCallStack returns for "parmBank". If none applies, it ends in instance.parmBankImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmBankNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmBank");
+                stack = instance.getCallStack("parmBank");
                 // A null stack, a null parmBankList or an empty stack skips every entry and goes
-                // straight to elr. So does a top that is already at or past the end of the list.
+                // straight to parmBankImpl. So does a top that is already at or past the end of the list.
                 if (stack is System.Collections.Generic.Stack<int> __a && parmBankList is System.Collections.Generic.List<parmBankDelegate> __b && __a.Count > 0)
                 {
             
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                         {
                             // Every entry from the peeked position onward was skipped. The
                             // advanced position is written back, so later reads of this stack
-                            // start at or past the end and go straight to elr. For example, with 3
+                            // start at or past the end and go straight to parmBankImpl. For example, with 3
                             // entries, a top of 1 and no match at 1 or 2, the top becomes 3.
                             __a.Pop();
                             __a.Push(__pos);
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                             var __d = __a;
                             // Stack has no way to overwrite its top in place, so the pop/push pair
                             // replaces it and leaves the depth unchanged. __d and __a refer to the
-                            // same object eph returned, so the new top is visible to later readers
+                            // same object getCallStack returned, so the new top is visible to later readers
                             // of that stack.
                             __d.Pop();
                             // The top is set to pos+1 before the delegate runs, not after. A
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                             __d.Push(__pos+1);
                             // The delegate receives only instance and arg0, and e is not passed
                             // on. Its result is returned as is, so once an entry runs, this method
-                            // itself never reaches elr.
+                            // itself never reaches parmBankImpl.
                             return __n(__o, __p);
                         }
                     }
@@ -79,19 +79,19 @@ namespace Dynamics.AX.Application
                 // This is reached when no entry was invoked: no stack, no list, an empty stack, a
                 // position at or past the end, or every remaining entry skipped. e is used only in
                 // this call.
-                return instance.elr(arg0, e);
+                return instance.parmBankImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmBenefits". Entries come from parmBenefitsList,
-            /// filtered by type through parmBenefitsTypeList, and the fallback is els(arg0, e).
+            /// filtered by type through parmBenefitsTypeList, and the fallback is parmBenefitsImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmBenefitsNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmBenefits");
+                stack = instance.getCallStack("parmBenefits");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmBenefitsList is System.Collections.Generic.List<parmBenefitsDelegate> __b && __a.Count > 0)
                 {
             
@@ -120,19 +120,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.els(arg0, e);
+                return instance.parmBenefitsImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmBTRequest", using parmBTRequestList and
-            /// parmBTRequestTypeList. The fallback is elt(arg0, e).
+            /// parmBTRequestTypeList. The fallback is parmBTRequestImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmBTRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmBTRequest");
+                stack = instance.getCallStack("parmBTRequest");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmBTRequestList is System.Collections.Generic.List<parmBTRequestDelegate> __b && __a.Count > 0)
                 {
             
@@ -160,19 +160,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.elt(arg0, e);
+                return instance.parmBTRequestImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmBTReturnRequest", using parmBTReturnRequestList
-            /// and its type list. The fallback is elu(arg0, e).
+            /// and its type list. The fallback is parmBTReturnRequestImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmBTReturnRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmBTReturnRequest");
+                stack = instance.getCallStack("parmBTReturnRequest");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmBTReturnRequestList is System.Collections.Generic.List<parmBTReturnRequestDelegate> __b && __a.Count > 0)
                 {
             
@@ -200,19 +200,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.elu(arg0, e);
+                return instance.parmBTReturnRequestImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmDependent", using parmDependentList and
-            /// parmDependentTypeList. The fallback is elv(arg0, e).
+            /// parmDependentTypeList. The fallback is parmDependentImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmDependent(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmDependent");
+                stack = instance.getCallStack("parmDependent");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmDependentList is System.Collections.Generic.List<parmDependentDelegate> __b && __a.Count > 0)
                 {
             
@@ -240,19 +240,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.elv(arg0, e);
+                return instance.parmDependentImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmEOSRequest", using parmEOSRequestList and its
-            /// type list. The fallback is elw(arg0, e).
+            /// type list. The fallback is parmEOSRequestImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmEOSRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmEOSRequest");
+                stack = instance.getCallStack("parmEOSRequest");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmEOSRequestList is System.Collections.Generic.List<parmEOSRequestDelegate> __b && __a.Count > 0)
                 {
             
@@ -280,19 +280,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.elw(arg0, e);
+                return instance.parmEOSRequestImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmExcuseRequest", using parmExcuseRequestList and
-            /// its type list. The fallback is elx(arg0, e).
+            /// its type list. The fallback is parmExcuseRequestImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmExcuseRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmExcuseRequest");
+                stack = instance.getCallStack("parmExcuseRequest");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmExcuseRequestList is System.Collections.Generic.List<parmExcuseRequestDelegate> __b && __a.Count > 0)
                 {
             
@@ -320,19 +320,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.elx(arg0, e);
+                return instance.parmExcuseRequestImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmGeneral_LetterRequest", using
-            /// parmGeneral_LetterRequestList and its type list. The fallback is ely(arg0, e).
+            /// parmGeneral_LetterRequestList and its type list. The fallback is parmGeneral_LetterRequestImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmGeneral_LetterRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmGeneral_LetterRequest");
+                stack = instance.getCallStack("parmGeneral_LetterRequest");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmGeneral_LetterRequestList is System.Collections.Generic.List<parmGeneral_LetterRequestDelegate> __b && __a.Count > 0)
                 {
             
@@ -360,19 +360,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ely(arg0, e);
+                return instance.parmGeneral_LetterRequestImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmGeneralRequest", using parmGeneralRequestList
-            /// and its type list. The fallback is elz(arg0, e).
+            /// and its type list. The fallback is parmGeneralRequestImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmGeneralRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmGeneralRequest");
+                stack = instance.getCallStack("parmGeneralRequest");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmGeneralRequestList is System.Collections.Generic.List<parmGeneralRequestDelegate> __b && __a.Count > 0)
                 {
             
@@ -400,19 +400,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.elz(arg0, e);
+                return instance.parmGeneralRequestImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmIdentification", using parmIdentificationList
-            /// and its type list. The fallback is ema(arg0, e).
+            /// and its type list. The fallback is parmIdentificationImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmIdentification(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmIdentification");
+                stack = instance.getCallStack("parmIdentification");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmIdentificationList is System.Collections.Generic.List<parmIdentificationDelegate> __b && __a.Count > 0)
                 {
             
@@ -440,19 +440,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ema(arg0, e);
+                return instance.parmIdentificationImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmInq_AttendanceLog", using
-            /// parmInq_AttendanceLogList and its type list. The fallback is emb(arg0, e).
+            /// parmInq_AttendanceLogList and its type list. The fallback is parmInq_AttendanceLogImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmInq_AttendanceLog(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmInq_AttendanceLog");
+                stack = instance.getCallStack("parmInq_AttendanceLog");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmInq_AttendanceLogList is System.Collections.Generic.List<parmInq_AttendanceLogDelegate> __b && __a.Count > 0)
                 {
             
@@ -480,19 +480,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emb(arg0, e);
+                return instance.parmInq_AttendanceLogImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmInq_EmployeeBalances", using
-            /// parmInq_EmployeeBalancesList and its type list. The fallback is emc(arg0, e).
+            /// parmInq_EmployeeBalancesList and its type list. The fallback is parmInq_EmployeeBalancesImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmInq_EmployeeBalances(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmInq_EmployeeBalances");
+                stack = instance.getCallStack("parmInq_EmployeeBalances");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmInq_EmployeeBalancesList is System.Collections.Generic.List<parmInq_EmployeeBalancesDelegate> __b && __a.Count > 0)
                 {
             
@@ -520,19 +520,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emc(arg0, e);
+                return instance.parmInq_EmployeeBalancesImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmInq_excuseChart", with the lowercase e kept as
-            /// written in the key and list names. The fallback is emd(arg0, e).
+            /// written in the key and list names. The fallback is parmInq_excuseChartImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmInq_excuseChart(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmInq_excuseChart");
+                stack = instance.getCallStack("parmInq_excuseChart");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmInq_excuseChartList is System.Collections.Generic.List<parmInq_excuseChartDelegate> __b && __a.Count > 0)
                 {
             
@@ -560,19 +560,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emd(arg0, e);
+                return instance.parmInq_excuseChartImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmInq_LeaveChart", using parmInq_LeaveChartList
-            /// and its type list. The fallback is eme(arg0, e).
+            /// and its type list. The fallback is parmInq_LeaveChartImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmInq_LeaveChart(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmInq_LeaveChart");
+                stack = instance.getCallStack("parmInq_LeaveChart");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmInq_LeaveChartList is System.Collections.Generic.List<parmInq_LeaveChartDelegate> __b && __a.Count > 0)
                 {
             
@@ -600,19 +600,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.eme(arg0, e);
+                return instance.parmInq_LeaveChartImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmInq_LoanedItems", using parmInq_LoanedItemsList
-            /// and its type list. The fallback is emf(arg0, e).
+            /// and its type list. The fallback is parmInq_LoanedItemsImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmInq_LoanedItems(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmInq_LoanedItems");
+                stack = instance.getCallStack("parmInq_LoanedItems");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmInq_LoanedItemsList is System.Collections.Generic.List<parmInq_LoanedItemsDelegate> __b && __a.Count > 0)
                 {
             
@@ -640,19 +640,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emf(arg0, e);
+                return instance.parmInq_LoanedItemsImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmInq_MedicalInsurance", using
-            /// parmInq_MedicalInsuranceList and its type list. The fallback is emg(arg0, e).
+            /// parmInq_MedicalInsuranceList and its type list. The fallback is parmInq_MedicalInsuranceImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmInq_MedicalInsurance(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmInq_MedicalInsurance");
+                stack = instance.getCallStack("parmInq_MedicalInsurance");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmInq_MedicalInsuranceList is System.Collections.Generic.List<parmInq_MedicalInsuranceDelegate> __b && __a.Count > 0)
                 {
             
@@ -680,19 +680,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emg(arg0, e);
+                return instance.parmInq_MedicalInsuranceImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmInq_PostedTransaction", using
-            /// parmInq_PostedTransactionList and its type list. The fallback is emh(arg0, e).
+            /// parmInq_PostedTransactionList and its type list. The fallback is parmInq_PostedTransactionImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmInq_PostedTransaction(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmInq_PostedTransaction");
+                stack = instance.getCallStack("parmInq_PostedTransaction");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmInq_PostedTransactionList is System.Collections.Generic.List<parmInq_PostedTransactionDelegate> __b && __a.Count > 0)
                 {
             
@@ -720,12 +720,12 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emh(arg0, e);
+                return instance.parmInq_PostedTransactionImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmInq_TeamList". The entry list is
-            /// parmInq_TeamListList, with List repeated as it stands, and the fallback is emi(arg0,
+            /// parmInq_TeamListList, with List repeated as it stands, and the fallback is parmInq_TeamListImpl(arg0,
             /// e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmInq_TeamList");
+                stack = instance.getCallStack("parmInq_TeamList");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmInq_TeamListList is System.Collections.Generic.List<parmInq_TeamListDelegate> __b && __a.Count > 0)
                 {
             
@@ -761,19 +761,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emi(arg0, e);
+                return instance.parmInq_TeamListImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmLeaveEncashment", using parmLeaveEncashmentList
-            /// and its type list. The fallback is emj(arg0, e).
+            /// and its type list. The fallback is parmLeaveEncashmentImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmLeaveEncashment(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmLeaveEncashment");
+                stack = instance.getCallStack("parmLeaveEncashment");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmLeaveEncashmentList is System.Collections.Generic.List<parmLeaveEncashmentDelegate> __b && __a.Count > 0)
                 {
             
@@ -801,19 +801,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emj(arg0, e);
+                return instance.parmLeaveEncashmentImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmLeavePlanRequest", using
-            /// parmLeavePlanRequestList and its type list. The fallback is emk(arg0, e).
+            /// parmLeavePlanRequestList and its type list. The fallback is parmLeavePlanRequestImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmLeavePlanRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmLeavePlanRequest");
+                stack = instance.getCallStack("parmLeavePlanRequest");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmLeavePlanRequestList is System.Collections.Generic.List<parmLeavePlanRequestDelegate> __b && __a.Count > 0)
                 {
             
@@ -841,19 +841,19 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.emk(arg0, e);
+                return instance.parmLeavePlanRequestImpl(arg0, e);
             }
         
             /// <summary>
             /// Same dispatch as parmBankNext, keyed by "parmLeaveRequest", using parmLeaveRequestList and
-            /// its type list. The fallback is eml(arg0, e).
+            /// its type list. The fallback is parmLeaveRequestImpl(arg0, e).
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROPermission parmLeaveRequest(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool e)
             {
             
                 System.Collections.Generic.Stack<int> stack;
-                stack = instance.eph("parmLeaveRequest");
+                stack = instance.getCallStack("parmLeaveRequest");
                 if (stack is System.Collections.Generic.Stack<int> __a && parmLeaveRequestList is System.Collections.Generic.List<parmLeaveRequestDelegate> __b && __a.Count > 0)
                 {
             
@@ -883,7 +883,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.eml(arg0, e);
+                return instance.parmLeaveRequestImpl(arg0, e);
             }
         }
     }

@@ -39,11 +39,11 @@ namespace Dynamics.AX.Application
                 return this.parmBTRequestInner(_bTRequest, _valueOmitted);
             }
             Stack<int> callDepthBefore = default(Stack<int>);
-            // If eph itself throws, callDepthBefore is still null when the finally block runs, and
+            // If getCallStack itself throws, callDepthBefore is still null when the finally block runs, and
             // Pop then raises a NullReferenceException that hides the original exception.
             try
             {
-                callDepthBefore = eph("parmBTRequest");
+                callDepthBefore = getCallStack("parmBTRequest");
                 // The push must come after the stack is obtained and before the chain runs. The
                 // finally block pops unconditionally, so pushing later, or not at all, would
                 // unbalance the count.
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
                 // it runs once per outermost entry.
                 if (callDepthBefore.Count <= 0)
                 {
-                    epi("parmBTRequest");
+                    removeCallStack("parmBTRequest");
                 }
             }
         }
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepthBefore = default(Stack<int>);
             try
             {
-                callDepthBefore = eph("parmBTReturnRequest");
+                callDepthBefore = getCallStack("parmBTReturnRequest");
                 callDepthBefore.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmBTReturnRequest(this, _bTReturnRequest, _valueOmitted);
             }
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                 callDepthBefore.Pop();
                 if (callDepthBefore.Count <= 0)
                 {
-                    epi("parmBTReturnRequest");
+                    removeCallStack("parmBTReturnRequest");
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepthBefore = default(Stack<int>);
             try
             {
-                callDepthBefore = eph("parmDependent");
+                callDepthBefore = getCallStack("parmDependent");
                 callDepthBefore.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmDependent(this, _dependent, _valueOmitted);
             }
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                 callDepthBefore.Pop();
                 if (callDepthBefore.Count <= 0)
                 {
-                    epi("parmDependent");
+                    removeCallStack("parmDependent");
                 }
             }
         }
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepthBefore = default(Stack<int>);
             try
             {
-                callDepthBefore = eph("parmEOSRequest");
+                callDepthBefore = getCallStack("parmEOSRequest");
                 callDepthBefore.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmEOSRequest(this, _eOSRequest, _valueOmitted);
             }
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                 callDepthBefore.Pop();
                 if (callDepthBefore.Count <= 0)
                 {
-                    epi("parmEOSRequest");
+                    removeCallStack("parmEOSRequest");
                 }
             }
         }
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepthBefore = default(Stack<int>);
             try
             {
-                callDepthBefore = eph("parmExcuseRequest");
+                callDepthBefore = getCallStack("parmExcuseRequest");
                 callDepthBefore.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmExcuseRequest(this, _excuseRequest, _valueOmitted);
             }
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                 callDepthBefore.Pop();
                 if (callDepthBefore.Count <= 0)
                 {
-                    epi("parmExcuseRequest");
+                    removeCallStack("parmExcuseRequest");
                 }
             }
         }
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepthBefore = default(Stack<int>);
             try
             {
-                callDepthBefore = eph("parmGeneral_LetterRequest");
+                callDepthBefore = getCallStack("parmGeneral_LetterRequest");
                 callDepthBefore.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGeneral_LetterRequest(this, _general_LetterRequest, _valueOmitted);
             }
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
                 callDepthBefore.Pop();
                 if (callDepthBefore.Count <= 0)
                 {
-                    epi("parmGeneral_LetterRequest");
+                    removeCallStack("parmGeneral_LetterRequest");
                 }
             }
         }
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepthBefore = default(Stack<int>);
             try
             {
-                callDepthBefore = eph("parmGeneralRequest");
+                callDepthBefore = getCallStack("parmGeneralRequest");
                 callDepthBefore.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmGeneralRequest(this, _generalRequest, _valueOmitted);
             }
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                 callDepthBefore.Pop();
                 if (callDepthBefore.Count <= 0)
                 {
-                    epi("parmGeneralRequest");
+                    removeCallStack("parmGeneralRequest");
                 }
             }
         }
@@ -652,7 +652,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepthBefore = default(Stack<int>);
             try
             {
-                callDepthBefore = eph("parmIdentification");
+                callDepthBefore = getCallStack("parmIdentification");
                 callDepthBefore.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmIdentification(this, _identification, _valueOmitted);
             }
@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application
                 callDepthBefore.Pop();
                 if (callDepthBefore.Count <= 0)
                 {
-                    epi("parmIdentification");
+                    removeCallStack("parmIdentification");
                 }
             }
         }

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// can differ, because the post handler may rewrite only the return value.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public DRABETROPermission emq([System.Runtime.InteropServices.In] DRABETROPermission _periodicExcuse, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
+        public DRABETROPermission parmPeriodicExcuseImpl([System.Runtime.InteropServices.In] DRABETROPermission _periodicExcuse, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
         {
             XppPrePostArgs xppPrePostArgs = default;
             System.Boolean xppPublisherCallSucceeded = default;
@@ -79,11 +79,11 @@ namespace Dynamics.AX.Application
             }
             // With no chain-of-command extensions registered for this accessor, the call goes
             // straight to the core body and the call-stack bookkeeping below is skipped.
-            if( DRABETROConfigurationDCCoCHelper.parmPersonalInfoList.Count <= 0) return this.emr(_personalInfo,_chain);
+            if( DRABETROConfigurationDCCoCHelper.parmPersonalInfoList.Count <= 0) return this.parmPersonalInfoImpl(_personalInfo,_chain);
             // The stack returned for this method name is shared by nested calls to the same
             // accessor. It is pushed before the extension chain runs and popped afterwards so the
             // depth stays balanced even if an extension throws.
-            var callStack = eph("parmPersonalInfo");
+            var callStack = getCallStack("parmPersonalInfo");
             try
             {
                 callStack.Push(0);
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 // The per-method state is released only when the outermost call unwinds. Releasing
                 // it on an inner return would break callers still higher up the chain.
                 if (callStack.Count <= 0)
-                    epi("parmPersonalInfo");
+                    removeCallStack("parmPersonalInfo");
             }
         }
 
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
         /// returned value.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public DRABETROPermission emr([System.Runtime.InteropServices.In] DRABETROPermission _personalInfo, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
+        public DRABETROPermission parmPersonalInfoImpl([System.Runtime.InteropServices.In] DRABETROPermission _personalInfo, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
         {
             XppPrePostArgs xppPrePostArgs = default;
             System.Boolean xppPublisherCallSucceeded = default;
@@ -165,8 +165,8 @@ namespace Dynamics.AX.Application
             }
             // This is the direct path when no extensions are registered. It keeps the same
             // argument and flag the chained path would receive.
-            if( DRABETROConfigurationDCCoCHelper.parmPositionList.Count <= 0) return this.ems(_position,_chain);
-            var callStack = eph("parmPosition");
+            if( DRABETROConfigurationDCCoCHelper.parmPositionList.Count <= 0) return this.parmPositionImpl(_position,_chain);
+            var callStack = getCallStack("parmPosition");
             try
             {
                 callStack.Push(0);
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 // Cleanup for this method name happens only when the call depth returns to zero.
                 if (callStack.Count <= 0)
-                    epi("parmPosition");
+                    removeCallStack("parmPosition");
             }
         }
 
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
         /// field.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public DRABETROPermission ems([System.Runtime.InteropServices.In] DRABETROPermission _position, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
+        public DRABETROPermission parmPositionImpl([System.Runtime.InteropServices.In] DRABETROPermission _position, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
         {
             XppPrePostArgs xppPrePostArgs = default;
             System.Boolean xppPublisherCallSucceeded = default;
@@ -241,8 +241,8 @@ namespace Dynamics.AX.Application
             }
             // With no registered extensions, the chain helper and the call-stack bookkeeping are
             // bypassed entirely.
-            if( DRABETROConfigurationDCCoCHelper.parmProf_AddressesList.Count <= 0) return this.emt(_prof_Addresses,_chain);
-            var callStack = eph("parmProf_Addresses");
+            if( DRABETROConfigurationDCCoCHelper.parmProf_AddressesList.Count <= 0) return this.parmProf_AddressesImpl(_prof_Addresses,_chain);
+            var callStack = getCallStack("parmProf_Addresses");
             try
             {
                 callStack.Push(0);
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 // The state is released only after the outermost nested call finishes.
                 if (callStack.Count <= 0)
-                    epi("parmProf_Addresses");
+                    removeCallStack("parmProf_Addresses");
             }
         }
 
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
         /// stored, and the post handler can change only what is returned.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public DRABETROPermission emt([System.Runtime.InteropServices.In] DRABETROPermission _prof_Addresses, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
+        public DRABETROPermission parmProf_AddressesImpl([System.Runtime.InteropServices.In] DRABETROPermission _prof_Addresses, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
         {
             XppPrePostArgs xppPrePostArgs = default;
             System.Boolean xppPublisherCallSucceeded = default;
@@ -314,8 +314,8 @@ namespace Dynamics.AX.Application
                 _prof_AreaOfResponsibilities = Prof_AreaOfResponsibilities;
             }
             // This is the shortcut when nothing extends this accessor.
-            if( DRABETROConfigurationDCCoCHelper.parmProf_AreaOfResponsibilitiesList.Count <= 0) return this.emu(_prof_AreaOfResponsibilities,_chain);
-            var callStack = eph("parmProf_AreaOfResponsibilities");
+            if( DRABETROConfigurationDCCoCHelper.parmProf_AreaOfResponsibilitiesList.Count <= 0) return this.parmProf_AreaOfResponsibilitiesImpl(_prof_AreaOfResponsibilities,_chain);
+            var callStack = getCallStack("parmProf_AreaOfResponsibilities");
             try
             {
                 callStack.Push(0);
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    epi("parmProf_AreaOfResponsibilities");
+                    removeCallStack("parmProf_AreaOfResponsibilities");
             }
         }
 
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
         /// and post handler in that order.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public DRABETROPermission emu([System.Runtime.InteropServices.In] DRABETROPermission _prof_AreaOfResponsibilities, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
+        public DRABETROPermission parmProf_AreaOfResponsibilitiesImpl([System.Runtime.InteropServices.In] DRABETROPermission _prof_AreaOfResponsibilities, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
         {
             XppPrePostArgs xppPrePostArgs = default;
             System.Boolean xppPublisherCallSucceeded = default;
@@ -386,8 +386,8 @@ namespace Dynamics.AX.Application
                 _prof_Certificates = Prof_Certificates;
             }
             // Without extensions, the value goes straight to the core body.
-            if( DRABETROConfigurationDCCoCHelper.parmProf_CertificatesList.Count <= 0) return this.emv(_prof_Certificates,_chain);
-            var callStack = eph("parmProf_Certificates");
+            if( DRABETROConfigurationDCCoCHelper.parmProf_CertificatesList.Count <= 0) return this.parmProf_CertificatesImpl(_prof_Certificates,_chain);
+            var callStack = getCallStack("parmProf_Certificates");
             try
             {
                 callStack.Push(0);
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    epi("parmProf_Certificates");
+                    removeCallStack("parmProf_Certificates");
             }
         }
 
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
         /// affects the return value only.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public DRABETROPermission emv([System.Runtime.InteropServices.In] DRABETROPermission _prof_Certificates, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
+        public DRABETROPermission parmProf_CertificatesImpl([System.Runtime.InteropServices.In] DRABETROPermission _prof_Certificates, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
         {
             XppPrePostArgs xppPrePostArgs = default;
             System.Boolean xppPublisherCallSucceeded = default;
@@ -458,8 +458,8 @@ namespace Dynamics.AX.Application
                 _prof_ContactInfo = Prof_ContactInfo;
             }
             // With no registered extensions, the stack push and pop are skipped.
-            if( DRABETROConfigurationDCCoCHelper.parmProf_ContactInfoList.Count <= 0) return this.emw(_prof_ContactInfo,_chain);
-            var callStack = eph("parmProf_ContactInfo");
+            if( DRABETROConfigurationDCCoCHelper.parmProf_ContactInfoList.Count <= 0) return this.parmProf_ContactInfoImpl(_prof_ContactInfo,_chain);
+            var callStack = getCallStack("parmProf_ContactInfo");
             try
             {
                 callStack.Push(0);
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    epi("parmProf_ContactInfo");
+                    removeCallStack("parmProf_ContactInfo");
             }
         }
 
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
         /// sequence.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public DRABETROPermission emw([System.Runtime.InteropServices.In] DRABETROPermission _prof_ContactInfo, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
+        public DRABETROPermission parmProf_ContactInfoImpl([System.Runtime.InteropServices.In] DRABETROPermission _prof_ContactInfo, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
         {
             XppPrePostArgs xppPrePostArgs = default;
             System.Boolean xppPublisherCallSucceeded = default;
@@ -531,8 +531,8 @@ namespace Dynamics.AX.Application
             }
             // This bypasses the chain helper when no extensions are registered for the contract
             // accessor.
-            if( DRABETROConfigurationDCCoCHelper.parmProf_ContractList.Count <= 0) return this.emx(_prof_Contract,_chain);
-            var callStack = eph("parmProf_Contract");
+            if( DRABETROConfigurationDCCoCHelper.parmProf_ContractList.Count <= 0) return this.parmProf_ContractImpl(_prof_Contract,_chain);
+            var callStack = getCallStack("parmProf_Contract");
             try
             {
                 callStack.Push(0);
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
                 // Release happens only at depth zero, so recursive calls through extensions keep
                 // the shared state alive.
                 if (callStack.Count <= 0)
-                    epi("parmProf_Contract");
+                    removeCallStack("parmProf_Contract");
             }
         }
 
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
         /// the stored field if the post handler overrides it.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public DRABETROPermission emx([System.Runtime.InteropServices.In] DRABETROPermission _prof_Contract, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
+        public DRABETROPermission parmProf_ContractImpl([System.Runtime.InteropServices.In] DRABETROPermission _prof_Contract, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)]System.Boolean _chain)
         {
             XppPrePostArgs xppPrePostArgs = default;
             System.Boolean xppPublisherCallSucceeded = default;

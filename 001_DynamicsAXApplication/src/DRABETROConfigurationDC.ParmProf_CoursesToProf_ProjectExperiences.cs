@@ -30,13 +30,13 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					// The stack from eph is keyed by the method name. One entry is pushed per
+					// The stack from getCallStack is keyed by the method name. One entry is pushed per
 					// active pass through the extension chain, so nested or re-entrant calls share
 					// the same counter.
-					callStack = eph(@"parmProf_Courses");
+					callStack = getCallStack(@"parmProf_Courses");
 					callStack.Push(0);
 					// The helper runs the registered chain-of-command extensions. It reaches the
-					// base body (emy) only if the chain passes the call down. The list count
+					// base body (parmProf_CoursesImpl) only if the chain passes the call down. The list count
 					// checked above decides whether this path is taken at all.
 					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_CoursesNext(this, _prof_Courses, e);
 				}
@@ -45,11 +45,11 @@ namespace Dynamics.AX.Application
 					// Popping in finally keeps the counter balanced even when a chain member
 					// throws. Otherwise later calls would see a stale non-empty stack.
 					callStack.Pop();
-					// epi runs only when the outermost call unwinds, that is, when the count
+					// removeCallStack runs only when the outermost call unwinds, that is, when the count
 					// returns to zero. Inner nested calls leave the shared state in place.
 					if (callStack.Count <= 0)
 					{
-						epi(@"parmProf_Courses");
+						removeCallStack(@"parmProf_Courses");
 					}
 				}
 			}
@@ -57,13 +57,13 @@ namespace Dynamics.AX.Application
 			{
 				// With no extensions registered, the base body runs directly and no call stack is
 				// created.
-				return emy(_prof_Courses, e);
+				return parmProf_CoursesImpl(_prof_Courses, e);
 			}
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-		public DRABETROPermission emy([In] DRABETROPermission _prof_Courses, [In][DefaultParameterValue(true)] bool e)
+		public DRABETROPermission parmProf_CoursesImpl([In] DRABETROPermission _prof_Courses, [In][DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = default;
@@ -135,9 +135,9 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					// The per-name call stack counts nested chain passes. epi in finally clears it
+					// The per-name call stack counts nested chain passes. removeCallStack in finally clears it
 					// only at depth zero.
-					callStack = eph(@"parmProf_Education");
+					callStack = getCallStack(@"parmProf_Education");
 					callStack.Push(0);
 					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_EducationNext(this, _prof_Education, e);
 				}
@@ -146,19 +146,19 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						epi(@"parmProf_Education");
+						removeCallStack(@"parmProf_Education");
 					}
 				}
 			}
 			else
 			{
-				return emz(_prof_Education, e);
+				return parmProf_EducationImpl(_prof_Education, e);
 			}
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-		public DRABETROPermission emz([In] DRABETROPermission _prof_Education, [In][DefaultParameterValue(true)] bool e)
+		public DRABETROPermission parmProf_EducationImpl([In] DRABETROPermission _prof_Education, [In][DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = default;
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 				{
 					// Pushing before delegating and popping in finally keeps the shared counter
 					// right across exceptions and nesting.
-					callStack = eph(@"parmProf_JobDetails");
+					callStack = getCallStack(@"parmProf_JobDetails");
 					callStack.Push(0);
 					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_JobDetailsNext(this, _prof_JobDetails, e);
 				}
@@ -231,19 +231,19 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						epi(@"parmProf_JobDetails");
+						removeCallStack(@"parmProf_JobDetails");
 					}
 				}
 			}
 			else
 			{
-				return ena(_prof_JobDetails, e);
+				return parmProf_JobDetailsImpl(_prof_JobDetails, e);
 			}
 		}
 
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public DRABETROPermission ena([In] DRABETROPermission _prof_JobDetails, [In][DefaultParameterValue(true)] bool e)
+		public DRABETROPermission parmProf_JobDetailsImpl([In] DRABETROPermission _prof_JobDetails, [In][DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = default;
@@ -303,9 +303,9 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					// The call stack is shared per method name, and epi runs only when the
+					// The call stack is shared per method name, and removeCallStack runs only when the
 					// outermost call exits.
-					callStack = eph(@"parmProf_JobSkills");
+					callStack = getCallStack(@"parmProf_JobSkills");
 					callStack.Push(0);
 					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_JobSkillsNext(this, _prof_JobSkills, e);
 				}
@@ -314,19 +314,19 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						epi(@"parmProf_JobSkills");
+						removeCallStack(@"parmProf_JobSkills");
 					}
 				}
 			}
 			else
 			{
-				return enb(_prof_JobSkills, e);
+				return parmProf_JobSkillsImpl(_prof_JobSkills, e);
 			}
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-		public DRABETROPermission enb([In] DRABETROPermission _prof_JobSkills, [In][DefaultParameterValue(true)] bool e)
+		public DRABETROPermission parmProf_JobSkillsImpl([In] DRABETROPermission _prof_JobSkills, [In][DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = default;
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 				{
 					// Same depth-counting scheme as the other parm methods, keyed by this method's
 					// name.
-					callStack = eph(@"parmProf_JobTaks");
+					callStack = getCallStack(@"parmProf_JobTaks");
 					callStack.Push(0);
 					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_JobTaksNext(this, _prof_JobTaks, e);
 				}
@@ -396,19 +396,19 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						epi(@"parmProf_JobTaks");
+						removeCallStack(@"parmProf_JobTaks");
 					}
 				}
 			}
 			else
 			{
-				return enc(_prof_JobTaks, e);
+				return parmProf_JobTaksImpl(_prof_JobTaks, e);
 			}
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-		public DRABETROPermission enc([In] DRABETROPermission _prof_JobTaks, [In][DefaultParameterValue(true)] bool e)
+		public DRABETROPermission parmProf_JobTaksImpl([In] DRABETROPermission _prof_JobTaks, [In][DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = default;
@@ -466,8 +466,8 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					// The depth counter for this method name is released through epi only at zero.
-					callStack = eph(@"parmProf_PersonalContact");
+					// The depth counter for this method name is released through removeCallStack only at zero.
+					callStack = getCallStack(@"parmProf_PersonalContact");
 					callStack.Push(0);
 					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_PersonalContactNext(this, _prof_PersonalContact, e);
 				}
@@ -476,19 +476,19 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						epi(@"parmProf_PersonalContact");
+						removeCallStack(@"parmProf_PersonalContact");
 					}
 				}
 			}
 			else
 			{
-				return end(_prof_PersonalContact, e);
+				return parmProf_PersonalContactImpl(_prof_PersonalContact, e);
 			}
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-		public DRABETROPermission end([In] DRABETROPermission _prof_PersonalContact, [In][DefaultParameterValue(true)] bool e)
+		public DRABETROPermission parmProf_PersonalContactImpl([In] DRABETROPermission _prof_PersonalContact, [In][DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = default;
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
 				{
 					// Depth counting works as in the other parm methods; the finally block keeps
 					// it balanced on exceptions.
-					callStack = eph(@"parmProf_ProfessionalExperiences");
+					callStack = getCallStack(@"parmProf_ProfessionalExperiences");
 					callStack.Push(0);
 					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_ProfessionalExperiencesNext(this, _prof_ProfessionalExperiences, e);
 				}
@@ -557,19 +557,19 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						epi(@"parmProf_ProfessionalExperiences");
+						removeCallStack(@"parmProf_ProfessionalExperiences");
 					}
 				}
 			}
 			else
 			{
-				return ene(_prof_ProfessionalExperiences, e);
+				return parmProf_ProfessionalExperiencesImpl(_prof_ProfessionalExperiences, e);
 			}
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-		public DRABETROPermission ene([In] DRABETROPermission _prof_ProfessionalExperiences, [In][DefaultParameterValue(true)] bool e)
+		public DRABETROPermission parmProf_ProfessionalExperiencesImpl([In] DRABETROPermission _prof_ProfessionalExperiences, [In][DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = default;
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
 				{
 					// Depth counting works as in the other parm methods, keyed by this method's
 					// name.
-					callStack = eph(@"parmProf_ProjectExperiences");
+					callStack = getCallStack(@"parmProf_ProjectExperiences");
 					callStack.Push(0);
 					return DDD.DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmProf_ProjectExperiencesNext(this, _prof_ProjectExperiences, e);
 				}
@@ -638,15 +638,15 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						epi(@"parmProf_ProjectExperiences");
+						removeCallStack(@"parmProf_ProjectExperiences");
 					}
 				}
 			}
 			else
 			{
-				// With no extensions registered, enf runs directly with the possibly replaced
+				// With no extensions registered, parmProf_ProjectExperiencesImpl runs directly with the possibly replaced
 				// value.
-				return enf(_prof_ProjectExperiences, e);
+				return parmProf_ProjectExperiencesImpl(_prof_ProjectExperiences, e);
 			}
 		}
 

@@ -760,26 +760,26 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		private System.Collections.Generic.Stack<int> getChainDepth(string methodName)
 		{
-			if (this.ekv == null)
+			if (this.chainDepths == null)
 			{
-				this.ekv =  new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<Int32>>();
+				this.chainDepths =  new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<Int32>>();
 			}
 			System.Collections.Generic.Stack<Int32> chainDepth;
-			if (this.ekv.TryGetValue(methodName, out chainDepth))
+			if (this.chainDepths.TryGetValue(methodName, out chainDepth))
 			{
 				return chainDepth;
 			}
 			chainDepth = new System.Collections.Generic.Stack<Int32>();
-			this.ekv.Add(methodName, chainDepth);
+			this.chainDepths.Add(methodName, chainDepth);
 			return chainDepth;
 		}
 
 		/// <summary>
-		/// This is only called after getChainDepth has run in the same call, so ekv is already set.
+		/// This is only called after getChainDepth has run in the same call, so chainDepths is already set.
 		/// </summary>
 		private void removeChainDepth(string methodName)
 		{
-			this.ekv.Remove(methodName);
+			this.chainDepths.Remove(methodName);
 		}
 
 		/// <summary>

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is kept per method name. Each nested pass through this wrapper pushes
                 // one entry, so its depth counts how many calls are active at once.
-                Stack<int> stack = this.eph("parmTeamIdentification");
+                Stack<int> stack = this.getCallStack("parmTeamIdentification");
                 stack.Push(0);
                 try
                 {
@@ -38,13 +38,13 @@ namespace Dynamics.AX.Application
                 {
                     // The pop sits in finally so the depth stays correct even when an extension
                     // throws. Without it, a later call could see a stale count and never reach
-                    // epi.
+                    // removeCallStack.
                     stack.Pop();
-                    // Only the outermost call reaches zero here, so epi runs once per top-level
+                    // Only the outermost call reaches zero here, so removeCallStack runs once per top-level
                     // call and not once per nested extension pass.
                     if (stack.Count <= 0)
                     {
-                        this.epi("parmTeamIdentification");
+                        this.removeCallStack("parmTeamIdentification");
                     }
                 }
             }
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROConfigurationDCCoCHelper.parmTeamBenefitList.Count > 0)
             {
-                Stack<int> stack = this.eph("parmTeamBenefit");
+                Stack<int> stack = this.getCallStack("parmTeamBenefit");
                 stack.Push(0);
                 try
                 {
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.epi("parmTeamBenefit");
+                        this.removeCallStack("parmTeamBenefit");
                     }
                 }
             }
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROConfigurationDCCoCHelper.parmMyTaskList.Count > 0)
             {
-                Stack<int> stack = this.eph("parmMyTask");
+                Stack<int> stack = this.getCallStack("parmMyTask");
                 stack.Push(0);
                 try
                 {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.epi("parmMyTask");
+                        this.removeCallStack("parmMyTask");
                     }
                 }
             }
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROConfigurationDCCoCHelper.parmMaxCheckInList.Count > 0)
             {
-                Stack<int> stack = this.eph("parmMaxCheckIn");
+                Stack<int> stack = this.getCallStack("parmMaxCheckIn");
                 stack.Push(0);
                 try
                 {
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.epi("parmMaxCheckIn");
+                        this.removeCallStack("parmMaxCheckIn");
                     }
                 }
             }
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROConfigurationDCCoCHelper.parmDevGoalList.Count > 0)
             {
-                Stack<int> stack = this.eph("parmDevGoal");
+                Stack<int> stack = this.getCallStack("parmDevGoal");
                 stack.Push(0);
                 try
                 {
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.epi("parmDevGoal");
+                        this.removeCallStack("parmDevGoal");
                     }
                 }
             }
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROConfigurationDCCoCHelper.parmWifiValidationList.Count > 0)
             {
-                Stack<int> stack = this.eph("parmWifiValidation");
+                Stack<int> stack = this.getCallStack("parmWifiValidation");
                 stack.Push(0);
                 try
                 {
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.epi("parmWifiValidation");
+                        this.removeCallStack("parmWifiValidation");
                     }
                 }
             }
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROConfigurationDCCoCHelper.parmDevCourseList.Count > 0)
             {
-                Stack<int> stack = this.eph("parmDevCourse");
+                Stack<int> stack = this.getCallStack("parmDevCourse");
                 stack.Push(0);
                 try
                 {
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.epi("parmDevCourse");
+                        this.removeCallStack("parmDevCourse");
                     }
                 }
             }
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROConfigurationDCCoCHelper.parmDevJournalList.Count > 0)
             {
-                Stack<int> stack = this.eph("parmDevJournal");
+                Stack<int> stack = this.getCallStack("parmDevJournal");
                 stack.Push(0);
                 try
                 {
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.epi("parmDevJournal");
+                        this.removeCallStack("parmDevJournal");
                     }
                 }
             }

@@ -27,15 +27,15 @@ namespace Dynamics.AX.Application
                 return this.DRABETROConfigurationDC_Extension_parmWorkitemAssingedTo_Original(_home_WorkitemAssingedTo, _b);
             }
 
-            // The stack counts how deeply this accessor is nested on this instance. epi runs only
+            // The stack counts how deeply this accessor is nested on this instance. removeCallStack runs only
             // when the outermost call unwinds, so a wrapper that calls back into this accessor
             // does not end the tracking early.
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = this.eph("parmWorkitemAssingedTo");
+                callStack = this.getCallStack("parmWorkitemAssingedTo");
                 // This push is paired with the Pop in the finally block. Both must stay balanced,
-                // or the depth check will never reach zero and epi will not run.
+                // or the depth check will never reach zero and removeCallStack will not run.
                 callStack.Push(0);
                 // The wrapper chain receives the value already resolved above. On a read it sees
                 // the stored field, not the caller's argument.
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 // the remaining entries in place.
                 if (callStack.Count <= 0)
                 {
-                    this.epi("parmWorkitemAssingedTo");
+                    this.removeCallStack("parmWorkitemAssingedTo");
                 }
             }
         }
@@ -142,8 +142,8 @@ namespace Dynamics.AX.Application
             try
             {
                 // Depth tracking is keyed by the accessor name string, so this name must match the
-                // one passed to epi below.
-                callStack = this.eph("parmAnnouncement");
+                // one passed to removeCallStack below.
+                callStack = this.getCallStack("parmAnnouncement");
                 callStack.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAnnouncement(this, _home_Announcement, _b);
             }
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.epi("parmAnnouncement");
+                    this.removeCallStack("parmAnnouncement");
                 }
             }
         }
@@ -231,9 +231,9 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                // The name string must match the epi call in the finally block, or the depth
+                // The name string must match the removeCallStack call in the finally block, or the depth
                 // tracking will not close.
-                callStack = this.eph("parmCompanyDocument");
+                callStack = this.getCallStack("parmCompanyDocument");
                 callStack.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmCompanyDocument(this, _home_CompanyDocument, _b);
             }
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.epi("parmCompanyDocument");
+                    this.removeCallStack("parmCompanyDocument");
                 }
             }
         }
@@ -317,8 +317,8 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                // The name string must match the epi call in the finally block.
-                callStack = this.eph("parmAttendanceSource");
+                // The name string must match the removeCallStack call in the finally block.
+                callStack = this.getCallStack("parmAttendanceSource");
                 callStack.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmAttendanceSource(this, _home_AttendanceSource, _b);
             }
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.epi("parmAttendanceSource");
+                    this.removeCallStack("parmAttendanceSource");
                 }
             }
         }
@@ -402,8 +402,8 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                // The name string must match the epi call in the finally block.
-                callStack = this.eph("parmTeamPositionDetails");
+                // The name string must match the removeCallStack call in the finally block.
+                callStack = this.getCallStack("parmTeamPositionDetails");
                 callStack.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamPositionDetails(this, _teamPositionDetails, _b);
             }
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.epi("parmTeamPositionDetails");
+                    this.removeCallStack("parmTeamPositionDetails");
                 }
             }
         }
@@ -486,8 +486,8 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                // The name string must match the epi call in the finally block.
-                callStack = this.eph("parmTeam");
+                // The name string must match the removeCallStack call in the finally block.
+                callStack = this.getCallStack("parmTeam");
                 callStack.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeam(this, _team, _b);
             }
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.epi("parmTeam");
+                    this.removeCallStack("parmTeam");
                 }
             }
         }
@@ -569,8 +569,8 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                // The name string must match the epi call in the finally block.
-                callStack = this.eph("parmTeamSkill");
+                // The name string must match the removeCallStack call in the finally block.
+                callStack = this.getCallStack("parmTeamSkill");
                 callStack.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamSkill(this, _teamSkill, _b);
             }
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.epi("parmTeamSkill");
+                    this.removeCallStack("parmTeamSkill");
                 }
             }
         }
@@ -652,9 +652,9 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                // The name string must match the epi call in the finally block, or the outermost
+                // The name string must match the removeCallStack call in the finally block, or the outermost
                 // exit is never detected.
-                callStack = this.eph("parmTeamEducation");
+                callStack = this.getCallStack("parmTeamEducation");
                 callStack.Push(0);
                 return DRABETROConfigurationDC.DRABETROConfigurationDCCoCHelper.parmTeamEducation(this, _teamEducation, _b);
             }
@@ -665,7 +665,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.epi("parmTeamEducation");
+                    this.removeCallStack("parmTeamEducation");
                 }
             }
         }

@@ -263,8 +263,8 @@ namespace Dynamics.AX.Application
         public void destroyStackOfHandledFlagsFor(string _member) { this.xpp_popCallersMemberName(_member); }
         public void endChainOfCommandMethodCall(string _member) { this.xpp_popCallersMemberName(_member); }
         public Stack<int> enterMethod(string _member) { return this.xpp_pushCallersMemberName(_member); }
-        public Stack<int> eph(string _member) { return this.xpp_pushCallersMemberName(_member); }
-        public void epi(string _member) { this.xpp_popCallersMemberName(_member); }
+        public Stack<int> getCallStack(string _member) { return this.xpp_pushCallersMemberName(_member); }
+        public void removeCallStack(string _member) { this.xpp_popCallersMemberName(_member); }
         public Stack<int> getChainStackLevels(string _member) { return this.xpp_pushCallersMemberName(_member); }
         public Stack<int> getStackOfHandledFlagsFor(string _member) { return this.xpp_pushCallersMemberName(_member); }
         public Stack<int> getWrapFlow(string _member) { return this.xpp_pushCallersMemberName(_member); }
@@ -274,37 +274,37 @@ namespace Dynamics.AX.Application
         // Bodies called under another name than the one they are written under.
         public DRABETROPermission DRABETROConfigurationDCParmRemoteWorkNotCoC(DRABETROPermission _remoteWork, bool argumentDefaulted) { return this.parmRemoteWorkImpl(_remoteWork, argumentDefaulted); }
         public DRABETROPermission DRABETROConfigurationDC_Extension_parmTeamEducation_Original(DRABETROPermission _teamEducation, bool _set) { return this.parmTeamEducationImpl(_teamEducation, _set); }
-        public DRABETROPermission elr(DRABETROPermission _bank, bool useDefault) { return this.parmBankInner(_bank, useDefault); }
-        public DRABETROPermission els(DRABETROPermission _benefits, bool useDefault) { return this.parmBenefitsInner(_benefits, useDefault); }
-        public DRABETROPermission elt(DRABETROPermission _bTRequest, bool _valueOmitted) { return this.parmBTRequestInner(_bTRequest, _valueOmitted); }
-        public DRABETROPermission elu(DRABETROPermission _bTReturnRequest, bool _valueOmitted) { return this.parmBTReturnRequestInner(_bTReturnRequest, _valueOmitted); }
-        public DRABETROPermission elv(DRABETROPermission _dependent, bool _valueOmitted) { return this.parmDependentInner(_dependent, _valueOmitted); }
-        public DRABETROPermission elw(DRABETROPermission _eOSRequest, bool _valueOmitted) { return this.parmEOSRequestInner(_eOSRequest, _valueOmitted); }
-        public DRABETROPermission elx(DRABETROPermission _excuseRequest, bool _valueOmitted) { return this.parmExcuseRequestInner(_excuseRequest, _valueOmitted); }
-        public DRABETROPermission ely(DRABETROPermission _general_LetterRequest, bool _valueOmitted) { return this.parmGeneral_LetterRequestInner(_general_LetterRequest, _valueOmitted); }
-        public DRABETROPermission elz(DRABETROPermission _generalRequest, bool _valueOmitted) { return this.parmGeneralRequestInner(_generalRequest, _valueOmitted); }
-        public DRABETROPermission ema(DRABETROPermission _identification, bool _valueOmitted) { return this.parmIdentificationInner(_identification, _valueOmitted); }
-        public DRABETROPermission emb(DRABETROPermission _inq_AttendanceLog, bool _set) { return this.parmInq_AttendanceLog_Body(_inq_AttendanceLog, _set); }
-        public DRABETROPermission emc(DRABETROPermission _inq_EmployeeBalances, bool _set) { return this.parmInq_EmployeeBalances_Body(_inq_EmployeeBalances, _set); }
-        public DRABETROPermission emd(DRABETROPermission _inq_excuseChart, bool _set) { return this.parmInq_excuseChart_Body(_inq_excuseChart, _set); }
-        public DRABETROPermission eme(DRABETROPermission _inq_LeaveChart, bool _set) { return this.parmInq_LeaveChart_Body(_inq_LeaveChart, _set); }
-        public DRABETROPermission emf(DRABETROPermission _inq_LoanedItems, bool _set) { return this.parmInq_LoanedItems_Body(_inq_LoanedItems, _set); }
-        public DRABETROPermission emg(DRABETROPermission _inq_MedicalInsurance, bool _set) { return this.parmInq_MedicalInsurance_Body(_inq_MedicalInsurance, _set); }
-        public DRABETROPermission emh(DRABETROPermission _inq_PostedTransaction, bool _set) { return this.parmInq_PostedTransaction_Body(_inq_PostedTransaction, _set); }
-        public Dynamics.AX.Application.DRABETROPermission emi(Dynamics.AX.Application.DRABETROPermission _inq_TeamList, bool _getOrSetHelper) { return this.parmInq_TeamListCore(_inq_TeamList, _getOrSetHelper); }
-        public Dynamics.AX.Application.DRABETROPermission emj(Dynamics.AX.Application.DRABETROPermission _leaveEncashment, bool _getOrSetHelper) { return this.parmLeaveEncashmentCore(_leaveEncashment, _getOrSetHelper); }
-        public Dynamics.AX.Application.DRABETROPermission emk(Dynamics.AX.Application.DRABETROPermission _leavePlanRequest, bool _getOrSetHelper) { return this.parmLeavePlanRequestCore(_leavePlanRequest, _getOrSetHelper); }
-        public Dynamics.AX.Application.DRABETROPermission eml(Dynamics.AX.Application.DRABETROPermission _leaveRequest, bool _getOrSetHelper) { return this.parmLeaveRequestCore(_leaveRequest, _getOrSetHelper); }
-        public DRABETROPermission enf(DRABETROPermission _prof_ProjectExperiences, bool _setPropertyValue) { return this.originalParmProf_ProjectExperiences(_prof_ProjectExperiences, _setPropertyValue); }
-        public DRABETROPermission eox(DRABETROPermission _prof_WorkflowHistory, bool set_) { return this.DRABETROConfigurationDCParmProf_WorkflowHistoryNotCoC(_prof_WorkflowHistory, set_); }
-        public DRABETROPermission eoy(DRABETROPermission _notification, bool set_) { return this.DRABETROConfigurationDCParmNotificationNotCoC(_notification, set_); }
-        public DRABETROPermission eoz(DRABETROPermission _remoteWork, bool argumentDefaulted) { return this.parmRemoteWorkImpl(_remoteWork, argumentDefaulted); }
-        public DRABETROPermission epa(DRABETROPermission _teamsAttendanceStatus, bool argumentDefaulted) { return this.parmTeamsAttendanceStatusImpl(_teamsAttendanceStatus, argumentDefaulted); }
-        public DRABETROPermission epb(DRABETROPermission _visaRequest, bool argumentDefaulted) { return this.parmVisaRequestImpl(_visaRequest, argumentDefaulted); }
-        public DRABETROPermission epc(DRABETROPermission _grossSalary, bool argumentDefaulted) { return this.parmGrossSalaryImpl(_grossSalary, argumentDefaulted); }
-        public DRABETROPermission epd(DRABETROPermission _emergencyContact, bool argumentDefaulted) { return this.parmEmergencyContactImpl(_emergencyContact, argumentDefaulted); }
-        public DRABETROPermission epe(DRABETROPermission _visitorRequest, bool argumentDefaulted) { return this.parmVisitorRequestImpl(_visitorRequest, argumentDefaulted); }
-        public DRABETROPermission epf(DRABETROPermission _eventRequest, bool argumentDefaulted) { return this.parmEventRequestImpl(_eventRequest, argumentDefaulted); }
+        public DRABETROPermission parmBankImpl(DRABETROPermission _bank, bool useDefault) { return this.parmBankInner(_bank, useDefault); }
+        public DRABETROPermission parmBenefitsImpl(DRABETROPermission _benefits, bool useDefault) { return this.parmBenefitsInner(_benefits, useDefault); }
+        public DRABETROPermission parmBTRequestImpl(DRABETROPermission _bTRequest, bool _valueOmitted) { return this.parmBTRequestInner(_bTRequest, _valueOmitted); }
+        public DRABETROPermission parmBTReturnRequestImpl(DRABETROPermission _bTReturnRequest, bool _valueOmitted) { return this.parmBTReturnRequestInner(_bTReturnRequest, _valueOmitted); }
+        public DRABETROPermission parmDependentImpl(DRABETROPermission _dependent, bool _valueOmitted) { return this.parmDependentInner(_dependent, _valueOmitted); }
+        public DRABETROPermission parmEOSRequestImpl(DRABETROPermission _eOSRequest, bool _valueOmitted) { return this.parmEOSRequestInner(_eOSRequest, _valueOmitted); }
+        public DRABETROPermission parmExcuseRequestImpl(DRABETROPermission _excuseRequest, bool _valueOmitted) { return this.parmExcuseRequestInner(_excuseRequest, _valueOmitted); }
+        public DRABETROPermission parmGeneral_LetterRequestImpl(DRABETROPermission _general_LetterRequest, bool _valueOmitted) { return this.parmGeneral_LetterRequestInner(_general_LetterRequest, _valueOmitted); }
+        public DRABETROPermission parmGeneralRequestImpl(DRABETROPermission _generalRequest, bool _valueOmitted) { return this.parmGeneralRequestInner(_generalRequest, _valueOmitted); }
+        public DRABETROPermission parmIdentificationImpl(DRABETROPermission _identification, bool _valueOmitted) { return this.parmIdentificationInner(_identification, _valueOmitted); }
+        public DRABETROPermission parmInq_AttendanceLogImpl(DRABETROPermission _inq_AttendanceLog, bool _set) { return this.parmInq_AttendanceLog_Body(_inq_AttendanceLog, _set); }
+        public DRABETROPermission parmInq_EmployeeBalancesImpl(DRABETROPermission _inq_EmployeeBalances, bool _set) { return this.parmInq_EmployeeBalances_Body(_inq_EmployeeBalances, _set); }
+        public DRABETROPermission parmInq_excuseChartImpl(DRABETROPermission _inq_excuseChart, bool _set) { return this.parmInq_excuseChart_Body(_inq_excuseChart, _set); }
+        public DRABETROPermission parmInq_LeaveChartImpl(DRABETROPermission _inq_LeaveChart, bool _set) { return this.parmInq_LeaveChart_Body(_inq_LeaveChart, _set); }
+        public DRABETROPermission parmInq_LoanedItemsImpl(DRABETROPermission _inq_LoanedItems, bool _set) { return this.parmInq_LoanedItems_Body(_inq_LoanedItems, _set); }
+        public DRABETROPermission parmInq_MedicalInsuranceImpl(DRABETROPermission _inq_MedicalInsurance, bool _set) { return this.parmInq_MedicalInsurance_Body(_inq_MedicalInsurance, _set); }
+        public DRABETROPermission parmInq_PostedTransactionImpl(DRABETROPermission _inq_PostedTransaction, bool _set) { return this.parmInq_PostedTransaction_Body(_inq_PostedTransaction, _set); }
+        public Dynamics.AX.Application.DRABETROPermission parmInq_TeamListImpl(Dynamics.AX.Application.DRABETROPermission _inq_TeamList, bool _getOrSetHelper) { return this.parmInq_TeamListCore(_inq_TeamList, _getOrSetHelper); }
+        public Dynamics.AX.Application.DRABETROPermission parmLeaveEncashmentImpl(Dynamics.AX.Application.DRABETROPermission _leaveEncashment, bool _getOrSetHelper) { return this.parmLeaveEncashmentCore(_leaveEncashment, _getOrSetHelper); }
+        public Dynamics.AX.Application.DRABETROPermission parmLeavePlanRequestImpl(Dynamics.AX.Application.DRABETROPermission _leavePlanRequest, bool _getOrSetHelper) { return this.parmLeavePlanRequestCore(_leavePlanRequest, _getOrSetHelper); }
+        public Dynamics.AX.Application.DRABETROPermission parmLeaveRequestImpl(Dynamics.AX.Application.DRABETROPermission _leaveRequest, bool _getOrSetHelper) { return this.parmLeaveRequestCore(_leaveRequest, _getOrSetHelper); }
+        public DRABETROPermission parmProf_ProjectExperiencesImpl(DRABETROPermission _prof_ProjectExperiences, bool _setPropertyValue) { return this.originalParmProf_ProjectExperiences(_prof_ProjectExperiences, _setPropertyValue); }
+        public DRABETROPermission parmProf_WorkflowHistoryImpl(DRABETROPermission _prof_WorkflowHistory, bool set_) { return this.DRABETROConfigurationDCParmProf_WorkflowHistoryNotCoC(_prof_WorkflowHistory, set_); }
+        public DRABETROPermission parmNotificationImpl(DRABETROPermission _notification, bool set_) { return this.DRABETROConfigurationDCParmNotificationNotCoC(_notification, set_); }
+        public DRABETROPermission parmRemoteWorkBody(DRABETROPermission _remoteWork, bool argumentDefaulted) { return this.parmRemoteWorkImpl(_remoteWork, argumentDefaulted); }
+        public DRABETROPermission parmTeamsAttendanceStatusBody(DRABETROPermission _teamsAttendanceStatus, bool argumentDefaulted) { return this.parmTeamsAttendanceStatusImpl(_teamsAttendanceStatus, argumentDefaulted); }
+        public DRABETROPermission parmVisaRequestBody(DRABETROPermission _visaRequest, bool argumentDefaulted) { return this.parmVisaRequestImpl(_visaRequest, argumentDefaulted); }
+        public DRABETROPermission parmGrossSalaryBody(DRABETROPermission _grossSalary, bool argumentDefaulted) { return this.parmGrossSalaryImpl(_grossSalary, argumentDefaulted); }
+        public DRABETROPermission parmEmergencyContactBody(DRABETROPermission _emergencyContact, bool argumentDefaulted) { return this.parmEmergencyContactImpl(_emergencyContact, argumentDefaulted); }
+        public DRABETROPermission parmVisitorRequestBody(DRABETROPermission _visitorRequest, bool argumentDefaulted) { return this.parmVisitorRequestImpl(_visitorRequest, argumentDefaulted); }
+        public DRABETROPermission parmEventRequestBody(DRABETROPermission _eventRequest, bool argumentDefaulted) { return this.parmEventRequestImpl(_eventRequest, argumentDefaulted); }
         public DRABETROPermission extension__parmtrainingExcuseRequest(DRABETROPermission _trainingExcuseRequest, bool _DpInvokeChain__) { return this.parmtrainingExcuseRequestImpl(_trainingExcuseRequest, _DpInvokeChain__); }
         public Dynamics.AX.Application.DRABETROPermission originalParmAnnouncement(Dynamics.AX.Application.DRABETROPermission _home_Announcement, bool _b) { return this.DRABETROConfigurationDC_Extension_parmAnnouncement_Original(_home_Announcement, _b); }
         public Dynamics.AX.Application.DRABETROAttendanceSource originalParmAttendanceSource(Dynamics.AX.Application.DRABETROAttendanceSource _home_AttendanceSource, bool _b) { return this.DRABETROConfigurationDC_Extension_parmAttendanceSource_Original(_home_AttendanceSource, _b); }
@@ -328,25 +328,25 @@ namespace Dynamics.AX.Application
         public Dynamics.AX.Application.DRABETROPermission parmOTRequest_Unwrapped(Dynamics.AX.Application.DRABETROPermission _oTRequest, bool _getOrSetHelper) { return this.parmOTRequestCore(_oTRequest, _getOrSetHelper); }
         public Dynamics.AX.Application.DRABETROPermission parmPayslip_Unwrapped(Dynamics.AX.Application.DRABETROPermission _payslip, bool _getOrSetHelper) { return this.parmPayslipCore(_payslip, _getOrSetHelper); }
         public Dynamics.AX.Application.DRABETROPermission parmPeriodicExcuse_Unwrapped(Dynamics.AX.Application.DRABETROPermission _periodicExcuse, bool _getOrSetHelper) { return this.parmPeriodicExcuseCore(_periodicExcuse, _getOrSetHelper); }
-        public DRABETROPermission parmPersonalInfo_Unwrapped(DRABETROPermission _personalInfo, System.Boolean _chain) { return this.emr(_personalInfo, _chain); }
-        public DRABETROPermission parmPosition_Unwrapped(DRABETROPermission _position, System.Boolean _chain) { return this.ems(_position, _chain); }
-        public DRABETROPermission parmProf_Addresses_Unwrapped(DRABETROPermission _prof_Addresses, System.Boolean _chain) { return this.emt(_prof_Addresses, _chain); }
-        public DRABETROPermission parmProf_AreaOfResponsibilities_Unwrapped(DRABETROPermission _prof_AreaOfResponsibilities, System.Boolean _chain) { return this.emu(_prof_AreaOfResponsibilities, _chain); }
-        public DRABETROPermission parmProf_Certificates_Unwrapped(DRABETROPermission _prof_Certificates, System.Boolean _chain) { return this.emv(_prof_Certificates, _chain); }
-        public DRABETROPermission parmProf_ContactInfo_Unwrapped(DRABETROPermission _prof_ContactInfo, System.Boolean _chain) { return this.emw(_prof_ContactInfo, _chain); }
-        public DRABETROPermission parmProf_Contract_Unwrapped(DRABETROPermission _prof_Contract, System.Boolean _chain) { return this.emx(_prof_Contract, _chain); }
-        public DRABETROPermission parmProf_Courses_Unwrapped(DRABETROPermission _prof_Courses, bool e) { return this.emy(_prof_Courses, e); }
-        public DRABETROPermission parmProf_Education_Unwrapped(DRABETROPermission _prof_Education, bool e) { return this.emz(_prof_Education, e); }
-        public DRABETROPermission parmProf_JobDetails_Unwrapped(DRABETROPermission _prof_JobDetails, bool e) { return this.ena(_prof_JobDetails, e); }
-        public DRABETROPermission parmProf_JobSkills_Unwrapped(DRABETROPermission _prof_JobSkills, bool e) { return this.enb(_prof_JobSkills, e); }
-        public DRABETROPermission parmProf_JobTaks_Unwrapped(DRABETROPermission _prof_JobTaks, bool e) { return this.enc(_prof_JobTaks, e); }
-        public DRABETROPermission parmProf_PersonalContact_Unwrapped(DRABETROPermission _prof_PersonalContact, bool e) { return this.end(_prof_PersonalContact, e); }
-        public DRABETROPermission parmProf_ProfessionalExperiences_Unwrapped(DRABETROPermission _prof_ProfessionalExperiences, bool e) { return this.ene(_prof_ProfessionalExperiences, e); }
+        public DRABETROPermission parmPersonalInfo_Unwrapped(DRABETROPermission _personalInfo, System.Boolean _chain) { return this.parmPersonalInfoImpl(_personalInfo, _chain); }
+        public DRABETROPermission parmPosition_Unwrapped(DRABETROPermission _position, System.Boolean _chain) { return this.parmPositionImpl(_position, _chain); }
+        public DRABETROPermission parmProf_Addresses_Unwrapped(DRABETROPermission _prof_Addresses, System.Boolean _chain) { return this.parmProf_AddressesImpl(_prof_Addresses, _chain); }
+        public DRABETROPermission parmProf_AreaOfResponsibilities_Unwrapped(DRABETROPermission _prof_AreaOfResponsibilities, System.Boolean _chain) { return this.parmProf_AreaOfResponsibilitiesImpl(_prof_AreaOfResponsibilities, _chain); }
+        public DRABETROPermission parmProf_Certificates_Unwrapped(DRABETROPermission _prof_Certificates, System.Boolean _chain) { return this.parmProf_CertificatesImpl(_prof_Certificates, _chain); }
+        public DRABETROPermission parmProf_ContactInfo_Unwrapped(DRABETROPermission _prof_ContactInfo, System.Boolean _chain) { return this.parmProf_ContactInfoImpl(_prof_ContactInfo, _chain); }
+        public DRABETROPermission parmProf_Contract_Unwrapped(DRABETROPermission _prof_Contract, System.Boolean _chain) { return this.parmProf_ContractImpl(_prof_Contract, _chain); }
+        public DRABETROPermission parmProf_Courses_Unwrapped(DRABETROPermission _prof_Courses, bool e) { return this.parmProf_CoursesImpl(_prof_Courses, e); }
+        public DRABETROPermission parmProf_Education_Unwrapped(DRABETROPermission _prof_Education, bool e) { return this.parmProf_EducationImpl(_prof_Education, e); }
+        public DRABETROPermission parmProf_JobDetails_Unwrapped(DRABETROPermission _prof_JobDetails, bool e) { return this.parmProf_JobDetailsImpl(_prof_JobDetails, e); }
+        public DRABETROPermission parmProf_JobSkills_Unwrapped(DRABETROPermission _prof_JobSkills, bool e) { return this.parmProf_JobSkillsImpl(_prof_JobSkills, e); }
+        public DRABETROPermission parmProf_JobTaks_Unwrapped(DRABETROPermission _prof_JobTaks, bool e) { return this.parmProf_JobTaksImpl(_prof_JobTaks, e); }
+        public DRABETROPermission parmProf_PersonalContact_Unwrapped(DRABETROPermission _prof_PersonalContact, bool e) { return this.parmProf_PersonalContactImpl(_prof_PersonalContact, e); }
+        public DRABETROPermission parmProf_ProfessionalExperiences_Unwrapped(DRABETROPermission _prof_ProfessionalExperiences, bool e) { return this.parmProf_ProfessionalExperiencesImpl(_prof_ProfessionalExperiences, e); }
         public DRABETROPermission parmProf_ProjectExperiences_Unwrapped(DRABETROPermission _prof_ProjectExperiences, bool _setPropertyValue) { return this.originalParmProf_ProjectExperiences(_prof_ProjectExperiences, _setPropertyValue); }
         public DRABETROPermission parmProf_Skill_Unwrapped(DRABETROPermission _prof_Skill, bool _setPropertyValue) { return this.originalParmProf_Skill(_prof_Skill, _setPropertyValue); }
-        private Dictionary<string, Stack<int>> ekv;
-        public static Stack<int> epj() { return xppCOC_publicationDepth; }
-        public static DRABETROConfigurationDC epg() { return DRABETROConfigurationDC.constructImpl(); }
+        private Dictionary<string, Stack<int>> chainDepths;
+        public static Stack<int> getStaticCallStack() { return xppCOC_publicationDepth; }
+        public static DRABETROConfigurationDC constructBody() { return DRABETROConfigurationDC.constructImpl(); }
 
         // The overloads the compiler makes for the optional flag: parmX() reads, parmX(v) stores v.
         public DRABETROPermission parmTeamCourse() { return this.parmTeamCourse(default(DRABETROPermission), true); }
@@ -710,46 +710,46 @@ namespace Dynamics.AX.Application
                 => (DRABETROPermission)Next(instance, "parmTrainingReturnRequest", parmTrainingReturnRequestList, new object[] { instance, arg0 }, () => instance.originalParmTrainingReturnRequest(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmPersonalInfoNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
-                => (DRABETROPermission)Next(instance, "parmPersonalInfo", parmPersonalInfoList, new object[] { instance, arg0 }, () => instance.emr(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmPersonalInfo", parmPersonalInfoList, new object[] { instance, arg0 }, () => instance.parmPersonalInfoImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmPositionNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
-                => (DRABETROPermission)Next(instance, "parmPosition", parmPositionList, new object[] { instance, arg0 }, () => instance.ems(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmPosition", parmPositionList, new object[] { instance, arg0 }, () => instance.parmPositionImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_AddressesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_Addresses", parmProf_AddressesList, new object[] { instance, arg0 }, () => instance.emt(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_Addresses", parmProf_AddressesList, new object[] { instance, arg0 }, () => instance.parmProf_AddressesImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_AreaOfResponsibilitiesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_AreaOfResponsibilities", parmProf_AreaOfResponsibilitiesList, new object[] { instance, arg0 }, () => instance.emu(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_AreaOfResponsibilities", parmProf_AreaOfResponsibilitiesList, new object[] { instance, arg0 }, () => instance.parmProf_AreaOfResponsibilitiesImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_CertificatesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_Certificates", parmProf_CertificatesList, new object[] { instance, arg0 }, () => instance.emv(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_Certificates", parmProf_CertificatesList, new object[] { instance, arg0 }, () => instance.parmProf_CertificatesImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_ContactInfoNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_ContactInfo", parmProf_ContactInfoList, new object[] { instance, arg0 }, () => instance.emw(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_ContactInfo", parmProf_ContactInfoList, new object[] { instance, arg0 }, () => instance.parmProf_ContactInfoImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_ContractNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, System.Boolean arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_Contract", parmProf_ContractList, new object[] { instance, arg0 }, () => instance.emx(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_Contract", parmProf_ContractList, new object[] { instance, arg0 }, () => instance.parmProf_ContractImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_CoursesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_Courses", parmProf_CoursesList, new object[] { instance, arg0 }, () => instance.emy(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_Courses", parmProf_CoursesList, new object[] { instance, arg0 }, () => instance.parmProf_CoursesImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_EducationNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_Education", parmProf_EducationList, new object[] { instance, arg0 }, () => instance.emz(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_Education", parmProf_EducationList, new object[] { instance, arg0 }, () => instance.parmProf_EducationImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_JobDetailsNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_JobDetails", parmProf_JobDetailsList, new object[] { instance, arg0 }, () => instance.ena(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_JobDetails", parmProf_JobDetailsList, new object[] { instance, arg0 }, () => instance.parmProf_JobDetailsImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_JobSkillsNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_JobSkills", parmProf_JobSkillsList, new object[] { instance, arg0 }, () => instance.enb(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_JobSkills", parmProf_JobSkillsList, new object[] { instance, arg0 }, () => instance.parmProf_JobSkillsImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_JobTaksNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_JobTaks", parmProf_JobTaksList, new object[] { instance, arg0 }, () => instance.enc(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_JobTaks", parmProf_JobTaksList, new object[] { instance, arg0 }, () => instance.parmProf_JobTaksImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_PersonalContactNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_PersonalContact", parmProf_PersonalContactList, new object[] { instance, arg0 }, () => instance.end(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_PersonalContact", parmProf_PersonalContactList, new object[] { instance, arg0 }, () => instance.parmProf_PersonalContactImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_ProfessionalExperiencesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmProf_ProfessionalExperiences", parmProf_ProfessionalExperiencesList, new object[] { instance, arg0 }, () => instance.ene(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmProf_ProfessionalExperiences", parmProf_ProfessionalExperiencesList, new object[] { instance, arg0 }, () => instance.parmProf_ProfessionalExperiencesImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmProf_ProjectExperiencesNext(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmProf_ProjectExperiences", parmProf_ProjectExperiencesList, new object[] { instance, arg0 }, () => instance.originalParmProf_ProjectExperiences(arg0, arg1));
@@ -803,28 +803,28 @@ namespace Dynamics.AX.Application
                 => (DRABETROPermission)Next(instance, "parmDevJournal", parmDevJournalList, new object[] { instance, arg0 }, () => instance.parmDevJournalImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmDevReview(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmDevReview", parmDevReviewList, new object[] { instance, arg0 }, () => instance.eok(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmDevReview", parmDevReviewList, new object[] { instance, arg0 }, () => instance.parmDevReviewImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmDevQuestionnaire(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmDevQuestionnaire", parmDevQuestionnaireList, new object[] { instance, arg0 }, () => instance.eol(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmDevQuestionnaire", parmDevQuestionnaireList, new object[] { instance, arg0 }, () => instance.parmDevQuestionnaireImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmDevelopment(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmDevelopment", parmDevelopmentList, new object[] { instance, arg0 }, () => instance.eom(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmDevelopment", parmDevelopmentList, new object[] { instance, arg0 }, () => instance.parmDevelopmentImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmPrimaryCheckin(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmPrimaryCheckin", parmPrimaryCheckinList, new object[] { instance, arg0 }, () => instance.eon(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmPrimaryCheckin", parmPrimaryCheckinList, new object[] { instance, arg0 }, () => instance.parmPrimaryCheckinImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmAutoCheckIn(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmAutoCheckIn", parmAutoCheckInList, new object[] { instance, arg0 }, () => instance.eoo(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmAutoCheckIn", parmAutoCheckInList, new object[] { instance, arg0 }, () => instance.parmAutoCheckInImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmTravelTrip(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmTravelTrip", parmTravelTripList, new object[] { instance, arg0 }, () => instance.eop(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmTravelTrip", parmTravelTripList, new object[] { instance, arg0 }, () => instance.parmTravelTripImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmTravelCalim(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmTravelCalim", parmTravelCalimList, new object[] { instance, arg0 }, () => instance.eoq(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmTravelCalim", parmTravelCalimList, new object[] { instance, arg0 }, () => instance.parmTravelCalimImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmTravelTraining(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
-                => (DRABETROPermission)Next(instance, "parmTravelTraining", parmTravelTrainingList, new object[] { instance, arg0 }, () => instance.eor(arg0, arg1));
+                => (DRABETROPermission)Next(instance, "parmTravelTraining", parmTravelTrainingList, new object[] { instance, arg0 }, () => instance.parmTravelTrainingImpl(arg0, arg1));
             [DebuggerHidden]
             public static DRABETROPermission parmAPR_BusinessTrip(DRABETROConfigurationDC instance, DRABETROPermission arg0, bool arg1)
                 => (DRABETROPermission)Next(instance, "parmAPR_BusinessTrip", parmAPR_BusinessTripList, new object[] { instance, arg0 }, () => instance.parmAPR_BusinessTripInner(arg0, arg1));

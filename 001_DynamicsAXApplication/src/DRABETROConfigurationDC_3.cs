@@ -25,11 +25,11 @@ namespace Dynamics.AX.Application
                 _devReview = this.devReview;
             }
             // Registered chain-of-command extensions take over the call through the helper; with
-            // none, the call goes straight to eok.
+            // none, the call goes straight to parmDevReviewImpl.
             if (DRABETROConfigurationDCCoCHelper.parmDevReviewList.Count > 0)
             {
                 Stack<int> num;
-                num = this.eph("parmDevReview");
+                num = this.getCallStack("parmDevReview");
                 try
                 {
                     // The stack depth tracks nested entries on this object for this method, so
@@ -45,11 +45,11 @@ namespace Dynamics.AX.Application
                     // inner nested calls leave it in place for their callers.
                     if (num.Count <= 0)
                     {
-                        this.epi("parmDevReview");
+                        this.removeCallStack("parmDevReview");
                     }
                 }
             }
-            return this.eok(_devReview, e);
+            return this.parmDevReviewImpl(_devReview, e);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
         /// value, then raises post handlers.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROPermission eok([In] DRABETROPermission _devReview, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROPermission parmDevReviewImpl([In] DRABETROPermission _devReview, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag;
@@ -124,12 +124,12 @@ namespace Dynamics.AX.Application
                 // passes through handlers.
                 _devQuestionnaire = this.devQuestionnaire;
             }
-            // Extensions, when registered, run first and decide whether the core body eol is
+            // Extensions, when registered, run first and decide whether the core body parmDevQuestionnaireImpl is
             // reached.
             if (DRABETROConfigurationDCCoCHelper.parmDevQuestionnaireList.Count > 0)
             {
                 Stack<int> num;
-                num = this.eph("parmDevQuestionnaire");
+                num = this.getCallStack("parmDevQuestionnaire");
                 try
                 {
                     num.Push(0);
@@ -142,11 +142,11 @@ namespace Dynamics.AX.Application
                     num.Pop();
                     if (num.Count <= 0)
                     {
-                        this.epi("parmDevQuestionnaire");
+                        this.removeCallStack("parmDevQuestionnaire");
                     }
                 }
             }
-            return this.eol(_devQuestionnaire, e);
+            return this.parmDevQuestionnaireImpl(_devQuestionnaire, e);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
         /// is set, post handler may change only the returned value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROPermission eol([In] DRABETROPermission _devQuestionnaire, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROPermission parmDevQuestionnaireImpl([In] DRABETROPermission _devQuestionnaire, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag;
@@ -213,11 +213,11 @@ namespace Dynamics.AX.Application
             if (DRABETROConfigurationDCCoCHelper.parmDevelopmentList.Count > 0)
             {
                 Stack<int> num;
-                num = this.eph("parmDevelopment");
+                num = this.getCallStack("parmDevelopment");
                 try
                 {
                     num.Push(0);
-                    // The helper runs the extension chain, which is expected to end in eom.
+                    // The helper runs the extension chain, which is expected to end in parmDevelopmentImpl.
                     return DRABETROConfigurationDCCoCHelper.parmDevelopment(this, _development, e);
                 }
                 finally
@@ -225,18 +225,18 @@ namespace Dynamics.AX.Application
                     num.Pop();
                     if (num.Count <= 0)
                     {
-                        this.epi("parmDevelopment");
+                        this.removeCallStack("parmDevelopment");
                     }
                 }
             }
-            return this.eom(_development, e);
+            return this.parmDevelopmentImpl(_development, e);
         }
 
         /// <summary>
-        /// Core body for the development permission, with the same pre/store/post order as eok.
+        /// Core body for the development permission, with the same pre/store/post order as parmDevReviewImpl.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROPermission eom([In] DRABETROPermission _development, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROPermission parmDevelopmentImpl([In] DRABETROPermission _development, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag;
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
             if (DRABETROConfigurationDCCoCHelper.parmPrimaryCheckinList.Count > 0)
             {
                 Stack<int> num;
-                num = this.eph("parmPrimaryCheckin");
+                num = this.getCallStack("parmPrimaryCheckin");
                 try
                 {
                     num.Push(0);
@@ -305,11 +305,11 @@ namespace Dynamics.AX.Application
                     {
                         // Cleanup happens only at depth zero, so a nested call does not discard
                         // state the outer call still uses.
-                        this.epi("parmPrimaryCheckin");
+                        this.removeCallStack("parmPrimaryCheckin");
                     }
                 }
             }
-            return this.eon(_primaryCheckin, e);
+            return this.parmPrimaryCheckinImpl(_primaryCheckin, e);
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
         /// the store.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROPermission eon([In] DRABETROPermission _primaryCheckin, [DefaultParameterValue(true), In] bool e)
+        public DRABETROPermission parmPrimaryCheckinImpl([In] DRABETROPermission _primaryCheckin, [DefaultParameterValue(true), In] bool e)
         {
             XppPrePostArgs args = null;
             bool flag;
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
             if (DRABETROConfigurationDCCoCHelper.parmAutoCheckInList.Count > 0)
             {
                 Stack<int> num;
-                num = this.eph("parmAutoCheckIn");
+                num = this.getCallStack("parmAutoCheckIn");
                 try
                 {
                     num.Push(0);
@@ -384,11 +384,11 @@ namespace Dynamics.AX.Application
                     num.Pop();
                     if (num.Count <= 0)
                     {
-                        this.epi("parmAutoCheckIn");
+                        this.removeCallStack("parmAutoCheckIn");
                     }
                 }
             }
-            return this.eoo(_autoCheckIn, e);
+            return this.parmAutoCheckInImpl(_autoCheckIn, e);
         }
 
         /// <summary>
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
         /// stored, parmAutoCheckInPostHandler may change only the returned result.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROPermission eoo([In] DRABETROPermission _autoCheckIn, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROPermission parmAutoCheckInImpl([In] DRABETROPermission _autoCheckIn, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag;
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
             if (DRABETROConfigurationDCCoCHelper.parmTravelTripList.Count > 0)
             {
                 Stack<int> num;
-                num = this.eph("parmTravelTrip");
+                num = this.getCallStack("parmTravelTrip");
                 try
                 {
                     num.Push(0);
@@ -463,11 +463,11 @@ namespace Dynamics.AX.Application
                     num.Pop();
                     if (num.Count <= 0)
                     {
-                        this.epi("parmTravelTrip");
+                        this.removeCallStack("parmTravelTrip");
                     }
                 }
             }
-            return this.eop(_travelTrip, e);
+            return this.parmTravelTripImpl(_travelTrip, e);
         }
 
         /// <summary>
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
         /// settings.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROPermission eop([In] DRABETROPermission _travelTrip, [DefaultParameterValue(true), In] bool e)
+        public DRABETROPermission parmTravelTripImpl([In] DRABETROPermission _travelTrip, [DefaultParameterValue(true), In] bool e)
         {
             XppPrePostArgs args = null;
             bool flag;
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             if (DRABETROConfigurationDCCoCHelper.parmTravelCalimList.Count > 0)
             {
                 Stack<int> num;
-                num = this.eph("parmTravelCalim");
+                num = this.getCallStack("parmTravelCalim");
                 try
                 {
                     num.Push(0);
@@ -544,18 +544,18 @@ namespace Dynamics.AX.Application
                     num.Pop();
                     if (num.Count <= 0)
                     {
-                        this.epi("parmTravelCalim");
+                        this.removeCallStack("parmTravelCalim");
                     }
                 }
             }
-            return this.eoq(_travelCalim, e);
+            return this.parmTravelCalimImpl(_travelCalim, e);
         }
 
         /// <summary>
         /// Core body for the travel claim permission; handlers parmTravelCalimPreHandler and parmTravelCalimPostHandler run around the store.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROPermission eoq([In] DRABETROPermission _travelCalim, [DefaultParameterValue(true), In] bool e)
+        public DRABETROPermission parmTravelCalimImpl([In] DRABETROPermission _travelCalim, [DefaultParameterValue(true), In] bool e)
         {
             XppPrePostArgs args = null;
             bool flag;
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
             if (DRABETROConfigurationDCCoCHelper.parmTravelTrainingList.Count > 0)
             {
                 Stack<int> num;
-                num = this.eph("parmTravelTraining");
+                num = this.getCallStack("parmTravelTraining");
                 try
                 {
                     num.Push(0);
@@ -620,18 +620,18 @@ namespace Dynamics.AX.Application
                     num.Pop();
                     if (num.Count <= 0)
                     {
-                        this.epi("parmTravelTraining");
+                        this.removeCallStack("parmTravelTraining");
                     }
                 }
             }
-            return this.eor(_travelTraining, e);
+            return this.parmTravelTrainingImpl(_travelTraining, e);
         }
 
         /// <summary>
         /// Core body for the travel training permission; handlers parmTravelTrainingPreHandler and parmTravelTrainingPostHandler run around the store.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROPermission eor([In] DRABETROPermission _travelTraining, [DefaultParameterValue(true), In] bool e)
+        public DRABETROPermission parmTravelTrainingImpl([In] DRABETROPermission _travelTraining, [DefaultParameterValue(true), In] bool e)
         {
             XppPrePostArgs args = null;
             bool flag;
