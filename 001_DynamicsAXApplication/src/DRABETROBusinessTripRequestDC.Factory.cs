@@ -1,7 +1,7 @@
 // A piece of the project's class DRABETROBusinessTripRequestDC: its factory from a record,
 // newTableFromRecord (missing from the repo; written from the class's members and the other request
 // contracts, DRABETROExcuseRequestDC.newTableFromRecord), and the wrappers of the three bodies that had
-// none (hjx, hks, hln: parmdaysBeforeTravel, parmBusinessTripTypeId, parmReasoncode).
+// none (parmdaysBeforeTravelImpl, parmBusinessTripTypeIdImpl, parmReasoncodeImpl: parmdaysBeforeTravel, parmBusinessTripTypeId, parmReasoncode).
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
@@ -9,17 +9,17 @@ namespace Dynamics.AX.Application
     public partial class DRABETROBusinessTripRequestDC
     {
         [Attributes.DataMember("DaysBeforeTravel")]
-        public virtual int parmdaysBeforeTravel(int _daysBeforeTravel, bool e) { if (e) { _daysBeforeTravel = this.daysBeforeTravel; } return this.hjx(_daysBeforeTravel, e); }
+        public virtual int parmdaysBeforeTravel(int _daysBeforeTravel, bool e) { if (e) { _daysBeforeTravel = this.daysBeforeTravel; } return this.parmdaysBeforeTravelImpl(_daysBeforeTravel, e); }
         public int parmdaysBeforeTravel() { return this.parmdaysBeforeTravel(default(int), true); }
         public int parmdaysBeforeTravel(int _daysBeforeTravel) { return this.parmdaysBeforeTravel(_daysBeforeTravel, false); }
 
         [Attributes.DataMember("BusinessTripTypeId")]
-        public virtual string parmBusinessTripTypeId(string _businessTripTypeId, bool e) { if (e) { _businessTripTypeId = this.businessTripTypeId; } return this.hks(_businessTripTypeId, e); }
+        public virtual string parmBusinessTripTypeId(string _businessTripTypeId, bool e) { if (e) { _businessTripTypeId = this.businessTripTypeId; } return this.parmBusinessTripTypeIdImpl(_businessTripTypeId, e); }
         public string parmBusinessTripTypeId() { return this.parmBusinessTripTypeId(default(string), true); }
         public string parmBusinessTripTypeId(string _businessTripTypeId) { return this.parmBusinessTripTypeId(_businessTripTypeId, false); }
 
         [Attributes.DataMember("Reasoncode")]
-        public virtual string parmReasoncode(string _reasoncode, bool e) { if (e) { _reasoncode = this.Reasoncode; } return this.hln(_reasoncode, e); }
+        public virtual string parmReasoncode(string _reasoncode, bool e) { if (e) { _reasoncode = this.Reasoncode; } return this.parmReasoncodeImpl(_reasoncode, e); }
         public string parmReasoncode() { return this.parmReasoncode(default(string), true); }
         public string parmReasoncode(string _reasoncode) { return this.parmReasoncode(_reasoncode, false); }
 

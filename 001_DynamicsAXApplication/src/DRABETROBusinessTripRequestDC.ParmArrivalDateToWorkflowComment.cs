@@ -39,15 +39,15 @@ namespace Dynamics.AX.Application
 				publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmArrivalDate", 1, "Brivanor");
 				// The argument object is built only when a pre or post handler exists; with
 				// neither present prePostArgs stays null and neither handler block reads it.
-				if (him != null || hin != null)
+				if (parmArrivalDatePreHandler != null || parmArrivalDatePostHandler != null)
 				{
 					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (him != null)
+					if (parmArrivalDatePreHandler != null)
 					{
 						prePostArgs.addArg("_arrivalDate", _arrivalDate);
 						// A pre handler may replace the argument; the value read back from
 						// prePostArgs, not the caller's value, is what gets stored in the field.
-						him(prePostArgs);
+						parmArrivalDatePreHandler(prePostArgs);
 						_arrivalDate = Microsoft.Dynamics.Ax.Xpp.CastHelper.
 							ObjectToDate(prePostArgs.getArg("_arrivalDate"));
 					}
@@ -57,9 +57,9 @@ namespace Dynamics.AX.Application
 				// stored field.
 				arrivalDate = _arrivalDate;
 				returnValue = arrivalDate;
-				// Reaching this block with hin set means prePostArgs was created above, since the
-				// outer check also covers hin.
-				if (hin != null)
+				// Reaching this block with parmArrivalDatePostHandler set means prePostArgs was created above, since the
+				// outer check also covers parmArrivalDatePostHandler.
+				if (parmArrivalDatePostHandler != null)
 				{
 					prePostArgs.setArg("_arrivalDate", _arrivalDate);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 					// it; the replacement is returned to the caller but is never written back into
 					// the field.
 					prePostArgs.setReturnValue(returnValue);
-					hin(prePostArgs);
+					parmArrivalDatePostHandler(prePostArgs);
 					returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.
 						ObjectToDate(prePostArgs.getReturnValue());
 				}
@@ -106,38 +106,38 @@ namespace Dynamics.AX.Application
 			{
 				// Named arguments pass e through unchanged, so the base body stores whatever value
 				// this wrapper settled on, including the current field value in getter mode.
-				return hmy(_travelTime: _travelTime, e: e);
+				return parmTravelTimeImpl(_travelTime: _travelTime, e: e);
 			}
 			Stack<int>
 				notCalledCoCCount = null;
 			try
 			{
-				// The stack from hnp is keyed by member name and is pushed once per nested entry,
+				// The stack from getCallStack is keyed by member name and is pushed once per nested entry,
 				// so recursion or re-entry through an extension gets its own frame.
-				notCalledCoCCount = hnp("parmTravelTime");
+				notCalledCoCCount = getCallStack("parmTravelTime");
 				notCalledCoCCount.Push(0);
 				return DRABETROBusinessTripRequestDC.
-					DRABETROBusinessTripRequestDCCoCHelper.mne(this, _travelTime, e);
+					DRABETROBusinessTripRequestDCCoCHelper.parmTravelTime(this, _travelTime, e);
 			}
 			finally
 			{
-				// Popping in finally keeps the stack balanced even when an extension throws; hnq
+				// Popping in finally keeps the stack balanced even when an extension throws; removeCallStack
 				// runs only after the outermost frame has left, when the count drops to zero.
 				notCalledCoCCount.Pop();
 				if (notCalledCoCCount.Count <= 0)
 				{
-					hnq("parmTravelTime");
+					removeCallStack("parmTravelTime");
 				}
 			}
 		}
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public int hmy([In] int _travelTime, [In] bool
+		public int parmTravelTimeImpl([In] int _travelTime, [In] bool
 			e = true)
 		{
-			// Same shape as the arrival-date body: optional pre handler hio may rewrite the
-			// argument, the field is set, then optional post handler hip may rewrite only the
+			// Same shape as the arrival-date body: optional pre handler parmTravelTimePreHandler may rewrite the
+			// argument, the field is set, then optional post handler parmTravelTimePostHandler may rewrite only the
 			// return value.
 			global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs
 				prePostArgs = null;
@@ -149,13 +149,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTravelTime", 761u);
 				publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTravelTime", 1, "Brivanor");
-				if (hio != null || hip != null)
+				if (parmTravelTimePreHandler != null || parmTravelTimePostHandler != null)
 				{
 					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (hio != null)
+					if (parmTravelTimePreHandler != null)
 					{
 						prePostArgs.addArg("_travelTime", _travelTime);
-						hio(prePostArgs);
+						parmTravelTimePreHandler(prePostArgs);
 						// ObjectToInt converts whatever the pre handler left under the argument
 						// name back to int before it is stored.
 						_travelTime = Microsoft.Dynamics.Ax.Xpp.CastHelper.
@@ -164,13 +164,13 @@ namespace Dynamics.AX.Application
 				}
 				travelTime = _travelTime;
 				returnValue = travelTime;
-				if (hip != null)
+				if (parmTravelTimePostHandler != null)
 				{
 					prePostArgs.setArg("_travelTime", _travelTime);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.
 						Post);
 					prePostArgs.setReturnValue(returnValue);
-					hip(prePostArgs);
+					parmTravelTimePostHandler(prePostArgs);
 					returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.
 						ObjectToInt(prePostArgs.getReturnValue());
 				}
@@ -199,36 +199,36 @@ namespace Dynamics.AX.Application
 			{
 				_arrivalTime = arrivalTime;
 			}
-			// An empty extension list skips the chain-of-command path entirely and calls hmz
+			// An empty extension list skips the chain-of-command path entirely and calls parmArrivalTimeImpl
 			// directly.
 			if (global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmArrivalTimeList.Count <= 0)
 			{
-				return hmz(_arrivalTime: _arrivalTime, e: e);
+				return parmArrivalTimeImpl(_arrivalTime: _arrivalTime, e: e);
 			}
 			Stack<int>
 				notCalledCoCCount = null;
 			try
 			{
-				notCalledCoCCount = hnp("parmArrivalTime");
+				notCalledCoCCount = getCallStack("parmArrivalTime");
 				notCalledCoCCount.Push(0);
 				return DRABETROBusinessTripRequestDC.
-					DRABETROBusinessTripRequestDCCoCHelper.mnf(this, _arrivalTime, e);
+					DRABETROBusinessTripRequestDCCoCHelper.parmArrivalTime(this, _arrivalTime, e);
 			}
 			finally
 			{
-				// The frame pushed above is removed whatever way mnf exits; hnq is called only
+				// The frame pushed above is removed whatever way parmArrivalTime exits; removeCallStack is called only
 				// when no outer frame for this member remains.
 				notCalledCoCCount.Pop();
 				if (notCalledCoCCount.Count <= 0)
 				{
-					hnq("parmArrivalTime");
+					removeCallStack("parmArrivalTime");
 				}
 			}
 		}
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public int hmz([In] int _arrivalTime, [In] bool
+		public int parmArrivalTimeImpl([In] int _arrivalTime, [In] bool
 			e = true)
 		{
 			global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs
@@ -241,28 +241,28 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmArrivalTime", 769u);
 				publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmArrivalTime", 1, "Brivanor");
-				if (hiq != null || hir != null)
+				if (parmArrivalTimePreHandler != null || parmArrivalTimePostHandler != null)
 				{
 					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (hiq != null)
+					if (parmArrivalTimePreHandler != null)
 					{
 						prePostArgs.addArg("_arrivalTime", _arrivalTime);
-						// hiq may change the arrival time before it is stored; hir after storing
+						// parmArrivalTimePreHandler may change the arrival time before it is stored; parmArrivalTimePostHandler after storing
 						// may change only what is returned.
-						hiq(prePostArgs);
+						parmArrivalTimePreHandler(prePostArgs);
 						_arrivalTime = Microsoft.Dynamics.Ax.Xpp.CastHelper.
 							ObjectToInt(prePostArgs.getArg("_arrivalTime"));
 					}
 				}
 				arrivalTime = _arrivalTime;
 				returnValue = arrivalTime;
-				if (hir != null)
+				if (parmArrivalTimePostHandler != null)
 				{
 					prePostArgs.setArg("_arrivalTime", _arrivalTime);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.
 						Post);
 					prePostArgs.setReturnValue(returnValue);
-					hir(prePostArgs);
+					parmArrivalTimePostHandler(prePostArgs);
 					returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.
 						ObjectToInt(prePostArgs.getReturnValue());
 				}
@@ -294,30 +294,30 @@ namespace Dynamics.AX.Application
 			}
 			if (global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmPickUpFromAirportList.Count <= 0)
 			{
-				return hna(_pickUpFromAirport: _pickUpFromAirport, e: e);
+				return parmPickUpFromAirportImpl(_pickUpFromAirport: _pickUpFromAirport, e: e);
 			}
 			Stack<int>
 				notCalledCoCCount = null;
 			try
 			{
-				notCalledCoCCount = hnp("parmPickUpFromAirport");
+				notCalledCoCCount = getCallStack("parmPickUpFromAirport");
 				notCalledCoCCount.Push(0);
 				return DRABETROBusinessTripRequestDC.
-					DRABETROBusinessTripRequestDCCoCHelper.mng(this, _pickUpFromAirport, e);
+					DRABETROBusinessTripRequestDCCoCHelper.parmPickUpFromAirport(this, _pickUpFromAirport, e);
 			}
 			finally
 			{
 				notCalledCoCCount.Pop();
 				if (notCalledCoCCount.Count <= 0)
 				{
-					hnq("parmPickUpFromAirport");
+					removeCallStack("parmPickUpFromAirport");
 				}
 			}
 		}
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public Microsoft.Dynamics.Ax.Xpp.NoYes hna(
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmPickUpFromAirportImpl(
 			[In] Microsoft.Dynamics.Ax.Xpp.NoYes _pickUpFromAirport, [In] bool
 			e = true)
 		{
@@ -331,13 +331,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmPickUpFromAirport", 777u);
 				publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmPickUpFromAirport", 1, "Brivanor");
-				if (his != null || hit != null)
+				if (parmPickUpFromAirportPreHandler != null || parmPickUpFromAirportPostHandler != null)
 				{
 					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (his != null)
+					if (parmPickUpFromAirportPreHandler != null)
 					{
 						prePostArgs.addArg("_pickUpFromAirport", _pickUpFromAirport);
-						his(prePostArgs);
+						parmPickUpFromAirportPreHandler(prePostArgs);
 						// Handlers exchange the enum as an object; it is converted to int and cast
 						// back to NoYes, so a handler may leave any integer and it is stored
 						// without range checking.
@@ -347,13 +347,13 @@ namespace Dynamics.AX.Application
 				}
 				pickUpFromAirport = _pickUpFromAirport;
 				returnValue = pickUpFromAirport;
-				if (hit != null)
+				if (parmPickUpFromAirportPostHandler != null)
 				{
 					prePostArgs.setArg("_pickUpFromAirport", _pickUpFromAirport);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.
 						Post);
 					prePostArgs.setReturnValue(returnValue);
-					hit(prePostArgs);
+					parmPickUpFromAirportPostHandler(prePostArgs);
 					// The post handler's return value goes through the same int cast and does not
 					// update pickUpFromAirport.
 					returnValue = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.
@@ -386,30 +386,30 @@ namespace Dynamics.AX.Application
 			}
 			if (global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmPickUpToAirportList.Count <= 0)
 			{
-				return hnb(_pickUpToAirport: _pickUpToAirport, e: e);
+				return parmPickUpToAirportImpl(_pickUpToAirport: _pickUpToAirport, e: e);
 			}
 			Stack<int>
 				notCalledCoCCount = null;
 			try
 			{
-				notCalledCoCCount = hnp("parmPickUpToAirport");
+				notCalledCoCCount = getCallStack("parmPickUpToAirport");
 				notCalledCoCCount.Push(0);
 				return DRABETROBusinessTripRequestDC.
-					DRABETROBusinessTripRequestDCCoCHelper.mnh(this, _pickUpToAirport, e);
+					DRABETROBusinessTripRequestDCCoCHelper.parmPickUpToAirport(this, _pickUpToAirport, e);
 			}
 			finally
 			{
 				notCalledCoCCount.Pop();
 				if (notCalledCoCCount.Count <= 0)
 				{
-					hnq("parmPickUpToAirport");
+					removeCallStack("parmPickUpToAirport");
 				}
 			}
 		}
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public Microsoft.Dynamics.Ax.Xpp.NoYes hnb(
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmPickUpToAirportImpl(
 			[In] Microsoft.Dynamics.Ax.Xpp.NoYes _pickUpToAirport, [In] bool
 			e = true)
 		{
@@ -423,14 +423,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmPickUpToAirport", 785u);
 				publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmPickUpToAirport", 1, "Brivanor");
-				if (hiu != null || hiv != null)
+				if (parmPickUpToAirportPreHandler != null || parmPickUpToAirportPostHandler != null)
 				{
 					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (hiu != null)
+					if (parmPickUpToAirportPreHandler != null)
 					{
 						prePostArgs.addArg("_pickUpToAirport", _pickUpToAirport);
-						hiu(prePostArgs);
-						// Values coming back from hiu are cast to NoYes as integers, so an integer
+						parmPickUpToAirportPreHandler(prePostArgs);
+						// Values coming back from parmPickUpToAirportPreHandler are cast to NoYes as integers, so an integer
 						// outside the enum's members is kept as is.
 						_pickUpToAirport = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.
 							ObjectToInt(prePostArgs.getArg("_pickUpToAirport"));
@@ -438,13 +438,13 @@ namespace Dynamics.AX.Application
 				}
 				pickUpToAirport = _pickUpToAirport;
 				returnValue = pickUpToAirport;
-				if (hiv != null)
+				if (parmPickUpToAirportPostHandler != null)
 				{
 					prePostArgs.setArg("_pickUpToAirport", _pickUpToAirport);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.
 						Post);
 					prePostArgs.setReturnValue(returnValue);
-					hiv(prePostArgs);
+					parmPickUpToAirportPostHandler(prePostArgs);
 					returnValue = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.
 						ObjectToInt(prePostArgs.getReturnValue());
 				}
@@ -483,17 +483,17 @@ namespace Dynamics.AX.Application
 				notCalledCoCCount = null;
 			try
 			{
-				notCalledCoCCount = hnp("parmBusinessTripShowTravelDates");
+				notCalledCoCCount = getCallStack("parmBusinessTripShowTravelDates");
 				notCalledCoCCount.Push(0);
 				return DRABETROBusinessTripRequestDC.
-					DRABETROBusinessTripRequestDCCoCHelper.mni(this, _businessTripShowTravelDates, e);
+					DRABETROBusinessTripRequestDCCoCHelper.parmBusinessTripShowTravelDates(this, _businessTripShowTravelDates, e);
 			}
 			finally
 			{
 				notCalledCoCCount.Pop();
 				if (notCalledCoCCount.Count <= 0)
 				{
-					hnq("parmBusinessTripShowTravelDates");
+					removeCallStack("parmBusinessTripShowTravelDates");
 				}
 			}
 		}
@@ -514,14 +514,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmBusinessTripShowTravelDates", 793u);
 				publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmBusinessTripShowTravelDates", 1, "Brivanor");
-				if (hiw != null || hix != null)
+				if (parmBusinessTripShowTravelDatesPreHandler != null || parmBusinessTripShowTravelDatesPostHandler != null)
 				{
 					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (hiw != null)
+					if (parmBusinessTripShowTravelDatesPreHandler != null)
 					{
 						prePostArgs.addArg("_businessTripShowTravelDates", _businessTripShowTravelDates);
-						hiw(prePostArgs);
-						// The value hiw leaves behind becomes the stored flag after the
+						parmBusinessTripShowTravelDatesPreHandler(prePostArgs);
+						// The value parmBusinessTripShowTravelDatesPreHandler leaves behind becomes the stored flag after the
 						// int-to-NoYes cast.
 						_businessTripShowTravelDates = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.
 							ObjectToInt(prePostArgs.getArg(
@@ -530,13 +530,13 @@ namespace Dynamics.AX.Application
 				}
 				businessTripShowTravelDates = _businessTripShowTravelDates;
 				returnValue = businessTripShowTravelDates;
-				if (hix != null)
+				if (parmBusinessTripShowTravelDatesPostHandler != null)
 				{
 					prePostArgs.setArg("_businessTripShowTravelDates", _businessTripShowTravelDates);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.
 						Post);
 					prePostArgs.setReturnValue(returnValue);
-					hix(prePostArgs);
+					parmBusinessTripShowTravelDatesPostHandler(prePostArgs);
 					returnValue = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.
 						ObjectToInt(prePostArgs.getReturnValue());
 				}
@@ -575,17 +575,17 @@ namespace Dynamics.AX.Application
 				notCalledCoCCount = null;
 			try
 			{
-				notCalledCoCCount = hnp("parmBusinessTripMandatoryTravelDates");
+				notCalledCoCCount = getCallStack("parmBusinessTripMandatoryTravelDates");
 				notCalledCoCCount.Push(0);
 				return DRABETROBusinessTripRequestDC.
-					DRABETROBusinessTripRequestDCCoCHelper.mnj(this, _businessTripMandatoryTravelDates, e);
+					DRABETROBusinessTripRequestDCCoCHelper.parmBusinessTripMandatoryTravelDates(this, _businessTripMandatoryTravelDates, e);
 			}
 			finally
 			{
 				notCalledCoCCount.Pop();
 				if (notCalledCoCCount.Count <= 0)
 				{
-					hnq("parmBusinessTripMandatoryTravelDates");
+					removeCallStack("parmBusinessTripMandatoryTravelDates");
 				}
 			}
 		}
@@ -606,14 +606,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmBusinessTripMandatoryTravelDates", 801u);
 				publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmBusinessTripMandatoryTravelDates", 1, "Brivanor");
-				if (hiy != null || hiz != null)
+				if (parmBusinessTripMandatoryTravelDatesPreHandler != null || parmBusinessTripMandatoryTravelDatesPostHandler != null)
 				{
 					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (hiy != null)
+					if (parmBusinessTripMandatoryTravelDatesPreHandler != null)
 					{
 						prePostArgs.addArg("_businessTripMandatoryTravelDates", _businessTripMandatoryTravelDates);
-						hiy(prePostArgs);
-						// hiy may override the mandatory flag before it is stored; hiz may later
+						parmBusinessTripMandatoryTravelDatesPreHandler(prePostArgs);
+						// parmBusinessTripMandatoryTravelDatesPreHandler may override the mandatory flag before it is stored; parmBusinessTripMandatoryTravelDatesPostHandler may later
 						// change only the returned value.
 						_businessTripMandatoryTravelDates = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.
 							ObjectToInt(prePostArgs.getArg(
@@ -622,13 +622,13 @@ namespace Dynamics.AX.Application
 				}
 				businessTripMandatoryTravelDates = _businessTripMandatoryTravelDates;
 				returnValue = businessTripMandatoryTravelDates;
-				if (hiz != null)
+				if (parmBusinessTripMandatoryTravelDatesPostHandler != null)
 				{
 					prePostArgs.setArg("_businessTripMandatoryTravelDates", _businessTripMandatoryTravelDates);
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.
 						Post);
 					prePostArgs.setReturnValue(returnValue);
-					hiz(prePostArgs);
+					parmBusinessTripMandatoryTravelDatesPostHandler(prePostArgs);
 					returnValue = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.
 						ObjectToInt(prePostArgs.getReturnValue());
 				}
@@ -658,31 +658,31 @@ namespace Dynamics.AX.Application
 			{
 				_workflowComment = workflowComment;
 			}
-			// Empty helper list means no extension wraps this member, and hne performs the store
+			// Empty helper list means no extension wraps this member, and parmWorkflowCommentImpl performs the store
 			// and the event calls directly.
 			if (global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmWorkflowCommentList.Count <= 0)
 			{
-				return hne(_workflowComment: _workflowComment, e: e);
+				return parmWorkflowCommentImpl(_workflowComment: _workflowComment, e: e);
 			}
 			Stack<int>
 				notCalledCoCCount = null;
 			try
 			{
-				// The name passed to hnp must match the one passed to hnq in finally, or the
+				// The name passed to getCallStack must match the one passed to removeCallStack in finally, or the
 				// per-member stack is never released.
-				notCalledCoCCount = hnp("parmWorkflowComment");
+				notCalledCoCCount = getCallStack("parmWorkflowComment");
 				notCalledCoCCount.Push(0);
 				return DRABETROBusinessTripRequestDC.
-					DRABETROBusinessTripRequestDCCoCHelper.mnk(this, _workflowComment, e);
+					DRABETROBusinessTripRequestDCCoCHelper.parmWorkflowComment(this, _workflowComment, e);
 			}
 			finally
 			{
-				// The pop runs even if mnk throws, and hnq fires only once the last nested frame
+				// The pop runs even if parmWorkflowComment throws, and removeCallStack fires only once the last nested frame
 				// for this member is gone.
 				notCalledCoCCount.Pop();
 				if (notCalledCoCCount.Count <= 0)
 				{
-					hnq("parmWorkflowComment");
+					removeCallStack("parmWorkflowComment");
 				}
 			}
 		}

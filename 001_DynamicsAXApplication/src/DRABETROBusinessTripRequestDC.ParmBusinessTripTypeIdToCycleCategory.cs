@@ -13,15 +13,15 @@ namespace Dynamics.AX.Application
     {
         
         /// <summary>
-        /// Applies a value to businessTripTypeId: hec runs before the assignment and hed after it,
+        /// Applies a value to businessTripTypeId: parmBusinessTripTypeIdPreHandler runs before the assignment and parmBusinessTripTypeIdPostHandler after it,
         /// each only if set. With no hooks attached, the input is just truncated, stored and
         /// returned.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string hks([In()] string _businessTripTypeId, [In()] [DefaultParameterValue(true)] bool e)
+        public string parmBusinessTripTypeIdImpl([In()] string _businessTripTypeId, [In()] [DefaultParameterValue(true)] bool e)
         {
-            // dp stays null unless hec or hed is set; the post block only runs when hed is set,
+            // dp stays null unless parmBusinessTripTypeIdPreHandler or parmBusinessTripTypeIdPostHandler is set; the post block only runs when parmBusinessTripTypeIdPostHandler is set,
             // and in that case dp was created here.
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
             bool ds = false;
@@ -34,15 +34,15 @@ namespace Dynamics.AX.Application
                 // Remember whether the publisher scope was entered so that the finally block
                 // leaves it only in that case.
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmBusinessTripTypeId", 1, "Brivanor");
-                if (((object)(hec) != null || (object)(hed) != null))
+                if (((object)(parmBusinessTripTypeIdPreHandler) != null || (object)(parmBusinessTripTypeIdPostHandler) != null))
                 {
                     dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(hec) != null))
+                    if (((object)(parmBusinessTripTypeIdPreHandler) != null))
                     {
                         // The pre hook sees the value already cut to the DRABETROBusinessTripTypeId
                         // length, not the raw input.
                         dp.addArg("_businessTripTypeId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_businessTripTypeId, "DRABETROBusinessTripTypeId"));
-                        hec.Invoke(dp);
+                        parmBusinessTripTypeIdPreHandler.Invoke(dp);
                         // The pre hook may replace the argument, and whatever it leaves in dp
                         // becomes the value to store.
                         _businessTripTypeId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_businessTripTypeId"));
@@ -54,14 +54,14 @@ namespace Dynamics.AX.Application
                 _businessTripTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_businessTripTypeId, "DRABETROBusinessTripTypeId");
                 businessTripTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_businessTripTypeId, "DRABETROBusinessTripTypeId");
                 result = businessTripTypeId;
-                if (((object)(hed) != null))
+                if (((object)(parmBusinessTripTypeIdPostHandler) != null))
                 {
                     // The post hook receives the final truncated argument, not the caller's
                     // original one.
                     dp.setArg("_businessTripTypeId", _businessTripTypeId);
                     dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     dp.setReturnValue(result);
-                    hed.Invoke(dp);
+                    parmBusinessTripTypeIdPostHandler.Invoke(dp);
                     // The post hook can change what this call returns, but the stored field keeps
                     // the value assigned above.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
@@ -99,39 +99,39 @@ namespace Dynamics.AX.Application
             // the per-method stack.
             if ((DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCityList.Count <= 0))
             {
-                return hkt(_city, e);
+                return parmCityImpl(_city, e);
             }
             // The stack counts nested entries into parmCity on this object. Push and Pop must stay
             // paired, which is why the Pop sits in the finally block.
             System.Collections.Generic.Stack<int> kinvocationLevel = default(System.Collections.Generic.Stack<int>);
             try
             {
-                kinvocationLevel = hnp("parmCity");
+                kinvocationLevel = getCallStack("parmCity");
                 kinvocationLevel.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mkz(this, _city, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCity(this, _city, e);
             }
             finally
             {
                 // Pop runs even if the chain throws, so the count cannot drift upward.
                 kinvocationLevel.Pop();
-                // hnq is called only when the outermost parmCity call unwinds and the stack is
+                // removeCallStack is called only when the outermost parmCity call unwinds and the stack is
                 // empty again.
                 if ((kinvocationLevel.Count <= 0))
                 {
-                    hnq("parmCity");
+                    removeCallStack("parmCity");
                 }
             }
         }
         
         /// <summary>
-        /// Applies a value to city, truncated to the LogisticsAddressCityKey length. hee runs
-        /// before the assignment and hef after it, each only if set.
+        /// Applies a value to city, truncated to the LogisticsAddressCityKey length. parmCityPreHandler runs
+        /// before the assignment and parmCityPostHandler after it, each only if set.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string hkt([In()] string _city, [In()] [DefaultParameterValue(true)] bool e)
+        public string parmCityImpl([In()] string _city, [In()] [DefaultParameterValue(true)] bool e)
         {
-            // dp is created only when hee or hef is set, and the post block depends on hef being
+            // dp is created only when parmCityPreHandler or parmCityPostHandler is set, and the post block depends on parmCityPostHandler being
             // set.
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
             bool ds = false;
@@ -140,14 +140,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmCity", 298);
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCity", 1, "Brivanor");
-                if (((object)(hee) != null || (object)(hef) != null))
+                if (((object)(parmCityPreHandler) != null || (object)(parmCityPostHandler) != null))
                 {
                     dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(hee) != null))
+                    if (((object)(parmCityPreHandler) != null))
                     {
                         // The pre hook sees the already truncated value.
                         dp.addArg("_city", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_city, "LogisticsAddressCityKey"));
-                        hee.Invoke(dp);
+                        parmCityPreHandler.Invoke(dp);
                         _city = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_city"));
                     }
                 }
@@ -155,12 +155,12 @@ namespace Dynamics.AX.Application
                 _city = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_city, "LogisticsAddressCityKey");
                 city = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_city, "LogisticsAddressCityKey");
                 result = city;
-                if (((object)(hef) != null))
+                if (((object)(parmCityPostHandler) != null))
                 {
                     dp.setArg("_city", _city);
                     dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     dp.setReturnValue(result);
-                    hef.Invoke(dp);
+                    parmCityPostHandler.Invoke(dp);
                     // The post hook's return value replaces the result, while the field city keeps
                     // what was stored.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
@@ -193,37 +193,37 @@ namespace Dynamics.AX.Application
                 _closed = this.closed;
             }
             // An empty parmClosed helper list means there is no chain, so the call goes straight
-            // to hku.
+            // to parmClosedImpl.
             if ((DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmClosedList.Count <= 0))
             {
-                return hku(_closed, e);
+                return parmClosedImpl(_closed, e);
             }
             // The nesting count for parmClosed works the same way as for parmCity: it is pushed on
-            // entry, popped in finally, and hnq runs only at depth zero.
+            // entry, popped in finally, and removeCallStack runs only at depth zero.
             System.Collections.Generic.Stack<int> kinvocationLevel = default(System.Collections.Generic.Stack<int>);
             try
             {
-                kinvocationLevel = hnp("parmClosed");
+                kinvocationLevel = getCallStack("parmClosed");
                 kinvocationLevel.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mla(this, _closed, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmClosed(this, _closed, e);
             }
             finally
             {
                 kinvocationLevel.Pop();
                 if ((kinvocationLevel.Count <= 0))
                 {
-                    hnq("parmClosed");
+                    removeCallStack("parmClosed");
                 }
             }
         }
         
         /// <summary>
-        /// Applies a value to closed. Being an enum, NoYes is not truncated. heg runs before the
-        /// assignment and heh after it, each only if set.
+        /// Applies a value to closed. Being an enum, NoYes is not truncated. parmClosedPreHandler runs before the
+        /// assignment and parmClosedPostHandler after it, each only if set.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Microsoft.Dynamics.Ax.Xpp.NoYes hku([In()] Microsoft.Dynamics.Ax.Xpp.NoYes _closed, [In()] [DefaultParameterValue(true)] bool e)
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmClosedImpl([In()] Microsoft.Dynamics.Ax.Xpp.NoYes _closed, [In()] [DefaultParameterValue(true)] bool e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
             bool ds = false;
@@ -232,14 +232,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmClosed", 306);
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmClosed", 1, "Brivanor");
-                if (((object)(heg) != null || (object)(heh) != null))
+                if (((object)(parmClosedPreHandler) != null || (object)(parmClosedPostHandler) != null))
                 {
                     dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(heg) != null))
+                    if (((object)(parmClosedPreHandler) != null))
                     {
                         // The enum is boxed into dp as is, with no length rule applied.
                         dp.addArg("_closed", _closed);
-                        heg.Invoke(dp);
+                        parmClosedPreHandler.Invoke(dp);
                         // The hook's value is read back as an int and cast to NoYes. Any int the
                         // hook leaves is accepted by the cast without a range check.
                         _closed = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(dp.getArg("_closed"))));
@@ -247,12 +247,12 @@ namespace Dynamics.AX.Application
                 }
                 closed = _closed;
                 result = closed;
-                if (((object)(heh) != null))
+                if (((object)(parmClosedPostHandler) != null))
                 {
                     dp.setArg("_closed", _closed);
                     dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     dp.setReturnValue(result);
-                    heh.Invoke(dp);
+                    parmClosedPostHandler.Invoke(dp);
                     // The post hook's return value is likewise read as an int and cast back to
                     // NoYes.
                     result = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(dp.getReturnValue())));
@@ -285,34 +285,34 @@ namespace Dynamics.AX.Application
             // An empty parmComments helper list skips the chain and the stack bookkeeping.
             if ((DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCommentsList.Count <= 0))
             {
-                return hkv(_comments, e);
+                return parmCommentsImpl(_comments, e);
             }
-            // The nesting count is paired with Pop in finally, and hnq runs only when the
+            // The nesting count is paired with Pop in finally, and removeCallStack runs only when the
             // outermost call leaves.
             System.Collections.Generic.Stack<int> kinvocationLevel = default(System.Collections.Generic.Stack<int>);
             try
             {
-                kinvocationLevel = hnp("parmComments");
+                kinvocationLevel = getCallStack("parmComments");
                 kinvocationLevel.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mlb(this, _comments, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmComments(this, _comments, e);
             }
             finally
             {
                 kinvocationLevel.Pop();
                 if ((kinvocationLevel.Count <= 0))
                 {
-                    hnq("parmComments");
+                    removeCallStack("parmComments");
                 }
             }
         }
         
         /// <summary>
-        /// Applies a value to Comments, limited to the Comments_JP length. hei runs before the
-        /// assignment and hej after it, each only if set.
+        /// Applies a value to Comments, limited to the Comments_JP length. parmCommentsPreHandler runs before the
+        /// assignment and parmCommentsPostHandler after it, each only if set.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string hkv([In()] string _comments, [In()] [DefaultParameterValue(true)] bool e)
+        public string parmCommentsImpl([In()] string _comments, [In()] [DefaultParameterValue(true)] bool e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
             bool ds = false;
@@ -321,14 +321,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmComments", 314);
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmComments", 1, "Brivanor");
-                if (((object)(hei) != null || (object)(hej) != null))
+                if (((object)(parmCommentsPreHandler) != null || (object)(parmCommentsPostHandler) != null))
                 {
                     dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(hei) != null))
+                    if (((object)(parmCommentsPreHandler) != null))
                     {
                         // The pre hook gets the value already truncated to the Comments_JP length.
                         dp.addArg("_comments", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_comments, "Comments_JP"));
-                        hei.Invoke(dp);
+                        parmCommentsPreHandler.Invoke(dp);
                         _comments = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_comments"));
                     }
                 }
@@ -336,12 +336,12 @@ namespace Dynamics.AX.Application
                 _comments = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_comments, "Comments_JP");
                 this.Comments = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_comments, "Comments_JP");
                 result = this.Comments;
-                if (((object)(hej) != null))
+                if (((object)(parmCommentsPostHandler) != null))
                 {
                     dp.setArg("_comments", _comments);
                     dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     dp.setReturnValue(result);
-                    hej.Invoke(dp);
+                    parmCommentsPostHandler.Invoke(dp);
                     // The post hook may alter the returned text, but not the stored Comments.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
                 }
@@ -370,37 +370,37 @@ namespace Dynamics.AX.Application
             {
                 _courseLocationId = this.courseLocationId;
             }
-            // With no helper entries for parmCourseLocationId, the direct path hkw is taken.
+            // With no helper entries for parmCourseLocationId, the direct path parmCourseLocationIdImpl is taken.
             if ((DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCourseLocationIdList.Count <= 0))
             {
-                return hkw(_courseLocationId, e);
+                return parmCourseLocationIdImpl(_courseLocationId, e);
             }
-            // Push and Pop must balance, and hnq runs only once the stack for parmCourseLocationId
+            // Push and Pop must balance, and removeCallStack runs only once the stack for parmCourseLocationId
             // is empty.
             System.Collections.Generic.Stack<int> kinvocationLevel = default(System.Collections.Generic.Stack<int>);
             try
             {
-                kinvocationLevel = hnp("parmCourseLocationId");
+                kinvocationLevel = getCallStack("parmCourseLocationId");
                 kinvocationLevel.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mlc(this, _courseLocationId, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCourseLocationId(this, _courseLocationId, e);
             }
             finally
             {
                 kinvocationLevel.Pop();
                 if ((kinvocationLevel.Count <= 0))
                 {
-                    hnq("parmCourseLocationId");
+                    removeCallStack("parmCourseLocationId");
                 }
             }
         }
         
         /// <summary>
-        /// Applies a value to courseLocationId, limited to the HrmCourseLocationId length. hek runs
-        /// before the assignment and hel after it, each only if set.
+        /// Applies a value to courseLocationId, limited to the HrmCourseLocationId length. parmCourseLocationIdPreHandler runs
+        /// before the assignment and parmCourseLocationIdPostHandler after it, each only if set.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string hkw([In()] string _courseLocationId, [In()] [DefaultParameterValue(true)] bool e)
+        public string parmCourseLocationIdImpl([In()] string _courseLocationId, [In()] [DefaultParameterValue(true)] bool e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
             bool ds = false;
@@ -409,13 +409,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmCourseLocationId", 322);
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCourseLocationId", 1, "Brivanor");
-                if (((object)(hek) != null || (object)(hel) != null))
+                if (((object)(parmCourseLocationIdPreHandler) != null || (object)(parmCourseLocationIdPostHandler) != null))
                 {
                     dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(hek) != null))
+                    if (((object)(parmCourseLocationIdPreHandler) != null))
                     {
                         dp.addArg("_courseLocationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseLocationId, "HrmCourseLocationId"));
-                        hek.Invoke(dp);
+                        parmCourseLocationIdPreHandler.Invoke(dp);
                         _courseLocationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_courseLocationId"));
                     }
                 }
@@ -423,12 +423,12 @@ namespace Dynamics.AX.Application
                 _courseLocationId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseLocationId, "HrmCourseLocationId");
                 courseLocationId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseLocationId, "HrmCourseLocationId");
                 result = courseLocationId;
-                if (((object)(hel) != null))
+                if (((object)(parmCourseLocationIdPostHandler) != null))
                 {
                     dp.setArg("_courseLocationId", _courseLocationId);
                     dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     dp.setReturnValue(result);
-                    hel.Invoke(dp);
+                    parmCourseLocationIdPostHandler.Invoke(dp);
                     // The post hook can change the return value, while the field keeps the stored
                     // one.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
@@ -458,37 +458,37 @@ namespace Dynamics.AX.Application
             {
                 _courseName = this.courseName;
             }
-            // With no helper entries for parmCourseName, the call goes straight to hkx.
+            // With no helper entries for parmCourseName, the call goes straight to parmCourseNameImpl.
             if ((DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCourseNameList.Count <= 0))
             {
-                return hkx(_courseName, e);
+                return parmCourseNameImpl(_courseName, e);
             }
-            // The nesting count for parmCourseName is popped in finally, and hnq runs only at
+            // The nesting count for parmCourseName is popped in finally, and removeCallStack runs only at
             // depth zero.
             System.Collections.Generic.Stack<int> kinvocationLevel = default(System.Collections.Generic.Stack<int>);
             try
             {
-                kinvocationLevel = hnp("parmCourseName");
+                kinvocationLevel = getCallStack("parmCourseName");
                 kinvocationLevel.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mld(this, _courseName, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCourseName(this, _courseName, e);
             }
             finally
             {
                 kinvocationLevel.Pop();
                 if ((kinvocationLevel.Count <= 0))
                 {
-                    hnq("parmCourseName");
+                    removeCallStack("parmCourseName");
                 }
             }
         }
         
         /// <summary>
-        /// Applies a value to courseName, limited to the Name length. hem runs before the
-        /// assignment and hen after it, each only if set.
+        /// Applies a value to courseName, limited to the Name length. parmCourseNamePreHandler runs before the
+        /// assignment and parmCourseNamePostHandler after it, each only if set.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string hkx([In()] string _courseName, [In()] [DefaultParameterValue(true)] bool e)
+        public string parmCourseNameImpl([In()] string _courseName, [In()] [DefaultParameterValue(true)] bool e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
             bool ds = false;
@@ -497,13 +497,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmCourseName", 330);
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCourseName", 1, "Brivanor");
-                if (((object)(hem) != null || (object)(hen) != null))
+                if (((object)(parmCourseNamePreHandler) != null || (object)(parmCourseNamePostHandler) != null))
                 {
                     dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(hem) != null))
+                    if (((object)(parmCourseNamePreHandler) != null))
                     {
                         dp.addArg("_courseName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseName, "Name"));
-                        hem.Invoke(dp);
+                        parmCourseNamePreHandler.Invoke(dp);
                         _courseName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_courseName"));
                     }
                 }
@@ -511,12 +511,12 @@ namespace Dynamics.AX.Application
                 _courseName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseName, "Name");
                 courseName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseName, "Name");
                 result = courseName;
-                if (((object)(hen) != null))
+                if (((object)(parmCourseNamePostHandler) != null))
                 {
                     dp.setArg("_courseName", _courseName);
                     dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     dp.setReturnValue(result);
-                    hen.Invoke(dp);
+                    parmCourseNamePostHandler.Invoke(dp);
                     // The post hook can override the returned name, but not the stored field.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
                 }
@@ -545,37 +545,37 @@ namespace Dynamics.AX.Application
             {
                 _courseTypeId = this.courseTypeId;
             }
-            // With no helper entries for parmCourseTypeId, the direct path hky is used.
+            // With no helper entries for parmCourseTypeId, the direct path parmCourseTypeIdImpl is used.
             if ((DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCourseTypeIdList.Count <= 0))
             {
-                return hky(_courseTypeId, e);
+                return parmCourseTypeIdImpl(_courseTypeId, e);
             }
-            // The nesting count for parmCourseTypeId is popped in finally, and hnq runs only when
+            // The nesting count for parmCourseTypeId is popped in finally, and removeCallStack runs only when
             // the outermost call leaves.
             System.Collections.Generic.Stack<int> kinvocationLevel = default(System.Collections.Generic.Stack<int>);
             try
             {
-                kinvocationLevel = hnp("parmCourseTypeId");
+                kinvocationLevel = getCallStack("parmCourseTypeId");
                 kinvocationLevel.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mle(this, _courseTypeId, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCourseTypeId(this, _courseTypeId, e);
             }
             finally
             {
                 kinvocationLevel.Pop();
                 if ((kinvocationLevel.Count <= 0))
                 {
-                    hnq("parmCourseTypeId");
+                    removeCallStack("parmCourseTypeId");
                 }
             }
         }
         
         /// <summary>
-        /// Applies a value to courseTypeId, limited to the HcmCourseTypeId length. heo runs before
-        /// the assignment and hep after it, each only if set.
+        /// Applies a value to courseTypeId, limited to the HcmCourseTypeId length. parmCourseTypeIdPreHandler runs before
+        /// the assignment and parmCourseTypeIdPostHandler after it, each only if set.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string hky([In()] string _courseTypeId, [In()] [DefaultParameterValue(true)] bool e)
+        public string parmCourseTypeIdImpl([In()] string _courseTypeId, [In()] [DefaultParameterValue(true)] bool e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
             bool ds = false;
@@ -584,13 +584,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmCourseTypeId", 338);
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCourseTypeId", 1, "Brivanor");
-                if (((object)(heo) != null || (object)(hep) != null))
+                if (((object)(parmCourseTypeIdPreHandler) != null || (object)(parmCourseTypeIdPostHandler) != null))
                 {
                     dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(heo) != null))
+                    if (((object)(parmCourseTypeIdPreHandler) != null))
                     {
                         dp.addArg("_courseTypeId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseTypeId, "HcmCourseTypeId"));
-                        heo.Invoke(dp);
+                        parmCourseTypeIdPreHandler.Invoke(dp);
                         _courseTypeId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_courseTypeId"));
                     }
                 }
@@ -598,12 +598,12 @@ namespace Dynamics.AX.Application
                 _courseTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseTypeId, "HcmCourseTypeId");
                 courseTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseTypeId, "HcmCourseTypeId");
                 result = courseTypeId;
-                if (((object)(hep) != null))
+                if (((object)(parmCourseTypeIdPostHandler) != null))
                 {
                     dp.setArg("_courseTypeId", _courseTypeId);
                     dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     dp.setReturnValue(result);
-                    hep.Invoke(dp);
+                    parmCourseTypeIdPostHandler.Invoke(dp);
                     // The post hook can change the returned id, while courseTypeId keeps the
                     // stored value.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
@@ -634,26 +634,26 @@ namespace Dynamics.AX.Application
             {
                 _cycleCategory = this.cycleCategory;
             }
-            // With no helper entries for parmCycleCategory, the call goes straight to hkz.
+            // With no helper entries for parmCycleCategory, the call goes straight to parmCycleCategoryImpl.
             if ((DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCycleCategoryList.Count <= 0))
             {
-                return hkz(_cycleCategory, e);
+                return parmCycleCategoryImpl(_cycleCategory, e);
             }
-            // The nesting count for parmCycleCategory is popped in finally, and hnq runs only at
+            // The nesting count for parmCycleCategory is popped in finally, and removeCallStack runs only at
             // depth zero.
             System.Collections.Generic.Stack<int> kinvocationLevel = default(System.Collections.Generic.Stack<int>);
             try
             {
-                kinvocationLevel = hnp("parmCycleCategory");
+                kinvocationLevel = getCallStack("parmCycleCategory");
                 kinvocationLevel.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mlf(this, _cycleCategory, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmCycleCategory(this, _cycleCategory, e);
             }
             finally
             {
                 kinvocationLevel.Pop();
                 if ((kinvocationLevel.Count <= 0))
                 {
-                    hnq("parmCycleCategory");
+                    removeCallStack("parmCycleCategory");
                 }
             }
         }

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
         public SDSBTCycleCategory originalParmCycleCategory([In] SDSBTCycleCategory _cycleCategory, [DefaultParameterValue(true), In] bool e)
         {
             // This stays default (null) unless a pre or post handler is registered. The post block
-            // below only runs when her is set, and that same test creates the object, so it is
+            // below only runs when parmCycleCategoryPostHandler is set, and that same test creates the object, so it is
             // never null there.
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -39,16 +39,16 @@ namespace Dynamics.AX.Application
                 // Keep the returned flag. The scope is left only if it was really entered, which
                 // keeps enter and leave balanced.
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCycleCategory", 1, "Brivanor");
-                if (DRABETROBusinessTripRequestDC.heq != null || DRABETROBusinessTripRequestDC.her != null)
+                if (DRABETROBusinessTripRequestDC.parmCycleCategoryPreHandler != null || DRABETROBusinessTripRequestDC.parmCycleCategoryPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
                     // The pre handler can replace the argument. The value it leaves under
                     // "_cycleCategory" is read back and stored, so whatever it writes there wins
                     // over what the caller passed.
-                    if (DRABETROBusinessTripRequestDC.heq != null)
+                    if (DRABETROBusinessTripRequestDC.parmCycleCategoryPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_cycleCategory", _cycleCategory);
-                        DRABETROBusinessTripRequestDC.heq(xppPrePostArgs);
+                        DRABETROBusinessTripRequestDC.parmCycleCategoryPreHandler(xppPrePostArgs);
                         // Enum values go through the argument bag as objects, so they are
                         // converted back with ObjectToInt before being cast to the enum.
                         _cycleCategory = (SDSBTCycleCategory)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_cycleCategory"));
@@ -59,14 +59,14 @@ namespace Dynamics.AX.Application
                 // return value, the caller gets the changed value but the field keeps the value
                 // set here, so the two can differ.
                 result = this.cycleCategory;
-                if (DRABETROBusinessTripRequestDC.her != null)
+                if (DRABETROBusinessTripRequestDC.parmCycleCategoryPostHandler != null)
                 {
                     // The post handler sees the final argument, after any pre handler change, and
                     // the value that will be returned.
                     xppPrePostArgs.setArg("_cycleCategory", _cycleCategory);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    DRABETROBusinessTripRequestDC.her(xppPrePostArgs);
+                    DRABETROBusinessTripRequestDC.parmCycleCategoryPostHandler(xppPrePostArgs);
                     // The return value is read back because the post handler may replace it.
                     result = (SDSBTCycleCategory)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
@@ -142,16 +142,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmDestination", 354u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmDestination", 1, "Brivanor");
-                if (DRABETROBusinessTripRequestDC.hes != null || DRABETROBusinessTripRequestDC.het != null)
+                if (DRABETROBusinessTripRequestDC.parmDestinationPreHandler != null || DRABETROBusinessTripRequestDC.parmDestinationPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripRequestDC.hes != null)
+                    if (DRABETROBusinessTripRequestDC.parmDestinationPreHandler != null)
                     {
                         // The argument given to the pre handler is already cut to the
                         // LogisticsAddressCountryRegionId length, so the handler never sees an
                         // over-long value.
                         xppPrePostArgs.addArg("_destination", EdtHelper.GetEdtStringTruncated(_destination, "LogisticsAddressCountryRegionId"));
-                        DRABETROBusinessTripRequestDC.hes(xppPrePostArgs);
+                        DRABETROBusinessTripRequestDC.parmDestinationPreHandler(xppPrePostArgs);
                         _destination = CastHelper.ObjectToString(xppPrePostArgs.getArg("_destination"));
                     }
                 }
@@ -161,12 +161,12 @@ namespace Dynamics.AX.Application
                 _destination = EdtHelper.GetEdtStringTruncated(_destination, @"LogisticsAddressCountryRegionId");
                 this.Destination = EdtHelper.GetEdtStringTruncated(_destination, @"LogisticsAddressCountryRegionId");
                 result = this.Destination;
-                if (DRABETROBusinessTripRequestDC.het != null)
+                if (DRABETROBusinessTripRequestDC.parmDestinationPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_destination", _destination);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    DRABETROBusinessTripRequestDC.het(xppPrePostArgs);
+                    DRABETROBusinessTripRequestDC.parmDestinationPostHandler(xppPrePostArgs);
                     // The post handler may replace the returned string. The stored Destination
                     // field is not changed by this.
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -235,13 +235,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmDestinationType", 362u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmDestinationType", 1, "Brivanor");
-                if (DRABETROBusinessTripRequestDC.heu != null || DRABETROBusinessTripRequestDC.hev != null)
+                if (DRABETROBusinessTripRequestDC.parmDestinationTypePreHandler != null || DRABETROBusinessTripRequestDC.parmDestinationTypePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripRequestDC.heu != null)
+                    if (DRABETROBusinessTripRequestDC.parmDestinationTypePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_destinationType", _destinationType);
-                        DRABETROBusinessTripRequestDC.heu(xppPrePostArgs);
+                        DRABETROBusinessTripRequestDC.parmDestinationTypePreHandler(xppPrePostArgs);
                         // The pre handler's value is converted back through ObjectToInt and cast
                         // to DRABETRODestinationType, so it ends up as an enum value.
                         _destinationType = (DRABETRODestinationType)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_destinationType"));
@@ -249,12 +249,12 @@ namespace Dynamics.AX.Application
                 }
                 this.destinationType = _destinationType;
                 result = this.destinationType;
-                if (DRABETROBusinessTripRequestDC.hev != null)
+                if (DRABETROBusinessTripRequestDC.parmDestinationTypePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_destinationType", _destinationType);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    DRABETROBusinessTripRequestDC.hev(xppPrePostArgs);
+                    DRABETROBusinessTripRequestDC.parmDestinationTypePostHandler(xppPrePostArgs);
                     // The post handler may replace the returned enum value. The destinationType
                     // field keeps the value stored above.
                     result = (DRABETRODestinationType)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -322,28 +322,28 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmExpenseGroup", 370u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmExpenseGroup", 1, "Brivanor");
-                if (DRABETROBusinessTripRequestDC.hew != null || DRABETROBusinessTripRequestDC.hex != null)
+                if (DRABETROBusinessTripRequestDC.parmExpenseGroupPreHandler != null || DRABETROBusinessTripRequestDC.parmExpenseGroupPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripRequestDC.hew != null)
+                    if (DRABETROBusinessTripRequestDC.parmExpenseGroupPreHandler != null)
                     {
                         // The value is cut to the DRABETROExpenseGroup length before the pre handler
                         // sees it, and cut again afterwards, because the handler may put back a
                         // longer string.
                         xppPrePostArgs.addArg("_expenseGroup", EdtHelper.GetEdtStringTruncated(_expenseGroup, "DRABETROExpenseGroup"));
-                        DRABETROBusinessTripRequestDC.hew(xppPrePostArgs);
+                        DRABETROBusinessTripRequestDC.parmExpenseGroupPreHandler(xppPrePostArgs);
                         _expenseGroup = CastHelper.ObjectToString(xppPrePostArgs.getArg("_expenseGroup"));
                     }
                 }
                 _expenseGroup = EdtHelper.GetEdtStringTruncated(_expenseGroup, @"DRABETROExpenseGroup");
                 this.expenseGroup = EdtHelper.GetEdtStringTruncated(_expenseGroup, @"DRABETROExpenseGroup");
                 result = this.expenseGroup;
-                if (DRABETROBusinessTripRequestDC.hex != null)
+                if (DRABETROBusinessTripRequestDC.parmExpenseGroupPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_expenseGroup", _expenseGroup);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    DRABETROBusinessTripRequestDC.hex(xppPrePostArgs);
+                    DRABETROBusinessTripRequestDC.parmExpenseGroupPostHandler(xppPrePostArgs);
                     // The returned string may be the post handler's replacement rather than the
                     // stored expenseGroup.
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -411,13 +411,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmExpenseListDC", 378u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmExpenseListDC", 1, "Brivanor");
-                if (DRABETROBusinessTripRequestDC.hey != null || DRABETROBusinessTripRequestDC.hez != null)
+                if (DRABETROBusinessTripRequestDC.parmExpenseListDCPreHandler != null || DRABETROBusinessTripRequestDC.parmExpenseListDCPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripRequestDC.hey != null)
+                    if (DRABETROBusinessTripRequestDC.parmExpenseListDCPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_expenseListDC", _expenseListDC);
-                        DRABETROBusinessTripRequestDC.hey(xppPrePostArgs);
+                        DRABETROBusinessTripRequestDC.parmExpenseListDCPreHandler(xppPrePostArgs);
                         // This is a direct cast. If the pre handler leaves an object of another
                         // type under "_expenseListDC", an InvalidCastException is thrown. A null
                         // value stays null and is stored.
@@ -428,12 +428,12 @@ namespace Dynamics.AX.Application
                 // show up in this request.
                 this.expenseListDC = _expenseListDC;
                 result = this.expenseListDC;
-                if (DRABETROBusinessTripRequestDC.hez != null)
+                if (DRABETROBusinessTripRequestDC.parmExpenseListDCPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_expenseListDC", _expenseListDC);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    DRABETROBusinessTripRequestDC.hez(xppPrePostArgs);
+                    DRABETROBusinessTripRequestDC.parmExpenseListDCPostHandler(xppPrePostArgs);
                     // This is also a direct cast. The post handler must return an
                     // DRABETROBusinessTripExpensesListDC or null.
                     result = (DRABETROBusinessTripExpensesListDC)xppPrePostArgs.getReturnValue();
@@ -501,28 +501,28 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmFromCity", 386u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmFromCity", 1, "Brivanor");
-                if (DRABETROBusinessTripRequestDC.hfa != null || DRABETROBusinessTripRequestDC.hfb != null)
+                if (DRABETROBusinessTripRequestDC.parmFromCityPreHandler != null || DRABETROBusinessTripRequestDC.parmFromCityPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripRequestDC.hfa != null)
+                    if (DRABETROBusinessTripRequestDC.parmFromCityPreHandler != null)
                     {
                         // The value is truncated to the LogisticsAddressCityKey length both before
                         // the pre handler and after it, so the stored city never exceeds that
                         // length.
                         xppPrePostArgs.addArg("_fromcity", EdtHelper.GetEdtStringTruncated(_fromcity, "LogisticsAddressCityKey"));
-                        DRABETROBusinessTripRequestDC.hfa(xppPrePostArgs);
+                        DRABETROBusinessTripRequestDC.parmFromCityPreHandler(xppPrePostArgs);
                         _fromcity = CastHelper.ObjectToString(xppPrePostArgs.getArg("_fromcity"));
                     }
                 }
                 _fromcity = EdtHelper.GetEdtStringTruncated(_fromcity, @"LogisticsAddressCityKey");
                 this.fromCity = EdtHelper.GetEdtStringTruncated(_fromcity, @"LogisticsAddressCityKey");
                 result = this.fromCity;
-                if (DRABETROBusinessTripRequestDC.hfb != null)
+                if (DRABETROBusinessTripRequestDC.parmFromCityPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_fromcity", _fromcity);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    DRABETROBusinessTripRequestDC.hfb(xppPrePostArgs);
+                    DRABETROBusinessTripRequestDC.parmFromCityPostHandler(xppPrePostArgs);
                     // The post handler may replace the returned city. The fromCity field keeps the
                     // truncated value stored above.
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -589,25 +589,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmFromDate", 394u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmFromDate", 1, "Brivanor");
-                if (DRABETROBusinessTripRequestDC.hfc != null || DRABETROBusinessTripRequestDC.hfd != null)
+                if (DRABETROBusinessTripRequestDC.parmFromDatePreHandler != null || DRABETROBusinessTripRequestDC.parmFromDatePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripRequestDC.hfc != null)
+                    if (DRABETROBusinessTripRequestDC.parmFromDatePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_fromDate", _fromDate);
-                        DRABETROBusinessTripRequestDC.hfc(xppPrePostArgs);
+                        DRABETROBusinessTripRequestDC.parmFromDatePreHandler(xppPrePostArgs);
                         // Dates come back from the argument bag through ObjectToDate.
                         _fromDate = CastHelper.ObjectToDate(xppPrePostArgs.getArg("_fromDate"));
                     }
                 }
                 this.FromDate = _fromDate;
                 result = this.FromDate;
-                if (DRABETROBusinessTripRequestDC.hfd != null)
+                if (DRABETROBusinessTripRequestDC.parmFromDatePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_fromDate", _fromDate);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    DRABETROBusinessTripRequestDC.hfd(xppPrePostArgs);
+                    DRABETROBusinessTripRequestDC.parmFromDatePostHandler(xppPrePostArgs);
                     // The returned date may come from the post handler, while FromDate keeps the
                     // value stored above.
                     result = CastHelper.ObjectToDate(xppPrePostArgs.getReturnValue());

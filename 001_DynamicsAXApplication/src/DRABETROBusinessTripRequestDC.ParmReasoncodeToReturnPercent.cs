@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
         /// longer string.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string hln([In] string _reasoncode, [In, DefaultParameterValue(true)] bool e)
+        public string parmReasoncodeImpl([In] string _reasoncode, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs @do = default(XppPrePostArgs);
             bool @as = false;
@@ -32,16 +32,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmReasoncode", 458);
                 @as = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmReasoncode", 1, "Brivanor");
 
-                if (hfs != null || hft != null)
+                if (parmReasoncodePreHandler != null || parmReasoncodePostHandler != null)
                 {
                     @do = new XppPrePostArgs(this);
 
-                    if (hfs != null)
+                    if (parmReasoncodePreHandler != null)
                     {
                         // Truncation happens before the pre-handler sees the value, so handlers
                         // only ever see a string that fits the type.
                         @do.addArg("_reasoncode", EdtHelper.GetEdtStringTruncated(_reasoncode, "HcmReasonCodeId"));
-                        hfs(@do);
+                        parmReasoncodePreHandler(@do);
                         _reasoncode = CastHelper.ObjectToString(@do.getArg("_reasoncode"));
                     }
                 }
@@ -52,13 +52,13 @@ namespace Dynamics.AX.Application
                 Reasoncode = EdtHelper.GetEdtStringTruncated(_reasoncode, "HcmReasonCodeId");
                 by = this.Reasoncode;
 
-                if (hft != null)
+                if (parmReasoncodePostHandler != null)
                 {
                     // The post-handler receives the truncated string that was stored.
                     @do.setArg("_reasoncode", _reasoncode);
                     @do.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     @do.setReturnValue(by);
-                    hft(@do);
+                    parmReasoncodePostHandler(@do);
                     by = CastHelper.ObjectToString(@do.getReturnValue());
                 }
             }
@@ -88,37 +88,37 @@ namespace Dynamics.AX.Application
 
             // A non-empty parmRecIdList means at least one chain-of-command extension is
             // registered for parmRecId, so the call is routed through the helper instead of going
-            // straight to hlo.
+            // straight to parmRecIdImpl.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmRecIdList.Count > 0)
             {
                 Stack<int> @as = default(Stack<int>);
 
                 try
                 {
-                    // hnp returns the per-method depth stack for "parmRecId". The push here and
+                    // getCallStack returns the per-method depth stack for "parmRecId". The push here and
                     // the pop in the finally keep it balanced even when an extension throws.
-                    @as = hnp("parmRecId");
+                    @as = getCallStack("parmRecId");
                     @as.Push(0);
                     // The helper receives the already-resolved _recId and the original e. Its
                     // return value is passed back unchanged, so an extension can replace the
                     // result.
-                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mlu(this, _recId, e);
+                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmRecId(this, _recId, e);
                 }
                 finally
                 {
                     @as.Pop();
-                    // hnq is called only when the outermost call unwinds and the stack is empty.
+                    // removeCallStack is called only when the outermost call unwinds and the stack is empty.
                     // Nested or re-entrant calls from extensions leave the stack in place.
                     if (@as.Count <= 0)
                     {
-                        hnq("parmRecId");
+                        removeCallStack("parmRecId");
                     }
                 }
             }
 
             // With no extensions registered, the base implementation runs directly, with no depth
             // tracking.
-            return hlo(_recId, e);
+            return parmRecIdImpl(_recId, e);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
         /// post-handler may rewrite the return value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public long hlo([In] long _recId, [In, DefaultParameterValue(true)] bool e)
+        public long parmRecIdImpl([In] long _recId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs @do = default(XppPrePostArgs);
             bool @as = false;
@@ -141,16 +141,16 @@ namespace Dynamics.AX.Application
                 // leave.
                 @as = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmRecId", 1, "Brivanor");
 
-                // The args object is built only when a handler exists. hfv alone still needs it,
+                // The args object is built only when a handler exists. parmRecIdPostHandler alone still needs it,
                 // because it is reused for the post call.
-                if (hfu != null || hfv != null)
+                if (parmRecIdPreHandler != null || parmRecIdPostHandler != null)
                 {
                     @do = new XppPrePostArgs(this);
 
-                    if (hfu != null)
+                    if (parmRecIdPreHandler != null)
                     {
                         @do.addArg("_recId", _recId);
-                        hfu(@do);
+                        parmRecIdPreHandler(@do);
                         // Whatever the pre-handler left in "_recId" is converted back to long and
                         // becomes the value stored. A handler can change the value but cannot skip
                         // the assignment.
@@ -161,14 +161,14 @@ namespace Dynamics.AX.Application
                 recId = _recId;
                 by = this.recId;
 
-                if (hfv != null)
+                if (parmRecIdPostHandler != null)
                 {
                     // The post-handler sees the argument as it was actually stored, after any
                     // pre-handler change, not the caller's original value.
                     @do.setArg("_recId", _recId);
                     @do.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     @do.setReturnValue(by);
-                    hfv(@do);
+                    parmRecIdPostHandler(@do);
                     by = CastHelper.ObjectToInt64(@do.getReturnValue());
                 }
             }
@@ -205,25 +205,25 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    @as = hnp("parmRequestdate");
+                    @as = getCallStack("parmRequestdate");
                     @as.Push(0);
-                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mlv(this, _requestdate, e);
+                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmRequestdate(this, _requestdate, e);
                 }
                 finally
                 {
                     @as.Pop();
                     if (@as.Count <= 0)
                     {
-                        hnq("parmRequestdate");
+                        removeCallStack("parmRequestdate");
                     }
                 }
             }
 
-            return hlp(_requestdate, e);
+            return parmRequestdateImpl(_requestdate, e);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public AxShared.Date hlp([In] AxShared.Date _requestdate, [In, DefaultParameterValue(true)] bool e)
+        public AxShared.Date parmRequestdateImpl([In] AxShared.Date _requestdate, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs @do = default(XppPrePostArgs);
             bool @as = false;
@@ -234,14 +234,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmRequestdate", 474);
                 @as = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmRequestdate", 1, "Brivanor");
 
-                if (hfw != null || hfx != null)
+                if (parmRequestdatePreHandler != null || parmRequestdatePostHandler != null)
                 {
                     @do = new XppPrePostArgs(this);
 
-                    if (hfw != null)
+                    if (parmRequestdatePreHandler != null)
                     {
                         @do.addArg("_requestdate", _requestdate);
-                        hfw(@do);
+                        parmRequestdatePreHandler(@do);
                         // The pre-handler's value is converted back through ObjectToDate. The date
                         // actually stored is whatever the handler left in "_requestdate".
                         _requestdate = CastHelper.ObjectToDate(@do.getArg("_requestdate"));
@@ -251,12 +251,12 @@ namespace Dynamics.AX.Application
                 Requestdate = _requestdate;
                 by = this.Requestdate;
 
-                if (hfx != null)
+                if (parmRequestdatePostHandler != null)
                 {
                     @do.setArg("_requestdate", _requestdate);
                     @do.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     @do.setReturnValue(by);
-                    hfx(@do);
+                    parmRequestdatePostHandler(@do);
                     by = CastHelper.ObjectToDate(@do.getReturnValue());
                 }
             }
@@ -290,25 +290,25 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    @as = hnp("parmRequestexitentry");
+                    @as = getCallStack("parmRequestexitentry");
                     @as.Push(0);
-                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mlw(this, _requestexitentry, e);
+                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmRequestexitentry(this, _requestexitentry, e);
                 }
                 finally
                 {
                     @as.Pop();
                     if (@as.Count <= 0)
                     {
-                        hnq("parmRequestexitentry");
+                        removeCallStack("parmRequestexitentry");
                     }
                 }
             }
 
-            return hlq(_requestexitentry, e);
+            return parmRequestexitentryImpl(_requestexitentry, e);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public NoYes hlq([In] NoYes _requestexitentry, [In, DefaultParameterValue(true)] bool e)
+        public NoYes parmRequestexitentryImpl([In] NoYes _requestexitentry, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs @do = default(XppPrePostArgs);
             bool @as = false;
@@ -319,14 +319,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmRequestexitentry", 482);
                 @as = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmRequestexitentry", 1, "Brivanor");
 
-                if (hfy != null || hfz != null)
+                if (parmRequestexitentryPreHandler != null || parmRequestexitentryPostHandler != null)
                 {
                     @do = new XppPrePostArgs(this);
 
-                    if (hfy != null)
+                    if (parmRequestexitentryPreHandler != null)
                     {
                         @do.addArg("_requestexitentry", _requestexitentry);
-                        hfy(@do);
+                        parmRequestexitentryPreHandler(@do);
                         // The pre-handler result is read as an int and cast to NoYes. An integer
                         // outside the enum's defined values is not rejected here.
                         _requestexitentry = (NoYes)CastHelper.ObjectToInt(@do.getArg("_requestexitentry"));
@@ -336,12 +336,12 @@ namespace Dynamics.AX.Application
                 Requestexitentry = _requestexitentry;
                 by = this.Requestexitentry;
 
-                if (hfz != null)
+                if (parmRequestexitentryPostHandler != null)
                 {
                     @do.setArg("_requestexitentry", _requestexitentry);
                     @do.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     @do.setReturnValue(by);
-                    hfz(@do);
+                    parmRequestexitentryPostHandler(@do);
                     by = (NoYes)CastHelper.ObjectToInt(@do.getReturnValue());
                 }
             }
@@ -372,25 +372,25 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    @as = hnp("parmRequestId");
+                    @as = getCallStack("parmRequestId");
                     @as.Push(0);
-                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mlx(this, _requestId, e);
+                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmRequestId(this, _requestId, e);
                 }
                 finally
                 {
                     @as.Pop();
                     if (@as.Count <= 0)
                     {
-                        hnq("parmRequestId");
+                        removeCallStack("parmRequestId");
                     }
                 }
             }
 
-            return hlr(_requestId, e);
+            return parmRequestIdImpl(_requestId, e);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string hlr([In] string _requestId, [In, DefaultParameterValue(true)] bool e)
+        public string parmRequestIdImpl([In] string _requestId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs @do = default(XppPrePostArgs);
             bool @as = false;
@@ -401,17 +401,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmRequestId", 490);
                 @as = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmRequestId", 1, "Brivanor");
 
-                if (hga != null || hgb != null)
+                if (parmRequestIdPreHandler != null || parmRequestIdPostHandler != null)
                 {
                     @do = new XppPrePostArgs(this);
 
-                    if (hga != null)
+                    if (parmRequestIdPreHandler != null)
                     {
                         // The same truncation rule as the reason code applies here, using the
                         // DRABETROBusinessReqid type length. The value is cut before the pre-handler,
                         // after it, and again on assignment.
                         @do.addArg("_requestId", EdtHelper.GetEdtStringTruncated(_requestId, "DRABETROBusinessReqid"));
-                        hga(@do);
+                        parmRequestIdPreHandler(@do);
                         _requestId = CastHelper.ObjectToString(@do.getArg("_requestId"));
                     }
                 }
@@ -422,12 +422,12 @@ namespace Dynamics.AX.Application
                 RequestId = EdtHelper.GetEdtStringTruncated(_requestId, "DRABETROBusinessReqid");
                 by = this.RequestId;
 
-                if (hgb != null)
+                if (parmRequestIdPostHandler != null)
                 {
                     @do.setArg("_requestId", _requestId);
                     @do.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     @do.setReturnValue(by);
-                    hgb(@do);
+                    parmRequestIdPostHandler(@do);
                     by = CastHelper.ObjectToString(@do.getReturnValue());
                 }
             }
@@ -458,25 +458,25 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    @as = hnp("parmRequestVisa");
+                    @as = getCallStack("parmRequestVisa");
                     @as.Push(0);
-                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mly(this, _requestVisa, e);
+                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmRequestVisa(this, _requestVisa, e);
                 }
                 finally
                 {
                     @as.Pop();
                     if (@as.Count <= 0)
                     {
-                        hnq("parmRequestVisa");
+                        removeCallStack("parmRequestVisa");
                     }
                 }
             }
 
-            return hls(_requestVisa, e);
+            return parmRequestVisaImpl(_requestVisa, e);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public NoYes hls([In] NoYes _requestVisa, [In, DefaultParameterValue(true)] bool e)
+        public NoYes parmRequestVisaImpl([In] NoYes _requestVisa, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs @do = default(XppPrePostArgs);
             bool @as = false;
@@ -487,14 +487,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmRequestVisa", 498);
                 @as = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmRequestVisa", 1, "Brivanor");
 
-                if (hgc != null || hgd != null)
+                if (parmRequestVisaPreHandler != null || parmRequestVisaPostHandler != null)
                 {
                     @do = new XppPrePostArgs(this);
 
-                    if (hgc != null)
+                    if (parmRequestVisaPreHandler != null)
                     {
                         @do.addArg("_requestVisa", _requestVisa);
-                        hgc(@do);
+                        parmRequestVisaPreHandler(@do);
                         // The visa flag from the pre-handler is cast back to NoYes without
                         // validation.
                         _requestVisa = (NoYes)CastHelper.ObjectToInt(@do.getArg("_requestVisa"));
@@ -504,12 +504,12 @@ namespace Dynamics.AX.Application
                 RequestVisa = _requestVisa;
                 by = this.RequestVisa;
 
-                if (hgd != null)
+                if (parmRequestVisaPostHandler != null)
                 {
                     @do.setArg("_requestVisa", _requestVisa);
                     @do.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     @do.setReturnValue(by);
-                    hgd(@do);
+                    parmRequestVisaPostHandler(@do);
                     by = (NoYes)CastHelper.ObjectToInt(@do.getReturnValue());
                 }
             }
@@ -542,25 +542,25 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    @as = hnp("parmReturnDate");
+                    @as = getCallStack("parmReturnDate");
                     @as.Push(0);
-                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mlz(this, _returnDate, e);
+                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmReturnDate(this, _returnDate, e);
                 }
                 finally
                 {
                     @as.Pop();
                     if (@as.Count <= 0)
                     {
-                        hnq("parmReturnDate");
+                        removeCallStack("parmReturnDate");
                     }
                 }
             }
 
-            return hlt(_returnDate, e);
+            return parmReturnDateImpl(_returnDate, e);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public AxShared.Date hlt([In] AxShared.Date _returnDate, [In, DefaultParameterValue(true)] bool e)
+        public AxShared.Date parmReturnDateImpl([In] AxShared.Date _returnDate, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs @do = default(XppPrePostArgs);
             bool @as = false;
@@ -571,14 +571,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmReturnDate", 506);
                 @as = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmReturnDate", 1, "Brivanor");
 
-                if (hge != null || hgf != null)
+                if (parmReturnDatePreHandler != null || parmReturnDatePostHandler != null)
                 {
                     @do = new XppPrePostArgs(this);
 
-                    if (hge != null)
+                    if (parmReturnDatePreHandler != null)
                     {
                         @do.addArg("_returnDate", _returnDate);
-                        hge(@do);
+                        parmReturnDatePreHandler(@do);
                         // The return date stored is the pre-handler's value after date conversion.
                         // No check against the request date is made here.
                         _returnDate = CastHelper.ObjectToDate(@do.getArg("_returnDate"));
@@ -588,12 +588,12 @@ namespace Dynamics.AX.Application
                 returnDate = _returnDate;
                 by = this.returnDate;
 
-                if (hgf != null)
+                if (parmReturnDatePostHandler != null)
                 {
                     @do.setArg("_returnDate", _returnDate);
                     @do.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     @do.setReturnValue(by);
-                    hgf(@do);
+                    parmReturnDatePostHandler(@do);
                     by = CastHelper.ObjectToDate(@do.getReturnValue());
                 }
             }
@@ -625,30 +625,30 @@ namespace Dynamics.AX.Application
             }
 
             // Registered extensions for parmReturnPercent take over the call through the helper.
-            // Otherwise hlu handles the base behaviour.
+            // Otherwise parmReturnPercentImpl handles the base behaviour.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercentList.Count > 0)
             {
                 Stack<int> @as = default(Stack<int>);
 
                 try
                 {
-                    @as = hnp("parmReturnPercent");
+                    @as = getCallStack("parmReturnPercent");
                     @as.Push(0);
                     // The helper's result is returned as the int percentage. The depth stack is
                     // popped in the finally even if the helper throws.
-                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mma(this, _returnPercent, e);
+                    return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercent(this, _returnPercent, e);
                 }
                 finally
                 {
                     @as.Pop();
                     if (@as.Count <= 0)
                     {
-                        hnq("parmReturnPercent");
+                        removeCallStack("parmReturnPercent");
                     }
                 }
             }
 
-            return hlu(_returnPercent, e);
+            return parmReturnPercentImpl(_returnPercent, e);
         }
     }
 }

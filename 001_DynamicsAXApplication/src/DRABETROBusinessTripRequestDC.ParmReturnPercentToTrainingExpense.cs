@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         /// the extension-aware parmReturnPercent entry point calls into this.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never),OptionalParameterGeneratedMethodAttribute()]
-        public int hlu([In] int _returnPercent, [In, DefaultParameterValueAttribute(true)] bool e)
+        public int parmReturnPercentImpl([In] int _returnPercent, [In, DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -33,13 +33,13 @@ namespace Dynamics.AX.Application
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmReturnPercent", 1, "Brivanor");
                 // The args object is built when either handler exists, so the post-handler block
                 // below can use it even when no pre-handler ran.
-                if (hgg != null || hgh != null)
+                if (parmReturnPercentPreHandler != null || parmReturnPercentPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (hgg != null)
+                    if (parmReturnPercentPreHandler != null)
                     {
                         args.addArg("_returnPercent", _returnPercent);
-                        hgg(args);
+                        parmReturnPercentPreHandler(args);
                         // A pre-handler may replace the argument, so the value read back here, not
                         // the caller's, is what gets stored in the field.
                         _returnPercent = CastHelper.ObjectToInt(args.getArg("_returnPercent"));
@@ -49,14 +49,14 @@ namespace Dynamics.AX.Application
                 // pre-handler.
                 returnPercent = _returnPercent;
                 result = returnPercent;
-                if (hgh != null)
+                if (parmReturnPercentPostHandler != null)
                 {
                     // The argument is refreshed here because the post-handler sees args even when
                     // it was created without any pre-handler arguments.
                     args.setArg("_returnPercent", _returnPercent);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgh(args);
+                    parmReturnPercentPostHandler(args);
                     // A post-handler can change the returned value, but the field already holds
                     // the stored value, so the field and the result may differ after this call.
                     result = CastHelper.ObjectToInt(args.getReturnValue());
@@ -86,10 +86,10 @@ namespace Dynamics.AX.Application
             }
 
             // With no chain-of-command extensions registered for parmTableId, the call goes
-            // straight to hlv and skips the call-stack bookkeeping below.
+            // straight to parmTableIdImpl and skips the call-stack bookkeeping below.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmTableIdList.Count <= 0)
             {
-                return this.hlv(_tableId, e);
+                return this.parmTableIdImpl(_tableId, e);
             }
 
             System.Collections.Generic.Stack<int> callstack = null;
@@ -98,9 +98,9 @@ namespace Dynamics.AX.Application
                 // The stack is fetched by method name, so nested or re-entrant calls to the same
                 // accessor share one stack; the push and the pop in the finally block must stay
                 // paired.
-                callstack = hnp("parmTableId");
+                callstack = getCallStack("parmTableId");
                 callstack.Push(0);
-                return DRABETROBusinessTripRequestDCCoCHelper.mmb(this, _tableId, e);
+                return DRABETROBusinessTripRequestDCCoCHelper.parmTableId(this, _tableId, e);
             }
             finally
             {
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                 // not drop state still in use by outer ones.
                 if(callstack.Count <= 0)
                 {
-                    hnq("parmTableId");
+                    removeCallStack("parmTableId");
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
         /// parmTableId calls this directly when no extensions are registered.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never),OptionalParameterGeneratedMethodAttribute()]
-        public int hlv([In] int _tableId, [In, DefaultParameterValueAttribute(true)] bool e)
+        public int parmTableIdImpl([In] int _tableId, [In, DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -129,25 +129,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTableId", 522u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTableId", 1, "Brivanor");
-                if (hgi != null || hgj != null)
+                if (parmTableIdPreHandler != null || parmTableIdPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (hgi != null)
+                    if (parmTableIdPreHandler != null)
                     {
                         args.addArg("_tableId", _tableId);
-                        hgi(args);
+                        parmTableIdPreHandler(args);
                         // A pre-handler can change the table id before it is stored.
                         _tableId = CastHelper.ObjectToInt(args.getArg("_tableId"));
                     }
                 }
                 tableId = _tableId;
                 result = tableId;
-                if (hgj != null)
+                if (parmTableIdPostHandler != null)
                 {
                     args.setArg("_tableId", _tableId);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgj(args);
+                    parmTableIdPostHandler(args);
                     // The returned table id comes from the post-handler, not from the field.
                     result = CastHelper.ObjectToInt(args.getReturnValue());
                 }
@@ -174,10 +174,10 @@ namespace Dynamics.AX.Application
                 _ticketAmount = ticketAmount;
             }
 
-            // Without registered extensions the call goes directly to hlw.
+            // Without registered extensions the call goes directly to parmTicketAmountImpl.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmountList.Count <= 0)
             {
-                return this.hlw(_ticketAmount, e);
+                return this.parmTicketAmountImpl(_ticketAmount, e);
             }
 
             System.Collections.Generic.Stack<int> callstack = null;
@@ -185,16 +185,16 @@ namespace Dynamics.AX.Application
             {
                 // Pair the push with the pop in the finally block; the stack is shared by name
                 // across nested calls.
-                callstack = hnp("parmTicketAmount");
+                callstack = getCallStack("parmTicketAmount");
                 callstack.Push(0);
-                return DRABETROBusinessTripRequestDCCoCHelper.mmc(this, _ticketAmount, e);
+                return DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmount(this, _ticketAmount, e);
             }
             finally
             {
                 callstack.Pop();
                 if(callstack.Count <= 0)
                 {
-                    hnq("parmTicketAmount");
+                    removeCallStack("parmTicketAmount");
                 }
             }
         }
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
         /// Stores the ticket amount after pre-handlers and returns it after post-handlers.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never),OptionalParameterGeneratedMethodAttribute()]
-        public decimal hlw([In] decimal _ticketAmount, [In, DefaultParameterValueAttribute(true)] bool e)
+        public decimal parmTicketAmountImpl([In] decimal _ticketAmount, [In, DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -213,13 +213,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTicketAmount", 530u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTicketAmount", 1, "Brivanor");
-                if (hgk != null || hgl != null)
+                if (parmTicketAmountPreHandler != null || parmTicketAmountPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (hgk != null)
+                    if (parmTicketAmountPreHandler != null)
                     {
                         args.addArg("_ticketAmount", _ticketAmount);
-                        hgk(args);
+                        parmTicketAmountPreHandler(args);
                         // Handler values are read back as reals and assigned to a decimal, so a
                         // pre-handler result replaces the caller's amount.
                         _ticketAmount = CastHelper.ObjectToReal(args.getArg("_ticketAmount"));
@@ -227,12 +227,12 @@ namespace Dynamics.AX.Application
                 }
                 ticketAmount = _ticketAmount;
                 result = ticketAmount;
-                if (hgl != null)
+                if (parmTicketAmountPostHandler != null)
                 {
                     args.setArg("_ticketAmount", _ticketAmount);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgl(args);
+                    parmTicketAmountPostHandler(args);
                     // The post-handler result becomes the returned amount; the stored field is not
                     // updated from it.
                     result = CastHelper.ObjectToReal(args.getReturnValue());
@@ -260,10 +260,10 @@ namespace Dynamics.AX.Application
                 _ticketType = ticketType;
             }
 
-            // Without registered extensions the call goes directly to hlx.
+            // Without registered extensions the call goes directly to parmTicketTypeImpl.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmTicketTypeList.Count <= 0)
             {
-                return this.hlx(_ticketType, e);
+                return this.parmTicketTypeImpl(_ticketType, e);
             }
 
             System.Collections.Generic.Stack<int> callstack = null;
@@ -271,16 +271,16 @@ namespace Dynamics.AX.Application
             {
                 // Pair the push with the pop in the finally block; the stack is shared by name
                 // across nested calls.
-                callstack = hnp("parmTicketType");
+                callstack = getCallStack("parmTicketType");
                 callstack.Push(0);
-                return DRABETROBusinessTripRequestDCCoCHelper.mmd(this, _ticketType, e);
+                return DRABETROBusinessTripRequestDCCoCHelper.parmTicketType(this, _ticketType, e);
             }
             finally
             {
                 callstack.Pop();
                 if(callstack.Count <= 0)
                 {
-                    hnq("parmTicketType");
+                    removeCallStack("parmTicketType");
                 }
             }
         }
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
         /// Stores the ticket type after pre-handlers and returns it after post-handlers.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never),OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROTicketType hlx([In] DRABETROTicketType _ticketType, [In, DefaultParameterValueAttribute(true)] bool e)
+        public DRABETROTicketType parmTicketTypeImpl([In] DRABETROTicketType _ticketType, [In, DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -299,13 +299,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTicketType", 538u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTicketType", 1, "Brivanor");
-                if (hgm != null || hgn != null)
+                if (parmTicketTypePreHandler != null || parmTicketTypePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (hgm != null)
+                    if (parmTicketTypePreHandler != null)
                     {
                         args.addArg("_ticketType", _ticketType);
-                        hgm(args);
+                        parmTicketTypePreHandler(args);
                         // Handler values come back as integers and are cast to the enum, so any
                         // integer a handler sets is accepted without range checks.
                         _ticketType = (DRABETROTicketType)CastHelper.ObjectToInt(args.getArg("_ticketType"));
@@ -313,12 +313,12 @@ namespace Dynamics.AX.Application
                 }
                 ticketType = _ticketType;
                 result = ticketType;
-                if (hgn != null)
+                if (parmTicketTypePostHandler != null)
                 {
                     args.setArg("_ticketType", _ticketType);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgn(args);
+                    parmTicketTypePostHandler(args);
                     // The same cast applies to the post-handler result, which may differ from the
                     // stored type.
                     result = (DRABETROTicketType)CastHelper.ObjectToInt(args.getReturnValue());
@@ -345,10 +345,10 @@ namespace Dynamics.AX.Application
                 _toDate = Todate;
             }
 
-            // Without registered extensions the call goes directly to hly.
+            // Without registered extensions the call goes directly to parmToDateImpl.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmToDateList.Count <= 0)
             {
-                return this.hly(_toDate, e);
+                return this.parmToDateImpl(_toDate, e);
             }
 
             System.Collections.Generic.Stack<int> callstack = null;
@@ -356,16 +356,16 @@ namespace Dynamics.AX.Application
             {
                 // Pair the push with the pop in the finally block; the stack is shared by name
                 // across nested calls.
-                callstack = hnp("parmToDate");
+                callstack = getCallStack("parmToDate");
                 callstack.Push(0);
-                return DRABETROBusinessTripRequestDCCoCHelper.mme(this, _toDate, e);
+                return DRABETROBusinessTripRequestDCCoCHelper.parmToDate(this, _toDate, e);
             }
             finally
             {
                 callstack.Pop();
                 if(callstack.Count <= 0)
                 {
-                    hnq("parmToDate");
+                    removeCallStack("parmToDate");
                 }
             }
         }
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
         /// Stores the end date after pre-handlers and returns it after post-handlers.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never),OptionalParameterGeneratedMethodAttribute()]
-        public Date hly([In] Date _toDate, [In, DefaultParameterValueAttribute(true)] bool e)
+        public Date parmToDateImpl([In] Date _toDate, [In, DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -384,25 +384,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmToDate", 546u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmToDate", 1, "Brivanor");
-                if (hgo != null || hgp != null)
+                if (parmToDatePreHandler != null || parmToDatePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (hgo != null)
+                    if (parmToDatePreHandler != null)
                     {
                         args.addArg("_toDate", _toDate);
-                        hgo(args);
+                        parmToDatePreHandler(args);
                         // A pre-handler can replace the date before it is stored in Todate.
                         _toDate = CastHelper.ObjectToDate(args.getArg("_toDate"));
                     }
                 }
                 Todate = _toDate;
                 result = Todate;
-                if (hgp != null)
+                if (parmToDatePostHandler != null)
                 {
                     args.setArg("_toDate", _toDate);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgp(args);
+                    parmToDatePostHandler(args);
                     // The returned date comes from the post-handler and may differ from Todate.
                     result = CastHelper.ObjectToDate(args.getReturnValue());
                 }
@@ -429,10 +429,10 @@ namespace Dynamics.AX.Application
                 _totalAmount = totalAmount;
             }
 
-            // Without registered extensions the call goes directly to hlz.
+            // Without registered extensions the call goes directly to parmTotalAmountImpl.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmountList.Count <= 0)
             {
-                return this.hlz(_totalAmount, e);
+                return this.parmTotalAmountImpl(_totalAmount, e);
             }
 
             System.Collections.Generic.Stack<int> callstack = null;
@@ -440,16 +440,16 @@ namespace Dynamics.AX.Application
             {
                 // Pair the push with the pop in the finally block; the stack is shared by name
                 // across nested calls.
-                callstack = hnp("parmTotalAmount");
+                callstack = getCallStack("parmTotalAmount");
                 callstack.Push(0);
-                return DRABETROBusinessTripRequestDCCoCHelper.mmf(this, _totalAmount, e);
+                return DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmount(this, _totalAmount, e);
             }
             finally
             {
                 callstack.Pop();
                 if(callstack.Count <= 0)
                 {
-                    hnq("parmTotalAmount");
+                    removeCallStack("parmTotalAmount");
                 }
             }
         }
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
         /// Stores the total amount after pre-handlers and returns it after post-handlers.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never),OptionalParameterGeneratedMethodAttribute()]
-        public decimal hlz([In] decimal _totalAmount, [In, DefaultParameterValueAttribute(true)] bool e)
+        public decimal parmTotalAmountImpl([In] decimal _totalAmount, [In, DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -468,25 +468,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTotalAmount", 554u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTotalAmount", 1, "Brivanor");
-                if (hgq != null || hgr != null)
+                if (parmTotalAmountPreHandler != null || parmTotalAmountPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (hgq != null)
+                    if (parmTotalAmountPreHandler != null)
                     {
                         args.addArg("_totalAmount", _totalAmount);
-                        hgq(args);
+                        parmTotalAmountPreHandler(args);
                         // A pre-handler can replace the total before it is stored.
                         _totalAmount = CastHelper.ObjectToReal(args.getArg("_totalAmount"));
                     }
                 }
                 totalAmount = _totalAmount;
                 result = totalAmount;
-                if (hgr != null)
+                if (parmTotalAmountPostHandler != null)
                 {
                     args.setArg("_totalAmount", _totalAmount);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgr(args);
+                    parmTotalAmountPostHandler(args);
                     // The returned total comes from the post-handler and may differ from the
                     // stored field.
                     result = CastHelper.ObjectToReal(args.getReturnValue());
@@ -514,10 +514,10 @@ namespace Dynamics.AX.Application
                 _trainingDeadLine = trainingDeadLine;
             }
 
-            // Without registered extensions the call goes directly to hma.
+            // Without registered extensions the call goes directly to parmTrainingDeadLineImpl.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLineList.Count <= 0)
             {
-                return this.hma(_trainingDeadLine, e);
+                return this.parmTrainingDeadLineImpl(_trainingDeadLine, e);
             }
 
             System.Collections.Generic.Stack<int> callstack = null;
@@ -525,16 +525,16 @@ namespace Dynamics.AX.Application
             {
                 // Pair the push with the pop in the finally block; the stack is shared by name
                 // across nested calls.
-                callstack = hnp("parmTrainingDeadLine");
+                callstack = getCallStack("parmTrainingDeadLine");
                 callstack.Push(0);
-                return DRABETROBusinessTripRequestDCCoCHelper.mmg(this, _trainingDeadLine, e);
+                return DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLine(this, _trainingDeadLine, e);
             }
             finally
             {
                 callstack.Pop();
                 if(callstack.Count <= 0)
                 {
-                    hnq("parmTrainingDeadLine");
+                    removeCallStack("parmTrainingDeadLine");
                 }
             }
         }
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
         /// Stores the training deadline after pre-handlers and returns it after post-handlers.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never),OptionalParameterGeneratedMethodAttribute()]
-        public Date hma([In] Date _trainingDeadLine, [In, DefaultParameterValueAttribute(true)] bool e)
+        public Date parmTrainingDeadLineImpl([In] Date _trainingDeadLine, [In, DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -553,25 +553,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTrainingDeadLine", 562u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTrainingDeadLine", 1, "Brivanor");
-                if (hgs != null || hgt != null)
+                if (parmTrainingDeadLinePreHandler != null || parmTrainingDeadLinePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (hgs != null)
+                    if (parmTrainingDeadLinePreHandler != null)
                     {
                         args.addArg("_trainingDeadLine", _trainingDeadLine);
-                        hgs(args);
+                        parmTrainingDeadLinePreHandler(args);
                         // A pre-handler can replace the deadline before it is stored.
                         _trainingDeadLine = CastHelper.ObjectToDate(args.getArg("_trainingDeadLine"));
                     }
                 }
                 trainingDeadLine = _trainingDeadLine;
                 result = trainingDeadLine;
-                if (hgt != null)
+                if (parmTrainingDeadLinePostHandler != null)
                 {
                     args.setArg("_trainingDeadLine", _trainingDeadLine);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgt(args);
+                    parmTrainingDeadLinePostHandler(args);
                     // The returned deadline comes from the post-handler and may differ from the
                     // stored field.
                     result = CastHelper.ObjectToDate(args.getReturnValue());
@@ -599,10 +599,10 @@ namespace Dynamics.AX.Application
                 _trainingExpense = trainingExpense;
             }
 
-            // Without registered extensions the call goes directly to hmb.
+            // Without registered extensions the call goes directly to parmTrainingExpenseImpl.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpenseList.Count <= 0)
             {
-                return this.hmb(_trainingExpense, e);
+                return this.parmTrainingExpenseImpl(_trainingExpense, e);
             }
 
             System.Collections.Generic.Stack<int> callstack = null;
@@ -610,16 +610,16 @@ namespace Dynamics.AX.Application
             {
                 // Pair the push with the pop in the finally block; the stack is shared by name
                 // across nested calls.
-                callstack = hnp("parmTrainingExpense");
+                callstack = getCallStack("parmTrainingExpense");
                 callstack.Push(0);
-                return DRABETROBusinessTripRequestDCCoCHelper.mmh(this, _trainingExpense, e);
+                return DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpense(this, _trainingExpense, e);
             }
             finally
             {
                 callstack.Pop();
                 if(callstack.Count <= 0)
                 {
-                    hnq("parmTrainingExpense");
+                    removeCallStack("parmTrainingExpense");
                 }
             }
         }
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
         /// Stores the training expense after pre-handlers and returns it after post-handlers.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never),OptionalParameterGeneratedMethodAttribute()]
-        public decimal hmb([In] decimal _trainingExpense, [In, DefaultParameterValueAttribute(true)] bool e)
+        public decimal parmTrainingExpenseImpl([In] decimal _trainingExpense, [In, DefaultParameterValueAttribute(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -638,25 +638,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTrainingExpense", 570u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTrainingExpense", 1, "Brivanor");
-                if (hgu != null || hgv != null)
+                if (parmTrainingExpensePreHandler != null || parmTrainingExpensePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (hgu != null)
+                    if (parmTrainingExpensePreHandler != null)
                     {
                         args.addArg("_trainingExpense", _trainingExpense);
-                        hgu(args);
+                        parmTrainingExpensePreHandler(args);
                         // A pre-handler can replace the expense before it is stored.
                         _trainingExpense = CastHelper.ObjectToReal(args.getArg("_trainingExpense"));
                     }
                 }
                 trainingExpense = _trainingExpense;
                 result = trainingExpense;
-                if (hgv != null)
+                if (parmTrainingExpensePostHandler != null)
                 {
                     args.setArg("_trainingExpense", _trainingExpense);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgv(args);
+                    parmTrainingExpensePostHandler(args);
                     // The returned expense comes from the post-handler and may differ from the
                     // stored field.
                     result = CastHelper.ObjectToReal(args.getReturnValue());

@@ -22,13 +22,13 @@ namespace Dynamics.AX.Application
             // called directly.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovidedList.Count > 0)
             {
-                Stack<int> implementors = hnp(@"parmTransportationprovided");
+                Stack<int> implementors = getCallStack(@"parmTransportationprovided");
                 // The push and the pop are paired in try/finally, so the implementor stack stays
                 // balanced even when an extension throws.
                 try
                 {
                     implementors.Push(0);
-                    return DRABETROBusinessTripRequestDCCoCHelper.mmi(this, _transportationprovided, _useCurrentValue);
+                    return DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovided(this, _transportationprovided, _useCurrentValue);
                 }
                 finally
                 {
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
                     // the stack is empty, not on nested or recursive entries.
                     if (implementors.Count <= 0)
                     {
-                        hnq(@"parmTransportationprovided");
+                        removeCallStack(@"parmTransportationprovided");
                     }
                 }
             }
@@ -61,14 +61,14 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTransportationprovided", 578u);
                 __xpp_profiler_called = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmTransportationprovided", 1, @"Brivanor");
                 // The args object is built only when a pre or post handler exists. Because the
-                // post branch is reached only when hgx is set, args is never null there.
-                if (hgw != null || hgx != null)
+                // post branch is reached only when parmTransportationprovidedPostHandler is set, args is never null there.
+                if (parmTransportationprovidedPreHandler != null || parmTransportationprovidedPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hgw != null)
+                    if (parmTransportationprovidedPreHandler != null)
                     {
                         args.addArg(@"_transportationprovided", _transportationprovided);
-                        hgw.Invoke(args);
+                        parmTransportationprovidedPreHandler.Invoke(args);
                         // A pre handler may replace the incoming value. The boxed result is read
                         // back through an int cast because NoYes is an enum.
                         _transportationprovided = (NoYes)CastHelper.ObjectToInt(args.getArg(@"_transportationprovided"));
@@ -79,12 +79,12 @@ namespace Dynamics.AX.Application
                 // changes the return value does not change what is stored.
                 Transportationprovided = _transportationprovided;
                 result = Transportationprovided;
-                if (hgx != null)
+                if (parmTransportationprovidedPostHandler != null)
                 {
                     args.setArg(@"_transportationprovided", _transportationprovided);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgx.Invoke(args);
+                    parmTransportationprovidedPostHandler.Invoke(args);
                     // The caller receives the post handler's return value, which may differ from
                     // the stored field.
                     result = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
@@ -119,11 +119,11 @@ namespace Dynamics.AX.Application
             // method runs directly.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpenseList.Count > 0)
             {
-                Stack<int> implementors = hnp(@"parmVisaExpense");
+                Stack<int> implementors = getCallStack(@"parmVisaExpense");
                 try
                 {
                     implementors.Push(0);
-                    return DRABETROBusinessTripRequestDCCoCHelper.mmj(this, _visaExpense, _useCurrentValue);
+                    return DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpense(this, _visaExpense, _useCurrentValue);
                 }
                 finally
                 {
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                     implementors.Pop();
                     if (implementors.Count <= 0)
                     {
-                        hnq(@"parmVisaExpense");
+                        removeCallStack(@"parmVisaExpense");
                     }
                 }
             }
@@ -150,13 +150,13 @@ namespace Dynamics.AX.Application
                 __xpp_profiler_called = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmVisaExpense", 1, @"Brivanor");
                 // A post handler can only run when args was created here, because either handler
                 // triggers its creation.
-                if (hgy != null || hgz != null)
+                if (parmVisaExpensePreHandler != null || parmVisaExpensePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hgy != null)
+                    if (parmVisaExpensePreHandler != null)
                     {
                         args.addArg(@"_visaExpense", _visaExpense);
-                        hgy.Invoke(args);
+                        parmVisaExpensePreHandler.Invoke(args);
                         // A pre handler may overwrite the amount. The value is read back as a
                         // real, so any decimal it returns replaces the argument.
                         _visaExpense = CastHelper.ObjectToReal(args.getArg(@"_visaExpense"));
@@ -167,12 +167,12 @@ namespace Dynamics.AX.Application
                 // changes the returned result, not the field.
                 visaExpense = _visaExpense;
                 result = visaExpense;
-                if (hgz != null)
+                if (parmVisaExpensePostHandler != null)
                 {
                     args.setArg(@"_visaExpense", _visaExpense);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hgz.Invoke(args);
+                    parmVisaExpensePostHandler.Invoke(args);
                     result = CastHelper.ObjectToReal(args.getReturnValue());
                 }
             }
@@ -201,11 +201,11 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripRequestDCCoCHelper.parmWorkerList.Count > 0)
             {
-                Stack<int> implementors = hnp(@"parmWorker");
+                Stack<int> implementors = getCallStack(@"parmWorker");
                 try
                 {
                     implementors.Push(0);
-                    return DRABETROBusinessTripRequestDCCoCHelper.mmk(this, _worker, _useCurrentValue);
+                    return DRABETROBusinessTripRequestDCCoCHelper.parmWorker(this, _worker, _useCurrentValue);
                 }
                 finally
                 {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                     implementors.Pop();
                     if (implementors.Count <= 0)
                     {
-                        hnq(@"parmWorker");
+                        removeCallStack(@"parmWorker");
                     }
                 }
             }
@@ -230,13 +230,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmWorker", 594u);
                 __xpp_profiler_called = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmWorker", 1, @"Brivanor");
-                if (hha != null || hhb != null)
+                if (parmWorkerPreHandler != null || parmWorkerPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hha != null)
+                    if (parmWorkerPreHandler != null)
                     {
                         args.addArg(@"_worker", _worker);
-                        hha.Invoke(args);
+                        parmWorkerPreHandler.Invoke(args);
                         // A pre handler may replace the worker value. The boxed value is read back
                         // as a 64-bit integer.
                         _worker = CastHelper.ObjectToInt64(args.getArg(@"_worker"));
@@ -246,12 +246,12 @@ namespace Dynamics.AX.Application
                 // A value of zero is stored as given; nothing here checks that the worker exists.
                 Worker = _worker;
                 result = Worker;
-                if (hhb != null)
+                if (parmWorkerPostHandler != null)
                 {
                     args.setArg(@"_worker", _worker);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hhb.Invoke(args);
+                    parmWorkerPostHandler.Invoke(args);
                     result = CastHelper.ObjectToInt64(args.getReturnValue());
                 }
             }
@@ -279,11 +279,11 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameArList.Count > 0)
             {
-                Stack<int> implementors = hnp(@"parmWorkerNameAr");
+                Stack<int> implementors = getCallStack(@"parmWorkerNameAr");
                 try
                 {
                     implementors.Push(0);
-                    return DRABETROBusinessTripRequestDCCoCHelper.mml(this, _workerNameAr, _useCurrentValue);
+                    return DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameAr(this, _workerNameAr, _useCurrentValue);
                 }
                 finally
                 {
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                     implementors.Pop();
                     if (implementors.Count <= 0)
                     {
-                        hnq(@"parmWorkerNameAr");
+                        removeCallStack(@"parmWorkerNameAr");
                     }
                 }
             }
@@ -309,14 +309,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmWorkerNameAr", 602u);
                 __xpp_profiler_called = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmWorkerNameAr", 1, @"Brivanor");
-                if (hhc != null || hhd != null)
+                if (parmWorkerNameArPreHandler != null || parmWorkerNameArPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hhc != null)
+                    if (parmWorkerNameArPreHandler != null)
                     {
                         // The pre handler sees the name already cut to the DRABETROWorkerName length.
                         args.addArg(@"_workerNameAr", EdtHelper.GetEdtStringTruncated(_workerNameAr, @"DRABETROWorkerName"));
-                        hhc.Invoke(args);
+                        parmWorkerNameArPreHandler.Invoke(args);
                         _workerNameAr = CastHelper.ObjectToString(args.getArg(@"_workerNameAr"));
                     }
                 }
@@ -328,14 +328,14 @@ namespace Dynamics.AX.Application
                 // stores the same value.
                 workerNameAr = EdtHelper.GetEdtStringTruncated(_workerNameAr, @"DRABETROWorkerName");
                 result = workerNameAr;
-                if (hhd != null)
+                if (parmWorkerNameArPostHandler != null)
                 {
                     // The post handler receives the truncated argument and the truncated stored
                     // value as its return value.
                     args.setArg(@"_workerNameAr", _workerNameAr);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hhd.Invoke(args);
+                    parmWorkerNameArPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -363,11 +363,11 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameEnList.Count > 0)
             {
-                Stack<int> implementors = hnp(@"parmWorkerNameEn");
+                Stack<int> implementors = getCallStack(@"parmWorkerNameEn");
                 try
                 {
                     implementors.Push(0);
-                    return DRABETROBusinessTripRequestDCCoCHelper.mmm(this, _workerNameEn, _useCurrentValue);
+                    return DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameEn(this, _workerNameEn, _useCurrentValue);
                 }
                 finally
                 {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                     implementors.Pop();
                     if (implementors.Count <= 0)
                     {
-                        hnq(@"parmWorkerNameEn");
+                        removeCallStack(@"parmWorkerNameEn");
                     }
                 }
             }
@@ -393,15 +393,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmWorkerNameEn", 610u);
                 __xpp_profiler_called = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmWorkerNameEn", 1, @"Brivanor");
-                if (hhe != null || hhf != null)
+                if (parmWorkerNameEnPreHandler != null || parmWorkerNameEnPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hhe != null)
+                    if (parmWorkerNameEnPreHandler != null)
                     {
                         // The pre handler receives the value already limited to the DRABETROWorkerName
                         // length.
                         args.addArg(@"_workerNameEn", EdtHelper.GetEdtStringTruncated(_workerNameEn, @"DRABETROWorkerName"));
-                        hhe.Invoke(args);
+                        parmWorkerNameEnPreHandler.Invoke(args);
                         _workerNameEn = CastHelper.ObjectToString(args.getArg(@"_workerNameEn"));
                     }
                 }
@@ -411,12 +411,12 @@ namespace Dynamics.AX.Application
                 _workerNameEn = EdtHelper.GetEdtStringTruncated(_workerNameEn, @"DRABETROWorkerName");
                 workerNameEn = EdtHelper.GetEdtStringTruncated(_workerNameEn, @"DRABETROWorkerName");
                 result = workerNameEn;
-                if (hhf != null)
+                if (parmWorkerNameEnPostHandler != null)
                 {
                     args.setArg(@"_workerNameEn", _workerNameEn);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hhf.Invoke(args);
+                    parmWorkerNameEnPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -444,11 +444,11 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripRequestDCCoCHelper.parmWorkerPhotoList.Count > 0)
             {
-                Stack<int> implementors = hnp(@"parmWorkerPhoto");
+                Stack<int> implementors = getCallStack(@"parmWorkerPhoto");
                 try
                 {
                     implementors.Push(0);
-                    return DRABETROBusinessTripRequestDCCoCHelper.mmn(this, _workerPhoto, _useCurrentValue);
+                    return DRABETROBusinessTripRequestDCCoCHelper.parmWorkerPhoto(this, _workerPhoto, _useCurrentValue);
                 }
                 finally
                 {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                     implementors.Pop();
                     if (implementors.Count <= 0)
                     {
-                        hnq(@"parmWorkerPhoto");
+                        removeCallStack(@"parmWorkerPhoto");
                     }
                 }
             }
@@ -473,14 +473,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmWorkerPhoto", 626u);
                 __xpp_profiler_called = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmWorkerPhoto", 1, @"Brivanor");
-                if (hhg != null || hhh != null)
+                if (parmWorkerPhotoPreHandler != null || parmWorkerPhotoPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hhg != null)
+                    if (parmWorkerPhotoPreHandler != null)
                     {
                         // The pre handler sees the photo truncated to the ImageDataString length.
                         args.addArg(@"_workerPhoto", EdtHelper.GetEdtStringTruncated(_workerPhoto, @"ImageDataString"));
-                        hhg.Invoke(args);
+                        parmWorkerPhotoPreHandler.Invoke(args);
                         _workerPhoto = CastHelper.ObjectToString(args.getArg(@"_workerPhoto"));
                     }
                 }
@@ -489,14 +489,14 @@ namespace Dynamics.AX.Application
                 // value.
                 workerPhoto = EdtHelper.GetEdtStringTruncated(_workerPhoto, @"ImageDataString");
                 result = workerPhoto;
-                if (hhh != null)
+                if (parmWorkerPhotoPostHandler != null)
                 {
                     // Unlike the name setters, the post handler receives the untruncated argument,
                     // while the return value it sees is the truncated field.
                     args.setArg(@"_workerPhoto", _workerPhoto);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hhh.Invoke(args);
+                    parmWorkerPhotoPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -524,11 +524,11 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripRequestDCCoCHelper.parmTripRouteList.Count > 0)
             {
-                Stack<int> implementors = hnp(@"parmTripRoute");
+                Stack<int> implementors = getCallStack(@"parmTripRoute");
                 try
                 {
                     implementors.Push(0);
-                    return DRABETROBusinessTripRequestDCCoCHelper.mmo(this, _tripRoute, _useCurrentValue);
+                    return DRABETROBusinessTripRequestDCCoCHelper.parmTripRoute(this, _tripRoute, _useCurrentValue);
                 }
                 finally
                 {
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
                     implementors.Pop();
                     if (implementors.Count <= 0)
                     {
-                        hnq(@"parmTripRoute");
+                        removeCallStack(@"parmTripRoute");
                     }
                 }
             }
@@ -553,15 +553,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTripRoute", 633u);
                 __xpp_profiler_called = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmTripRoute", 1, @"Brivanor");
-                if (hhi != null || hhj != null)
+                if (parmTripRoutePreHandler != null || parmTripRoutePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hhi != null)
+                    if (parmTripRoutePreHandler != null)
                     {
                         // The route is limited to the Description length before the pre handler
                         // sees it.
                         args.addArg(@"_tripRoute", EdtHelper.GetEdtStringTruncated(_tripRoute, @"Description"));
-                        hhi.Invoke(args);
+                        parmTripRoutePreHandler.Invoke(args);
                         _tripRoute = CastHelper.ObjectToString(args.getArg(@"_tripRoute"));
                     }
                 }
@@ -571,12 +571,12 @@ namespace Dynamics.AX.Application
                 _tripRoute = EdtHelper.GetEdtStringTruncated(_tripRoute, @"Description");
                 tripRoute = EdtHelper.GetEdtStringTruncated(_tripRoute, @"Description");
                 result = tripRoute;
-                if (hhj != null)
+                if (parmTripRoutePostHandler != null)
                 {
                     args.setArg(@"_tripRoute", _tripRoute);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hhj.Invoke(args);
+                    parmTripRoutePostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -606,11 +606,11 @@ namespace Dynamics.AX.Application
             // as the other members.
             if (DRABETROBusinessTripRequestDCCoCHelper.parmWorkflowStateList.Count > 0)
             {
-                Stack<int> implementors = hnp(@"parmWorkflowState");
+                Stack<int> implementors = getCallStack(@"parmWorkflowState");
                 try
                 {
                     implementors.Push(0);
-                    return DRABETROBusinessTripRequestDCCoCHelper.mmp(this, _workflowState, _useCurrentValue);
+                    return DRABETROBusinessTripRequestDCCoCHelper.parmWorkflowState(this, _workflowState, _useCurrentValue);
                 }
                 finally
                 {
@@ -618,14 +618,14 @@ namespace Dynamics.AX.Application
                     implementors.Pop();
                     if (implementors.Count <= 0)
                     {
-                        hnq(@"parmWorkflowState");
+                        removeCallStack(@"parmWorkflowState");
                     }
                 }
             }
 
-            // Without extensions, the call goes directly to hmj with the possibly replaced value
+            // Without extensions, the call goes directly to parmWorkflowStateImpl with the possibly replaced value
             // and the original flag.
-            return this.hmj(_workflowState, _useCurrentValue);
+            return this.parmWorkflowStateImpl(_workflowState, _useCurrentValue);
         }
     }
 }

@@ -30,18 +30,18 @@ namespace Dynamics.AX.Application
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmWorkflowComment", 1, "Brivanor");
                 // The args object is created only when a pre or post handler is attached, so a
                 // call with no handlers never allocates it. The post branch below can use args
-                // without a null check because it runs only when hjb is set, and that also makes
+                // without a null check because it runs only when parmWorkflowCommentPostHandler is set, and that also makes
                 // this block create args.
-                if (hja != null || hjb != null)
+                if (parmWorkflowCommentPreHandler != null || parmWorkflowCommentPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hja != null)
+                    if (parmWorkflowCommentPreHandler != null)
                     {
                         // The pre handler receives the value already truncated to the
                         // WorkflowComment string length. It may replace it, and whatever it
                         // returns is truncated again before it is stored.
                         args.addArg("_workflowComment", EdtHelper.GetEdtStringTruncated(_workflowComment, "WorkflowComment"));
-                        hja(args);
+                        parmWorkflowCommentPreHandler(args);
                         _workflowComment = CastHelper.ObjectToString(args.getArg("_workflowComment"));
                     }
                 }
@@ -49,14 +49,14 @@ namespace Dynamics.AX.Application
                 // handler ran. A handler cannot store a longer comment.
                 this.workflowComment = EdtHelper.GetEdtStringTruncated(_workflowComment, "WorkflowComment");
                 result = this.workflowComment;
-                if (hjb != null)
+                if (parmWorkflowCommentPostHandler != null)
                 {
                     // The post handler sees the argument as it was after the pre handler ran, not
                     // the caller's original value.
                     args.setArg("_workflowComment", _workflowComment);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hjb(args);
+                    parmWorkflowCommentPostHandler(args);
                     // The value returned to the caller comes from the post handler and is not
                     // truncated. The caller can therefore get back something different from the
                     // stored field, which keeps the truncated value.
@@ -105,18 +105,18 @@ namespace Dynamics.AX.Application
                 // The per-member stack is pushed before the extension chain runs and popped in
                 // finally. This keeps its depth balanced when an extension throws, and it also
                 // covers nested or recursive calls to the same member.
-                callStack = this.hnp("parmNoOfAttachment");
+                callStack = this.getCallStack("parmNoOfAttachment");
                 callStack.Push(0);
-                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mnl(this, _noOfAttachment, useCurrentValue);
+                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmNoOfAttachment(this, _noOfAttachment, useCurrentValue);
             }
             finally
             {
-                // hnq is called only when the outermost call for this member unwinds, so the
+                // removeCallStack is called only when the outermost call for this member unwinds, so the
                 // bookkeeping outlives any re-entrant calls.
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.hnq("parmNoOfAttachment");
+                    this.removeCallStack("parmNoOfAttachment");
                 }
             }
         }
@@ -137,13 +137,13 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmNoOfAttachment", 817u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmNoOfAttachment", 1, "Brivanor");
-                if (hjc != null || hjd != null)
+                if (parmNoOfAttachmentPreHandler != null || parmNoOfAttachmentPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hjc != null)
+                    if (parmNoOfAttachmentPreHandler != null)
                     {
                         args.addArg("_noOfAttachment", _noOfAttachment);
-                        hjc(args);
+                        parmNoOfAttachmentPreHandler(args);
                         // A pre handler may change the count. The changed value, converted back to
                         // int, is the one stored.
                         _noOfAttachment = CastHelper.ObjectToInt(args.getArg("_noOfAttachment"));
@@ -153,12 +153,12 @@ namespace Dynamics.AX.Application
                 // handler-altered values are all kept.
                 this.noOfAttachment = _noOfAttachment;
                 result = this.noOfAttachment;
-                if (hjd != null)
+                if (parmNoOfAttachmentPostHandler != null)
                 {
                     args.setArg("_noOfAttachment", _noOfAttachment);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hjd(args);
+                    parmNoOfAttachmentPostHandler(args);
                     // The caller receives the post handler's return value, which may differ from
                     // the stored count.
                     result = CastHelper.ObjectToInt(args.getReturnValue());
@@ -196,16 +196,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.hnp("parmTrainingPaidByCompany");
+                callStack = this.getCallStack("parmTrainingPaidByCompany");
                 callStack.Push(0);
-                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mnm(this, _trainingPaidByCompany, useCurrentValue);
+                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmTrainingPaidByCompany(this, _trainingPaidByCompany, useCurrentValue);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.hnq("parmTrainingPaidByCompany");
+                    this.removeCallStack("parmTrainingPaidByCompany");
                 }
             }
         }
@@ -222,13 +222,13 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTrainingPaidByCompany", 825u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTrainingPaidByCompany", 1, "Brivanor");
-                if (hje != null || hjf != null)
+                if (parmTrainingPaidByCompanyPreHandler != null || parmTrainingPaidByCompanyPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hje != null)
+                    if (parmTrainingPaidByCompanyPreHandler != null)
                     {
                         args.addArg("_trainingPaidByCompany", _trainingPaidByCompany);
-                        hje(args);
+                        parmTrainingPaidByCompanyPreHandler(args);
                         // The handler's value is read back as an int and cast to NoYes. An int
                         // outside the enum's defined values is still cast and stored.
                         _trainingPaidByCompany = (NoYes)(CastHelper.ObjectToInt(args.getArg("_trainingPaidByCompany")));
@@ -236,12 +236,12 @@ namespace Dynamics.AX.Application
                 }
                 this.trainingPaidByCompany = _trainingPaidByCompany;
                 result = this.trainingPaidByCompany;
-                if (hjf != null)
+                if (parmTrainingPaidByCompanyPostHandler != null)
                 {
                     args.setArg("_trainingPaidByCompany", _trainingPaidByCompany);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hjf(args);
+                    parmTrainingPaidByCompanyPostHandler(args);
                     // The post handler can override the returned flag without changing the stored
                     // field.
                     result = (NoYes)(CastHelper.ObjectToInt(args.getReturnValue()));
@@ -279,16 +279,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.hnp("parmTrainingCurrencyCode");
+                callStack = this.getCallStack("parmTrainingCurrencyCode");
                 callStack.Push(0);
-                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mnn(this, _trainingCurrencyCode, useCurrentValue);
+                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmTrainingCurrencyCode(this, _trainingCurrencyCode, useCurrentValue);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.hnq("parmTrainingCurrencyCode");
+                    this.removeCallStack("parmTrainingCurrencyCode");
                 }
             }
         }
@@ -305,14 +305,14 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTrainingCurrencyCode", 833u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTrainingCurrencyCode", 1, "Brivanor");
-                if (hjg != null || hjh != null)
+                if (parmTrainingCurrencyCodePreHandler != null || parmTrainingCurrencyCodePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hjg != null)
+                    if (parmTrainingCurrencyCodePreHandler != null)
                     {
                         // The pre handler sees the code truncated to the CurrencyCode length.
                         args.addArg("_trainingCurrencyCode", EdtHelper.GetEdtStringTruncated(_trainingCurrencyCode, "CurrencyCode"));
-                        hjg(args);
+                        parmTrainingCurrencyCodePreHandler(args);
                         _trainingCurrencyCode = CastHelper.ObjectToString(args.getArg("_trainingCurrencyCode"));
                     }
                 }
@@ -322,13 +322,13 @@ namespace Dynamics.AX.Application
                 _trainingCurrencyCode = EdtHelper.GetEdtStringTruncated(_trainingCurrencyCode, "CurrencyCode");
                 this.trainingCurrencyCode = EdtHelper.GetEdtStringTruncated(_trainingCurrencyCode, "CurrencyCode");
                 result = this.trainingCurrencyCode;
-                if (hjh != null)
+                if (parmTrainingCurrencyCodePostHandler != null)
                 {
                     // The post handler receives the truncated argument.
                     args.setArg("_trainingCurrencyCode", _trainingCurrencyCode);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hjh(args);
+                    parmTrainingCurrencyCodePostHandler(args);
                     // The returned code comes from the post handler and is not truncated.
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -363,16 +363,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.hnp("parmTrainingCurrencyName");
+                callStack = this.getCallStack("parmTrainingCurrencyName");
                 callStack.Push(0);
-                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mno(this, _trainingCurrencyName, useCurrentValue);
+                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmTrainingCurrencyName(this, _trainingCurrencyName, useCurrentValue);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.hnq("parmTrainingCurrencyName");
+                    this.removeCallStack("parmTrainingCurrencyName");
                 }
             }
         }
@@ -389,14 +389,14 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTrainingCurrencyName", 841u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTrainingCurrencyName", 1, "Brivanor");
-                if (hji != null || hjj != null)
+                if (parmTrainingCurrencyNamePreHandler != null || parmTrainingCurrencyNamePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hji != null)
+                    if (parmTrainingCurrencyNamePreHandler != null)
                     {
                         // The pre handler receives the name truncated to the CurrencyName length.
                         args.addArg("_trainingCurrencyName", EdtHelper.GetEdtStringTruncated(_trainingCurrencyName, "CurrencyName"));
-                        hji(args);
+                        parmTrainingCurrencyNamePreHandler(args);
                         _trainingCurrencyName = CastHelper.ObjectToString(args.getArg("_trainingCurrencyName"));
                     }
                 }
@@ -405,12 +405,12 @@ namespace Dynamics.AX.Application
                 _trainingCurrencyName = EdtHelper.GetEdtStringTruncated(_trainingCurrencyName, "CurrencyName");
                 this.trainingCurrencyName = EdtHelper.GetEdtStringTruncated(_trainingCurrencyName, "CurrencyName");
                 result = this.trainingCurrencyName;
-                if (hjj != null)
+                if (parmTrainingCurrencyNamePostHandler != null)
                 {
                     args.setArg("_trainingCurrencyName", _trainingCurrencyName);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hjj(args);
+                    parmTrainingCurrencyNamePostHandler(args);
                     // The post handler's return value goes to the caller without being truncated.
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -447,16 +447,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.hnp("parmTrainingCurrencyNameAr");
+                callStack = this.getCallStack("parmTrainingCurrencyNameAr");
                 callStack.Push(0);
-                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mnp(this, _trainingCurrencyNameAR, useCurrentValue);
+                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmTrainingCurrencyNameAr(this, _trainingCurrencyNameAR, useCurrentValue);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.hnq("parmTrainingCurrencyNameAr");
+                    this.removeCallStack("parmTrainingCurrencyNameAr");
                 }
             }
         }
@@ -473,15 +473,15 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmTrainingCurrencyNameAr", 849u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmTrainingCurrencyNameAr", 1, "Brivanor");
-                if (hjk != null || hjl != null)
+                if (parmTrainingCurrencyNameArPreHandler != null || parmTrainingCurrencyNameArPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hjk != null)
+                    if (parmTrainingCurrencyNameArPreHandler != null)
                     {
                         // The pre handler receives the Arabic name already truncated to the
                         // CurrencyName length.
                         args.addArg("_trainingCurrencyNameAR", EdtHelper.GetEdtStringTruncated(_trainingCurrencyNameAR, "CurrencyName"));
-                        hjk(args);
+                        parmTrainingCurrencyNameArPreHandler(args);
                         _trainingCurrencyNameAR = CastHelper.ObjectToString(args.getArg("_trainingCurrencyNameAR"));
                     }
                 }
@@ -490,12 +490,12 @@ namespace Dynamics.AX.Application
                 _trainingCurrencyNameAR = EdtHelper.GetEdtStringTruncated(_trainingCurrencyNameAR, "CurrencyName");
                 this.trainingCurrencyNameAR = EdtHelper.GetEdtStringTruncated(_trainingCurrencyNameAR, "CurrencyName");
                 result = this.trainingCurrencyNameAR;
-                if (hjl != null)
+                if (parmTrainingCurrencyNameArPostHandler != null)
                 {
                     args.setArg("_trainingCurrencyNameAR", _trainingCurrencyNameAR);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hjl(args);
+                    parmTrainingCurrencyNameArPostHandler(args);
                     // The caller gets the post handler's result, which may differ from the stored
                     // Arabic name.
                     result = CastHelper.ObjectToString(args.getReturnValue());
@@ -532,16 +532,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.hnp("parmShowReportPrint");
+                callStack = this.getCallStack("parmShowReportPrint");
                 callStack.Push(0);
-                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mnq(this, _showReportPrint, useCurrentValue);
+                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmShowReportPrint(this, _showReportPrint, useCurrentValue);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.hnq("parmShowReportPrint");
+                    this.removeCallStack("parmShowReportPrint");
                 }
             }
         }
@@ -558,13 +558,13 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmShowReportPrint", 857u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmShowReportPrint", 1, "Brivanor");
-                if (hjm != null || hjn != null)
+                if (parmShowReportPrintPreHandler != null || parmShowReportPrintPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (hjm != null)
+                    if (parmShowReportPrintPreHandler != null)
                     {
                         args.addArg("_showReportPrint", _showReportPrint);
-                        hjm(args);
+                        parmShowReportPrintPreHandler(args);
                         // A replaced flag is read back as an int and cast to NoYes before it is
                         // stored.
                         _showReportPrint = (NoYes)(CastHelper.ObjectToInt(args.getArg("_showReportPrint")));
@@ -572,12 +572,12 @@ namespace Dynamics.AX.Application
                 }
                 this.showReportPrint = _showReportPrint;
                 result = this.showReportPrint;
-                if (hjn != null)
+                if (parmShowReportPrintPostHandler != null)
                 {
                     args.setArg("_showReportPrint", _showReportPrint);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hjn(args);
+                    parmShowReportPrintPostHandler(args);
                     // The returned flag can be overridden by the post handler and may differ from
                     // the stored field.
                     result = (NoYes)(CastHelper.ObjectToInt(args.getReturnValue()));
@@ -608,18 +608,18 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmShowReportPrintSecondaryList.Count <= 0)
             {
-                // When no extension is registered, the call goes directly to hnl with the chosen
+                // When no extension is registered, the call goes directly to parmShowReportPrintSecondaryImpl with the chosen
                 // value.
-                return this.hnl(_showReportPrintSecondary, useCurrentValue);
+                return this.parmShowReportPrintSecondaryImpl(_showReportPrintSecondary, useCurrentValue);
             }
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.hnp("parmShowReportPrintSecondary");
+                callStack = this.getCallStack("parmShowReportPrintSecondary");
                 callStack.Push(0);
-                // When extensions are registered, the call goes through mnr inside the same stack
+                // When extensions are registered, the call goes through parmShowReportPrintSecondary inside the same stack
                 // bookkeeping as the other members.
-                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mnr(this, _showReportPrintSecondary, useCurrentValue);
+                return global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmShowReportPrintSecondary(this, _showReportPrintSecondary, useCurrentValue);
             }
             finally
             {
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
                 if (callStack.Count <= 0)
                 {
                     // The entry for this member is released once its outermost call returns.
-                    this.hnq("parmShowReportPrintSecondary");
+                    this.removeCallStack("parmShowReportPrintSecondary");
                 }
             }
         }

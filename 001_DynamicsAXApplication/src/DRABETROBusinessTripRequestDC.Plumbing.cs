@@ -15,140 +15,140 @@ namespace Dynamics.AX.Application
     public partial class DRABETROBusinessTripRequestDC : XppObjectBase
     {
         // Pre/post handler fields under the names the bodies test.
-        public static XppPrePostDelegate hcm;
-        public static XppPrePostDelegate hcn;
-        public static XppPrePostDelegate hco;
-        public static XppPrePostDelegate hcp;
-        public static XppPrePostDelegate hcq;
-        public static XppPrePostDelegate hcr;
-        public static XppPrePostDelegate hcs;
-        public static XppPrePostDelegate hct;
-        public static XppPrePostDelegate hcu;
-        public static XppPrePostDelegate hcv;
-        public static XppPrePostDelegate hcw;
-        public static XppPrePostDelegate hcx;
-        public static XppPrePostDelegate hcy;
-        public static XppPrePostDelegate hcz;
-        public static XppPrePostDelegate hec;
-        public static XppPrePostDelegate hed;
-        public static XppPrePostDelegate hee;
-        public static XppPrePostDelegate hef;
-        public static XppPrePostDelegate heg;
-        public static XppPrePostDelegate heh;
-        public static XppPrePostDelegate hei;
-        public static XppPrePostDelegate hej;
-        public static XppPrePostDelegate hek;
-        public static XppPrePostDelegate hel;
-        public static XppPrePostDelegate hem;
-        public static XppPrePostDelegate hen;
-        public static XppPrePostDelegate heo;
-        public static XppPrePostDelegate hep;
-        public static XppPrePostDelegate heq;
-        public static XppPrePostDelegate her;
-        public static XppPrePostDelegate hes;
-        public static XppPrePostDelegate het;
-        public static XppPrePostDelegate heu;
-        public static XppPrePostDelegate hev;
-        public static XppPrePostDelegate hew;
-        public static XppPrePostDelegate hex;
-        public static XppPrePostDelegate hey;
-        public static XppPrePostDelegate hez;
-        public static XppPrePostDelegate hfa;
-        public static XppPrePostDelegate hfb;
-        public static XppPrePostDelegate hfc;
-        public static XppPrePostDelegate hfd;
-        public static XppPrePostDelegate hfs;
-        public static XppPrePostDelegate hft;
-        public static XppPrePostDelegate hfu;
-        public static XppPrePostDelegate hfv;
-        public static XppPrePostDelegate hfw;
-        public static XppPrePostDelegate hfx;
-        public static XppPrePostDelegate hfy;
-        public static XppPrePostDelegate hfz;
-        public static XppPrePostDelegate hga;
-        public static XppPrePostDelegate hgb;
-        public static XppPrePostDelegate hgc;
-        public static XppPrePostDelegate hgd;
-        public static XppPrePostDelegate hge;
-        public static XppPrePostDelegate hgf;
-        public static XppPrePostDelegate hgg;
-        public static XppPrePostDelegate hgh;
-        public static XppPrePostDelegate hgi;
-        public static XppPrePostDelegate hgj;
-        public static XppPrePostDelegate hgk;
-        public static XppPrePostDelegate hgl;
-        public static XppPrePostDelegate hgm;
-        public static XppPrePostDelegate hgn;
-        public static XppPrePostDelegate hgo;
-        public static XppPrePostDelegate hgp;
-        public static XppPrePostDelegate hgq;
-        public static XppPrePostDelegate hgr;
-        public static XppPrePostDelegate hgs;
-        public static XppPrePostDelegate hgt;
-        public static XppPrePostDelegate hgu;
-        public static XppPrePostDelegate hgv;
-        public static XppPrePostDelegate hgw;
-        public static XppPrePostDelegate hgx;
-        public static XppPrePostDelegate hgy;
-        public static XppPrePostDelegate hgz;
-        public static XppPrePostDelegate hha;
-        public static XppPrePostDelegate hhb;
-        public static XppPrePostDelegate hhc;
-        public static XppPrePostDelegate hhd;
-        public static XppPrePostDelegate hhe;
-        public static XppPrePostDelegate hhf;
-        public static XppPrePostDelegate hhg;
-        public static XppPrePostDelegate hhh;
-        public static XppPrePostDelegate hhi;
-        public static XppPrePostDelegate hhj;
-        public static XppPrePostDelegate hhk;
-        public static XppPrePostDelegate hhl;
-        public static XppPrePostDelegate hhm;
-        public static XppPrePostDelegate hhn;
-        public static XppPrePostDelegate hho;
-        public static XppPrePostDelegate hhp;
-        public static XppPrePostDelegate hhq;
-        public static XppPrePostDelegate hhr;
-        public static XppPrePostDelegate hhs;
-        public static XppPrePostDelegate hht;
-        public static XppPrePostDelegate hhu;
-        public static XppPrePostDelegate hhv;
-        public static XppPrePostDelegate hhw;
-        public static XppPrePostDelegate hhx;
-        public static XppPrePostDelegate him;
-        public static XppPrePostDelegate hin;
-        public static XppPrePostDelegate hio;
-        public static XppPrePostDelegate hip;
-        public static XppPrePostDelegate hiq;
-        public static XppPrePostDelegate hir;
-        public static XppPrePostDelegate his;
-        public static XppPrePostDelegate hit;
-        public static XppPrePostDelegate hiu;
-        public static XppPrePostDelegate hiv;
-        public static XppPrePostDelegate hiw;
-        public static XppPrePostDelegate hix;
-        public static XppPrePostDelegate hiy;
-        public static XppPrePostDelegate hiz;
-        public static XppPrePostDelegate hja;
-        public static XppPrePostDelegate hjb;
-        public static XppPrePostDelegate hjc;
-        public static XppPrePostDelegate hjd;
-        public static XppPrePostDelegate hje;
-        public static XppPrePostDelegate hjf;
-        public static XppPrePostDelegate hjg;
-        public static XppPrePostDelegate hjh;
-        public static XppPrePostDelegate hji;
-        public static XppPrePostDelegate hjj;
-        public static XppPrePostDelegate hjk;
-        public static XppPrePostDelegate hjl;
-        public static XppPrePostDelegate hjm;
-        public static XppPrePostDelegate hjn;
+        public static XppPrePostDelegate parmdaysBeforeTravelPreHandler;
+        public static XppPrePostDelegate parmdaysBeforeTravelPostHandler;
+        public static XppPrePostDelegate parmdaysAfterReturnPreHandler;
+        public static XppPrePostDelegate parmdaysAfterReturnPostHandler;
+        public static XppPrePostDelegate parmAmountBeforeTravelPreHandler;
+        public static XppPrePostDelegate parmAmountBeforeTravelPostHandler;
+        public static XppPrePostDelegate parmAmountAfterReturnPreHandler;
+        public static XppPrePostDelegate parmAmountAfterReturnPostHandler;
+        public static XppPrePostDelegate parmAccommodationprovidedPreHandler;
+        public static XppPrePostDelegate parmAccommodationprovidedPostHandler;
+        public static XppPrePostDelegate parmAdjustedCalenderDaysPreHandler;
+        public static XppPrePostDelegate parmAdjustedCalenderDaysPostHandler;
+        public static XppPrePostDelegate parmAdjustedNoOfReturnDaysPreHandler;
+        public static XppPrePostDelegate parmAdjustedNoOfReturnDaysPostHandler;
+        public static XppPrePostDelegate parmBusinessTripTypeIdPreHandler;
+        public static XppPrePostDelegate parmBusinessTripTypeIdPostHandler;
+        public static XppPrePostDelegate parmCityPreHandler;
+        public static XppPrePostDelegate parmCityPostHandler;
+        public static XppPrePostDelegate parmClosedPreHandler;
+        public static XppPrePostDelegate parmClosedPostHandler;
+        public static XppPrePostDelegate parmCommentsPreHandler;
+        public static XppPrePostDelegate parmCommentsPostHandler;
+        public static XppPrePostDelegate parmCourseLocationIdPreHandler;
+        public static XppPrePostDelegate parmCourseLocationIdPostHandler;
+        public static XppPrePostDelegate parmCourseNamePreHandler;
+        public static XppPrePostDelegate parmCourseNamePostHandler;
+        public static XppPrePostDelegate parmCourseTypeIdPreHandler;
+        public static XppPrePostDelegate parmCourseTypeIdPostHandler;
+        public static XppPrePostDelegate parmCycleCategoryPreHandler;
+        public static XppPrePostDelegate parmCycleCategoryPostHandler;
+        public static XppPrePostDelegate parmDestinationPreHandler;
+        public static XppPrePostDelegate parmDestinationPostHandler;
+        public static XppPrePostDelegate parmDestinationTypePreHandler;
+        public static XppPrePostDelegate parmDestinationTypePostHandler;
+        public static XppPrePostDelegate parmExpenseGroupPreHandler;
+        public static XppPrePostDelegate parmExpenseGroupPostHandler;
+        public static XppPrePostDelegate parmExpenseListDCPreHandler;
+        public static XppPrePostDelegate parmExpenseListDCPostHandler;
+        public static XppPrePostDelegate parmFromCityPreHandler;
+        public static XppPrePostDelegate parmFromCityPostHandler;
+        public static XppPrePostDelegate parmFromDatePreHandler;
+        public static XppPrePostDelegate parmFromDatePostHandler;
+        public static XppPrePostDelegate parmReasoncodePreHandler;
+        public static XppPrePostDelegate parmReasoncodePostHandler;
+        public static XppPrePostDelegate parmRecIdPreHandler;
+        public static XppPrePostDelegate parmRecIdPostHandler;
+        public static XppPrePostDelegate parmRequestdatePreHandler;
+        public static XppPrePostDelegate parmRequestdatePostHandler;
+        public static XppPrePostDelegate parmRequestexitentryPreHandler;
+        public static XppPrePostDelegate parmRequestexitentryPostHandler;
+        public static XppPrePostDelegate parmRequestIdPreHandler;
+        public static XppPrePostDelegate parmRequestIdPostHandler;
+        public static XppPrePostDelegate parmRequestVisaPreHandler;
+        public static XppPrePostDelegate parmRequestVisaPostHandler;
+        public static XppPrePostDelegate parmReturnDatePreHandler;
+        public static XppPrePostDelegate parmReturnDatePostHandler;
+        public static XppPrePostDelegate parmReturnPercentPreHandler;
+        public static XppPrePostDelegate parmReturnPercentPostHandler;
+        public static XppPrePostDelegate parmTableIdPreHandler;
+        public static XppPrePostDelegate parmTableIdPostHandler;
+        public static XppPrePostDelegate parmTicketAmountPreHandler;
+        public static XppPrePostDelegate parmTicketAmountPostHandler;
+        public static XppPrePostDelegate parmTicketTypePreHandler;
+        public static XppPrePostDelegate parmTicketTypePostHandler;
+        public static XppPrePostDelegate parmToDatePreHandler;
+        public static XppPrePostDelegate parmToDatePostHandler;
+        public static XppPrePostDelegate parmTotalAmountPreHandler;
+        public static XppPrePostDelegate parmTotalAmountPostHandler;
+        public static XppPrePostDelegate parmTrainingDeadLinePreHandler;
+        public static XppPrePostDelegate parmTrainingDeadLinePostHandler;
+        public static XppPrePostDelegate parmTrainingExpensePreHandler;
+        public static XppPrePostDelegate parmTrainingExpensePostHandler;
+        public static XppPrePostDelegate parmTransportationprovidedPreHandler;
+        public static XppPrePostDelegate parmTransportationprovidedPostHandler;
+        public static XppPrePostDelegate parmVisaExpensePreHandler;
+        public static XppPrePostDelegate parmVisaExpensePostHandler;
+        public static XppPrePostDelegate parmWorkerPreHandler;
+        public static XppPrePostDelegate parmWorkerPostHandler;
+        public static XppPrePostDelegate parmWorkerNameArPreHandler;
+        public static XppPrePostDelegate parmWorkerNameArPostHandler;
+        public static XppPrePostDelegate parmWorkerNameEnPreHandler;
+        public static XppPrePostDelegate parmWorkerNameEnPostHandler;
+        public static XppPrePostDelegate parmWorkerPhotoPreHandler;
+        public static XppPrePostDelegate parmWorkerPhotoPostHandler;
+        public static XppPrePostDelegate parmTripRoutePreHandler;
+        public static XppPrePostDelegate parmTripRoutePostHandler;
+        public static XppPrePostDelegate parmWorkflowStatePreHandler;
+        public static XppPrePostDelegate parmWorkflowStatePostHandler;
+        public static XppPrePostDelegate parmWorkItemInstanceIdPreHandler;
+        public static XppPrePostDelegate parmWorkItemInstanceIdPostHandler;
+        public static XppPrePostDelegate parmDestinationGrpIdPreHandler;
+        public static XppPrePostDelegate parmDestinationGrpIdPostHandler;
+        public static XppPrePostDelegate parmAssignedToPreHandler;
+        public static XppPrePostDelegate parmAssignedToPostHandler;
+        public static XppPrePostDelegate parmHasAttachmentPreHandler;
+        public static XppPrePostDelegate parmHasAttachmentPostHandler;
+        public static XppPrePostDelegate parmProjIdPreHandler;
+        public static XppPrePostDelegate parmProjIdPostHandler;
+        public static XppPrePostDelegate parmProjectNamePreHandler;
+        public static XppPrePostDelegate parmProjectNamePostHandler;
+        public static XppPrePostDelegate parmArrivalDatePreHandler;
+        public static XppPrePostDelegate parmArrivalDatePostHandler;
+        public static XppPrePostDelegate parmTravelTimePreHandler;
+        public static XppPrePostDelegate parmTravelTimePostHandler;
+        public static XppPrePostDelegate parmArrivalTimePreHandler;
+        public static XppPrePostDelegate parmArrivalTimePostHandler;
+        public static XppPrePostDelegate parmPickUpFromAirportPreHandler;
+        public static XppPrePostDelegate parmPickUpFromAirportPostHandler;
+        public static XppPrePostDelegate parmPickUpToAirportPreHandler;
+        public static XppPrePostDelegate parmPickUpToAirportPostHandler;
+        public static XppPrePostDelegate parmBusinessTripShowTravelDatesPreHandler;
+        public static XppPrePostDelegate parmBusinessTripShowTravelDatesPostHandler;
+        public static XppPrePostDelegate parmBusinessTripMandatoryTravelDatesPreHandler;
+        public static XppPrePostDelegate parmBusinessTripMandatoryTravelDatesPostHandler;
+        public static XppPrePostDelegate parmWorkflowCommentPreHandler;
+        public static XppPrePostDelegate parmWorkflowCommentPostHandler;
+        public static XppPrePostDelegate parmNoOfAttachmentPreHandler;
+        public static XppPrePostDelegate parmNoOfAttachmentPostHandler;
+        public static XppPrePostDelegate parmTrainingPaidByCompanyPreHandler;
+        public static XppPrePostDelegate parmTrainingPaidByCompanyPostHandler;
+        public static XppPrePostDelegate parmTrainingCurrencyCodePreHandler;
+        public static XppPrePostDelegate parmTrainingCurrencyCodePostHandler;
+        public static XppPrePostDelegate parmTrainingCurrencyNamePreHandler;
+        public static XppPrePostDelegate parmTrainingCurrencyNamePostHandler;
+        public static XppPrePostDelegate parmTrainingCurrencyNameArPreHandler;
+        public static XppPrePostDelegate parmTrainingCurrencyNameArPostHandler;
+        public static XppPrePostDelegate parmShowReportPrintPreHandler;
+        public static XppPrePostDelegate parmShowReportPrintPostHandler;
 
         // The per-member call stack of the chain-of-command dispatch, under the names the pieces use;
         // all share the one stack of the object (XppObjectBase.xpp_pushCallersMemberName).
         public Stack<int> getCallStackFor(string _member) { return this.xpp_pushCallersMemberName(_member); }
-        public Stack<int> hnp(string _member) { return this.xpp_pushCallersMemberName(_member); }
-        public void hnq(string _member) { this.xpp_popCallersMemberName(_member); }
+        public Stack<int> getCallStack(string _member) { return this.xpp_pushCallersMemberName(_member); }
+        public void removeCallStack(string _member) { this.xpp_popCallersMemberName(_member); }
         public void resetCallStackFor(string _member) { this.xpp_popCallersMemberName(_member); }
 
         // The members' values, under the names the bodies store them in.
@@ -228,11 +228,11 @@ namespace Dynamics.AX.Application
         public Dynamics.AX.Application.DRABETROWorkflowState workflowState;
 
         // Bodies called under another name than the one they are written under.
-        public decimal hke(decimal _adjustedPerdeimAmount, bool e) { if (!e) { this.adjustedPerdeimAmount = _adjustedPerdeimAmount; } return this.adjustedPerdeimAmount; }
-        public SDSBTCycleCategory hkz(SDSBTCycleCategory _cycleCategory, bool e) { return this.originalParmCycleCategory(_cycleCategory, e); }
-        public NoYes hmq(NoYes _allowCancel, bool e) { return this.setAllowCancel(_allowCancel, e); }
-        public string hne(string _workflowComment, bool e) { return this.parmWorkflowCommentCore(_workflowComment, e); }
-        public NoYes hnl(NoYes _showReportPrintSecondary, bool useCurrentValue) { if (!useCurrentValue) { this.showReportPrintSecondary = _showReportPrintSecondary; } return this.showReportPrintSecondary; }
+        public decimal parmAdjustedPerdeimAmountImpl(decimal _adjustedPerdeimAmount, bool e) { if (!e) { this.adjustedPerdeimAmount = _adjustedPerdeimAmount; } return this.adjustedPerdeimAmount; }
+        public SDSBTCycleCategory parmCycleCategoryImpl(SDSBTCycleCategory _cycleCategory, bool e) { return this.originalParmCycleCategory(_cycleCategory, e); }
+        public NoYes parmAllowCancelImpl(NoYes _allowCancel, bool e) { return this.setAllowCancel(_allowCancel, e); }
+        public string parmWorkflowCommentImpl(string _workflowComment, bool e) { return this.parmWorkflowCommentCore(_workflowComment, e); }
+        public NoYes parmShowReportPrintSecondaryImpl(NoYes _showReportPrintSecondary, bool useCurrentValue) { if (!useCurrentValue) { this.showReportPrintSecondary = _showReportPrintSecondary; } return this.showReportPrintSecondary; }
         public string originalParmFromDestination(string _fromdestination, bool e) { if (!e) { this.fromdestination = _fromdestination; } return this.fromdestination; }
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date setArrivalDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _arrivalDate, bool e) { return this.hmx(_arrivalDate, e); }
 
@@ -502,176 +502,176 @@ namespace Dynamics.AX.Application
             public static string extParmFromDestination(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmFromDestination", parmFromDestinationList, new object[] { instance, arg0 }, () => instance.originalParmFromDestination(arg0, arg1));
             [DebuggerHidden]
-            public static int mke(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
-                => (int)Next(instance, "parmdaysAfterReturn", parmdaysAfterReturnList, new object[] { instance, arg0 }, () => instance.hjy(arg0, arg1));
+            public static int parmdaysAfterReturn(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
+                => (int)Next(instance, "parmdaysAfterReturn", parmdaysAfterReturnList, new object[] { instance, arg0 }, () => instance.parmdaysAfterReturnImpl(arg0, arg1));
             [DebuggerHidden]
-            public static decimal mkf(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
-                => (decimal)Next(instance, "parmAmountBeforeTravel", parmAmountBeforeTravelList, new object[] { instance, arg0 }, () => instance.hjz(arg0, arg1));
+            public static decimal parmAmountBeforeTravel(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
+                => (decimal)Next(instance, "parmAmountBeforeTravel", parmAmountBeforeTravelList, new object[] { instance, arg0 }, () => instance.parmAmountBeforeTravelImpl(arg0, arg1));
             [DebuggerHidden]
-            public static decimal mkg(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
-                => (decimal)Next(instance, "parmAmountAfterReturn", parmAmountAfterReturnList, new object[] { instance, arg0 }, () => instance.hka(arg0, arg1));
+            public static decimal parmAmountAfterReturn(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
+                => (decimal)Next(instance, "parmAmountAfterReturn", parmAmountAfterReturnList, new object[] { instance, arg0 }, () => instance.parmAmountAfterReturnImpl(arg0, arg1));
             [DebuggerHidden]
-            public static NoYes mkh(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
-                => (NoYes)Next(instance, "parmAccommodationprovided", parmAccommodationprovidedList, new object[] { instance, arg0 }, () => instance.hkb(arg0, arg1));
+            public static NoYes parmAccommodationprovided(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
+                => (NoYes)Next(instance, "parmAccommodationprovided", parmAccommodationprovidedList, new object[] { instance, arg0 }, () => instance.parmAccommodationprovidedImpl(arg0, arg1));
             [DebuggerHidden]
-            public static int mki(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
-                => (int)Next(instance, "parmAdjustedCalenderDays", parmAdjustedCalenderDaysList, new object[] { instance, arg0 }, () => instance.hkc(arg0, arg1));
+            public static int parmAdjustedCalenderDays(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
+                => (int)Next(instance, "parmAdjustedCalenderDays", parmAdjustedCalenderDaysList, new object[] { instance, arg0 }, () => instance.parmAdjustedCalenderDaysImpl(arg0, arg1));
             [DebuggerHidden]
-            public static int mkj(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
-                => (int)Next(instance, "parmAdjustedNoOfReturnDays", parmAdjustedNoOfReturnDaysList, new object[] { instance, arg0 }, () => instance.hkd(arg0, arg1));
+            public static int parmAdjustedNoOfReturnDays(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
+                => (int)Next(instance, "parmAdjustedNoOfReturnDays", parmAdjustedNoOfReturnDaysList, new object[] { instance, arg0 }, () => instance.parmAdjustedNoOfReturnDaysImpl(arg0, arg1));
             [DebuggerHidden]
-            public static decimal mkk(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
-                => (decimal)Next(instance, "parmAdjustedPerdeimAmount", parmAdjustedPerdeimAmountList, new object[] { instance, arg0 }, () => instance.hke(arg0, arg1));
+            public static decimal parmAdjustedPerdeimAmount(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
+                => (decimal)Next(instance, "parmAdjustedPerdeimAmount", parmAdjustedPerdeimAmountList, new object[] { instance, arg0 }, () => instance.parmAdjustedPerdeimAmountImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mkz(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmCity", parmCityList, new object[] { instance, arg0 }, () => instance.hkt(arg0, arg1));
+            public static string parmCity(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmCity", parmCityList, new object[] { instance, arg0 }, () => instance.parmCityImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes mla(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
-                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmClosed", parmClosedList, new object[] { instance, arg0 }, () => instance.hku(arg0, arg1));
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmClosed(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
+                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmClosed", parmClosedList, new object[] { instance, arg0 }, () => instance.parmClosedImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mlb(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmComments", parmCommentsList, new object[] { instance, arg0 }, () => instance.hkv(arg0, arg1));
+            public static string parmComments(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmComments", parmCommentsList, new object[] { instance, arg0 }, () => instance.parmCommentsImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mlc(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmCourseLocationId", parmCourseLocationIdList, new object[] { instance, arg0 }, () => instance.hkw(arg0, arg1));
+            public static string parmCourseLocationId(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmCourseLocationId", parmCourseLocationIdList, new object[] { instance, arg0 }, () => instance.parmCourseLocationIdImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mld(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmCourseName", parmCourseNameList, new object[] { instance, arg0 }, () => instance.hkx(arg0, arg1));
+            public static string parmCourseName(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmCourseName", parmCourseNameList, new object[] { instance, arg0 }, () => instance.parmCourseNameImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mle(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmCourseTypeId", parmCourseTypeIdList, new object[] { instance, arg0 }, () => instance.hky(arg0, arg1));
+            public static string parmCourseTypeId(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmCourseTypeId", parmCourseTypeIdList, new object[] { instance, arg0 }, () => instance.parmCourseTypeIdImpl(arg0, arg1));
             [DebuggerHidden]
-            public static SDSBTCycleCategory mlf(DRABETROBusinessTripRequestDC instance, SDSBTCycleCategory arg0, bool arg1)
+            public static SDSBTCycleCategory parmCycleCategory(DRABETROBusinessTripRequestDC instance, SDSBTCycleCategory arg0, bool arg1)
                 => (SDSBTCycleCategory)Next(instance, "parmCycleCategory", parmCycleCategoryList, new object[] { instance, arg0 }, () => instance.originalParmCycleCategory(arg0, arg1));
             [DebuggerHidden]
-            public static long mlu(DRABETROBusinessTripRequestDC instance, long arg0, bool arg1)
-                => (long)Next(instance, "parmRecId", parmRecIdList, new object[] { instance, arg0 }, () => instance.hlo(arg0, arg1));
+            public static long parmRecId(DRABETROBusinessTripRequestDC instance, long arg0, bool arg1)
+                => (long)Next(instance, "parmRecId", parmRecIdList, new object[] { instance, arg0 }, () => instance.parmRecIdImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date mlv(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool arg1)
-                => (Microsoft.Dynamics.Ax.Xpp.AxShared.Date)Next(instance, "parmRequestdate", parmRequestdateList, new object[] { instance, arg0 }, () => instance.hlp(arg0, arg1));
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestdate(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool arg1)
+                => (Microsoft.Dynamics.Ax.Xpp.AxShared.Date)Next(instance, "parmRequestdate", parmRequestdateList, new object[] { instance, arg0 }, () => instance.parmRequestdateImpl(arg0, arg1));
             [DebuggerHidden]
-            public static NoYes mlw(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
-                => (NoYes)Next(instance, "parmRequestexitentry", parmRequestexitentryList, new object[] { instance, arg0 }, () => instance.hlq(arg0, arg1));
+            public static NoYes parmRequestexitentry(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
+                => (NoYes)Next(instance, "parmRequestexitentry", parmRequestexitentryList, new object[] { instance, arg0 }, () => instance.parmRequestexitentryImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mlx(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmRequestId", parmRequestIdList, new object[] { instance, arg0 }, () => instance.hlr(arg0, arg1));
+            public static string parmRequestId(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmRequestId", parmRequestIdList, new object[] { instance, arg0 }, () => instance.parmRequestIdImpl(arg0, arg1));
             [DebuggerHidden]
-            public static NoYes mly(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
-                => (NoYes)Next(instance, "parmRequestVisa", parmRequestVisaList, new object[] { instance, arg0 }, () => instance.hls(arg0, arg1));
+            public static NoYes parmRequestVisa(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
+                => (NoYes)Next(instance, "parmRequestVisa", parmRequestVisaList, new object[] { instance, arg0 }, () => instance.parmRequestVisaImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date mlz(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool arg1)
-                => (Microsoft.Dynamics.Ax.Xpp.AxShared.Date)Next(instance, "parmReturnDate", parmReturnDateList, new object[] { instance, arg0 }, () => instance.hlt(arg0, arg1));
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReturnDate(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool arg1)
+                => (Microsoft.Dynamics.Ax.Xpp.AxShared.Date)Next(instance, "parmReturnDate", parmReturnDateList, new object[] { instance, arg0 }, () => instance.parmReturnDateImpl(arg0, arg1));
             [DebuggerHidden]
-            public static int mma(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
-                => (int)Next(instance, "parmReturnPercent", parmReturnPercentList, new object[] { instance, arg0 }, () => instance.hlu(arg0, arg1));
+            public static int parmReturnPercent(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
+                => (int)Next(instance, "parmReturnPercent", parmReturnPercentList, new object[] { instance, arg0 }, () => instance.parmReturnPercentImpl(arg0, arg1));
             [DebuggerHidden]
-            public static int mmb(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
-                => (int)Next(instance, "parmTableId", parmTableIdList, new object[] { instance, arg0 }, () => instance.hlv(arg0, arg1));
+            public static int parmTableId(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
+                => (int)Next(instance, "parmTableId", parmTableIdList, new object[] { instance, arg0 }, () => instance.parmTableIdImpl(arg0, arg1));
             [DebuggerHidden]
-            public static decimal mmc(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
-                => (decimal)Next(instance, "parmTicketAmount", parmTicketAmountList, new object[] { instance, arg0 }, () => instance.hlw(arg0, arg1));
+            public static decimal parmTicketAmount(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
+                => (decimal)Next(instance, "parmTicketAmount", parmTicketAmountList, new object[] { instance, arg0 }, () => instance.parmTicketAmountImpl(arg0, arg1));
             [DebuggerHidden]
-            public static DRABETROTicketType mmd(DRABETROBusinessTripRequestDC instance, DRABETROTicketType arg0, bool arg1)
-                => (DRABETROTicketType)Next(instance, "parmTicketType", parmTicketTypeList, new object[] { instance, arg0 }, () => instance.hlx(arg0, arg1));
+            public static DRABETROTicketType parmTicketType(DRABETROBusinessTripRequestDC instance, DRABETROTicketType arg0, bool arg1)
+                => (DRABETROTicketType)Next(instance, "parmTicketType", parmTicketTypeList, new object[] { instance, arg0 }, () => instance.parmTicketTypeImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Date mme(DRABETROBusinessTripRequestDC instance, Date arg0, bool arg1)
-                => (Date)Next(instance, "parmToDate", parmToDateList, new object[] { instance, arg0 }, () => instance.hly(arg0, arg1));
+            public static Date parmToDate(DRABETROBusinessTripRequestDC instance, Date arg0, bool arg1)
+                => (Date)Next(instance, "parmToDate", parmToDateList, new object[] { instance, arg0 }, () => instance.parmToDateImpl(arg0, arg1));
             [DebuggerHidden]
-            public static decimal mmf(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
-                => (decimal)Next(instance, "parmTotalAmount", parmTotalAmountList, new object[] { instance, arg0 }, () => instance.hlz(arg0, arg1));
+            public static decimal parmTotalAmount(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
+                => (decimal)Next(instance, "parmTotalAmount", parmTotalAmountList, new object[] { instance, arg0 }, () => instance.parmTotalAmountImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Date mmg(DRABETROBusinessTripRequestDC instance, Date arg0, bool arg1)
-                => (Date)Next(instance, "parmTrainingDeadLine", parmTrainingDeadLineList, new object[] { instance, arg0 }, () => instance.hma(arg0, arg1));
+            public static Date parmTrainingDeadLine(DRABETROBusinessTripRequestDC instance, Date arg0, bool arg1)
+                => (Date)Next(instance, "parmTrainingDeadLine", parmTrainingDeadLineList, new object[] { instance, arg0 }, () => instance.parmTrainingDeadLineImpl(arg0, arg1));
             [DebuggerHidden]
-            public static decimal mmh(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
-                => (decimal)Next(instance, "parmTrainingExpense", parmTrainingExpenseList, new object[] { instance, arg0 }, () => instance.hmb(arg0, arg1));
+            public static decimal parmTrainingExpense(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
+                => (decimal)Next(instance, "parmTrainingExpense", parmTrainingExpenseList, new object[] { instance, arg0 }, () => instance.parmTrainingExpenseImpl(arg0, arg1));
             [DebuggerHidden]
-            public static NoYes mmi(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
+            public static NoYes parmTransportationprovided(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
                 => (NoYes)Next(instance, "parmTransportationprovided", parmTransportationprovidedList, new object[] { instance, arg0 }, () => instance.parmTransportationprovidedImpl(arg0, arg1));
             [DebuggerHidden]
-            public static decimal mmj(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
+            public static decimal parmVisaExpense(DRABETROBusinessTripRequestDC instance, decimal arg0, bool arg1)
                 => (decimal)Next(instance, "parmVisaExpense", parmVisaExpenseList, new object[] { instance, arg0 }, () => instance.parmVisaExpenseImpl(arg0, arg1));
             [DebuggerHidden]
-            public static long mmk(DRABETROBusinessTripRequestDC instance, long arg0, bool arg1)
+            public static long parmWorker(DRABETROBusinessTripRequestDC instance, long arg0, bool arg1)
                 => (long)Next(instance, "parmWorker", parmWorkerList, new object[] { instance, arg0 }, () => instance.parmWorkerImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mml(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+            public static string parmWorkerNameAr(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmWorkerNameAr", parmWorkerNameArList, new object[] { instance, arg0 }, () => instance.parmWorkerNameArImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mmm(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+            public static string parmWorkerNameEn(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmWorkerNameEn", parmWorkerNameEnList, new object[] { instance, arg0 }, () => instance.parmWorkerNameEnImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mmn(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+            public static string parmWorkerPhoto(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmWorkerPhoto", parmWorkerPhotoList, new object[] { instance, arg0 }, () => instance.parmWorkerPhotoImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mmo(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+            public static string parmTripRoute(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmTripRoute", parmTripRouteList, new object[] { instance, arg0 }, () => instance.parmTripRouteImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROWorkflowState mmp(DRABETROBusinessTripRequestDC instance, Dynamics.AX.Application.DRABETROWorkflowState arg0, bool arg1)
-                => (Dynamics.AX.Application.DRABETROWorkflowState)Next(instance, "parmWorkflowState", parmWorkflowStateList, new object[] { instance, arg0 }, () => instance.hmj(arg0, arg1));
+            public static Dynamics.AX.Application.DRABETROWorkflowState parmWorkflowState(DRABETROBusinessTripRequestDC instance, Dynamics.AX.Application.DRABETROWorkflowState arg0, bool arg1)
+                => (Dynamics.AX.Application.DRABETROWorkflowState)Next(instance, "parmWorkflowState", parmWorkflowStateList, new object[] { instance, arg0 }, () => instance.parmWorkflowStateImpl(arg0, arg1));
             [DebuggerHidden]
-            public static System.Guid mmq(DRABETROBusinessTripRequestDC instance, System.Guid arg0, bool arg1)
-                => (System.Guid)Next(instance, "parmWorkItemInstanceId", parmWorkItemInstanceIdList, new object[] { instance, arg0 }, () => instance.hmk(arg0, arg1));
+            public static System.Guid parmWorkItemInstanceId(DRABETROBusinessTripRequestDC instance, System.Guid arg0, bool arg1)
+                => (System.Guid)Next(instance, "parmWorkItemInstanceId", parmWorkItemInstanceIdList, new object[] { instance, arg0 }, () => instance.parmWorkItemInstanceIdImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mmr(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmDestinationGrpId", parmDestinationGrpIdList, new object[] { instance, arg0 }, () => instance.hml(arg0, arg1));
+            public static string parmDestinationGrpId(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmDestinationGrpId", parmDestinationGrpIdList, new object[] { instance, arg0 }, () => instance.parmDestinationGrpIdImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mms(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmAssignedTo", parmAssignedToList, new object[] { instance, arg0 }, () => instance.hmm(arg0, arg1));
+            public static string parmAssignedTo(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmAssignedTo", parmAssignedToList, new object[] { instance, arg0 }, () => instance.parmAssignedToImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes mmt(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
-                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmHasAttachment", parmHasAttachmentList, new object[] { instance, arg0 }, () => instance.hmn(arg0, arg1));
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
+                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmHasAttachment", parmHasAttachmentList, new object[] { instance, arg0 }, () => instance.parmHasAttachmentImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mmu(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmProjId", parmProjIdList, new object[] { instance, arg0 }, () => instance.hmo(arg0, arg1));
+            public static string parmProjId(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmProjId", parmProjIdList, new object[] { instance, arg0 }, () => instance.parmProjIdImpl(arg0, arg1));
             [DebuggerHidden]
-            public static string mmv(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
-                => (string)Next(instance, "parmProjectName", parmProjectNameList, new object[] { instance, arg0 }, () => instance.hmp(arg0, arg1));
+            public static string parmProjectName(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+                => (string)Next(instance, "parmProjectName", parmProjectNameList, new object[] { instance, arg0 }, () => instance.parmProjectNameImpl(arg0, arg1));
             [DebuggerHidden]
-            public static NoYes mmw(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
+            public static NoYes parmAllowCancel(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
                 => (NoYes)Next(instance, "parmAllowCancel", parmAllowCancelList, new object[] { instance, arg0 }, () => instance.setAllowCancel(arg0, arg1));
             [DebuggerHidden]
-            public static int mne(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
-                => (int)Next(instance, "parmTravelTime", parmTravelTimeList, new object[] { instance, arg0 }, () => instance.hmy(arg0, arg1));
+            public static int parmTravelTime(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
+                => (int)Next(instance, "parmTravelTime", parmTravelTimeList, new object[] { instance, arg0 }, () => instance.parmTravelTimeImpl(arg0, arg1));
             [DebuggerHidden]
-            public static int mnf(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
-                => (int)Next(instance, "parmArrivalTime", parmArrivalTimeList, new object[] { instance, arg0 }, () => instance.hmz(arg0, arg1));
+            public static int parmArrivalTime(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
+                => (int)Next(instance, "parmArrivalTime", parmArrivalTimeList, new object[] { instance, arg0 }, () => instance.parmArrivalTimeImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes mng(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
-                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmPickUpFromAirport", parmPickUpFromAirportList, new object[] { instance, arg0 }, () => instance.hna(arg0, arg1));
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmPickUpFromAirport(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
+                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmPickUpFromAirport", parmPickUpFromAirportList, new object[] { instance, arg0 }, () => instance.parmPickUpFromAirportImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes mnh(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
-                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmPickUpToAirport", parmPickUpToAirportList, new object[] { instance, arg0 }, () => instance.hnb(arg0, arg1));
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmPickUpToAirport(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
+                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmPickUpToAirport", parmPickUpToAirportList, new object[] { instance, arg0 }, () => instance.parmPickUpToAirportImpl(arg0, arg1));
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes mni(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripShowTravelDates(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
                 => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmBusinessTripShowTravelDates", parmBusinessTripShowTravelDatesList, new object[] { instance, arg0 }, () => instance.hnc(arg0, arg1));
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes mnj(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripMandatoryTravelDates(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
                 => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmBusinessTripMandatoryTravelDates", parmBusinessTripMandatoryTravelDatesList, new object[] { instance, arg0 }, () => instance.hnd(arg0, arg1));
             [DebuggerHidden]
-            public static string mnk(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+            public static string parmWorkflowComment(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmWorkflowComment", parmWorkflowCommentList, new object[] { instance, arg0 }, () => instance.parmWorkflowCommentCore(arg0, arg1));
             [DebuggerHidden]
-            public static int mnl(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
+            public static int parmNoOfAttachment(DRABETROBusinessTripRequestDC instance, int arg0, bool arg1)
                 => (int)Next(instance, "parmNoOfAttachment", parmNoOfAttachmentList, new object[] { instance, arg0 }, () => instance.parmNoOfAttachmentCore(arg0, arg1));
             [DebuggerHidden]
-            public static NoYes mnm(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
+            public static NoYes parmTrainingPaidByCompany(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
                 => (NoYes)Next(instance, "parmTrainingPaidByCompany", parmTrainingPaidByCompanyList, new object[] { instance, arg0 }, () => instance.parmTrainingPaidByCompanyCore(arg0, arg1));
             [DebuggerHidden]
-            public static string mnn(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+            public static string parmTrainingCurrencyCode(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmTrainingCurrencyCode", parmTrainingCurrencyCodeList, new object[] { instance, arg0 }, () => instance.parmTrainingCurrencyCodeCore(arg0, arg1));
             [DebuggerHidden]
-            public static string mno(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+            public static string parmTrainingCurrencyName(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmTrainingCurrencyName", parmTrainingCurrencyNameList, new object[] { instance, arg0 }, () => instance.parmTrainingCurrencyNameCore(arg0, arg1));
             [DebuggerHidden]
-            public static string mnp(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
+            public static string parmTrainingCurrencyNameAr(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmTrainingCurrencyNameAr", parmTrainingCurrencyNameArList, new object[] { instance, arg0 }, () => instance.parmTrainingCurrencyNameArCore(arg0, arg1));
             [DebuggerHidden]
-            public static NoYes mnq(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
+            public static NoYes parmShowReportPrint(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
                 => (NoYes)Next(instance, "parmShowReportPrint", parmShowReportPrintList, new object[] { instance, arg0 }, () => instance.parmShowReportPrintCore(arg0, arg1));
             [DebuggerHidden]
-            public static NoYes mnr(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
-                => (NoYes)Next(instance, "parmShowReportPrintSecondary", parmShowReportPrintSecondaryList, new object[] { instance, arg0 }, () => instance.hnl(arg0, arg1));
+            public static NoYes parmShowReportPrintSecondary(DRABETROBusinessTripRequestDC instance, NoYes arg0, bool arg1)
+                => (NoYes)Next(instance, "parmShowReportPrintSecondary", parmShowReportPrintSecondaryList, new object[] { instance, arg0 }, () => instance.parmShowReportPrintSecondaryImpl(arg0, arg1));
         }
     }
 }

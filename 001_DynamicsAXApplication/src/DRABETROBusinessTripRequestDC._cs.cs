@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 	/// true, callers of the parm method get the stored state back and it stays unchanged.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-	public Dynamics.AX.Application.DRABETROWorkflowState hmj([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.DRABETROWorkflowState _workflowState, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+	public Dynamics.AX.Application.DRABETROWorkflowState parmWorkflowStateImpl([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.DRABETROWorkflowState _workflowState, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
 	{
 		Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 		bool publisherScopeEntered = false;
@@ -29,13 +29,13 @@ namespace Dynamics.AX.Application
 			publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmWorkflowState", 1, @"Brivanor");
 			// xppPrePostArgs is built only when a pre or post handler is attached, so with no
 			// handlers the method allocates nothing.
-			if (DRABETROBusinessTripRequestDC.hhk != null || DRABETROBusinessTripRequestDC.hhl != null)
+			if (DRABETROBusinessTripRequestDC.parmWorkflowStatePreHandler != null || DRABETROBusinessTripRequestDC.parmWorkflowStatePostHandler != null)
 			{
 				xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-				if (DRABETROBusinessTripRequestDC.hhk != null)
+				if (DRABETROBusinessTripRequestDC.parmWorkflowStatePreHandler != null)
 				{
 					xppPrePostArgs.addArg(@"_workflowState", _workflowState);
-					DRABETROBusinessTripRequestDC.hhk(xppPrePostArgs);
+					DRABETROBusinessTripRequestDC.parmWorkflowStatePreHandler(xppPrePostArgs);
 					// A pre handler may swap the argument. Whatever it leaves under
 					// "_workflowState" is what gets stored, so it must read back as an int that
 					// converts to the enum.
@@ -46,15 +46,15 @@ namespace Dynamics.AX.Application
 			// value the handler left.
 			workflowState = _workflowState;
 			result = workflowState;
-			// If hhl is set, the check above was true and xppPrePostArgs already exists, so it
+			// If parmWorkflowStatePostHandler is set, the check above was true and xppPrePostArgs already exists, so it
 			// can't be null here.
-			if (DRABETROBusinessTripRequestDC.hhl != null)
+			if (DRABETROBusinessTripRequestDC.parmWorkflowStatePostHandler != null)
 			{
 				xppPrePostArgs.setArg(@"_workflowState", _workflowState);
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				// The post handler sees the stored value as the return value and may replace it.
 				xppPrePostArgs.setReturnValue(result);
-				DRABETROBusinessTripRequestDC.hhl(xppPrePostArgs);
+				DRABETROBusinessTripRequestDC.parmWorkflowStatePostHandler(xppPrePostArgs);
 				// This changes only what the caller receives. The field keeps the value stored
 				// above, so the returned and stored state can differ.
 				result = ((Dynamics.AX.Application.DRABETROWorkflowState)(System.Int32)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue()));
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 			_workItemInstanceId = workItemInstanceId;
 		}
 		// When chain-of-command extensions are registered for this method, the call goes through
-		// the helper chain. Otherwise it goes straight to the base body in hmk.
+		// the helper chain. Otherwise it goes straight to the base body in parmWorkItemInstanceIdImpl.
 		if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmWorkItemInstanceIdList.Count > 0)
 		{
 			System.Collections.Generic.Stack<System.Int32> callStack = null;
@@ -95,31 +95,31 @@ namespace Dynamics.AX.Application
 			{
 				// A per-name call stack is fetched, and this call's depth is pushed before
 				// entering the chain.
-				callStack = hnp(@"parmWorkItemInstanceId");
+				callStack = getCallStack(@"parmWorkItemInstanceId");
 				callStack.Push(0);
-				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mmq(this, _workItemInstanceId, e);
+				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmWorkItemInstanceId(this, _workItemInstanceId, e);
 			}
 			finally
 			{
 				// The pop runs in finally, so depth stays balanced even if an extension throws.
 				callStack.Pop();
-				// Only the outermost call, when depth drops to zero, passes the name to hnq.
+				// Only the outermost call, when depth drops to zero, passes the name to removeCallStack.
 				// Nested or re-entrant calls through the chain leave it in place.
 				if (callStack.Count <= 0)
 				{
-					hnq(@"parmWorkItemInstanceId");
+					removeCallStack(@"parmWorkItemInstanceId");
 				}
 			}
 		}
 		else
 		{
 			// With no extensions registered, no call stack is touched.
-			return hmk(_workItemInstanceId, e);
+			return parmWorkItemInstanceIdImpl(_workItemInstanceId, e);
 		}
 	}
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-	public System.Guid hmk([System.Runtime.InteropServices.InAttribute] System.Guid _workItemInstanceId, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+	public System.Guid parmWorkItemInstanceIdImpl([System.Runtime.InteropServices.InAttribute] System.Guid _workItemInstanceId, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
 	{
 		Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 		bool publisherScopeEntered = false;
@@ -128,27 +128,27 @@ namespace Dynamics.AX.Application
 		{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmWorkItemInstanceId", 649);
 			publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmWorkItemInstanceId", 1, @"Brivanor");
-			// As in the workflow state body, the args object exists only when hhm or hhn is set.
+			// As in the workflow state body, the args object exists only when parmWorkItemInstanceIdPreHandler or parmWorkItemInstanceIdPostHandler is set.
 			// The post branch below relies on that.
-			if (DRABETROBusinessTripRequestDC.hhm != null || DRABETROBusinessTripRequestDC.hhn != null)
+			if (DRABETROBusinessTripRequestDC.parmWorkItemInstanceIdPreHandler != null || DRABETROBusinessTripRequestDC.parmWorkItemInstanceIdPostHandler != null)
 			{
 				xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-				if (DRABETROBusinessTripRequestDC.hhm != null)
+				if (DRABETROBusinessTripRequestDC.parmWorkItemInstanceIdPreHandler != null)
 				{
 					xppPrePostArgs.addArg(@"_workItemInstanceId", _workItemInstanceId);
-					DRABETROBusinessTripRequestDC.hhm(xppPrePostArgs);
+					DRABETROBusinessTripRequestDC.parmWorkItemInstanceIdPreHandler(xppPrePostArgs);
 					// The pre handler's value is read back as a Guid and becomes the stored id.
 					_workItemInstanceId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(xppPrePostArgs.getArg(@"_workItemInstanceId"));
 				}
 			}
 			workItemInstanceId = _workItemInstanceId;
 			result = workItemInstanceId;
-			if (DRABETROBusinessTripRequestDC.hhn != null)
+			if (DRABETROBusinessTripRequestDC.parmWorkItemInstanceIdPostHandler != null)
 			{
 				xppPrePostArgs.setArg(@"_workItemInstanceId", _workItemInstanceId);
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(result);
-				DRABETROBusinessTripRequestDC.hhn(xppPrePostArgs);
+				DRABETROBusinessTripRequestDC.parmWorkItemInstanceIdPostHandler(xppPrePostArgs);
 				// The post handler can change the returned id but not the stored field.
 				result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(xppPrePostArgs.getReturnValue());
 			}
@@ -180,9 +180,9 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<System.Int32> callStack = null;
 			try
 			{
-				callStack = hnp(@"parmDestinationGrpId");
+				callStack = getCallStack(@"parmDestinationGrpId");
 				callStack.Push(0);
-				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mmr(this, _destinationGrpId, e);
+				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmDestinationGrpId(this, _destinationGrpId, e);
 			}
 			finally
 			{
@@ -191,18 +191,18 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					hnq(@"parmDestinationGrpId");
+					removeCallStack(@"parmDestinationGrpId");
 				}
 			}
 		}
 		else
 		{
-			return hml(_destinationGrpId, e);
+			return parmDestinationGrpIdImpl(_destinationGrpId, e);
 		}
 	}
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-	public string hml([System.Runtime.InteropServices.InAttribute] string _destinationGrpId, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+	public string parmDestinationGrpIdImpl([System.Runtime.InteropServices.InAttribute] string _destinationGrpId, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
 	{
 		Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 		bool publisherScopeEntered = false;
@@ -211,15 +211,15 @@ namespace Dynamics.AX.Application
 		{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmDestinationGrpId", 657);
 			publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmDestinationGrpId", 1, @"Brivanor");
-			if (DRABETROBusinessTripRequestDC.hho != null || DRABETROBusinessTripRequestDC.hhp != null)
+			if (DRABETROBusinessTripRequestDC.parmDestinationGrpIdPreHandler != null || DRABETROBusinessTripRequestDC.parmDestinationGrpIdPostHandler != null)
 			{
 				xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-				if (DRABETROBusinessTripRequestDC.hho != null)
+				if (DRABETROBusinessTripRequestDC.parmDestinationGrpIdPreHandler != null)
 				{
 					// The pre handler already receives the value cut to the
 					// DRABETRODestinationGrpId length, so it never sees an over-long input.
 					xppPrePostArgs.addArg(@"_destinationGrpId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_destinationGrpId, @"DRABETRODestinationGrpId"));
-					DRABETROBusinessTripRequestDC.hho(xppPrePostArgs);
+					DRABETROBusinessTripRequestDC.parmDestinationGrpIdPreHandler(xppPrePostArgs);
 					_destinationGrpId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_destinationGrpId"));
 				}
 			}
@@ -230,12 +230,12 @@ namespace Dynamics.AX.Application
 			// silently, with no error.
 			destinationGrpId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_destinationGrpId, @"DRABETRODestinationGrpId");
 			result = destinationGrpId;
-			if (DRABETROBusinessTripRequestDC.hhp != null)
+			if (DRABETROBusinessTripRequestDC.parmDestinationGrpIdPostHandler != null)
 			{
 				xppPrePostArgs.setArg(@"_destinationGrpId", _destinationGrpId);
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(result);
-				DRABETROBusinessTripRequestDC.hhp(xppPrePostArgs);
+				DRABETROBusinessTripRequestDC.parmDestinationGrpIdPostHandler(xppPrePostArgs);
 				// The post handler's return value reaches the caller without truncation, so it can
 				// exceed the EDT length even though the field can't.
 				result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -262,15 +262,15 @@ namespace Dynamics.AX.Application
 			_assignedTo = assignedTo;
 		}
 		// Extensions registered for parmAssignedTo take this path. Their absence leads directly to
-		// hmm.
+		// parmAssignedToImpl.
 		if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAssignedToList.Count > 0)
 		{
 			System.Collections.Generic.Stack<System.Int32> callStack = null;
 			try
 			{
-				callStack = hnp(@"parmAssignedTo");
+				callStack = getCallStack(@"parmAssignedTo");
 				callStack.Push(0);
-				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mms(this, _assignedTo, e);
+				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAssignedTo(this, _assignedTo, e);
 			}
 			finally
 			{
@@ -279,18 +279,18 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					hnq(@"parmAssignedTo");
+					removeCallStack(@"parmAssignedTo");
 				}
 			}
 		}
 		else
 		{
-			return hmm(_assignedTo, e);
+			return parmAssignedToImpl(_assignedTo, e);
 		}
 	}
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-	public string hmm([System.Runtime.InteropServices.InAttribute] string _assignedTo, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+	public string parmAssignedToImpl([System.Runtime.InteropServices.InAttribute] string _assignedTo, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
 	{
 		Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 		bool publisherScopeEntered = false;
@@ -299,15 +299,15 @@ namespace Dynamics.AX.Application
 		{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmAssignedTo", 665);
 			publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmAssignedTo", 1, @"Brivanor");
-			if (DRABETROBusinessTripRequestDC.hhq != null || DRABETROBusinessTripRequestDC.hhr != null)
+			if (DRABETROBusinessTripRequestDC.parmAssignedToPreHandler != null || DRABETROBusinessTripRequestDC.parmAssignedToPostHandler != null)
 			{
 				xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-				if (DRABETROBusinessTripRequestDC.hhq != null)
+				if (DRABETROBusinessTripRequestDC.parmAssignedToPreHandler != null)
 				{
 					// The pre handler sees the assignee already truncated to the Description255
 					// length.
 					xppPrePostArgs.addArg(@"_assignedTo", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, @"Description255"));
-					DRABETROBusinessTripRequestDC.hhq(xppPrePostArgs);
+					DRABETROBusinessTripRequestDC.parmAssignedToPreHandler(xppPrePostArgs);
 					_assignedTo = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_assignedTo"));
 				}
 			}
@@ -317,12 +317,12 @@ namespace Dynamics.AX.Application
 			// notice.
 			assignedTo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, @"Description255");
 			result = assignedTo;
-			if (DRABETROBusinessTripRequestDC.hhr != null)
+			if (DRABETROBusinessTripRequestDC.parmAssignedToPostHandler != null)
 			{
 				xppPrePostArgs.setArg(@"_assignedTo", _assignedTo);
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(result);
-				DRABETROBusinessTripRequestDC.hhr(xppPrePostArgs);
+				DRABETROBusinessTripRequestDC.parmAssignedToPostHandler(xppPrePostArgs);
 				// Only the returned value can be changed here. It is not truncated, and the field
 				// is not updated.
 				result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -353,27 +353,27 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<System.Int32> callStack = null;
 			try
 			{
-				callStack = hnp(@"parmHasAttachment");
+				callStack = getCallStack(@"parmHasAttachment");
 				callStack.Push(0);
-				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mmt(this, _hasAttachment, e);
+				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmHasAttachment(this, _hasAttachment, e);
 			}
 			finally
 			{
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					hnq(@"parmHasAttachment");
+					removeCallStack(@"parmHasAttachment");
 				}
 			}
 		}
 		else
 		{
-			return hmn(_hasAttachment, e);
+			return parmHasAttachmentImpl(_hasAttachment, e);
 		}
 	}
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-	public Microsoft.Dynamics.Ax.Xpp.NoYes hmn([System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+	public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachmentImpl([System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
 	{
 		Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 		bool publisherScopeEntered = false;
@@ -382,13 +382,13 @@ namespace Dynamics.AX.Application
 		{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmHasAttachment", 673);
 			publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmHasAttachment", 1, @"Brivanor");
-			if (DRABETROBusinessTripRequestDC.hhs != null || DRABETROBusinessTripRequestDC.hht != null)
+			if (DRABETROBusinessTripRequestDC.parmHasAttachmentPreHandler != null || DRABETROBusinessTripRequestDC.parmHasAttachmentPostHandler != null)
 			{
 				xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-				if (DRABETROBusinessTripRequestDC.hhs != null)
+				if (DRABETROBusinessTripRequestDC.parmHasAttachmentPreHandler != null)
 				{
 					xppPrePostArgs.addArg(@"_hasAttachment", _hasAttachment);
-					DRABETROBusinessTripRequestDC.hhs(xppPrePostArgs);
+					DRABETROBusinessTripRequestDC.parmHasAttachmentPreHandler(xppPrePostArgs);
 					// A pre handler must leave a value convertible to int, because the result is
 					// cast to NoYes.
 					_hasAttachment = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(System.Int32)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_hasAttachment")));
@@ -396,12 +396,12 @@ namespace Dynamics.AX.Application
 			}
 			hasAttachment = _hasAttachment;
 			result = hasAttachment;
-			if (DRABETROBusinessTripRequestDC.hht != null)
+			if (DRABETROBusinessTripRequestDC.parmHasAttachmentPostHandler != null)
 			{
 				xppPrePostArgs.setArg(@"_hasAttachment", _hasAttachment);
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(result);
-				DRABETROBusinessTripRequestDC.hht(xppPrePostArgs);
+				DRABETROBusinessTripRequestDC.parmHasAttachmentPostHandler(xppPrePostArgs);
 				// The post handler may change the returned flag. The stored hasAttachment keeps
 				// the value set above.
 				result = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(System.Int32)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue()));
@@ -426,15 +426,15 @@ namespace Dynamics.AX.Application
 		{
 			_projId = projId;
 		}
-		// Registered extensions take over dispatch. With none, hmo runs the body directly.
+		// Registered extensions take over dispatch. With none, parmProjIdImpl runs the body directly.
 		if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmProjIdList.Count > 0)
 		{
 			System.Collections.Generic.Stack<System.Int32> callStack = null;
 			try
 			{
-				callStack = hnp(@"parmProjId");
+				callStack = getCallStack(@"parmProjId");
 				callStack.Push(0);
-				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mmu(this, _projId, e);
+				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmProjId(this, _projId, e);
 			}
 			finally
 			{
@@ -443,18 +443,18 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					hnq(@"parmProjId");
+					removeCallStack(@"parmProjId");
 				}
 			}
 		}
 		else
 		{
-			return hmo(_projId, e);
+			return parmProjIdImpl(_projId, e);
 		}
 	}
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-	public string hmo([System.Runtime.InteropServices.InAttribute] string _projId, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+	public string parmProjIdImpl([System.Runtime.InteropServices.InAttribute] string _projId, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
 	{
 		Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 		bool publisherScopeEntered = false;
@@ -463,14 +463,14 @@ namespace Dynamics.AX.Application
 		{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmProjId", 681);
 			publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmProjId", 1, @"Brivanor");
-			if (DRABETROBusinessTripRequestDC.hhu != null || DRABETROBusinessTripRequestDC.hhv != null)
+			if (DRABETROBusinessTripRequestDC.parmProjIdPreHandler != null || DRABETROBusinessTripRequestDC.parmProjIdPostHandler != null)
 			{
 				xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-				if (DRABETROBusinessTripRequestDC.hhu != null)
+				if (DRABETROBusinessTripRequestDC.parmProjIdPreHandler != null)
 				{
 					// The pre handler receives the project id truncated to the ProjId length.
 					xppPrePostArgs.addArg(@"_projId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_projId, @"ProjId"));
-					DRABETROBusinessTripRequestDC.hhu(xppPrePostArgs);
+					DRABETROBusinessTripRequestDC.parmProjIdPreHandler(xppPrePostArgs);
 					_projId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_projId"));
 				}
 			}
@@ -480,12 +480,12 @@ namespace Dynamics.AX.Application
 			// silently.
 			projId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_projId, @"ProjId");
 			result = projId;
-			if (DRABETROBusinessTripRequestDC.hhv != null)
+			if (DRABETROBusinessTripRequestDC.parmProjIdPostHandler != null)
 			{
 				xppPrePostArgs.setArg(@"_projId", _projId);
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(result);
-				DRABETROBusinessTripRequestDC.hhv(xppPrePostArgs);
+				DRABETROBusinessTripRequestDC.parmProjIdPostHandler(xppPrePostArgs);
 				// A post handler's replacement is returned as is, without truncation, and the
 				// field is not touched.
 				result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -517,9 +517,9 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<System.Int32> callStack = null;
 			try
 			{
-				callStack = hnp(@"parmProjectName");
+				callStack = getCallStack(@"parmProjectName");
 				callStack.Push(0);
-				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mmv(this, _projectName, e);
+				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmProjectName(this, _projectName, e);
 			}
 			finally
 			{
@@ -527,18 +527,18 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					hnq(@"parmProjectName");
+					removeCallStack(@"parmProjectName");
 				}
 			}
 		}
 		else
 		{
-			return hmp(_projectName, e);
+			return parmProjectNameImpl(_projectName, e);
 		}
 	}
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-	public string hmp([System.Runtime.InteropServices.InAttribute] string _projectName, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+	public string parmProjectNameImpl([System.Runtime.InteropServices.InAttribute] string _projectName, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
 	{
 		Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 		bool publisherScopeEntered = false;
@@ -547,14 +547,14 @@ namespace Dynamics.AX.Application
 		{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmProjectName", 689);
 			publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmProjectName", 1, @"Brivanor");
-			if (DRABETROBusinessTripRequestDC.hhw != null || DRABETROBusinessTripRequestDC.hhx != null)
+			if (DRABETROBusinessTripRequestDC.parmProjectNamePreHandler != null || DRABETROBusinessTripRequestDC.parmProjectNamePostHandler != null)
 			{
 				xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-				if (DRABETROBusinessTripRequestDC.hhw != null)
+				if (DRABETROBusinessTripRequestDC.parmProjectNamePreHandler != null)
 				{
 					// The pre handler sees the name already cut to the ProjectName length.
 					xppPrePostArgs.addArg(@"_projectName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_projectName, @"ProjectName"));
-					DRABETROBusinessTripRequestDC.hhw(xppPrePostArgs);
+					DRABETROBusinessTripRequestDC.parmProjectNamePreHandler(xppPrePostArgs);
 					_projectName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_projectName"));
 				}
 			}
@@ -563,12 +563,12 @@ namespace Dynamics.AX.Application
 			// The field stays within the ProjectName length, and overflow is dropped silently.
 			projectName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_projectName, @"ProjectName");
 			result = projectName;
-			if (DRABETROBusinessTripRequestDC.hhx != null)
+			if (DRABETROBusinessTripRequestDC.parmProjectNamePostHandler != null)
 			{
 				xppPrePostArgs.setArg(@"_projectName", _projectName);
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(result);
-				DRABETROBusinessTripRequestDC.hhx(xppPrePostArgs);
+				DRABETROBusinessTripRequestDC.parmProjectNamePostHandler(xppPrePostArgs);
 				// The return value may be replaced by the post handler without truncation, while
 				// the field keeps the stored name.
 				result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -600,9 +600,9 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<System.Int32> callStack = null;
 			try
 			{
-				callStack = hnp(@"parmAllowCancel");
+				callStack = getCallStack(@"parmAllowCancel");
 				callStack.Push(0);
-				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mmw(this, _allowCancel, e);
+				return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAllowCancel(this, _allowCancel, e);
 			}
 			finally
 			{
@@ -611,14 +611,14 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					// Only when the outermost call finishes is the name passed to hnq.
-					hnq(@"parmAllowCancel");
+					// Only when the outermost call finishes is the name passed to removeCallStack.
+					removeCallStack(@"parmAllowCancel");
 				}
 			}
 		}
 		else
 		{
-			return hmq(_allowCancel, e);
+			return parmAllowCancelImpl(_allowCancel, e);
 		}
 	}
 

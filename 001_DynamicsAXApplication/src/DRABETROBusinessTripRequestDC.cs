@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int hjx(int _daysBeforeTravel, [DefaultParameterValue(true)]
+        public int parmdaysBeforeTravelImpl(int _daysBeforeTravel, [DefaultParameterValue(true)]
 bool e)
         {
             // args stays null unless a pre or post handler exists. Each handler branch below
@@ -28,15 +28,15 @@ bool e)
                 // the scope only in that case, so an exception thrown before this line does not
                 // leave a scope that was never entered.
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmdaysBeforeTravel", 1, @"Brivanor");
-                if ((hcm != null || hcn != null))
+                if ((parmdaysBeforeTravelPreHandler != null || parmdaysBeforeTravelPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (hcm != null)
+                    if (parmdaysBeforeTravelPreHandler != null)
                     {
                         args.addArg(@"_daysBeforeTravel", _daysBeforeTravel);
                         // The pre handler may rewrite _daysBeforeTravel through args. The value
                         // read back afterwards is the one stored in the field.
-                        hcm(args);
+                        parmdaysBeforeTravelPreHandler(args);
                         _daysBeforeTravel = CastHelper.ObjectToInt(args.getArg(@"_daysBeforeTravel"));
                     }
                 }
@@ -44,7 +44,7 @@ bool e)
                 // the one just read, unless the pre handler changed it.
                 daysBeforeTravel = _daysBeforeTravel;
                 result = daysBeforeTravel;
-                if (hcn != null)
+                if (parmdaysBeforeTravelPostHandler != null)
                 {
                     args.setArg(@"_daysBeforeTravel", _daysBeforeTravel);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -52,7 +52,7 @@ bool e)
                     // The post handler can replace the return value, but the field keeps the value
                     // stored above. The caller may therefore see a result that differs from
                     // daysBeforeTravel.
-                    hcn(args);
+                    parmdaysBeforeTravelPostHandler(args);
                     // The handler's return value comes back as object and is converted back to
                     // int. A value the handler sets must convert cleanly.
                     result = CastHelper.ObjectToInt(args.getReturnValue());
@@ -85,31 +85,31 @@ bool e)
                 _daysAfterReturn = daysAfterReturn;
             }
             // When nothing is registered in parmdaysAfterReturnList, the call goes straight to
-            // hjy. Otherwise it is routed through mke, with a per-method call stack kept around
+            // parmdaysAfterReturnImpl. Otherwise it is routed through parmdaysAfterReturn, with a per-method call stack kept around
             // it.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmdaysAfterReturnList.Count <= 0)
             {
-                return hjy(_daysAfterReturn, e);
+                return parmdaysAfterReturnImpl(_daysAfterReturn, e);
             }
             Stack<int> callStack = default;
             try
             {
-                // The stack is fetched by method name, so the same string must be passed to hnq
+                // The stack is fetched by method name, so the same string must be passed to removeCallStack
                 // below, or the push and pop will not pair up.
-                callStack = hnp(@"parmdaysAfterReturn");
+                callStack = getCallStack(@"parmdaysAfterReturn");
                 // The push happens inside the try so that the pop in finally always has a matching
-                // entry, even when mke throws.
+                // entry, even when parmdaysAfterReturn throws.
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mke(this, _daysAfterReturn, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmdaysAfterReturn(this, _daysAfterReturn, e);
             }
             finally
             {
                 callStack.Pop();
-                // hnq runs only when the outermost call for this name unwinds. Nested calls to the
+                // removeCallStack runs only when the outermost call for this name unwinds. Nested calls to the
                 // same method leave the stack non-empty and skip it.
                 if (callStack.Count <= 0)
                 {
-                    hnq(@"parmdaysAfterReturn");
+                    removeCallStack(@"parmdaysAfterReturn");
                 }
             }
         }
@@ -117,10 +117,10 @@ bool e)
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int hjy(int _daysAfterReturn, [DefaultParameterValue(true)]
+        public int parmdaysAfterReturnImpl(int _daysAfterReturn, [DefaultParameterValue(true)]
 bool e)
         {
-            // As in hjx, args is created only when hco or hcp is non-null, so the post branch
+            // As in parmdaysBeforeTravelImpl, args is created only when parmdaysAfterReturnPreHandler or parmdaysAfterReturnPostHandler is non-null, so the post branch
             // never sees a null args.
             XppPrePostArgs args = default;
             bool inPublisherScope = false;
@@ -129,15 +129,15 @@ bool e)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmdaysAfterReturn", 131U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmdaysAfterReturn", 1, @"Brivanor");
-                if ((hco != null || hcp != null))
+                if ((parmdaysAfterReturnPreHandler != null || parmdaysAfterReturnPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (hco != null)
+                    if (parmdaysAfterReturnPreHandler != null)
                     {
                         args.addArg(@"_daysAfterReturn", _daysAfterReturn);
                         // The pre handler may change _daysAfterReturn. The rewritten value is what
                         // gets stored.
-                        hco(args);
+                        parmdaysAfterReturnPreHandler(args);
                         _daysAfterReturn = CastHelper.ObjectToInt(args.getArg(@"_daysAfterReturn"));
                     }
                 }
@@ -145,14 +145,14 @@ bool e)
                 // new state.
                 daysAfterReturn = _daysAfterReturn;
                 result = daysAfterReturn;
-                if (hcp != null)
+                if (parmdaysAfterReturnPostHandler != null)
                 {
                     args.setArg(@"_daysAfterReturn", _daysAfterReturn);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     // A post handler may override the returned value without touching
                     // daysAfterReturn.
-                    hcp(args);
+                    parmdaysAfterReturnPostHandler(args);
                     result = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -181,26 +181,26 @@ bool e)
             {
                 _amountBeforeTravel = amountBeforeTravel;
             }
-            // The direct path through hjz is taken only when parmAmountBeforeTravelList is empty.
-            // Otherwise the call goes through mkf under the call stack.
+            // The direct path through parmAmountBeforeTravelImpl is taken only when parmAmountBeforeTravelList is empty.
+            // Otherwise the call goes through parmAmountBeforeTravel under the call stack.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAmountBeforeTravelList.Count <= 0)
             {
-                return hjz(_amountBeforeTravel, e);
+                return parmAmountBeforeTravelImpl(_amountBeforeTravel, e);
             }
             Stack<int> callStack = default;
             try
             {
-                callStack = hnp(@"parmAmountBeforeTravel");
+                callStack = getCallStack(@"parmAmountBeforeTravel");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mkf(this, _amountBeforeTravel, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAmountBeforeTravel(this, _amountBeforeTravel, e);
             }
             finally
             {
-                // The pop runs in finally so the stack depth stays balanced when mkf throws.
+                // The pop runs in finally so the stack depth stays balanced when parmAmountBeforeTravel throws.
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hnq(@"parmAmountBeforeTravel");
+                    removeCallStack(@"parmAmountBeforeTravel");
                 }
             }
         }
@@ -208,7 +208,7 @@ bool e)
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public decimal hjz(decimal _amountBeforeTravel, [DefaultParameterValue(true)]
+        public decimal parmAmountBeforeTravelImpl(decimal _amountBeforeTravel, [DefaultParameterValue(true)]
 bool e)
         {
             XppPrePostArgs args = default;
@@ -218,13 +218,13 @@ bool e)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmAmountBeforeTravel", 139U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmAmountBeforeTravel", 1, @"Brivanor");
-                if ((hcq != null || hcr != null))
+                if ((parmAmountBeforeTravelPreHandler != null || parmAmountBeforeTravelPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (hcq != null)
+                    if (parmAmountBeforeTravelPreHandler != null)
                     {
                         args.addArg(@"_amountBeforeTravel", _amountBeforeTravel);
-                        hcq(args);
+                        parmAmountBeforeTravelPreHandler(args);
                         // The decimal argument round-trips through object, so the handler's value
                         // is converted back with ObjectToReal.
                         _amountBeforeTravel = CastHelper.ObjectToReal(args.getArg(@"_amountBeforeTravel"));
@@ -234,12 +234,12 @@ bool e)
                 // runs.
                 amountBeforeTravel = _amountBeforeTravel;
                 result = amountBeforeTravel;
-                if (hcr != null)
+                if (parmAmountBeforeTravelPostHandler != null)
                 {
                     args.setArg(@"_amountBeforeTravel", _amountBeforeTravel);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hcr(args);
+                    parmAmountBeforeTravelPostHandler(args);
                     // The post handler's return value overrides the result but not the stored
                     // field.
                     result = CastHelper.ObjectToReal(args.getReturnValue());
@@ -270,25 +270,25 @@ bool e)
             {
                 _amountAfterReturnl = amountAfterReturn;
             }
-            // With no entries in parmAmountAfterReturnList, hka handles the call directly.
-            // Otherwise the call goes through mkg.
+            // With no entries in parmAmountAfterReturnList, parmAmountAfterReturnImpl handles the call directly.
+            // Otherwise the call goes through parmAmountAfterReturn.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAmountAfterReturnList.Count <= 0)
             {
-                return hka(_amountAfterReturnl, e);
+                return parmAmountAfterReturnImpl(_amountAfterReturnl, e);
             }
             Stack<int> callStack = default;
             try
             {
-                callStack = hnp(@"parmAmountAfterReturn");
+                callStack = getCallStack(@"parmAmountAfterReturn");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mkg(this, _amountAfterReturnl, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAmountAfterReturn(this, _amountAfterReturnl, e);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hnq(@"parmAmountAfterReturn");
+                    removeCallStack(@"parmAmountAfterReturn");
                 }
             }
         }
@@ -296,7 +296,7 @@ bool e)
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public decimal hka(decimal _amountAfterReturnl, [DefaultParameterValue(true)]
+        public decimal parmAmountAfterReturnImpl(decimal _amountAfterReturnl, [DefaultParameterValue(true)]
 bool e)
         {
             XppPrePostArgs args = default;
@@ -306,15 +306,15 @@ bool e)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmAmountAfterReturn", 147U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmAmountAfterReturn", 1, @"Brivanor");
-                if ((hcs != null || hct != null))
+                if ((parmAmountAfterReturnPreHandler != null || parmAmountAfterReturnPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (hcs != null)
+                    if (parmAmountAfterReturnPreHandler != null)
                     {
                         // The key "_amountAfterReturnl" has to match the getArg and setArg keys
                         // below, or the handler's change is lost.
                         args.addArg(@"_amountAfterReturnl", _amountAfterReturnl);
-                        hcs(args);
+                        parmAmountAfterReturnPreHandler(args);
                         _amountAfterReturnl = CastHelper.ObjectToReal(args.getArg(@"_amountAfterReturnl"));
                     }
                 }
@@ -322,12 +322,12 @@ bool e)
                 // is stored here.
                 amountAfterReturn = _amountAfterReturnl;
                 result = amountAfterReturn;
-                if (hct != null)
+                if (parmAmountAfterReturnPostHandler != null)
                 {
                     args.setArg(@"_amountAfterReturnl", _amountAfterReturnl);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hct(args);
+                    parmAmountAfterReturnPostHandler(args);
                     result = CastHelper.ObjectToReal(args.getReturnValue());
                 }
             }
@@ -355,24 +355,24 @@ bool e)
             {
                 _accommodationprovided = Accommodationprovided;
             }
-            // Routing through mkh happens only when parmAccommodationprovidedList has entries.
+            // Routing through parmAccommodationprovided happens only when parmAccommodationprovidedList has entries.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAccommodationprovidedList.Count <= 0)
             {
-                return hkb(_accommodationprovided, e);
+                return parmAccommodationprovidedImpl(_accommodationprovided, e);
             }
             Stack<int> callStack = default;
             try
             {
-                callStack = hnp(@"parmAccommodationprovided");
+                callStack = getCallStack(@"parmAccommodationprovided");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mkh(this, _accommodationprovided, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAccommodationprovided(this, _accommodationprovided, e);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hnq(@"parmAccommodationprovided");
+                    removeCallStack(@"parmAccommodationprovided");
                 }
             }
         }
@@ -380,7 +380,7 @@ bool e)
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public NoYes hkb(NoYes _accommodationprovided, [DefaultParameterValue(true)]
+        public NoYes parmAccommodationprovidedImpl(NoYes _accommodationprovided, [DefaultParameterValue(true)]
 bool e)
         {
             XppPrePostArgs args = default;
@@ -390,13 +390,13 @@ bool e)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmAccommodationprovided", 155U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmAccommodationprovided", 1, @"Brivanor");
-                if ((hcu != null || hcv != null))
+                if ((parmAccommodationprovidedPreHandler != null || parmAccommodationprovidedPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (hcu != null)
+                    if (parmAccommodationprovidedPreHandler != null)
                     {
                         args.addArg(@"_accommodationprovided", _accommodationprovided);
-                        hcu(args);
+                        parmAccommodationprovidedPreHandler(args);
                         // The enum travels through args as an object and is rebuilt from its int
                         // value. A handler that stores a non-integer value would fail this
                         // conversion.
@@ -406,12 +406,12 @@ bool e)
                 // The field takes the NoYes value after any pre handler has run.
                 Accommodationprovided = _accommodationprovided;
                 result = Accommodationprovided;
-                if (hcv != null)
+                if (parmAccommodationprovidedPostHandler != null)
                 {
                     args.setArg(@"_accommodationprovided", _accommodationprovided);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hcv(args);
+                    parmAccommodationprovidedPostHandler(args);
                     // The post handler's return value is likewise converted from int back to NoYes
                     // and replaces the result.
                     result = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
@@ -441,26 +441,26 @@ bool e)
             {
                 _adjustedCalenderDays = adjustedCalenderDays;
             }
-            // An empty parmAdjustedCalenderDaysList sends the call straight to hkc. Otherwise it
-            // goes through mki.
+            // An empty parmAdjustedCalenderDaysList sends the call straight to parmAdjustedCalenderDaysImpl. Otherwise it
+            // goes through parmAdjustedCalenderDays.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAdjustedCalenderDaysList.Count <= 0)
             {
-                return hkc(_adjustedCalenderDays, e);
+                return parmAdjustedCalenderDaysImpl(_adjustedCalenderDays, e);
             }
             Stack<int> callStack = default;
             try
             {
-                callStack = hnp(@"parmAdjustedCalenderDays");
+                callStack = getCallStack(@"parmAdjustedCalenderDays");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mki(this, _adjustedCalenderDays, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAdjustedCalenderDays(this, _adjustedCalenderDays, e);
             }
             finally
             {
-                // The pop always pairs with the push above, whatever mki does.
+                // The pop always pairs with the push above, whatever parmAdjustedCalenderDays does.
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hnq(@"parmAdjustedCalenderDays");
+                    removeCallStack(@"parmAdjustedCalenderDays");
                 }
             }
         }
@@ -468,7 +468,7 @@ bool e)
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int hkc(int _adjustedCalenderDays, [DefaultParameterValue(true)]
+        public int parmAdjustedCalenderDaysImpl(int _adjustedCalenderDays, [DefaultParameterValue(true)]
 bool e)
         {
             XppPrePostArgs args = default;
@@ -478,13 +478,13 @@ bool e)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmAdjustedCalenderDays", 163U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmAdjustedCalenderDays", 1, @"Brivanor");
-                if ((hcw != null || hcx != null))
+                if ((parmAdjustedCalenderDaysPreHandler != null || parmAdjustedCalenderDaysPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (hcw != null)
+                    if (parmAdjustedCalenderDaysPreHandler != null)
                     {
                         args.addArg(@"_adjustedCalenderDays", _adjustedCalenderDays);
-                        hcw(args);
+                        parmAdjustedCalenderDaysPreHandler(args);
                         _adjustedCalenderDays = CastHelper.ObjectToInt(args.getArg(@"_adjustedCalenderDays"));
                     }
                 }
@@ -492,12 +492,12 @@ bool e)
                 // different result.
                 adjustedCalenderDays = _adjustedCalenderDays;
                 result = adjustedCalenderDays;
-                if (hcx != null)
+                if (parmAdjustedCalenderDaysPostHandler != null)
                 {
                     args.setArg(@"_adjustedCalenderDays", _adjustedCalenderDays);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hcx(args);
+                    parmAdjustedCalenderDaysPostHandler(args);
                     result = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -526,24 +526,24 @@ bool e)
             {
                 _adjustedNoOfReturnDays = adjustedNoOfReturnDays;
             }
-            // Only a non-empty parmAdjustedNoOfReturnDaysList sends the call through mkj.
+            // Only a non-empty parmAdjustedNoOfReturnDaysList sends the call through parmAdjustedNoOfReturnDays.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAdjustedNoOfReturnDaysList.Count <= 0)
             {
-                return hkd(_adjustedNoOfReturnDays, e);
+                return parmAdjustedNoOfReturnDaysImpl(_adjustedNoOfReturnDays, e);
             }
             Stack<int> callStack = default;
             try
             {
-                callStack = hnp(@"parmAdjustedNoOfReturnDays");
+                callStack = getCallStack(@"parmAdjustedNoOfReturnDays");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mkj(this, _adjustedNoOfReturnDays, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAdjustedNoOfReturnDays(this, _adjustedNoOfReturnDays, e);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hnq(@"parmAdjustedNoOfReturnDays");
+                    removeCallStack(@"parmAdjustedNoOfReturnDays");
                 }
             }
         }
@@ -551,7 +551,7 @@ bool e)
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int hkd(int _adjustedNoOfReturnDays, [DefaultParameterValue(true)]
+        public int parmAdjustedNoOfReturnDaysImpl(int _adjustedNoOfReturnDays, [DefaultParameterValue(true)]
 bool e)
         {
             XppPrePostArgs args = default;
@@ -561,25 +561,25 @@ bool e)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripRequestDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripRequestDC::parmAdjustedNoOfReturnDays", 171U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripRequestDC.parmAdjustedNoOfReturnDays", 1, @"Brivanor");
-                if ((hcy != null || hcz != null))
+                if ((parmAdjustedNoOfReturnDaysPreHandler != null || parmAdjustedNoOfReturnDaysPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (hcy != null)
+                    if (parmAdjustedNoOfReturnDaysPreHandler != null)
                     {
                         args.addArg(@"_adjustedNoOfReturnDays", _adjustedNoOfReturnDays);
-                        hcy(args);
+                        parmAdjustedNoOfReturnDaysPreHandler(args);
                         _adjustedNoOfReturnDays = CastHelper.ObjectToInt(args.getArg(@"_adjustedNoOfReturnDays"));
                     }
                 }
                 // The pre-handler-adjusted value is stored before the post handler sees args.
                 adjustedNoOfReturnDays = _adjustedNoOfReturnDays;
                 result = adjustedNoOfReturnDays;
-                if (hcz != null)
+                if (parmAdjustedNoOfReturnDaysPostHandler != null)
                 {
                     args.setArg(@"_adjustedNoOfReturnDays", _adjustedNoOfReturnDays);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    hcz(args);
+                    parmAdjustedNoOfReturnDaysPostHandler(args);
                     // The result may differ from adjustedNoOfReturnDays if the post handler
                     // replaced it.
                     result = CastHelper.ObjectToInt(args.getReturnValue());
@@ -610,27 +610,27 @@ bool e)
             {
                 _adjustedPerdeimAmount = adjustedPerdeimAmount;
             }
-            // When parmAdjustedPerdeimAmountList is empty the call goes straight to hke. Otherwise
-            // it goes through mkk under the call-stack bookkeeping.
+            // When parmAdjustedPerdeimAmountList is empty the call goes straight to parmAdjustedPerdeimAmountImpl. Otherwise
+            // it goes through parmAdjustedPerdeimAmount under the call-stack bookkeeping.
             if (DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAdjustedPerdeimAmountList.Count <= 0)
             {
-                return hke(_adjustedPerdeimAmount, e);
+                return parmAdjustedPerdeimAmountImpl(_adjustedPerdeimAmount, e);
             }
             Stack<int> callStack = default;
             try
             {
-                callStack = hnp(@"parmAdjustedPerdeimAmount");
+                callStack = getCallStack(@"parmAdjustedPerdeimAmount");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.mkk(this, _adjustedPerdeimAmount, e);
+                return DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmAdjustedPerdeimAmount(this, _adjustedPerdeimAmount, e);
             }
             finally
             {
-                // The stack is popped in finally so an exception from mkk does not leave the depth
-                // raised. Otherwise hnq would never run for this name.
+                // The stack is popped in finally so an exception from parmAdjustedPerdeimAmount does not leave the depth
+                // raised. Otherwise removeCallStack would never run for this name.
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hnq(@"parmAdjustedPerdeimAmount");
+                    removeCallStack(@"parmAdjustedPerdeimAmount");
                 }
             }
         }
