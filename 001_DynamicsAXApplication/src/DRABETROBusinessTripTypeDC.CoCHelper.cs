@@ -11,19 +11,19 @@ namespace Dynamics.AX.Application
         {
             /// <summary>
             /// Routes the parmIncludeInMaxYearTripCount accessor through its registered extensions,
-            /// one per call, and falls back to cws once none is left. The top of the stack from cxt
+            /// one per call, and falls back to parmIncludeInMaxYearTripCountImpl once none is left. The top of the stack from getCoCCallStack
             /// is a cursor into parmIncludeInMaxYearTripCountList.
             /// parmIncludeInMaxYearTripCountTypeList holds, at the same index, the type each
             /// extension applies to, so the two lists must stay in step.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfd(DRABETROBusinessTripTypeDC instance, NoYes _parmIncludeInMaxYearTripCount, bool _call)
+            public static NoYes parmIncludeInMaxYearTripCount(DRABETROBusinessTripTypeDC instance, NoYes _parmIncludeInMaxYearTripCount, bool _call)
             {
                 // The lists are static and shared by every instance, so only the type check below
                 // keeps an extension to matching instances. The cursor comes from the instance.
-                Stack<int> stack = instance.cxt("parmIncludeInMaxYearTripCount");
+                Stack<int> stack = instance.getCoCCallStack("parmIncludeInMaxYearTripCount");
                 // A null stack, an empty stack or a null list means no extension runs. The call
-                // then goes straight to cws with the value and _call unchanged.
+                // then goes straight to parmIncludeInMaxYearTripCountImpl with the value and _call unchanged.
                 if (((stack != null) && (parmIncludeInMaxYearTripCountList != null)) && (stack.Count > 0))
                 {
                     // Peek rather than Pop, because the cursor is swapped in place below and the
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                         if (index >= parmIncludeInMaxYearTripCountList.Count)
                         {
                             // Storing the end index lets a later call on the same stack skip the
-                            // scan and go straight to cws.
+                            // scan and go straight to parmIncludeInMaxYearTripCountImpl.
                             stack.Pop();
                             stack.Push(index);
                         }
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                             // Example: three entries registered for types A, B and A, and an
                             // instance of C derived from A. Cursor 0 runs entry 0 and leaves 1.
                             // The next call skips entry 1, runs entry 2 and leaves 3. The call
-                            // after that finds 3 at the end and uses cws.
+                            // after that finds 3 at the end and uses parmIncludeInMaxYearTripCountImpl.
                             var method = parmIncludeInMaxYearTripCountList[index];
                             DRABETROBusinessTripTypeDC owner = instance;
                             NoYes parmIncludeInMaxYearTripCount = _parmIncludeInMaxYearTripCount;
@@ -71,19 +71,19 @@ namespace Dynamics.AX.Application
                 }
                 // Reached whenever no extension is dispatched. This is the only place _call is
                 // passed on.
-                return instance.cws(_parmIncludeInMaxYearTripCount, _call);
+                return instance.parmIncludeInMaxYearTripCountImpl(_parmIncludeInMaxYearTripCount, _call);
             }
 
             /// <summary>
-            /// Same dispatch as lfd, for the DRABETROPerdieemCover value of parmPerDiemCover. The paired
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for the DRABETROPerdieemCover value of parmPerDiemCover. The paired
             /// lists are parmPerDiemCoverList and parmPerDiemCoverTypeList, and the fallback is
-            /// cwt.
+            /// parmPerDiemCoverImpl.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROPerdieemCover lfe(DRABETROBusinessTripTypeDC _instance, DRABETROPerdieemCover _parmPerDiemCover, bool _call) 
+            public static DRABETROPerdieemCover parmPerDiemCoverNext(DRABETROBusinessTripTypeDC _instance, DRABETROPerdieemCover _parmPerDiemCover, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmPerDiemCover");
-                // A null or empty stack, or a null list, goes straight to cwt.
+                Stack<int> mask = _instance.getCoCCallStack("parmPerDiemCover");
+                // A null or empty stack, or a null list, goes straight to parmPerDiemCoverImpl.
                 if (mask != null && parmPerDiemCoverList != null && mask.Count > 0)
                 {
                     int i;
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                         }
 
                         // Once no match remains, the end index is stored so later calls fall
-                        // through to cwt at once.
+                        // through to parmPerDiemCoverImpl at once.
                         if (i >= parmPerDiemCoverList.Count)
                         {
                             mask.Pop();
@@ -118,17 +118,17 @@ namespace Dynamics.AX.Application
                 }
 
                 // _call reaches only the fallback, never an extension.
-                return _instance.cwt(_parmPerDiemCover, _call);
+                return _instance.parmPerDiemCoverImpl(_parmPerDiemCover, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for the string parmTranslatedText. It uses
-            /// parmTranslatedTextList with parmTranslatedTextTypeList and falls back to cwu. A null
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for the string parmTranslatedText. It uses
+            /// parmTranslatedTextList with parmTranslatedTextTypeList and falls back to parmTranslatedTextImpl. A null
             /// string is passed through as given.
             /// </summary>
             [DebuggerHidden]
-            public static string lff(DRABETROBusinessTripTypeDC _instance, string _parmTranslatedText, bool _call) 
+            public static string parmTranslatedTextNext(DRABETROBusinessTripTypeDC _instance, string _parmTranslatedText, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmTranslatedText");
+                Stack<int> mask = _instance.getCoCCallStack("parmTranslatedText");
                 if (mask != null && parmTranslatedTextList != null && mask.Count > 0)
                 {
                     int i;
@@ -160,17 +160,17 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cwu(_parmTranslatedText, _call);
+                return _instance.parmTranslatedTextImpl(_parmTranslatedText, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmMandatoryAttachment. It uses
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmMandatoryAttachment. It uses
             /// parmMandatoryAttachmentList with its type list at matching indexes and falls back to
-            /// cwv.
+            /// parmMandatoryAttachmentImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfg(DRABETROBusinessTripTypeDC _instance, NoYes _parmMandatoryAttachment, bool _call) 
+            public static NoYes parmMandatoryAttachmentNext(DRABETROBusinessTripTypeDC _instance, NoYes _parmMandatoryAttachment, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmMandatoryAttachment");
+                Stack<int> mask = _instance.getCoCCallStack("parmMandatoryAttachment");
                 if (mask != null && parmMandatoryAttachmentList != null && mask.Count > 0)
                 {
                     int i;
@@ -200,16 +200,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cwv(_parmMandatoryAttachment, _call);
+                return _instance.parmMandatoryAttachmentImpl(_parmMandatoryAttachment, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmNationalIdValidity. It uses parmNationalIdValidityList
-            /// with parmNationalIdValidityTypeList and falls back to cww.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmNationalIdValidity. It uses parmNationalIdValidityList
+            /// with parmNationalIdValidityTypeList and falls back to parmNationalIdValidityImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfh(DRABETROBusinessTripTypeDC _instance, NoYes _parmNationalIdValidity, bool _call) 
+            public static NoYes parmNationalIdValidityNext(DRABETROBusinessTripTypeDC _instance, NoYes _parmNationalIdValidity, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmNationalIdValidity");
+                Stack<int> mask = _instance.getCoCCallStack("parmNationalIdValidity");
                 if (mask != null && parmNationalIdValidityList != null && mask.Count > 0)
                 {
                     int i;
@@ -239,16 +239,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cww(_parmNationalIdValidity, _call);
+                return _instance.parmNationalIdValidityImpl(_parmNationalIdValidity, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmPassportValidity. It uses parmPassportValidityList
-            /// with parmPassportValidityTypeList and falls back to cwx.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmPassportValidity. It uses parmPassportValidityList
+            /// with parmPassportValidityTypeList and falls back to parmPassportValidityImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfi(DRABETROBusinessTripTypeDC _instance, NoYes _parmPassportValidity, bool _call) 
+            public static NoYes parmPassportValidityNext(DRABETROBusinessTripTypeDC _instance, NoYes _parmPassportValidity, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmPassportValidity");
+                Stack<int> mask = _instance.getCoCCallStack("parmPassportValidity");
                 if (mask != null && parmPassportValidityList != null && mask.Count > 0)
                 {
                     int i;
@@ -278,16 +278,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cwx(_parmPassportValidity, _call);
+                return _instance.parmPassportValidityImpl(_parmPassportValidity, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmIqamaValidity. It uses parmIqamaValidityList with
-            /// parmIqamaValidityTypeList and falls back to cwy.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmIqamaValidity. It uses parmIqamaValidityList with
+            /// parmIqamaValidityTypeList and falls back to parmIqamaValidityImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfj(DRABETROBusinessTripTypeDC _instance, NoYes _parmIqamaValidity, bool _call) 
+            public static NoYes parmIqamaValidityNext(DRABETROBusinessTripTypeDC _instance, NoYes _parmIqamaValidity, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmIqamaValidity");
+                Stack<int> mask = _instance.getCoCCallStack("parmIqamaValidity");
                 if (mask != null && parmIqamaValidityList != null && mask.Count > 0)
                 {
                     int i;
@@ -317,16 +317,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cwy(_parmIqamaValidity, _call);
+                return _instance.parmIqamaValidityImpl(_parmIqamaValidity, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmLoanedItemValidity. It uses parmLoanedItemValidityList
-            /// with parmLoanedItemValidityTypeList and falls back to cwz.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmLoanedItemValidity. It uses parmLoanedItemValidityList
+            /// with parmLoanedItemValidityTypeList and falls back to parmLoanedItemValidityImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfk(DRABETROBusinessTripTypeDC _instance, NoYes _parmLoanedItemValidity, bool _call) 
+            public static NoYes parmLoanedItemValidityNext(DRABETROBusinessTripTypeDC _instance, NoYes _parmLoanedItemValidity, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmLoanedItemValidity");
+                Stack<int> mask = _instance.getCoCCallStack("parmLoanedItemValidity");
                 if (mask != null && parmLoanedItemValidityList != null && mask.Count > 0)
                 {
                     int i;
@@ -356,16 +356,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cwz(_parmLoanedItemValidity, _call);
+                return _instance.parmLoanedItemValidityImpl(_parmLoanedItemValidity, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmReasonCode. It uses parmReasonCodeList with
-            /// parmReasonCodeTypeList and falls back to cxa.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmReasonCode. It uses parmReasonCodeList with
+            /// parmReasonCodeTypeList and falls back to parmReasonCodeImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfl(DRABETROBusinessTripTypeDC _instance, NoYes _parmReasonCode, bool _call) 
+            public static NoYes parmReasonCode(DRABETROBusinessTripTypeDC _instance, NoYes _parmReasonCode, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmReasonCode");
+                Stack<int> mask = _instance.getCoCCallStack("parmReasonCode");
                 if (mask != null && parmReasonCodeList != null && mask.Count > 0)
                 {
                     int i;
@@ -395,16 +395,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxa(_parmReasonCode, _call);
+                return _instance.parmReasonCodeImpl(_parmReasonCode, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmMandatoryComment. It uses parmMandatoryCommentList
-            /// with parmMandatoryCommentTypeList and falls back to cxb.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmMandatoryComment. It uses parmMandatoryCommentList
+            /// with parmMandatoryCommentTypeList and falls back to parmMandatoryCommentImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfm(DRABETROBusinessTripTypeDC _instance, NoYes _parmMandatoryComment, bool _call) 
+            public static NoYes parmMandatoryComment(DRABETROBusinessTripTypeDC _instance, NoYes _parmMandatoryComment, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmMandatoryComment");
+                Stack<int> mask = _instance.getCoCCallStack("parmMandatoryComment");
                 if (mask != null && parmMandatoryCommentList != null && mask.Count > 0)
                 {
                     int i;
@@ -434,16 +434,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxb(_parmMandatoryComment, _call);
+                return _instance.parmMandatoryCommentImpl(_parmMandatoryComment, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmAlternativeWorkers. It uses parmAlternativeWorkersList
-            /// with parmAlternativeWorkersTypeList and falls back to cxc.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmAlternativeWorkers. It uses parmAlternativeWorkersList
+            /// with parmAlternativeWorkersTypeList and falls back to parmAlternativeWorkersImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfn(DRABETROBusinessTripTypeDC _instance, NoYes _parmAlternativeWorkers, bool _call) 
+            public static NoYes parmAlternativeWorkers(DRABETROBusinessTripTypeDC _instance, NoYes _parmAlternativeWorkers, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmAlternativeWorkers");
+                Stack<int> mask = _instance.getCoCCallStack("parmAlternativeWorkers");
                 if (mask != null && parmAlternativeWorkersList != null && mask.Count > 0)
                 {
                     int i;
@@ -473,17 +473,17 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxc(_parmAlternativeWorkers, _call);
+                return _instance.parmAlternativeWorkersImpl(_parmAlternativeWorkers, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmMandatoryConfirmation. It uses
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmMandatoryConfirmation. It uses
             /// parmMandatoryConfirmationList with parmMandatoryConfirmationTypeList and falls back
-            /// to cxd.
+            /// to parmMandatoryConfirmationImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfo(DRABETROBusinessTripTypeDC _instance, NoYes _parmMandatoryConfirmation, bool _call) 
+            public static NoYes parmMandatoryConfirmation(DRABETROBusinessTripTypeDC _instance, NoYes _parmMandatoryConfirmation, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmMandatoryConfirmation");
+                Stack<int> mask = _instance.getCoCCallStack("parmMandatoryConfirmation");
                 if (mask != null && parmMandatoryConfirmationList != null && mask.Count > 0)
                 {
                     int i;
@@ -513,16 +513,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxd(_parmMandatoryConfirmation, _call);
+                return _instance.parmMandatoryConfirmationImpl(_parmMandatoryConfirmation, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for the string parmConfirmationEnglish. It uses
-            /// parmConfirmationEnglishList with its type list and falls back to cxe.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for the string parmConfirmationEnglish. It uses
+            /// parmConfirmationEnglishList with its type list and falls back to parmConfirmationEnglishImpl.
             /// </summary>
             [DebuggerHidden]
-            public static string  lfp(DRABETROBusinessTripTypeDC _instance, string _parmConfirmationEnglish, bool _call) 
+            public static string  parmConfirmationEnglish(DRABETROBusinessTripTypeDC _instance, string _parmConfirmationEnglish, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmConfirmationEnglish");
+                Stack<int> mask = _instance.getCoCCallStack("parmConfirmationEnglish");
                 if (mask != null && parmConfirmationEnglishList != null && mask.Count > 0)
                 {
                     int i;
@@ -552,16 +552,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxe(_parmConfirmationEnglish, _call);
+                return _instance.parmConfirmationEnglishImpl(_parmConfirmationEnglish, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for the string parmConfirmationArabic. It uses
-            /// parmConfirmationArabicList with its type list and falls back to cxf.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for the string parmConfirmationArabic. It uses
+            /// parmConfirmationArabicList with its type list and falls back to parmConfirmationArabicImpl.
             /// </summary>
             [DebuggerHidden]
-            public static string  lfq(DRABETROBusinessTripTypeDC _instance, string _parmConfirmationArabic, bool _call) 
+            public static string  parmConfirmationArabic(DRABETROBusinessTripTypeDC _instance, string _parmConfirmationArabic, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmConfirmationArabic");
+                Stack<int> mask = _instance.getCoCCallStack("parmConfirmationArabic");
                 if (mask != null && parmConfirmationArabicList != null && mask.Count > 0)
                 {
                     int i;
@@ -591,17 +591,17 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxf(_parmConfirmationArabic, _call);
+                return _instance.parmConfirmationArabicImpl(_parmConfirmationArabic, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for the DRABETROProjAllocationType value of parmProjAllocationType.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for the DRABETROProjAllocationType value of parmProjAllocationType.
             /// The delegate list is parmProjAllocationTypeList, and the types sit in
-            /// parmProjAllocationTypeTypeList. The fallback is cxg.
+            /// parmProjAllocationTypeTypeList. The fallback is parmProjAllocationTypeImpl.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROProjAllocationType lfr(DRABETROBusinessTripTypeDC _instance, DRABETROProjAllocationType _parmProjAllocationType, bool _call) 
+            public static DRABETROProjAllocationType parmProjAllocationType(DRABETROBusinessTripTypeDC _instance, DRABETROProjAllocationType _parmProjAllocationType, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmProjAllocationType");
+                Stack<int> mask = _instance.getCoCCallStack("parmProjAllocationType");
                 if (mask != null && parmProjAllocationTypeList != null && mask.Count > 0)
                 {
                     int i;
@@ -631,17 +631,17 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxg(_parmProjAllocationType, _call);
+                return _instance.parmProjAllocationTypeImpl(_parmProjAllocationType, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for the DRABETROTrvExpType value of parmTravelExpenseType. The
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for the DRABETROTrvExpType value of parmTravelExpenseType. The
             /// delegate list is parmTravelExpenseTypeList, and the types sit in
-            /// parmTravelExpenseTypeTypeList. The fallback is cxh.
+            /// parmTravelExpenseTypeTypeList. The fallback is parmTravelExpenseTypeImpl.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROTrvExpType lfs(DRABETROBusinessTripTypeDC _instance, DRABETROTrvExpType _parmTravelExpenseType, bool _call) 
+            public static DRABETROTrvExpType parmTravelExpenseType(DRABETROBusinessTripTypeDC _instance, DRABETROTrvExpType _parmTravelExpenseType, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmTravelExpenseType");
+                Stack<int> mask = _instance.getCoCCallStack("parmTravelExpenseType");
                 if (mask != null && parmTravelExpenseTypeList != null && mask.Count > 0)
                 {
                     int i;
@@ -671,16 +671,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxh(_parmTravelExpenseType, _call);
+                return _instance.parmTravelExpenseTypeImpl(_parmTravelExpenseType, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmBusinessTripShowTravelDates. It uses the matching list
-            /// and type list and falls back to cxi.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmBusinessTripShowTravelDates. It uses the matching list
+            /// and type list and falls back to parmBusinessTripShowTravelDatesImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lft(DRABETROBusinessTripTypeDC _instance, NoYes _parmBusinessTripShowTravelDates, bool _call) 
+            public static NoYes parmBusinessTripShowTravelDates(DRABETROBusinessTripTypeDC _instance, NoYes _parmBusinessTripShowTravelDates, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmBusinessTripShowTravelDates");
+                Stack<int> mask = _instance.getCoCCallStack("parmBusinessTripShowTravelDates");
                 if (mask != null && parmBusinessTripShowTravelDatesList != null && mask.Count > 0)
                 {
                     int i;
@@ -710,16 +710,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxi(_parmBusinessTripShowTravelDates, _call);
+                return _instance.parmBusinessTripShowTravelDatesImpl(_parmBusinessTripShowTravelDates, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmBusinessTripMandatoryTravelDates. It uses the matching
-            /// list and type list and falls back to cxj.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmBusinessTripMandatoryTravelDates. It uses the matching
+            /// list and type list and falls back to parmBusinessTripMandatoryTravelDatesImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfu(DRABETROBusinessTripTypeDC _instance, NoYes _parmBusinessTripMandatoryTravelDates, bool _call) 
+            public static NoYes parmBusinessTripMandatoryTravelDates(DRABETROBusinessTripTypeDC _instance, NoYes _parmBusinessTripMandatoryTravelDates, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmBusinessTripMandatoryTravelDates");
+                Stack<int> mask = _instance.getCoCCallStack("parmBusinessTripMandatoryTravelDates");
                 if (mask != null && parmBusinessTripMandatoryTravelDatesList != null && mask.Count > 0)
                 {
                     int i;
@@ -749,16 +749,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxj(_parmBusinessTripMandatoryTravelDates, _call);
+                return _instance.parmBusinessTripMandatoryTravelDatesImpl(_parmBusinessTripMandatoryTravelDates, _call);
             }
             /// <summary>
-            /// Same dispatch as lfd, for parmExcludeTrainingExpensesAmount. It uses the matching
-            /// list and type list and falls back to cxk.
+            /// Same dispatch as parmIncludeInMaxYearTripCount, for parmExcludeTrainingExpensesAmount. It uses the matching
+            /// list and type list and falls back to parmExcludeTrainingExpensesAmountImpl.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes lfv(DRABETROBusinessTripTypeDC _instance, NoYes _parmExcludeTrainingExpensesAmount, bool _call) 
+            public static NoYes parmExcludeTrainingExpensesAmount(DRABETROBusinessTripTypeDC _instance, NoYes _parmExcludeTrainingExpensesAmount, bool _call) 
             {
-                Stack<int> mask = _instance.cxt("parmExcludeTrainingExpensesAmount");
+                Stack<int> mask = _instance.getCoCCallStack("parmExcludeTrainingExpensesAmount");
                 if (mask != null && parmExcludeTrainingExpensesAmountList != null && mask.Count > 0)
                 {
                     int i;
@@ -791,7 +791,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.cxk(_parmExcludeTrainingExpensesAmount, _call);
+                return _instance.parmExcludeTrainingExpensesAmountImpl(_parmExcludeTrainingExpensesAmount, _call);
             }
         }
     }

@@ -488,16 +488,16 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Runs one call of parmBusinessTripTypeId through the registered handlers in
             /// registration order, skipping those registered for other types. It falls back to
-            /// instance.cwo when no handler is left for this instance. The methods below repeat
+            /// instance.parmBusinessTripTypeIdImpl when no handler is left for this instance. The methods below repeat
             /// these steps for their own member and fallback.
             /// </summary>
             [DebuggerHidden]
-            public static string lez(DRABETROBusinessTripTypeDC instance, string arg0, bool e)
+            public static string parmBusinessTripTypeId(DRABETROBusinessTripTypeDC instance, string arg0, bool e)
             {
                 // The stack is fetched from the instance by method name, and its top holds the
                 // index of the next handler to try. A null or empty stack skips every handler and
                 // goes straight to the fallback.
-                Stack<int> _e = instance.cxt("parmBusinessTripTypeId");
+                Stack<int> _e = instance.getCoCCallStack("parmBusinessTripTypeId");
                 if (_e != null && parmBusinessTripTypeIdList != null && _e.Count > 0)
                 {
                     int _i;
@@ -535,15 +535,15 @@ namespace Dynamics.AX.Application
                         _e.Push(_i);
                     }
                 }
-                return instance.cwo(arg0, e);
+                return instance.parmBusinessTripTypeIdImpl(arg0, e);
             }
             /// <summary>
-            /// Same dispatch for parmCategory, with cwp as the fallback.
+            /// Same dispatch for parmCategory, with parmCategoryImpl as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static SDSBTCategory lfa(DRABETROBusinessTripTypeDC instance, SDSBTCategory arg0, bool e)
+            public static SDSBTCategory parmCategory(DRABETROBusinessTripTypeDC instance, SDSBTCategory arg0, bool e)
             {
-                Stack<int> _e = instance.cxt("parmCategory");
+                Stack<int> _e = instance.getCoCCallStack("parmCategory");
                 if (_e != null && parmCategoryList != null && _e.Count > 0)
                 {
                     int _i;
@@ -567,15 +567,15 @@ namespace Dynamics.AX.Application
                         _e.Push(_i);
                     }
                 }
-                return instance.cwp(arg0, e);
+                return instance.parmCategoryImpl(arg0, e);
             }
             /// <summary>
-            /// Same dispatch for parmCycyleCategory, with cwq as the fallback.
+            /// Same dispatch for parmCycyleCategory, with parmCycyleCategoryImpl as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static SDSBTCycleCategory lfb(DRABETROBusinessTripTypeDC instance, SDSBTCycleCategory arg0, bool e)
+            public static SDSBTCycleCategory parmCycyleCategory(DRABETROBusinessTripTypeDC instance, SDSBTCycleCategory arg0, bool e)
             {
-                Stack<int> _e = instance.cxt("parmCycyleCategory");
+                Stack<int> _e = instance.getCoCCallStack("parmCycyleCategory");
                 if (_e != null && parmCycyleCategoryList != null && _e.Count > 0)
                 {
                     int _i;
@@ -597,15 +597,15 @@ namespace Dynamics.AX.Application
                         _e.Push(_i);
                     }
                 }
-                return instance.cwq(arg0, e);
+                return instance.parmCycyleCategoryImpl(arg0, e);
             }
             /// <summary>
-            /// Same dispatch for parmDesciption, with cwr as the fallback.
+            /// Same dispatch for parmDesciption, with parmDesciptionImpl as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static string lfc(DRABETROBusinessTripTypeDC instance, string arg0, bool e)
+            public static string parmDesciption(DRABETROBusinessTripTypeDC instance, string arg0, bool e)
             {
-                Stack<int> _e = instance.cxt("parmDesciption");
+                Stack<int> _e = instance.getCoCCallStack("parmDesciption");
                 if (_e != null && parmDesciptionList != null && _e.Count > 0)
                 {
                     int _i;
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
                         _e.Push(_i);
                     }
                 }
-                return instance.cwr(arg0, e);
+                return instance.parmDesciptionImpl(arg0, e);
             }
         }
     }

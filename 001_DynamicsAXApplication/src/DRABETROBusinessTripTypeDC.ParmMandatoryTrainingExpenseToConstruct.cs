@@ -33,14 +33,14 @@ namespace Dynamics.AX.Application
 
                 // Args are built only when a pre or post handler is attached, so with neither
                 // attached no args object is allocated and prePostArgs stays null.
-                if (cwb != null || cwc != null)
+                if (parmMandatoryTrainingExpensePreHandler != null || parmMandatoryTrainingExpensePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
 
-                    if (cwb != null)
+                    if (parmMandatoryTrainingExpensePreHandler != null)
                     {
                         prePostArgs.addArg(@"_mandatoryTRainingExpense", _mandatoryTRainingExpense);
-                        cwb(prePostArgs);
+                        parmMandatoryTrainingExpensePreHandler(prePostArgs);
                         // The pre handler may change the argument, and the changed value, not the
                         // caller's, is what the body stores.
                         _mandatoryTRainingExpense = (NoYes)CastHelper.ObjectToInt(prePostArgs.getArg(@"_mandatoryTRainingExpense"));
@@ -56,14 +56,14 @@ namespace Dynamics.AX.Application
 
                 #endregion
 
-                if (cwc != null)
+                if (parmMandatoryTrainingExpensePostHandler != null)
                 {
                     // The post handler sees the argument as it was after the pre handler ran, and
                     // its return value replaces the one from the body.
                     prePostArgs.setArg(@"_mandatoryTRainingExpense", _mandatoryTRainingExpense);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cwc(prePostArgs);
+                    parmMandatoryTrainingExpensePostHandler(prePostArgs);
                     // The NoYes result is read back through an int cast, so the handler must leave
                     // an integer-compatible value in the return slot.
                     result = (NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                 // the depth counted for another.
                 callStack = getCallStack(@"parmAllowEditTrainingExpenseCurrency");
                 callStack.Push(0);
-                return DRABETROBusinessTripTypeDCCoCHelper.lfz(this, _allowEditTrainingExpenseCurrency, parameterOmitted);
+                return DRABETROBusinessTripTypeDCCoCHelper.parmAllowEditTrainingExpenseCurrency(this, _allowEditTrainingExpenseCurrency, parameterOmitted);
             }
             finally
             {
@@ -152,14 +152,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmAllowEditTrainingExpenseCurrency", 260U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmAllowEditTrainingExpenseCurrency", 1, "Brivanor");
 
-                if (cwd != null || cwe != null)
+                if (parmAllowEditTrainingExpenseCurrencyPreHandler != null || parmAllowEditTrainingExpenseCurrencyPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
 
-                    if (cwd != null)
+                    if (parmAllowEditTrainingExpenseCurrencyPreHandler != null)
                     {
                         prePostArgs.addArg(@"_allowEditTrainingExpenseCurrency", _allowEditTrainingExpenseCurrency);
-                        cwd(prePostArgs);
+                        parmAllowEditTrainingExpenseCurrencyPreHandler(prePostArgs);
                         _allowEditTrainingExpenseCurrency = (NoYes)CastHelper.ObjectToInt(prePostArgs.getArg(@"_allowEditTrainingExpenseCurrency"));
                     }
                 }
@@ -171,12 +171,12 @@ namespace Dynamics.AX.Application
 
                 #endregion
 
-                if (cwe != null)
+                if (parmAllowEditTrainingExpenseCurrencyPostHandler != null)
                 {
                     prePostArgs.setArg(@"_allowEditTrainingExpenseCurrency", _allowEditTrainingExpenseCurrency);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cwe(prePostArgs);
+                    parmAllowEditTrainingExpenseCurrencyPostHandler(prePostArgs);
                     result = (NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = getCallStack(@"parmHideTrainingExpenseCurrency");
                 callStack.Push(0);
-                return DRABETROBusinessTripTypeDCCoCHelper.lga(this, _hideTrainingExpenseCurrency, parameterOmitted);
+                return DRABETROBusinessTripTypeDCCoCHelper.parmHideTrainingExpenseCurrency(this, _hideTrainingExpenseCurrency, parameterOmitted);
             }
             finally
             {
@@ -250,14 +250,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmHideTrainingExpenseCurrency", 268U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmHideTrainingExpenseCurrency", 1, "Brivanor");
 
-                if (cwf != null || cwg != null)
+                if (parmHideTrainingExpenseCurrencyPreHandler != null || parmHideTrainingExpenseCurrencyPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
 
-                    if (cwf != null)
+                    if (parmHideTrainingExpenseCurrencyPreHandler != null)
                     {
                         prePostArgs.addArg(@"_hideTrainingExpenseCurrency", _hideTrainingExpenseCurrency);
-                        cwf(prePostArgs);
+                        parmHideTrainingExpenseCurrencyPreHandler(prePostArgs);
                         _hideTrainingExpenseCurrency = (NoYes)CastHelper.ObjectToInt(prePostArgs.getArg(@"_hideTrainingExpenseCurrency"));
                     }
                 }
@@ -269,12 +269,12 @@ namespace Dynamics.AX.Application
 
                 #endregion
 
-                if (cwg != null)
+                if (parmHideTrainingExpenseCurrencyPostHandler != null)
                 {
                     prePostArgs.setArg(@"_hideTrainingExpenseCurrency", _hideTrainingExpenseCurrency);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cwg(prePostArgs);
+                    parmHideTrainingExpenseCurrencyPostHandler(prePostArgs);
                     result = (NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = getCallStack(@"parmShowReportPrint");
                 callStack.Push(0);
-                return DRABETROBusinessTripTypeDCCoCHelper.lgb(this, _showReportPrint, parameterOmitted);
+                return DRABETROBusinessTripTypeDCCoCHelper.parmShowReportPrint(this, _showReportPrint, parameterOmitted);
             }
             finally
             {
@@ -348,14 +348,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmShowReportPrint", 276U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmShowReportPrint", 1, "Brivanor");
 
-                if (cwh != null || cwi != null)
+                if (parmShowReportPrintPreHandler != null || parmShowReportPrintPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
 
-                    if (cwh != null)
+                    if (parmShowReportPrintPreHandler != null)
                     {
                         prePostArgs.addArg(@"_showReportPrint", _showReportPrint);
-                        cwh(prePostArgs);
+                        parmShowReportPrintPreHandler(prePostArgs);
                         _showReportPrint = (NoYes)CastHelper.ObjectToInt(prePostArgs.getArg(@"_showReportPrint"));
                     }
                 }
@@ -367,12 +367,12 @@ namespace Dynamics.AX.Application
 
                 #endregion
 
-                if (cwi != null)
+                if (parmShowReportPrintPostHandler != null)
                 {
                     prePostArgs.setArg(@"_showReportPrint", _showReportPrint);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cwi(prePostArgs);
+                    parmShowReportPrintPostHandler(prePostArgs);
                     result = (NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = getCallStack(@"parmAppExtensionFIeldsListDC");
                 callStack.Push(0);
-                return DRABETROBusinessTripTypeDCCoCHelper.lgc(this, _appExtensionFIeldsListDC, parameterOmitted);
+                return DRABETROBusinessTripTypeDCCoCHelper.parmAppExtensionFIeldsListDC(this, _appExtensionFIeldsListDC, parameterOmitted);
             }
             finally
             {
@@ -447,14 +447,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmAppExtensionFIeldsListDC", 285U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmAppExtensionFIeldsListDC", 1, "Brivanor");
 
-                if (cwj != null || cwk != null)
+                if (parmAppExtensionFIeldsListDCPreHandler != null || parmAppExtensionFIeldsListDCPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
 
-                    if (cwj != null)
+                    if (parmAppExtensionFIeldsListDCPreHandler != null)
                     {
                         prePostArgs.addArg(@"_appExtensionFIeldsListDC", _appExtensionFIeldsListDC);
-                        cwj(prePostArgs);
+                        parmAppExtensionFIeldsListDCPreHandler(prePostArgs);
                         // The object cast means a pre handler must leave a value of this list type
                         // or null in the argument, or the cast throws.
                         _appExtensionFIeldsListDC = (RALRANORAppExtensionFIeldsListDC)prePostArgs.getArg(@"_appExtensionFIeldsListDC");
@@ -468,12 +468,12 @@ namespace Dynamics.AX.Application
 
                 #endregion
 
-                if (cwk != null)
+                if (parmAppExtensionFIeldsListDCPostHandler != null)
                 {
                     prePostArgs.setArg(@"_appExtensionFIeldsListDC", _appExtensionFIeldsListDC);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cwk(prePostArgs);
+                    parmAppExtensionFIeldsListDCPostHandler(prePostArgs);
                     // The post handler's return value replaces the list, so the caller may get a
                     // different object from the one stored in the field.
                     result = (RALRANORAppExtensionFIeldsListDC)prePostArgs.getReturnValue();
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
 
                 getStaticCallStack().Push(0);
                 // Null is passed as the instance because the method being wrapped is static.
-                return DRABETROBusinessTripTypeDCCoCHelper.lgd(null, _businessTripType);
+                return DRABETROBusinessTripTypeDCCoCHelper.newTableFromRecord(null, _businessTripType);
             }
             finally
             {
@@ -549,16 +549,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::newTableFromRecord", 320U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.newTableFromRecord", 1, "Brivanor");
 
-                if (cwl != null || cwm != null)
+                if (newTableFromRecordPreHandler != null || newTableFromRecordPostHandler != null)
                 {
                     // The args carry null as the owner because this method is static and has no
                     // instance.
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (cwl != null)
+                    if (newTableFromRecordPreHandler != null)
                     {
                         prePostArgs.addArg(@"_businessTripType", _businessTripType);
-                        cwl(prePostArgs);
+                        newTableFromRecordPreHandler(prePostArgs);
                         object argValue = CastHelper.ObjectToCommon(prePostArgs.getArg(@"_businessTripType"));
 
                         DRABETROBusinessTripType businessTripType;
@@ -634,12 +634,12 @@ namespace Dynamics.AX.Application
 
                 #endregion
 
-                if (cwm != null)
+                if (newTableFromRecordPostHandler != null)
                 {
                     prePostArgs.setArg(@"_businessTripType", _businessTripType);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cwm(prePostArgs);
+                    newTableFromRecordPostHandler(prePostArgs);
                     result = (DRABETROBusinessTripTypeDC)prePostArgs.getReturnValue();
                 }
             }
@@ -687,16 +687,16 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getCallStack(string methodName)
         {
-            if (cwn == null)
-                cwn = new Dictionary<string, Stack<int>>();
+            if (callStacks == null)
+                callStacks = new Dictionary<string, Stack<int>>();
 
             Stack<int> callStack;
 
-            if (cwn.TryGetValue(methodName, out callStack))
+            if (callStacks.TryGetValue(methodName, out callStack))
                 return callStack;
 
             callStack = new Stack<int>();
-            cwn.Add(methodName, callStack);
+            callStacks.Add(methodName, callStack);
 
             return callStack;
         }
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
         {
             // Called only after the depth reaches zero, when getCallStack has already created the
             // dictionary.
-            cwn.Remove(methodName);
+            callStacks.Remove(methodName);
         }
 
         /// <summary>

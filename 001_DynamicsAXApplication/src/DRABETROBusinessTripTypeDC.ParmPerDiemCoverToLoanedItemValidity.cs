@@ -81,13 +81,13 @@ namespace Dynamics.AX.Application
                 _wasConsumed = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripTypeDC.parmPerDiemCover", 1, @"Brivanor");
                 // The argument object is created only when at least one handler is set. A post
                 // handler being set therefore guarantees args is not null when it is used below.
-                if ((cun != null) || (cuo != null))
+                if ((parmPerDiemCoverPreHandler != null) || (parmPerDiemCoverPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if ((cun != null))
+                    if ((parmPerDiemCoverPreHandler != null))
                     {
                         args.addArg("_perDieemCover", _perDieemCover);
-                        cun(args);
+                        parmPerDiemCoverPreHandler(args);
                         // The pre handler may replace the argument. The value is read back from
                         // args and cast to the enum through its integer form, so the handler's
                         // value is what gets stored.
@@ -98,12 +98,12 @@ namespace Dynamics.AX.Application
                 returnParmLocal = this.perDieemCover;
                 // The post handler sees the stored value as the return value and may replace it.
                 // Only the returned value changes; the field keeps what was stored above.
-                if ((cuo != null))
+                if ((parmPerDiemCoverPostHandler != null))
                 {
                     args.setArg("_perDieemCover", _perDieemCover);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnParmLocal);
-                    cuo(args);
+                    parmPerDiemCoverPostHandler(args);
                     // Because of this replacement, the return value can differ from
                     // this.perDieemCover when a post handler is set.
                     returnParmLocal = (DRABETROPerdieemCover)CastHelper.ObjectToInt(args.getReturnValue());
@@ -177,15 +177,15 @@ namespace Dynamics.AX.Application
                 _wasConsumed = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripTypeDC.parmTranslatedText", 1, @"Brivanor");
                 // Args is built only if a pre or post handler exists, so the post branch below
                 // never sees a null args.
-                if ((cup != null) || (cuq != null))
+                if ((parmTranslatedTextPreHandler != null) || (parmTranslatedTextPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if ((cup != null))
+                    if ((parmTranslatedTextPreHandler != null))
                     {
                         // The pre handler receives text that has already been truncated. This
                         // means it never sees more than the Description length.
                         args.addArg("_translatedText", EdtHelper.GetEdtStringTruncated(_translatedText, @"Description"));
-                        cup(args);
+                        parmTranslatedTextPreHandler(args);
                         _translatedText = CastHelper.ObjectToString(args.getArg("_translatedText"));
                     }
                 }
@@ -195,14 +195,14 @@ namespace Dynamics.AX.Application
                 _translatedText = EdtHelper.GetEdtStringTruncated(_translatedText, @"Description");
                 this.translatedText = EdtHelper.GetEdtStringTruncated(_translatedText, @"Description");
                 returnParmLocal = this.translatedText;
-                if ((cuq != null))
+                if ((parmTranslatedTextPostHandler != null))
                 {
                     // The post handler gets the truncated argument. Its replacement return value
                     // is passed back as given, without truncation, and the field is not changed.
                     args.setArg("_translatedText", _translatedText);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnParmLocal);
-                    cuq(args);
+                    parmTranslatedTextPostHandler(args);
                     returnParmLocal = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 FunctionReturnValue = returnParmLocal;
@@ -271,13 +271,13 @@ namespace Dynamics.AX.Application
                 _wasConsumed = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripTypeDC.parmMandatoryAttachment", 1, @"Brivanor");
                 // Args exists whenever either handler is set, so the post branch can use it
                 // safely.
-                if ((cur != null) || (cus != null))
+                if ((parmMandatoryAttachmentPreHandler != null) || (parmMandatoryAttachmentPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if ((cur != null))
+                    if ((parmMandatoryAttachmentPreHandler != null))
                     {
                         args.addArg("_mandatoryAttachment", _mandatoryAttachment);
-                        cur(args);
+                        parmMandatoryAttachmentPreHandler(args);
                         // The stored flag is whatever the pre handler left in args, read back as
                         // an integer and cast to NoYes.
                         _mandatoryAttachment = (NoYes)CastHelper.ObjectToInt(args.getArg("_mandatoryAttachment"));
@@ -285,12 +285,12 @@ namespace Dynamics.AX.Application
                 }
                 this.mandatoryAttachment = _mandatoryAttachment;
                 returnParmLocal = this.mandatoryAttachment;
-                if ((cus != null))
+                if ((parmMandatoryAttachmentPostHandler != null))
                 {
                     args.setArg("_mandatoryAttachment", _mandatoryAttachment);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnParmLocal);
-                    cus(args);
+                    parmMandatoryAttachmentPostHandler(args);
                     // The returned flag may differ from the stored field if the post handler
                     // replaced the return value.
                     returnParmLocal = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
@@ -354,25 +354,25 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmNationalIdValidity", 108);
                 _wasConsumed = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripTypeDC.parmNationalIdValidity", 1, @"Brivanor");
                 // Args is created only when a pre or post handler exists.
-                if ((cut != null) || (cuu != null))
+                if ((parmNationalIdValidityPreHandler != null) || (parmNationalIdValidityPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if ((cut != null))
+                    if ((parmNationalIdValidityPreHandler != null))
                     {
                         args.addArg("_nationalIdValidity", _nationalIdValidity);
-                        cut(args);
+                        parmNationalIdValidityPreHandler(args);
                         // The pre handler may change the flag before it is stored.
                         _nationalIdValidity = (NoYes)CastHelper.ObjectToInt(args.getArg("_nationalIdValidity"));
                     }
                 }
                 this.nationalIdValidity = _nationalIdValidity;
                 returnParmLocal = this.nationalIdValidity;
-                if ((cuu != null))
+                if ((parmNationalIdValidityPostHandler != null))
                 {
                     args.setArg("_nationalIdValidity", _nationalIdValidity);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnParmLocal);
-                    cuu(args);
+                    parmNationalIdValidityPostHandler(args);
                     // The post handler may change only the returned flag; the field keeps the
                     // stored value.
                     returnParmLocal = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
@@ -436,25 +436,25 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmPassportValidity", 116);
                 _wasConsumed = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripTypeDC.parmPassportValidity", 1, @"Brivanor");
                 // Args is created only when a pre or post handler is set.
-                if ((cuv != null) || (cuw != null))
+                if ((parmPassportValidityPreHandler != null) || (parmPassportValidityPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if ((cuv != null))
+                    if ((parmPassportValidityPreHandler != null))
                     {
                         args.addArg("_passportValidity", _passportValidity);
-                        cuv(args);
+                        parmPassportValidityPreHandler(args);
                         // The pre handler's value is what gets stored.
                         _passportValidity = (NoYes)CastHelper.ObjectToInt(args.getArg("_passportValidity"));
                     }
                 }
                 this.passportValidity = _passportValidity;
                 returnParmLocal = this.passportValidity;
-                if ((cuw != null))
+                if ((parmPassportValidityPostHandler != null))
                 {
                     args.setArg("_passportValidity", _passportValidity);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnParmLocal);
-                    cuw(args);
+                    parmPassportValidityPostHandler(args);
                     // A post handler can make the return value differ from the field.
                     returnParmLocal = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }
@@ -517,25 +517,25 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmIqamaValidity", 124);
                 _wasConsumed = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripTypeDC.parmIqamaValidity", 1, @"Brivanor");
                 // Args is created only when a pre or post handler is set.
-                if ((cux != null) || (cuy != null))
+                if ((parmIqamaValidityPreHandler != null) || (parmIqamaValidityPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if ((cux != null))
+                    if ((parmIqamaValidityPreHandler != null))
                     {
                         args.addArg("_iqamaValidity", _iqamaValidity);
-                        cux(args);
+                        parmIqamaValidityPreHandler(args);
                         // The pre handler may replace the flag before it is stored.
                         _iqamaValidity = (NoYes)CastHelper.ObjectToInt(args.getArg("_iqamaValidity"));
                     }
                 }
                 this.iqamaValidity = _iqamaValidity;
                 returnParmLocal = this.iqamaValidity;
-                if ((cuy != null))
+                if ((parmIqamaValidityPostHandler != null))
                 {
                     args.setArg("_iqamaValidity", _iqamaValidity);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnParmLocal);
-                    cuy(args);
+                    parmIqamaValidityPostHandler(args);
                     // The post handler may replace only the returned flag.
                     returnParmLocal = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }
@@ -598,25 +598,25 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmLoanedItemValidity", 132);
                 _wasConsumed = ManagedSessionState.EnterPublisherScope(@"class:DRABETROBusinessTripTypeDC.parmLoanedItemValidity", 1, @"Brivanor");
                 // Args is created only when either handler is set.
-                if ((cuz != null) || (cva != null))
+                if ((parmLoanedItemValidityPreHandler != null) || (parmLoanedItemValidityPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if ((cuz != null))
+                    if ((parmLoanedItemValidityPreHandler != null))
                     {
                         args.addArg("_loanedItemValidity", _loanedItemValidity);
-                        cuz(args);
+                        parmLoanedItemValidityPreHandler(args);
                         // The pre handler's value is what gets stored in the field.
                         _loanedItemValidity = (NoYes)CastHelper.ObjectToInt(args.getArg("_loanedItemValidity"));
                     }
                 }
                 this.loanedItemValidity = _loanedItemValidity;
                 returnParmLocal = this.loanedItemValidity;
-                if ((cva != null))
+                if ((parmLoanedItemValidityPostHandler != null))
                 {
                     args.setArg("_loanedItemValidity", _loanedItemValidity);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnParmLocal);
-                    cva(args);
+                    parmLoanedItemValidityPostHandler(args);
                     // The post handler may make the returned flag differ from the stored one.
                     returnParmLocal = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }

@@ -78,13 +78,13 @@ namespace Dynamics.AX.Application
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmReasonCode", 1, "Brivanor");
                 // The args object is built when either handler is present. The post handler reuses
                 // it, so it must exist even when only the post handler is set.
-                if ((cvc != null) || (cvb != null))
+                if ((parmReasonCodePostHandler != null) || (parmReasonCodePreHandler != null))
                 {
                     pair0 = new XppPrePostArgs(this);
-                    if (cvb != null)
+                    if (parmReasonCodePreHandler != null)
                     {
                         pair0.addArg("_reasonCode", _reasonCode);
-                        cvb(pair0);
+                        parmReasonCodePreHandler(pair0);
                         // The pre handler may replace the incoming value. The stored value is
                         // whatever the handler leaves in the args, cast back to NoYes.
                         _reasonCode = ((NoYes)CastHelper.ObjectToInt(pair0.getArg("_reasonCode")));
@@ -92,14 +92,14 @@ namespace Dynamics.AX.Application
                 }
                 this.reasonCode = _reasonCode;
                 forceday0 = this.reasonCode;
-                if (cvc != null)
+                if (parmReasonCodePostHandler != null)
                 {
                     // The post handler is given the value that was actually stored, not the
                     // caller's original. It sees any change the pre handler made.
                     pair0.setArg("_reasonCode", _reasonCode);
                     pair0.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pair0.setReturnValue(forceday0);
-                    cvc(pair0);
+                    parmReasonCodePostHandler(pair0);
                     // The post handler may override what the caller receives. The field itself
                     // keeps the value stored above.
                     forceday0 = ((NoYes)CastHelper.ObjectToInt(pair0.getReturnValue()));
@@ -179,13 +179,13 @@ namespace Dynamics.AX.Application
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmMandatoryComment", 1, "Brivanor");
                 // The args are created if either handler is set, because the post handler needs
                 // them as well.
-                if ((cve != null) || (cvd != null))
+                if ((parmMandatoryCommentPostHandler != null) || (parmMandatoryCommentPreHandler != null))
                 {
                     pair1 = new XppPrePostArgs(this);
-                    if (cvd != null)
+                    if (parmMandatoryCommentPreHandler != null)
                     {
                         pair1.addArg("_mandatoryComment", _mandatoryComment);
-                        cvd(pair1);
+                        parmMandatoryCommentPreHandler(pair1);
                         // The value stored is the one the pre handler returns, not necessarily the
                         // caller's.
                         _mandatoryComment = ((NoYes)CastHelper.ObjectToInt(pair1.getArg("_mandatoryComment")));
@@ -193,13 +193,13 @@ namespace Dynamics.AX.Application
                 }
                 this.mandatoryComment = _mandatoryComment;
                 forceday1 = this.mandatoryComment;
-                if (cve != null)
+                if (parmMandatoryCommentPostHandler != null)
                 {
                     // The stored value is passed on so the post handler sees the final input.
                     pair1.setArg("_mandatoryComment", _mandatoryComment);
                     pair1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pair1.setReturnValue(forceday1);
-                    cve(pair1);
+                    parmMandatoryCommentPostHandler(pair1);
                     // The caller receives the post handler's return value, which can differ from
                     // the field.
                     forceday1 = ((NoYes)CastHelper.ObjectToInt(pair1.getReturnValue()));
@@ -274,26 +274,26 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmAlternativeWorkers", (uint)156);
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmAlternativeWorkers", 1, "Brivanor");
                 // One args object serves both handlers, so it is built when either exists.
-                if ((cvg != null) || (cvf != null))
+                if ((parmAlternativeWorkersPostHandler != null) || (parmAlternativeWorkersPreHandler != null))
                 {
                     pair2 = new XppPrePostArgs(this);
-                    if (cvf != null)
+                    if (parmAlternativeWorkersPreHandler != null)
                     {
                         pair2.addArg("_alternativeWorkers", _alternativeWorkers);
-                        cvf(pair2);
+                        parmAlternativeWorkersPreHandler(pair2);
                         // The pre handler's value replaces the caller's before it is stored.
                         _alternativeWorkers = ((NoYes)CastHelper.ObjectToInt(pair2.getArg("_alternativeWorkers")));
                     }
                 }
                 this.alternativeWorkers = _alternativeWorkers;
                 forceday2 = this.alternativeWorkers;
-                if (cvg != null)
+                if (parmAlternativeWorkersPostHandler != null)
                 {
                     // The post handler receives the value that was stored.
                     pair2.setArg("_alternativeWorkers", _alternativeWorkers);
                     pair2.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pair2.setReturnValue(forceday2);
-                    cvg(pair2);
+                    parmAlternativeWorkersPostHandler(pair2);
                     // The return value can be overridden by the post handler while the field keeps
                     // the stored value.
                     forceday2 = ((NoYes)CastHelper.ObjectToInt(pair2.getReturnValue()));
@@ -366,26 +366,26 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmMandatoryConfirmation", (uint)164);
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmMandatoryConfirmation", 1, "Brivanor");
                 // The args are shared by both handlers, so they exist if either handler is set.
-                if ((cvi != null) || (cvh != null))
+                if ((parmMandatoryConfirmationPostHandler != null) || (parmMandatoryConfirmationPreHandler != null))
                 {
                     pair3 = new XppPrePostArgs(this);
-                    if (cvh != null)
+                    if (parmMandatoryConfirmationPreHandler != null)
                     {
                         pair3.addArg("_confirmation", _confirmation);
-                        cvh(pair3);
+                        parmMandatoryConfirmationPreHandler(pair3);
                         // The pre handler can replace the value before it is stored.
                         _confirmation = ((NoYes)CastHelper.ObjectToInt(pair3.getArg("_confirmation")));
                     }
                 }
                 this.confirmation = _confirmation;
                 forceday3 = this.confirmation;
-                if (cvi != null)
+                if (parmMandatoryConfirmationPostHandler != null)
                 {
                     // The post handler sees the stored value.
                     pair3.setArg("_confirmation", _confirmation);
                     pair3.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pair3.setReturnValue(forceday3);
-                    cvi(pair3);
+                    parmMandatoryConfirmationPostHandler(pair3);
                     // The post handler decides the returned value.
                     forceday3 = ((NoYes)CastHelper.ObjectToInt(pair3.getReturnValue()));
                 }
@@ -457,15 +457,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmConfirmationEnglish", (uint)172);
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmConfirmationEnglish", 1, "Brivanor");
-                if ((cvk != null) || (cvj != null))
+                if ((parmConfirmationEnglishPostHandler != null) || (parmConfirmationEnglishPreHandler != null))
                 {
                     pair4 = new XppPrePostArgs(this);
-                    if (cvj != null)
+                    if (parmConfirmationEnglishPreHandler != null)
                     {
                         // The pre handler receives an already truncated copy, so it never sees
                         // text longer than the field allows.
                         pair4.addArg("_confirmationEnglish", EdtHelper.GetEdtStringTruncated(_confirmationEnglish, "Str1260"));
-                        cvj(pair4);
+                        parmConfirmationEnglishPreHandler(pair4);
                         // The pre handler may return text of any length.
                         _confirmationEnglish = CastHelper.ObjectToString(pair4.getArg("_confirmationEnglish"));
                     }
@@ -475,13 +475,13 @@ namespace Dynamics.AX.Application
                 _confirmationEnglish = EdtHelper.GetEdtStringTruncated(_confirmationEnglish, "Str1260");
                 this.confirmationEnglish = EdtHelper.GetEdtStringTruncated(_confirmationEnglish, "Str1260");
                 forceday4 = this.confirmationEnglish;
-                if (cvk != null)
+                if (parmConfirmationEnglishPostHandler != null)
                 {
                     // The post handler gets the truncated input.
                     pair4.setArg("_confirmationEnglish", _confirmationEnglish);
                     pair4.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pair4.setReturnValue(forceday4);
-                    cvk(pair4);
+                    parmConfirmationEnglishPostHandler(pair4);
                     // The post handler's return value is not truncated. It can be longer than the
                     // stored field.
                     forceday4 = CastHelper.ObjectToString(pair4.getReturnValue());
@@ -553,14 +553,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROBusinessTripTypeDC.xpp", @"Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmConfirmationArabic", (uint)180);
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmConfirmationArabic", 1, "Brivanor");
-                if ((cvm != null) || (cvl != null))
+                if ((parmConfirmationArabicPostHandler != null) || (parmConfirmationArabicPreHandler != null))
                 {
                     pair5 = new XppPrePostArgs(this);
-                    if (cvl != null)
+                    if (parmConfirmationArabicPreHandler != null)
                     {
                         // The pre handler sees text already cut to the Str1260 length.
                         pair5.addArg("_confirmationArabic", EdtHelper.GetEdtStringTruncated(_confirmationArabic, "Str1260"));
-                        cvl(pair5);
+                        parmConfirmationArabicPreHandler(pair5);
                         _confirmationArabic = CastHelper.ObjectToString(pair5.getArg("_confirmationArabic"));
                     }
                 }
@@ -569,12 +569,12 @@ namespace Dynamics.AX.Application
                 _confirmationArabic = EdtHelper.GetEdtStringTruncated(_confirmationArabic, "Str1260");
                 this.confirmationArabic = EdtHelper.GetEdtStringTruncated(_confirmationArabic, "Str1260");
                 forceday5 = this.confirmationArabic;
-                if (cvm != null)
+                if (parmConfirmationArabicPostHandler != null)
                 {
                     pair5.setArg("_confirmationArabic", _confirmationArabic);
                     pair5.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pair5.setReturnValue(forceday5);
-                    cvm(pair5);
+                    parmConfirmationArabicPostHandler(pair5);
                     // The value returned from the post handler is passed back as is, without
                     // truncation.
                     forceday5 = CastHelper.ObjectToString(pair5.getReturnValue());
@@ -650,13 +650,13 @@ namespace Dynamics.AX.Application
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmProjAllocationType", 1, "Brivanor");
                 // The args are built if either handler is present, since the post handler reuses
                 // them.
-                if ((cvo != null) || (cvn != null))
+                if ((parmProjAllocationTypePostHandler != null) || (parmProjAllocationTypePreHandler != null))
                 {
                     pair6 = new XppPrePostArgs(this );
-                    if (cvn != null)
+                    if (parmProjAllocationTypePreHandler != null)
                     {
                         pair6.addArg("_projAllocationType", _projAllocationType);
-                        cvn(pair6);
+                        parmProjAllocationTypePreHandler(pair6);
                         // The cast from int does not check that the value is a defined enum
                         // member. Whatever the pre handler returns is stored as it is.
                         _projAllocationType = ((DRABETROProjAllocationType)CastHelper.ObjectToInt(pair6.getArg("_projAllocationType")));
@@ -664,13 +664,13 @@ namespace Dynamics.AX.Application
                 }
                 this.projAllocationType = _projAllocationType;
                 forceday6 = this.projAllocationType;
-                if (cvo != null)
+                if (parmProjAllocationTypePostHandler != null)
                 {
                     // The post handler sees the stored value.
                     pair6.setArg("_projAllocationType", _projAllocationType);
                     pair6.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pair6.setReturnValue(forceday6);
-                    cvo(pair6);
+                    parmProjAllocationTypePostHandler(pair6);
                     // The post handler's integer result becomes the returned enum value, while the
                     // field keeps the stored one.
                     forceday6 = ((DRABETROProjAllocationType)CastHelper.ObjectToInt(pair6.getReturnValue()));

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
             // straight to the base body and skips the depth bookkeeping.
             if (DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmTravelExpenseTypeList.Count <= 0)
             {
-                return this.cxh(_travelExpenseType, e);
+                return this.parmTravelExpenseTypeImpl(_travelExpenseType, e);
             }
 
             // The stack for this member counts how deeply calls are nested. Each entry pushed here
@@ -39,21 +39,21 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.cxt("parmTravelExpenseType");
+                callDepth = this.getCoCCallStack("parmTravelExpenseType");
                 callDepth.Push(0);
                 // The extension chain receives the same arguments, including e, so it reads or
                 // writes exactly as the direct path would.
-                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.lfs(this, _travelExpenseType, e);
+                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmTravelExpenseType(this, _travelExpenseType, e);
             }
             finally
             {
                 callDepth.Pop();
                 // Only the outermost call, when the depth drops back to zero, hands the member
-                // name to cxu. Nested re-entries into the same parm leave that step to the outer
+                // name to removeCoCCallStack. Nested re-entries into the same parm leave that step to the outer
                 // frame.
                 if (callDepth.Count <= 0)
                 {
-                    this.cxu("parmTravelExpenseType");
+                    this.removeCoCCallStack("parmTravelExpenseType");
                 }
             }
         }
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
         /// without touching the stored field.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROTrvExpType cxh([In] DRABETROTrvExpType _travelExpenseType, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROTrvExpType parmTravelExpenseTypeImpl([In] DRABETROTrvExpType _travelExpenseType, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             // This is set only if the publisher scope was actually entered, so the finally block
@@ -77,13 +77,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmTravelExpenseType", 1, "Brivanor");
                 // The argument object is built only when at least one pre or post handler exists.
                 // The post block further down depends on it having been created here.
-                if (DRABETROBusinessTripTypeDC.cvp != null || DRABETROBusinessTripTypeDC.cvq != null)
+                if (DRABETROBusinessTripTypeDC.parmTravelExpenseTypePreHandler != null || DRABETROBusinessTripTypeDC.parmTravelExpenseTypePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripTypeDC.cvp != null)
+                    if (DRABETROBusinessTripTypeDC.parmTravelExpenseTypePreHandler != null)
                     {
                         args.addArg("_travelExpenseType", (object)_travelExpenseType);
-                        DRABETROBusinessTripTypeDC.cvp(args);
+                        DRABETROBusinessTripTypeDC.parmTravelExpenseTypePreHandler(args);
                         // A pre handler can replace the argument. The boxed value is converted
                         // back to the enum, and that replacement is what gets stored.
                         _travelExpenseType = (DRABETROTrvExpType)CastHelper.ObjectToInt(args.getArg("_travelExpenseType"));
@@ -96,14 +96,14 @@ namespace Dynamics.AX.Application
                 this.travelExpenseType = _travelExpenseType;
                 result = this.travelExpenseType;
 
-                if (DRABETROBusinessTripTypeDC.cvq != null)
+                if (DRABETROBusinessTripTypeDC.parmTravelExpenseTypePostHandler != null)
                 {
                     // The post handler receives the final argument, marked as Post, together with
                     // the result already computed.
                     args.setArg("_travelExpenseType", (object)_travelExpenseType);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)result);
-                    DRABETROBusinessTripTypeDC.cvq(args);
+                    DRABETROBusinessTripTypeDC.parmTravelExpenseTypePostHandler(args);
                     // Whatever the post handler leaves as the return value becomes the result,
                     // even when it differs from the stored field.
                     result = (DRABETROTrvExpType)CastHelper.ObjectToInt(args.getReturnValue());
@@ -137,22 +137,22 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmBusinessTripShowTravelDatesList.Count <= 0)
             {
-                return this.cxi(_businessTripShowTravelDates, e);
+                return this.parmBusinessTripShowTravelDatesImpl(_businessTripShowTravelDates, e);
             }
 
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.cxt("parmBusinessTripShowTravelDates");
+                callDepth = this.getCoCCallStack("parmBusinessTripShowTravelDates");
                 callDepth.Push(0);
-                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.lft(this, _businessTripShowTravelDates, e);
+                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmBusinessTripShowTravelDates(this, _businessTripShowTravelDates, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.cxu("parmBusinessTripShowTravelDates");
+                    this.removeCoCCallStack("parmBusinessTripShowTravelDates");
                 }
             }
         }
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
         /// value before it is stored, and a post handler may replace only the returned value.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public NoYes cxi([In] NoYes _businessTripShowTravelDates, [In, DefaultParameterValue(true)] bool e)
+        public NoYes parmBusinessTripShowTravelDatesImpl([In] NoYes _businessTripShowTravelDates, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -171,13 +171,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripTypeDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmBusinessTripShowTravelDates", 204U);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmBusinessTripShowTravelDates", 1, "Brivanor");
-                if (DRABETROBusinessTripTypeDC.cvr != null || DRABETROBusinessTripTypeDC.cvs != null)
+                if (DRABETROBusinessTripTypeDC.parmBusinessTripShowTravelDatesPreHandler != null || DRABETROBusinessTripTypeDC.parmBusinessTripShowTravelDatesPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripTypeDC.cvr != null)
+                    if (DRABETROBusinessTripTypeDC.parmBusinessTripShowTravelDatesPreHandler != null)
                     {
                         args.addArg("_businessTripShowTravelDates", (object)_businessTripShowTravelDates);
-                        DRABETROBusinessTripTypeDC.cvr(args);
+                        DRABETROBusinessTripTypeDC.parmBusinessTripShowTravelDatesPreHandler(args);
                         // The value returned by the pre handler is converted back to NoYes before
                         // it is stored.
                         _businessTripShowTravelDates = (NoYes)CastHelper.ObjectToInt(args.getArg("_businessTripShowTravelDates"));
@@ -189,12 +189,12 @@ namespace Dynamics.AX.Application
                 this.businessTripShowTravelDates = _businessTripShowTravelDates;
                 result = this.businessTripShowTravelDates;
 
-                if (DRABETROBusinessTripTypeDC.cvs != null)
+                if (DRABETROBusinessTripTypeDC.parmBusinessTripShowTravelDatesPostHandler != null)
                 {
                     args.setArg("_businessTripShowTravelDates", (object)_businessTripShowTravelDates);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)result);
-                    DRABETROBusinessTripTypeDC.cvs(args);
+                    DRABETROBusinessTripTypeDC.parmBusinessTripShowTravelDatesPostHandler(args);
                     result = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -224,22 +224,22 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmBusinessTripMandatoryTravelDatesList.Count <= 0)
             {
-                return this.cxj(_businessTripMandatoryTravelDates, e);
+                return this.parmBusinessTripMandatoryTravelDatesImpl(_businessTripMandatoryTravelDates, e);
             }
 
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.cxt("parmBusinessTripMandatoryTravelDates");
+                callDepth = this.getCoCCallStack("parmBusinessTripMandatoryTravelDates");
                 callDepth.Push(0);
-                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.lfu(this, _businessTripMandatoryTravelDates, e);
+                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmBusinessTripMandatoryTravelDates(this, _businessTripMandatoryTravelDates, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.cxu("parmBusinessTripMandatoryTravelDates");
+                    this.removeCoCCallStack("parmBusinessTripMandatoryTravelDates");
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
         /// matches the other NoYes members.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public NoYes cxj([In] NoYes _businessTripMandatoryTravelDates, [In, DefaultParameterValue(true)] bool e)
+        public NoYes parmBusinessTripMandatoryTravelDatesImpl([In] NoYes _businessTripMandatoryTravelDates, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -258,13 +258,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripTypeDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmBusinessTripMandatoryTravelDates", 212U);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmBusinessTripMandatoryTravelDates", 1, "Brivanor");
-                if (DRABETROBusinessTripTypeDC.cvt != null || DRABETROBusinessTripTypeDC.cvu != null)
+                if (DRABETROBusinessTripTypeDC.parmBusinessTripMandatoryTravelDatesPreHandler != null || DRABETROBusinessTripTypeDC.parmBusinessTripMandatoryTravelDatesPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripTypeDC.cvt != null)
+                    if (DRABETROBusinessTripTypeDC.parmBusinessTripMandatoryTravelDatesPreHandler != null)
                     {
                         args.addArg("_businessTripMandatoryTravelDates", (object)_businessTripMandatoryTravelDates);
-                        DRABETROBusinessTripTypeDC.cvt(args);
+                        DRABETROBusinessTripTypeDC.parmBusinessTripMandatoryTravelDatesPreHandler(args);
                         _businessTripMandatoryTravelDates = (NoYes)CastHelper.ObjectToInt(args.getArg("_businessTripMandatoryTravelDates"));
                     }
                 }
@@ -274,12 +274,12 @@ namespace Dynamics.AX.Application
                 this.businessTripMandatoryTravelDates = _businessTripMandatoryTravelDates;
                 result = this.businessTripMandatoryTravelDates;
 
-                if (DRABETROBusinessTripTypeDC.cvu != null)
+                if (DRABETROBusinessTripTypeDC.parmBusinessTripMandatoryTravelDatesPostHandler != null)
                 {
                     args.setArg("_businessTripMandatoryTravelDates", (object)_businessTripMandatoryTravelDates);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)result);
-                    DRABETROBusinessTripTypeDC.cvu(args);
+                    DRABETROBusinessTripTypeDC.parmBusinessTripMandatoryTravelDatesPostHandler(args);
                     result = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -309,22 +309,22 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmExcludeTrainingExpensesAmountList.Count <= 0)
             {
-                return this.cxk(_excludeTrainingExpensesAmount, e);
+                return this.parmExcludeTrainingExpensesAmountImpl(_excludeTrainingExpensesAmount, e);
             }
 
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.cxt("parmExcludeTrainingExpensesAmount");
+                callDepth = this.getCoCCallStack("parmExcludeTrainingExpensesAmount");
                 callDepth.Push(0);
-                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.lfv(this, _excludeTrainingExpensesAmount, e);
+                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmExcludeTrainingExpensesAmount(this, _excludeTrainingExpensesAmount, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.cxu("parmExcludeTrainingExpensesAmount");
+                    this.removeCoCCallStack("parmExcludeTrainingExpensesAmount");
                 }
             }
         }
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
         /// matches the other NoYes members.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public NoYes cxk([In] NoYes _excludeTrainingExpensesAmount, [In, DefaultParameterValue(true)] bool e)
+        public NoYes parmExcludeTrainingExpensesAmountImpl([In] NoYes _excludeTrainingExpensesAmount, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -343,13 +343,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripTypeDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmExcludeTrainingExpensesAmount", 220U);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmExcludeTrainingExpensesAmount", 1, "Brivanor");
-                if (DRABETROBusinessTripTypeDC.cvv != null || DRABETROBusinessTripTypeDC.cvw != null)
+                if (DRABETROBusinessTripTypeDC.parmExcludeTrainingExpensesAmountPreHandler != null || DRABETROBusinessTripTypeDC.parmExcludeTrainingExpensesAmountPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripTypeDC.cvv != null)
+                    if (DRABETROBusinessTripTypeDC.parmExcludeTrainingExpensesAmountPreHandler != null)
                     {
                         args.addArg("_excludeTrainingExpensesAmount", (object)_excludeTrainingExpensesAmount);
-                        DRABETROBusinessTripTypeDC.cvv(args);
+                        DRABETROBusinessTripTypeDC.parmExcludeTrainingExpensesAmountPreHandler(args);
                         _excludeTrainingExpensesAmount = (NoYes)CastHelper.ObjectToInt(args.getArg("_excludeTrainingExpensesAmount"));
                     }
                 }
@@ -359,12 +359,12 @@ namespace Dynamics.AX.Application
                 this.excludeTrainingExpensesAmount = _excludeTrainingExpensesAmount;
                 result = this.excludeTrainingExpensesAmount;
 
-                if (DRABETROBusinessTripTypeDC.cvw != null)
+                if (DRABETROBusinessTripTypeDC.parmExcludeTrainingExpensesAmountPostHandler != null)
                 {
                     args.setArg("_excludeTrainingExpensesAmount", (object)_excludeTrainingExpensesAmount);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)result);
-                    DRABETROBusinessTripTypeDC.cvw(args);
+                    DRABETROBusinessTripTypeDC.parmExcludeTrainingExpensesAmountPostHandler(args);
                     result = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -394,22 +394,22 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmShowOnlineTrainingList.Count <= 0)
             {
-                return this.cxl(_showOnlineTraining, e);
+                return this.parmShowOnlineTrainingImpl(_showOnlineTraining, e);
             }
 
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.cxt("parmShowOnlineTraining");
+                callDepth = this.getCoCCallStack("parmShowOnlineTraining");
                 callDepth.Push(0);
-                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.lfw(this, _showOnlineTraining, e);
+                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmShowOnlineTraining(this, _showOnlineTraining, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.cxu("parmShowOnlineTraining");
+                    this.removeCoCCallStack("parmShowOnlineTraining");
                 }
             }
         }
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
         /// matches the other NoYes members.
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public NoYes cxl([In] NoYes _showOnlineTraining, [In, DefaultParameterValue(true)] bool e)
+        public NoYes parmShowOnlineTrainingImpl([In] NoYes _showOnlineTraining, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -428,13 +428,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripTypeDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmShowOnlineTraining", 229U);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmShowOnlineTraining", 1, "Brivanor");
-                if (DRABETROBusinessTripTypeDC.cvx != null || DRABETROBusinessTripTypeDC.cvy != null)
+                if (DRABETROBusinessTripTypeDC.parmShowOnlineTrainingPreHandler != null || DRABETROBusinessTripTypeDC.parmShowOnlineTrainingPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripTypeDC.cvx != null)
+                    if (DRABETROBusinessTripTypeDC.parmShowOnlineTrainingPreHandler != null)
                     {
                         args.addArg("_showOnlineTraining", (object)_showOnlineTraining);
-                        DRABETROBusinessTripTypeDC.cvx(args);
+                        DRABETROBusinessTripTypeDC.parmShowOnlineTrainingPreHandler(args);
                         _showOnlineTraining = (NoYes)CastHelper.ObjectToInt(args.getArg("_showOnlineTraining"));
                     }
                 }
@@ -444,12 +444,12 @@ namespace Dynamics.AX.Application
                 this.showOnlineTraining = _showOnlineTraining;
                 result = this.showOnlineTraining;
 
-                if (DRABETROBusinessTripTypeDC.cvy != null)
+                if (DRABETROBusinessTripTypeDC.parmShowOnlineTrainingPostHandler != null)
                 {
                     args.setArg("_showOnlineTraining", (object)_showOnlineTraining);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)result);
-                    DRABETROBusinessTripTypeDC.cvy(args);
+                    DRABETROBusinessTripTypeDC.parmShowOnlineTrainingPostHandler(args);
                     result = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -479,22 +479,22 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmDefaultDestinationGroupIdList.Count <= 0)
             {
-                return this.cxm(_drabetroDestinationGroupId, e);
+                return this.parmDefaultDestinationGroupIdImpl(_drabetroDestinationGroupId, e);
             }
 
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.cxt("parmDefaultDestinationGroupId");
+                callDepth = this.getCoCCallStack("parmDefaultDestinationGroupId");
                 callDepth.Push(0);
-                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.lfx(this, _drabetroDestinationGroupId, e);
+                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmDefaultDestinationGroupId(this, _drabetroDestinationGroupId, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.cxu("parmDefaultDestinationGroupId");
+                    this.removeCoCCallStack("parmDefaultDestinationGroupId");
                 }
             }
         }
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
         /// and again after it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string cxm([In] string _drabetroDestinationGroupId, [In, DefaultParameterValue(true)] bool e)
+        public string parmDefaultDestinationGroupIdImpl([In] string _drabetroDestinationGroupId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -514,15 +514,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripTypeDC.xpp", "Dynamics.AX.Application.DRABETROBusinessTripTypeDC::parmDefaultDestinationGroupId", 237U);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmDefaultDestinationGroupId", 1, "Brivanor");
-                if (DRABETROBusinessTripTypeDC.cvz != null || DRABETROBusinessTripTypeDC.cwa != null)
+                if (DRABETROBusinessTripTypeDC.parmDefaultDestinationGroupIdPreHandler != null || DRABETROBusinessTripTypeDC.parmDefaultDestinationGroupIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROBusinessTripTypeDC.cvz != null)
+                    if (DRABETROBusinessTripTypeDC.parmDefaultDestinationGroupIdPreHandler != null)
                     {
                         // The pre handler sees the string already truncated to the type's length,
                         // never the raw overlong input.
                         args.addArg("_drabetroDestinationGroupId", (object)EdtHelper.GetEdtStringTruncated(_drabetroDestinationGroupId, "DRABETRODestinationGrpId"));
-                        DRABETROBusinessTripTypeDC.cvz(args);
+                        DRABETROBusinessTripTypeDC.parmDefaultDestinationGroupIdPreHandler(args);
                         _drabetroDestinationGroupId = CastHelper.ObjectToString(args.getArg("_drabetroDestinationGroupId"));
                     }
                 }
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                 this.drabetroDestinationGroupId = EdtHelper.GetEdtStringTruncated(_drabetroDestinationGroupId, "DRABETRODestinationGrpId");
                 result = this.drabetroDestinationGroupId;
 
-                if (DRABETROBusinessTripTypeDC.cwa != null)
+                if (DRABETROBusinessTripTypeDC.parmDefaultDestinationGroupIdPostHandler != null)
                 {
                     // The post handler gets the truncated argument. Its return value is not
                     // truncated again, so a post handler can return a longer string than the one
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_drabetroDestinationGroupId", (object)_drabetroDestinationGroupId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)result);
-                    DRABETROBusinessTripTypeDC.cwa(args);
+                    DRABETROBusinessTripTypeDC.parmDefaultDestinationGroupIdPostHandler(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -573,15 +573,15 @@ namespace Dynamics.AX.Application
 
             if (DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmMandatoryTrainingExpenseList.Count <= 0)
             {
-                return this.cxn(_mandatoryTRainingExpense, e);
+                return this.parmMandatoryTrainingExpenseImpl(_mandatoryTRainingExpense, e);
             }
 
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.cxt("parmMandatoryTrainingExpense");
+                callDepth = this.getCoCCallStack("parmMandatoryTrainingExpense");
                 callDepth.Push(0);
-                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.lfy(this, _mandatoryTRainingExpense, e);
+                return DRABETROBusinessTripTypeDC.DRABETROBusinessTripTypeDCCoCHelper.parmMandatoryTrainingExpense(this, _mandatoryTRainingExpense, e);
             }
             finally
             {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.cxu("parmMandatoryTrainingExpense");
+                    this.removeCoCCallStack("parmMandatoryTrainingExpense");
                 }
             }
         }

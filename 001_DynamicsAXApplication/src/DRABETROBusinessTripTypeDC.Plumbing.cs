@@ -16,40 +16,40 @@ namespace Dynamics.AX.Application
 
         // The per-member call stack of the chain-of-command dispatch, under the names the pieces use;
         // all share the one stack of the object (XppObjectBase.xpp_pushCallersMemberName).
-        public Stack<int> cxt(string _member) { return this.xpp_pushCallersMemberName(_member); }
-        public void cxu(string _member) { this.xpp_popCallersMemberName(_member); }
+        public Stack<int> getCoCCallStack(string _member) { return this.xpp_pushCallersMemberName(_member); }
+        public void removeCoCCallStack(string _member) { this.xpp_popCallersMemberName(_member); }
         public Stack<int> enterOverloadHandling(string _member) { return this.xpp_pushCallersMemberName(_member); }
         public void leaveOverloadHandling(string _member) { this.xpp_popCallersMemberName(_member); }
         public Stack<int> uniqueMethodScopeEntered(string _member) { return this.xpp_pushCallersMemberName(_member); }
         public void uniqueMethodScopeLeft(string _member) { this.xpp_popCallersMemberName(_member); }
 
         // Bodies called under another name than the one they are written under.
-        public string cwo(string _businessTripTypeId, bool e) { return this.parmBusinessTripTypeId_Original(_businessTripTypeId, e); }
-        public SDSBTCategory cwp(SDSBTCategory _category, bool e) { return this.parmCategory_Original(_category, e); }
-        public SDSBTCycleCategory cwq(SDSBTCycleCategory _cycyleCategory, bool e) { return this.parmCycyleCategory_Original(_cycyleCategory, e); }
-        public string cwr(string _description, bool e) { return this.parmDesciption_Original(_description, e); }
-        public NoYes cws(NoYes _includeInMaxYearTripCount, bool e) { return this.parmIncludeInMaxYearTripCount_Original(_includeInMaxYearTripCount, e); }
-        public DRABETROPerdieemCover cwt(DRABETROPerdieemCover _perDieemCover, bool e) { return this.parmPerDiemCoverCore(_perDieemCover, e); }
-        public string cwu(string _translatedText, bool e) { return this.parmTranslatedTextCore(_translatedText, e); }
-        public NoYes cwv(NoYes _mandatoryAttachment, bool e) { return this.parmMandatoryAttachmentCore(_mandatoryAttachment, e); }
-        public NoYes cww(NoYes _nationalIdValidity, bool e) { return this.parmNationalIdValidityCore(_nationalIdValidity, e); }
-        public NoYes cwx(NoYes _passportValidity, bool e) { return this.parmPassportValidityCore(_passportValidity, e); }
-        public NoYes cwy(NoYes _iqamaValidity, bool e) { return this.parmIqamaValidityCore(_iqamaValidity, e); }
-        public NoYes cwz(NoYes _loanedItemValidity, bool e) { return this.parmLoanedItemValidityCore(_loanedItemValidity, e); }
-        public NoYes cxa(NoYes _reasonCode, bool _set) { return this.parmReasonCode_Original(_reasonCode, _set); }
-        public NoYes cxb(NoYes _mandatoryComment, bool _set) { return this.parmMandatoryComment_Original(_mandatoryComment, _set); }
-        public NoYes cxc(NoYes _alternativeWorkers, bool _set) { return this.parmAlternativeWorkers_Original(_alternativeWorkers, _set); }
-        public NoYes cxd(NoYes _confirmation, bool _set) { return this.parmMandatoryConfirmation_Original(_confirmation, _set); }
-        public string cxe(string _confirmationEnglish, bool _set) { return this.parmConfirmationEnglish_Original(_confirmationEnglish, _set); }
-        public string cxf(string _confirmationArabic, bool _set) { return this.parmConfirmationArabic_Original(_confirmationArabic, _set); }
-        public DRABETROProjAllocationType cxg(DRABETROProjAllocationType _projAllocationType, bool _set) { return this.parmProjAllocationType_Original(_projAllocationType, _set); }
-        public NoYes cxn(NoYes _mandatoryTRainingExpense, bool parameterOmitted) { return this.parmMandatoryTrainingExpenseOriginal(_mandatoryTRainingExpense, parameterOmitted); }
-        public NoYes cxo(NoYes _allowEditTrainingExpenseCurrency, bool parameterOmitted) { return this.parmAllowEditTrainingExpenseCurrencyOriginal(_allowEditTrainingExpenseCurrency, parameterOmitted); }
-        public NoYes cxp(NoYes _hideTrainingExpenseCurrency, bool parameterOmitted) { return this.parmHideTrainingExpenseCurrencyOriginal(_hideTrainingExpenseCurrency, parameterOmitted); }
-        public NoYes cxq(NoYes _showReportPrint, bool parameterOmitted) { return this.parmShowReportPrintOriginal(_showReportPrint, parameterOmitted); }
-        public RALRANORAppExtensionFIeldsListDC cxr(RALRANORAppExtensionFIeldsListDC _appExtensionFIeldsListDC, bool parameterOmitted) { return this.parmAppExtensionFIeldsListDCOriginal(_appExtensionFIeldsListDC, parameterOmitted); }
-        public static Stack<int> cxv() { return DRABETROBusinessTripTypeDC.getStaticCallStack(); }
-        public static DRABETROBusinessTripTypeDC cxs(DRABETROBusinessTripType _businessTripType) { return DRABETROBusinessTripTypeDC.newTableFromRecordOriginal(_businessTripType); }
+        public string parmBusinessTripTypeIdImpl(string _businessTripTypeId, bool e) { return this.parmBusinessTripTypeId_Original(_businessTripTypeId, e); }
+        public SDSBTCategory parmCategoryImpl(SDSBTCategory _category, bool e) { return this.parmCategory_Original(_category, e); }
+        public SDSBTCycleCategory parmCycyleCategoryImpl(SDSBTCycleCategory _cycyleCategory, bool e) { return this.parmCycyleCategory_Original(_cycyleCategory, e); }
+        public string parmDesciptionImpl(string _description, bool e) { return this.parmDesciption_Original(_description, e); }
+        public NoYes parmIncludeInMaxYearTripCountImpl(NoYes _includeInMaxYearTripCount, bool e) { return this.parmIncludeInMaxYearTripCount_Original(_includeInMaxYearTripCount, e); }
+        public DRABETROPerdieemCover parmPerDiemCoverImpl(DRABETROPerdieemCover _perDieemCover, bool e) { return this.parmPerDiemCoverCore(_perDieemCover, e); }
+        public string parmTranslatedTextImpl(string _translatedText, bool e) { return this.parmTranslatedTextCore(_translatedText, e); }
+        public NoYes parmMandatoryAttachmentImpl(NoYes _mandatoryAttachment, bool e) { return this.parmMandatoryAttachmentCore(_mandatoryAttachment, e); }
+        public NoYes parmNationalIdValidityImpl(NoYes _nationalIdValidity, bool e) { return this.parmNationalIdValidityCore(_nationalIdValidity, e); }
+        public NoYes parmPassportValidityImpl(NoYes _passportValidity, bool e) { return this.parmPassportValidityCore(_passportValidity, e); }
+        public NoYes parmIqamaValidityImpl(NoYes _iqamaValidity, bool e) { return this.parmIqamaValidityCore(_iqamaValidity, e); }
+        public NoYes parmLoanedItemValidityImpl(NoYes _loanedItemValidity, bool e) { return this.parmLoanedItemValidityCore(_loanedItemValidity, e); }
+        public NoYes parmReasonCodeImpl(NoYes _reasonCode, bool _set) { return this.parmReasonCode_Original(_reasonCode, _set); }
+        public NoYes parmMandatoryCommentImpl(NoYes _mandatoryComment, bool _set) { return this.parmMandatoryComment_Original(_mandatoryComment, _set); }
+        public NoYes parmAlternativeWorkersImpl(NoYes _alternativeWorkers, bool _set) { return this.parmAlternativeWorkers_Original(_alternativeWorkers, _set); }
+        public NoYes parmMandatoryConfirmationImpl(NoYes _confirmation, bool _set) { return this.parmMandatoryConfirmation_Original(_confirmation, _set); }
+        public string parmConfirmationEnglishImpl(string _confirmationEnglish, bool _set) { return this.parmConfirmationEnglish_Original(_confirmationEnglish, _set); }
+        public string parmConfirmationArabicImpl(string _confirmationArabic, bool _set) { return this.parmConfirmationArabic_Original(_confirmationArabic, _set); }
+        public DRABETROProjAllocationType parmProjAllocationTypeImpl(DRABETROProjAllocationType _projAllocationType, bool _set) { return this.parmProjAllocationType_Original(_projAllocationType, _set); }
+        public NoYes parmMandatoryTrainingExpenseImpl(NoYes _mandatoryTRainingExpense, bool parameterOmitted) { return this.parmMandatoryTrainingExpenseOriginal(_mandatoryTRainingExpense, parameterOmitted); }
+        public NoYes parmAllowEditTrainingExpenseCurrencyImpl(NoYes _allowEditTrainingExpenseCurrency, bool parameterOmitted) { return this.parmAllowEditTrainingExpenseCurrencyOriginal(_allowEditTrainingExpenseCurrency, parameterOmitted); }
+        public NoYes parmHideTrainingExpenseCurrencyImpl(NoYes _hideTrainingExpenseCurrency, bool parameterOmitted) { return this.parmHideTrainingExpenseCurrencyOriginal(_hideTrainingExpenseCurrency, parameterOmitted); }
+        public NoYes parmShowReportPrintImpl(NoYes _showReportPrint, bool parameterOmitted) { return this.parmShowReportPrintOriginal(_showReportPrint, parameterOmitted); }
+        public RALRANORAppExtensionFIeldsListDC parmAppExtensionFIeldsListDCImpl(RALRANORAppExtensionFIeldsListDC _appExtensionFIeldsListDC, bool parameterOmitted) { return this.parmAppExtensionFIeldsListDCOriginal(_appExtensionFIeldsListDC, parameterOmitted); }
+        public static Stack<int> getStaticCoCCallStack() { return DRABETROBusinessTripTypeDC.getStaticCallStack(); }
+        public static DRABETROBusinessTripTypeDC newTableFromRecordImpl(DRABETROBusinessTripType _businessTripType) { return DRABETROBusinessTripTypeDC.newTableFromRecordOriginal(_businessTripType); }
 
         // The overloads the compiler makes for the optional flag: parmX() reads, parmX(v) stores v.
         public DRABETROPerdieemCover parmPerDiemCover() { return this.parmPerDiemCover(default(DRABETROPerdieemCover), true); }

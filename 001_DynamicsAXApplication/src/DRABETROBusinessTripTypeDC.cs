@@ -60,9 +60,9 @@ namespace Dynamics.AX.Application
         /// These delegates are static, so a handler subscribed here runs for every instance of this
         /// class, not just one object.
         /// </summary>
-        public static XppPrePostDelegate preHandlerParmBusinessTripTypeId, postHandlerParmBusinessTripTypeId, preHandlerParmCategory, postHandlerParmCategory, preHandlerParmCycyleCategory, postHandlerParmCycyleCategory, preHandlerParmDesciption, postHandlerParmDesciption, preHandlerParmIncludeInMaxYearTripCount, postHandlerParmIncludeInMaxYearTripCount, cun, cuo, cup, cuq, cur, cus, cut, cuu, cuv, cuw, cux, cuy, cuz, cva, cvb, cvc, cvd, cve, cvf, cvg, cvh, cvi, cvj, cvk, cvl, cvm, cvn, cvo, cvp, cvq, cvr, cvs, cvt, cvu, cvv, cvw, cvx, cvy, cvz, cwa, cwb, cwc, cwd, cwe, cwf, cwg, cwh, cwi, cwj, cwk, cwl, cwm;
+        public static XppPrePostDelegate preHandlerParmBusinessTripTypeId, postHandlerParmBusinessTripTypeId, preHandlerParmCategory, postHandlerParmCategory, preHandlerParmCycyleCategory, postHandlerParmCycyleCategory, preHandlerParmDesciption, postHandlerParmDesciption, preHandlerParmIncludeInMaxYearTripCount, postHandlerParmIncludeInMaxYearTripCount, parmPerDiemCoverPreHandler, parmPerDiemCoverPostHandler, parmTranslatedTextPreHandler, parmTranslatedTextPostHandler, parmMandatoryAttachmentPreHandler, parmMandatoryAttachmentPostHandler, parmNationalIdValidityPreHandler, parmNationalIdValidityPostHandler, parmPassportValidityPreHandler, parmPassportValidityPostHandler, parmIqamaValidityPreHandler, parmIqamaValidityPostHandler, parmLoanedItemValidityPreHandler, parmLoanedItemValidityPostHandler, parmReasonCodePreHandler, parmReasonCodePostHandler, parmMandatoryCommentPreHandler, parmMandatoryCommentPostHandler, parmAlternativeWorkersPreHandler, parmAlternativeWorkersPostHandler, parmMandatoryConfirmationPreHandler, parmMandatoryConfirmationPostHandler, parmConfirmationEnglishPreHandler, parmConfirmationEnglishPostHandler, parmConfirmationArabicPreHandler, parmConfirmationArabicPostHandler, parmProjAllocationTypePreHandler, parmProjAllocationTypePostHandler, parmTravelExpenseTypePreHandler, parmTravelExpenseTypePostHandler, parmBusinessTripShowTravelDatesPreHandler, parmBusinessTripShowTravelDatesPostHandler, parmBusinessTripMandatoryTravelDatesPreHandler, parmBusinessTripMandatoryTravelDatesPostHandler, parmExcludeTrainingExpensesAmountPreHandler, parmExcludeTrainingExpensesAmountPostHandler, parmShowOnlineTrainingPreHandler, parmShowOnlineTrainingPostHandler, parmDefaultDestinationGroupIdPreHandler, parmDefaultDestinationGroupIdPostHandler, parmMandatoryTrainingExpensePreHandler, parmMandatoryTrainingExpensePostHandler, parmAllowEditTrainingExpenseCurrencyPreHandler, parmAllowEditTrainingExpenseCurrencyPostHandler, parmHideTrainingExpenseCurrencyPreHandler, parmHideTrainingExpenseCurrencyPostHandler, parmShowReportPrintPreHandler, parmShowReportPrintPostHandler, parmAppExtensionFIeldsListDCPreHandler, parmAppExtensionFIeldsListDCPostHandler, newTableFromRecordPreHandler, newTableFromRecordPostHandler;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cwn;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
 
         /// <summary>
         /// Class constructor.
@@ -143,18 +143,18 @@ namespace Dynamics.AX.Application
                     // A per-method stack keyed by the method name records that this member is
                     // being called through the chain, so nested calls on the same object can be
                     // told apart.
-                    callStack = cxt(@"parmBusinessTripTypeId");
+                    callStack = getCoCCallStack(@"parmBusinessTripTypeId");
                     callStack.Push(0);
-                    return DRABETROBusinessTripTypeDCCoCHelper.lez(this, _businessTripTypeId, e);
+                    return DRABETROBusinessTripTypeDCCoCHelper.parmBusinessTripTypeId(this, _businessTripTypeId, e);
                 }
                 finally
                 {
                     // Popped in finally so an exception from an extension still unwinds the
                     // marker. When the last marker for this name is gone, the entry is handed to
-                    // cxu.
+                    // removeCoCCallStack.
                     callStack.Pop();
                     if (0 >= callStack.Count)
-                        cxu(@"parmBusinessTripTypeId");
+                        removeCoCCallStack(@"parmBusinessTripTypeId");
                 }
             }
             else
@@ -253,17 +253,17 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = null;
                 try
                 {
-                    callStack = cxt(@"parmCategory");
+                    callStack = getCoCCallStack(@"parmCategory");
                     callStack.Push(0);
                     // This is the chained path for category, guarded by the same per-name stack
                     // bookkeeping as the other members.
-                    return DRABETROBusinessTripTypeDCCoCHelper.lfa(this, _category, e);
+                    return DRABETROBusinessTripTypeDCCoCHelper.parmCategory(this, _category, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (0 >= callStack.Count)
-                        cxu(@"parmCategory");
+                        removeCoCCallStack(@"parmCategory");
                 }
             }
             else
@@ -344,15 +344,15 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = null;
                 try
                 {
-                    callStack = cxt(@"parmCycyleCategory");
+                    callStack = getCoCCallStack(@"parmCycyleCategory");
                     callStack.Push(0);
-                    return DRABETROBusinessTripTypeDCCoCHelper.lfb(this, _cycyleCategory, e);
+                    return DRABETROBusinessTripTypeDCCoCHelper.parmCycyleCategory(this, _cycyleCategory, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (0 >= callStack.Count)
-                        cxu(@"parmCycyleCategory");
+                        removeCoCCallStack(@"parmCycyleCategory");
                 }
             }
             else
@@ -433,15 +433,15 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = null;
                 try
                 {
-                    callStack = cxt(@"parmDesciption");
+                    callStack = getCoCCallStack(@"parmDesciption");
                     callStack.Push(0);
-                    return DRABETROBusinessTripTypeDCCoCHelper.lfc(this, _description, e);
+                    return DRABETROBusinessTripTypeDCCoCHelper.parmDesciption(this, _description, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (0 >= callStack.Count)
-                        cxu(@"parmDesciption");
+                        removeCoCCallStack(@"parmDesciption");
                 }
             }
             else
@@ -524,15 +524,15 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = null;
                 try
                 {
-                    callStack = cxt(@"parmIncludeInMaxYearTripCount");
+                    callStack = getCoCCallStack(@"parmIncludeInMaxYearTripCount");
                     callStack.Push(0);
-                    return DRABETROBusinessTripTypeDCCoCHelper.lfd(this, _includeInMaxYearTripCount, e);
+                    return DRABETROBusinessTripTypeDCCoCHelper.parmIncludeInMaxYearTripCount(this, _includeInMaxYearTripCount, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (0 >= callStack.Count)
-                        cxu(@"parmIncludeInMaxYearTripCount");
+                        removeCoCCallStack(@"parmIncludeInMaxYearTripCount");
                 }
             }
             else

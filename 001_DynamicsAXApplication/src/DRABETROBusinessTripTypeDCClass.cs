@@ -23,15 +23,15 @@ namespace Dynamics.AX.Application
             /// the current call.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes lfw(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _showOnlineTraining, bool _called)
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmShowOnlineTraining(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _showOnlineTraining, bool _called)
             {
                 // The name string selects the stack, so it must stay equal to the method name the
                 // extensions were registered under.
-                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.cxt("parmShowOnlineTraining");
+                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.getCoCCallStack("parmShowOnlineTraining");
 
                 var stack1 = chainOfResponsibility;
                 // With no stack, no registrations or an empty stack, there is no position to
-                // resume from, so the call goes straight to cxl.
+                // resume from, so the call goes straight to parmShowOnlineTrainingImpl.
                 if (chainOfResponsibility != null && parmShowOnlineTrainingList != null && stack1.Count != 0)
                 {
                     int index;
@@ -68,17 +68,17 @@ namespace Dynamics.AX.Application
                 }
                 // This is reached when the chain is absent or exhausted, and _called is passed
                 // through unchanged.
-                return instance.cxl(_showOnlineTraining, _called);
+                return instance.parmShowOnlineTrainingImpl(_showOnlineTraining, _called);
             }
 
             /// <summary>
-            /// This walks the chain the same way as lfw, for parmDefaultDestinationGroupId. The
-            /// string reaches each extension and cxm unchanged.
+            /// This walks the chain the same way as parmShowOnlineTraining, for parmDefaultDestinationGroupId. The
+            /// string reaches each extension and parmDefaultDestinationGroupIdImpl unchanged.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static string lfx(DRABETROBusinessTripTypeDC instance, string _destinationGroupId, bool _called)
+            public static string parmDefaultDestinationGroupId(DRABETROBusinessTripTypeDC instance, string _destinationGroupId, bool _called)
             {
-                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.cxt("parmDefaultDestinationGroupId");
+                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.getCoCCallStack("parmDefaultDestinationGroupId");
 
                 var stack1 = chainOfResponsibility;
                 if (chainOfResponsibility != null && parmDefaultDestinationGroupIdList != null && stack1.Count != 0)
@@ -100,17 +100,17 @@ namespace Dynamics.AX.Application
                         chainOfResponsibility.Push(index);
                     }
                 }
-                return instance.cxm(_destinationGroupId, _called);
+                return instance.parmDefaultDestinationGroupIdImpl(_destinationGroupId, _called);
             }
 
             /// <summary>
-            /// This walks the chain the same way as lfw, for parmMandatoryTrainingExpense, with cxn
+            /// This walks the chain the same way as parmShowOnlineTraining, for parmMandatoryTrainingExpense, with parmMandatoryTrainingExpenseImpl
             /// as the fallback.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes lfy(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _mandatoryTrainingExpense, bool _called)
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryTrainingExpense(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _mandatoryTrainingExpense, bool _called)
             {
-                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.cxt("parmMandatoryTrainingExpense");
+                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.getCoCCallStack("parmMandatoryTrainingExpense");
 
                 var stack1 = chainOfResponsibility;
                 if (chainOfResponsibility != null && parmMandatoryTrainingExpenseList != null && stack1.Count != 0)
@@ -132,17 +132,17 @@ namespace Dynamics.AX.Application
                         chainOfResponsibility.Push(index);
                     }
                 }
-                return instance.cxn(_mandatoryTrainingExpense, _called);
+                return instance.parmMandatoryTrainingExpenseImpl(_mandatoryTrainingExpense, _called);
             }
 
             /// <summary>
-            /// This walks the chain the same way as lfw, for parmAllowEditTrainingExpenseCurrency,
-            /// with cxo as the fallback.
+            /// This walks the chain the same way as parmShowOnlineTraining, for parmAllowEditTrainingExpenseCurrency,
+            /// with parmAllowEditTrainingExpenseCurrencyImpl as the fallback.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes lfz(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _allowEditTrainingExpenseCurrency, bool _called)
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEditTrainingExpenseCurrency(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _allowEditTrainingExpenseCurrency, bool _called)
             {
-                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.cxt("parmAllowEditTrainingExpenseCurrency");
+                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.getCoCCallStack("parmAllowEditTrainingExpenseCurrency");
 
                 var stack1 = chainOfResponsibility;
                 if (chainOfResponsibility != null && parmAllowEditTrainingExpenseCurrencyList != null && stack1.Count != 0)
@@ -164,17 +164,17 @@ namespace Dynamics.AX.Application
                         chainOfResponsibility.Push(index);
                     }
                 }
-                return instance.cxo(_allowEditTrainingExpenseCurrency, _called);
+                return instance.parmAllowEditTrainingExpenseCurrencyImpl(_allowEditTrainingExpenseCurrency, _called);
             }
 
             /// <summary>
-            /// This walks the chain the same way as lfw, for parmHideTrainingExpenseCurrency, with
-            /// cxp as the fallback.
+            /// This walks the chain the same way as parmShowOnlineTraining, for parmHideTrainingExpenseCurrency, with
+            /// parmHideTrainingExpenseCurrencyImpl as the fallback.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes lga(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _hideTrainingExpenseCurrency, bool _called)
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmHideTrainingExpenseCurrency(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _hideTrainingExpenseCurrency, bool _called)
             {
-                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.cxt("parmHideTrainingExpenseCurrency");
+                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.getCoCCallStack("parmHideTrainingExpenseCurrency");
 
                 var stack1 = chainOfResponsibility;
                 if (chainOfResponsibility != null && parmHideTrainingExpenseCurrencyList != null && stack1.Count != 0)
@@ -196,17 +196,17 @@ namespace Dynamics.AX.Application
                         chainOfResponsibility.Push(index);
                     }
                 }
-                return instance.cxp(_hideTrainingExpenseCurrency, _called);
+                return instance.parmHideTrainingExpenseCurrencyImpl(_hideTrainingExpenseCurrency, _called);
             }
 
             /// <summary>
-            /// This walks the chain the same way as lfw, for parmShowReportPrint, with cxq as the
+            /// This walks the chain the same way as parmShowOnlineTraining, for parmShowReportPrint, with parmShowReportPrintImpl as the
             /// fallback.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes lgb(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint, bool _called)
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes parmShowReportPrint(DRABETROBusinessTripTypeDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint, bool _called)
             {
-                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.cxt("parmShowReportPrint");
+                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.getCoCCallStack("parmShowReportPrint");
 
                 var stack1 = chainOfResponsibility;
                 if (chainOfResponsibility != null && parmShowReportPrintList != null && stack1.Count != 0)
@@ -228,17 +228,17 @@ namespace Dynamics.AX.Application
                         chainOfResponsibility.Push(index);
                     }
                 }
-                return instance.cxq(_showReportPrint, _called);
+                return instance.parmShowReportPrintImpl(_showReportPrint, _called);
             }
 
             /// <summary>
-            /// This walks the chain the same way as lfw, for parmAppExtensionFIeldsListDC. The same
-            /// reference reaches each extension and cxr.
+            /// This walks the chain the same way as parmShowOnlineTraining, for parmAppExtensionFIeldsListDC. The same
+            /// reference reaches each extension and parmAppExtensionFIeldsListDCImpl.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static RALRANORAppExtensionFIeldsListDC lgc(DRABETROBusinessTripTypeDC instance, RALRANORAppExtensionFIeldsListDC _appExtensionFIeldsListDC, bool _called)
+            public static RALRANORAppExtensionFIeldsListDC parmAppExtensionFIeldsListDC(DRABETROBusinessTripTypeDC instance, RALRANORAppExtensionFIeldsListDC _appExtensionFIeldsListDC, bool _called)
             {
-                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.cxt("parmAppExtensionFIeldsListDC");
+                System.Collections.Generic.Stack<int> chainOfResponsibility = instance.getCoCCallStack("parmAppExtensionFIeldsListDC");
 
                 var stack1 = chainOfResponsibility;
                 if (chainOfResponsibility != null && parmAppExtensionFIeldsListDCList != null && stack1.Count != 0)
@@ -260,17 +260,17 @@ namespace Dynamics.AX.Application
                         chainOfResponsibility.Push(index);
                     }
                 }
-                return instance.cxr(_appExtensionFIeldsListDC, _called);
+                return instance.parmAppExtensionFIeldsListDCImpl(_appExtensionFIeldsListDC, _called);
             }
 
             /// <summary>
-            /// Unlike the instance helpers, this chain comes from the static cxv and has no type
+            /// Unlike the instance helpers, this chain comes from the static getStaticCoCCallStack and has no type
             /// filter. Every registered entry runs in list order and receives only the record.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static DRABETROBusinessTripTypeDC lgd(DRABETROBusinessTripTypeDC instance, DRABETROBusinessTripType _drabetroBusinessTripType)
+            public static DRABETROBusinessTripTypeDC newTableFromRecord(DRABETROBusinessTripTypeDC instance, DRABETROBusinessTripType _drabetroBusinessTripType)
             {
-                System.Collections.Generic.Stack<int> chainOfResponsibility = DRABETROBusinessTripTypeDC.cxv();
+                System.Collections.Generic.Stack<int> chainOfResponsibility = DRABETROBusinessTripTypeDC.getStaticCoCCallStack();
 
                 var stack1 = chainOfResponsibility;
                 if (chainOfResponsibility != null && newTableFromRecordList != null && stack1.Count != 0)
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                         var methodDelegate_index = newTableFromRecordList[index];
 
                         // The top is advanced before the call so a nested next call reaches the
-                        // following entry. Once the top is at or past the list end, cxs builds the
+                        // following entry. Once the top is at or past the list end, newTableFromRecordImpl builds the
                         // result.
                         stack1.Pop();
                         stack1.Push(index + (1));
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // This is reached when the chain is absent, empty or exhausted.
-                return DRABETROBusinessTripTypeDC.cxs(_drabetroBusinessTripType);
+                return DRABETROBusinessTripTypeDC.newTableFromRecordImpl(_drabetroBusinessTripType);
             }
         }
 
