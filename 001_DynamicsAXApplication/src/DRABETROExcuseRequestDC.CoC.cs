@@ -13,109 +13,109 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROExcuseRequestDC : XppObjectBase
     {
-        public static XppPrePostDelegate fzq;
-        public static XppPrePostDelegate fzr;
-        public static XppPrePostDelegate fzs;
-        public static XppPrePostDelegate fzt;
-        public static XppPrePostDelegate fzu;
-        public static XppPrePostDelegate fzv;
-        public static XppPrePostDelegate fzw;
-        public static XppPrePostDelegate fzx;
-        public static XppPrePostDelegate fzy;
-        public static XppPrePostDelegate fzz;
-        public static XppPrePostDelegate gaa;
-        public static XppPrePostDelegate gab;
-        public static XppPrePostDelegate gac;
-        public static XppPrePostDelegate gad;
-        public static XppPrePostDelegate gae;
-        public static XppPrePostDelegate gaf;
-        public static XppPrePostDelegate gag;
-        public static XppPrePostDelegate gah;
-        public static XppPrePostDelegate gai;
-        public static XppPrePostDelegate gaj;
-        public static XppPrePostDelegate gak;
-        public static XppPrePostDelegate gal;
-        public static XppPrePostDelegate gam;
-        public static XppPrePostDelegate gan;
-        public static XppPrePostDelegate gao;
-        public static XppPrePostDelegate gap;
-        public static XppPrePostDelegate gaq;
-        public static XppPrePostDelegate gar;
-        public static XppPrePostDelegate gas;
-        public static XppPrePostDelegate gat;
-        public static XppPrePostDelegate gau;
-        public static XppPrePostDelegate gav;
-        public static XppPrePostDelegate gaw;
-        public static XppPrePostDelegate gax;
-        public static XppPrePostDelegate gay;
-        public static XppPrePostDelegate gaz;
-        public static XppPrePostDelegate gba;
-        public static XppPrePostDelegate gbb;
-        public static XppPrePostDelegate gbc;
-        public static XppPrePostDelegate gbd;
-        public static XppPrePostDelegate gbe;
-        public static XppPrePostDelegate gbf;
-        public static XppPrePostDelegate gbg;
-        public static XppPrePostDelegate gbh;
-        public static XppPrePostDelegate gbi;
-        public static XppPrePostDelegate gbj;
-        public static XppPrePostDelegate gbk;
-        public static XppPrePostDelegate gbl;
-        public static XppPrePostDelegate gbm;
-        public static XppPrePostDelegate gbn;
-        public static XppPrePostDelegate gbo;
-        public static XppPrePostDelegate gbp;
-        public static XppPrePostDelegate gbq;
-        public static XppPrePostDelegate gbr;
-        public static XppPrePostDelegate gbs;
-        public static XppPrePostDelegate gbt;
-        public static XppPrePostDelegate gbu;
-        public static XppPrePostDelegate gbv;
-        public static XppPrePostDelegate gbw;
-        public static XppPrePostDelegate gbx;
-        public static XppPrePostDelegate gby;
-        public static XppPrePostDelegate gbz;
-        public static XppPrePostDelegate gca;
-        public static XppPrePostDelegate gcb;
-        public static XppPrePostDelegate gcc;
-        public static XppPrePostDelegate gcd;
-        public static XppPrePostDelegate gce;
-        public static XppPrePostDelegate gcf;
-        public static XppPrePostDelegate gcg;
-        public static XppPrePostDelegate gch;
-        public static XppPrePostDelegate gci;
-        public static XppPrePostDelegate gcj;
-        public static XppPrePostDelegate gck;
-        public static XppPrePostDelegate gcl;
-        public static XppPrePostDelegate gcm;
-        public static XppPrePostDelegate gcn;
-        public static XppPrePostDelegate gco;
-        public static XppPrePostDelegate gcp;
-        public static XppPrePostDelegate gcq;
-        public static XppPrePostDelegate gcr;
-        public static XppPrePostDelegate gcs;
-        public static XppPrePostDelegate gct;
-        public static XppPrePostDelegate gcu;
-        public static XppPrePostDelegate gcv;
-        public static XppPrePostDelegate gcw;
-        public static XppPrePostDelegate gcx;
-        public static XppPrePostDelegate gcy;
-        public static XppPrePostDelegate gcz;
-        public static XppPrePostDelegate gda;
-        public static XppPrePostDelegate gdb;
-        public static XppPrePostDelegate gdc;
-        public static XppPrePostDelegate gdd;
-        public static XppPrePostDelegate gde;
-        public static XppPrePostDelegate gdf;
-        public static XppPrePostDelegate gdg;
-        public static XppPrePostDelegate gdh;
+        public static XppPrePostDelegate parmAttachmentfilePreHandler;
+        public static XppPrePostDelegate parmAttachmentfilePostHandler;
+        public static XppPrePostDelegate parmAttachmentPhotoPreHandler;
+        public static XppPrePostDelegate parmAttachmentPhotoPostHandler;
+        public static XppPrePostDelegate parmAttachmentWebPreHandler;
+        public static XppPrePostDelegate parmAttachmentWebPostHandler;
+        public static XppPrePostDelegate parmCommentsPreHandler;
+        public static XppPrePostDelegate parmCommentsPostHandler;
+        public static XppPrePostDelegate parmCourseNamePreHandler;
+        public static XppPrePostDelegate parmCourseNamePostHandler;
+        public static XppPrePostDelegate parmExceedLimitPreHandler;
+        public static XppPrePostDelegate parmExceedLimitPostHandler;
+        public static XppPrePostDelegate parmExcusenaturePreHandler;
+        public static XppPrePostDelegate parmExcusenaturePostHandler;
+        public static XppPrePostDelegate parmExcusetypePreHandler;
+        public static XppPrePostDelegate parmExcusetypePostHandler;
+        public static XppPrePostDelegate parmFromtimePreHandler;
+        public static XppPrePostDelegate parmFromtimePostHandler;
+        public static XppPrePostDelegate parmHcmCourseTypeIdPreHandler;
+        public static XppPrePostDelegate parmHcmCourseTypeIdPostHandler;
+        public static XppPrePostDelegate parmLocationIdPreHandler;
+        public static XppPrePostDelegate parmLocationIdPostHandler;
+        public static XppPrePostDelegate parmNoOfHoursPreHandler;
+        public static XppPrePostDelegate parmNoOfHoursPostHandler;
+        public static XppPrePostDelegate parmPersonnelNumberIdPreHandler;
+        public static XppPrePostDelegate parmPersonnelNumberIdPostHandler;
+        public static XppPrePostDelegate parmReasoncodePreHandler;
+        public static XppPrePostDelegate parmReasoncodePostHandler;
+        public static XppPrePostDelegate parmRecIdPreHandler;
+        public static XppPrePostDelegate parmRecIdPostHandler;
+        public static XppPrePostDelegate parmRequestdatePreHandler;
+        public static XppPrePostDelegate parmRequestdatePostHandler;
+        public static XppPrePostDelegate parmRequestIdPreHandler;
+        public static XppPrePostDelegate parmRequestIdPostHandler;
+        public static XppPrePostDelegate parmTableIdPreHandler;
+        public static XppPrePostDelegate parmTableIdPostHandler;
+        public static XppPrePostDelegate parmToTimePreHandler;
+        public static XppPrePostDelegate parmToTimePostHandler;
+        public static XppPrePostDelegate parmTrainingDeadlinePreHandler;
+        public static XppPrePostDelegate parmTrainingDeadlinePostHandler;
+        public static XppPrePostDelegate parmTrainingFeePreHandler;
+        public static XppPrePostDelegate parmTrainingFeePostHandler;
+        public static XppPrePostDelegate parmTrainingFromDatePreHandler;
+        public static XppPrePostDelegate parmTrainingFromDatePostHandler;
+        public static XppPrePostDelegate parmTrainingToDatePreHandler;
+        public static XppPrePostDelegate parmTrainingToDatePostHandler;
+        public static XppPrePostDelegate parmWorkerPreHandler;
+        public static XppPrePostDelegate parmWorkerPostHandler;
+        public static XppPrePostDelegate parmWorkerNameArPreHandler;
+        public static XppPrePostDelegate parmWorkerNameArPostHandler;
+        public static XppPrePostDelegate parmWorkerNameEnPreHandler;
+        public static XppPrePostDelegate parmWorkerNameEnPostHandler;
+        public static XppPrePostDelegate parmleaveTypeIdPreHandler;
+        public static XppPrePostDelegate parmleaveTypeIdPostHandler;
+        public static XppPrePostDelegate parmisCompensatoryPreHandler;
+        public static XppPrePostDelegate parmisCompensatoryPostHandler;
+        public static XppPrePostDelegate parmCompensatoryLeaveTypePreHandler;
+        public static XppPrePostDelegate parmCompensatoryLeaveTypePostHandler;
+        public static XppPrePostDelegate parmLeaveBalancePreHandler;
+        public static XppPrePostDelegate parmLeaveBalancePostHandler;
+        public static XppPrePostDelegate parmNewLeaveBalancePreHandler;
+        public static XppPrePostDelegate parmNewLeaveBalancePostHandler;
+        public static XppPrePostDelegate parmcalcHrsPreHandler;
+        public static XppPrePostDelegate parmcalcHrsPostHandler;
+        public static XppPrePostDelegate parmcalcNoOfUnitsPreHandler;
+        public static XppPrePostDelegate parmcalcNoOfUnitsPostHandler;
+        public static XppPrePostDelegate parmWorkerPhotoPreHandler;
+        public static XppPrePostDelegate parmWorkerPhotoPostHandler;
+        public static XppPrePostDelegate parmWorkflowStatePreHandler;
+        public static XppPrePostDelegate parmWorkflowStatePostHandler;
+        public static XppPrePostDelegate parmWorkItemInstanceIdPreHandler;
+        public static XppPrePostDelegate parmWorkItemInstanceIdPostHandler;
+        public static XppPrePostDelegate parmAssignedToPreHandler;
+        public static XppPrePostDelegate parmAssignedToPostHandler;
+        public static XppPrePostDelegate parmHasAttachmentPreHandler;
+        public static XppPrePostDelegate parmHasAttachmentPostHandler;
+        public static XppPrePostDelegate parmNoOfAttachmentPreHandler;
+        public static XppPrePostDelegate parmNoOfAttachmentPostHandler;
+        public static XppPrePostDelegate parmAllowCancelPreHandler;
+        public static XppPrePostDelegate parmAllowCancelPostHandler;
+        public static XppPrePostDelegate parmConfirmationPreHandler;
+        public static XppPrePostDelegate parmConfirmationPostHandler;
+        public static XppPrePostDelegate parmConfirmationEnglishPreHandler;
+        public static XppPrePostDelegate parmConfirmationEnglishPostHandler;
+        public static XppPrePostDelegate parmConfirmationArabicPreHandler;
+        public static XppPrePostDelegate parmConfirmationArabicPostHandler;
+        public static XppPrePostDelegate parmWorkflowCommentPreHandler;
+        public static XppPrePostDelegate parmWorkflowCommentPostHandler;
+        public static XppPrePostDelegate parmShiftTimePreHandler;
+        public static XppPrePostDelegate parmShiftTimePostHandler;
+        public static XppPrePostDelegate parmShiftRecIdPreHandler;
+        public static XppPrePostDelegate parmShiftRecIdPostHandler;
+        public static XppPrePostDelegate parmShowReportPrintPreHandler;
+        public static XppPrePostDelegate parmShowReportPrintPostHandler;
+        public static XppPrePostDelegate newTableFromRecordPreHandler;
+        public static XppPrePostDelegate newTableFromRecordPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> gdi;
 
         // The pieces name the per-member call stack (getCurrentCoCCallStack, DRABETROExcuseRequestDC.DataMembersAndConstruct.cs)
         // and its removal under several names; all share the one dictionary.
-        public Stack<int> gfj(string _member) { return this.getCurrentCoCCallStack(_member); }
-        public void gfk(string _member) { this.removeCoCCallStack(_member); }
+        public Stack<int> getCallStack(string _member) { return this.getCurrentCoCCallStack(_member); }
+        public void removeCallStack(string _member) { this.removeCoCCallStack(_member); }
         private Stack<int> __GetFuncScopeStack(string _member) { return this.getCurrentCoCCallStack(_member); }
         private void __RemoveFuncScopeStackOnEmpty(string _member) { this.removeCoCCallStack(_member); }
         private Stack<int> InitializeRecursionDetection(string _member) { return this.getCurrentCoCCallStack(_member); }
@@ -179,12 +179,12 @@ namespace Dynamics.AX.Application
 
         public partial class DRABETROExcuseRequestDCCoCHelper
         {
-            // The dispatch of mcf (DRABETROExcuseRequestDC.CoCHelper.cs), shared by the helpers below that no
+            // The dispatch of parmAllowDelete (DRABETROExcuseRequestDC.CoCHelper.cs), shared by the helpers below that no
             // piece held: the next handler in the member's list whose type is the instance's type or a
             // base of it runs, with the index on top of the member's call stack moved past it;
             // when none is left the member's own body runs (the only call that receives e).
             private static T Next<T, TD>(DRABETROExcuseRequestDC instance, string member, List<TD> list, List<Type> types, Func<TD, T> call, Func<T> body)
-                => ChainOfCommandWalker.Next(instance, instance.gfj(member), list, types, call, body);
+                => ChainOfCommandWalker.Next(instance, instance.getCallStack(member), list, types, call, body);
 
             [DebuggerHidden]
             public static int parmToTimeChain(DRABETROExcuseRequestDC instance, int arg0, bool e)
@@ -235,36 +235,36 @@ namespace Dynamics.AX.Application
                 => Next(instance, "parmLeaveBalance", parmLeaveBalanceList, parmLeaveBalanceTypeList, d => d(instance, arg0), () => instance.emp_parmLeaveBalance(arg0, e));
 
             [DebuggerHidden]
-            public static decimal mdm(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
-                => Next(instance, "parmNewLeaveBalance", parmNewLeaveBalanceList, parmNewLeaveBalanceTypeList, d => d(instance, arg0), () => instance.geq(arg0, e));
+            public static decimal parmNewLeaveBalance(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
+                => Next(instance, "parmNewLeaveBalance", parmNewLeaveBalanceList, parmNewLeaveBalanceTypeList, d => d(instance, arg0), () => instance.parmNewLeaveBalanceImpl(arg0, e));
 
             [DebuggerHidden]
-            public static decimal mdn(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
-                => Next(instance, "parmcalcHrs", parmcalcHrsList, parmcalcHrsTypeList, d => d(instance, arg0), () => instance.ger(arg0, e));
+            public static decimal parmcalcHrs(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
+                => Next(instance, "parmcalcHrs", parmcalcHrsList, parmcalcHrsTypeList, d => d(instance, arg0), () => instance.parmcalcHrsImpl(arg0, e));
 
             [DebuggerHidden]
-            public static decimal mdo(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
-                => Next(instance, "parmcalcNoOfUnits", parmcalcNoOfUnitsList, parmcalcNoOfUnitsTypeList, d => d(instance, arg0), () => instance.ges(arg0, e));
+            public static decimal parmcalcNoOfUnits(DRABETROExcuseRequestDC instance, decimal arg0, bool e)
+                => Next(instance, "parmcalcNoOfUnits", parmcalcNoOfUnitsList, parmcalcNoOfUnitsTypeList, d => d(instance, arg0), () => instance.parmcalcNoOfUnitsImpl(arg0, e));
 
             [DebuggerHidden]
-            public static string mdp(DRABETROExcuseRequestDC instance, string arg0, bool e)
-                => Next(instance, "parmWorkerPhoto", parmWorkerPhotoList, parmWorkerPhotoTypeList, d => d(instance, arg0), () => instance.geu(arg0, e));
+            public static string parmWorkerPhoto(DRABETROExcuseRequestDC instance, string arg0, bool e)
+                => Next(instance, "parmWorkerPhoto", parmWorkerPhotoList, parmWorkerPhotoTypeList, d => d(instance, arg0), () => instance.parmWorkerPhotoImpl(arg0, e));
 
             [DebuggerHidden]
-            public static DRABETROWorkflowState mdq(DRABETROExcuseRequestDC instance, DRABETROWorkflowState arg0, bool e)
-                => Next(instance, "parmWorkflowState", parmWorkflowStateList, parmWorkflowStateTypeList, d => d(instance, arg0), () => instance.gev(arg0, e));
+            public static DRABETROWorkflowState parmWorkflowState(DRABETROExcuseRequestDC instance, DRABETROWorkflowState arg0, bool e)
+                => Next(instance, "parmWorkflowState", parmWorkflowStateList, parmWorkflowStateTypeList, d => d(instance, arg0), () => instance.parmWorkflowStateImpl(arg0, e));
 
             [DebuggerHidden]
-            public static Guid mdr(DRABETROExcuseRequestDC instance, Guid arg0, bool e)
-                => Next(instance, "parmWorkItemInstanceId", parmWorkItemInstanceIdList, parmWorkItemInstanceIdTypeList, d => d(instance, arg0), () => instance.gew(arg0, e));
+            public static Guid parmWorkItemInstanceId(DRABETROExcuseRequestDC instance, Guid arg0, bool e)
+                => Next(instance, "parmWorkItemInstanceId", parmWorkItemInstanceIdList, parmWorkItemInstanceIdTypeList, d => d(instance, arg0), () => instance.parmWorkItemInstanceIdImpl(arg0, e));
 
             [DebuggerHidden]
-            public static string mds(DRABETROExcuseRequestDC instance, string arg0, bool e)
-                => Next(instance, "parmAssignedTo", parmAssignedToList, parmAssignedToTypeList, d => d(instance, arg0), () => instance.gex(arg0, e));
+            public static string parmAssignedTo(DRABETROExcuseRequestDC instance, string arg0, bool e)
+                => Next(instance, "parmAssignedTo", parmAssignedToList, parmAssignedToTypeList, d => d(instance, arg0), () => instance.parmAssignedToImpl(arg0, e));
 
             [DebuggerHidden]
-            public static NoYes mdt(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
-                => Next(instance, "parmHasAttachment", parmHasAttachmentList, parmHasAttachmentTypeList, d => d(instance, arg0), () => instance.gey(arg0, e));
+            public static NoYes parmHasAttachment(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
+                => Next(instance, "parmHasAttachment", parmHasAttachmentList, parmHasAttachmentTypeList, d => d(instance, arg0), () => instance.parmHasAttachmentImpl(arg0, e));
 
         }
 

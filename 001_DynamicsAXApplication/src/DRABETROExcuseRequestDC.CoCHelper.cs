@@ -16,17 +16,17 @@ namespace Dynamics.AX.Application
         {
             /// <summary>
             /// Runs the next matching parmAllowDelete handler, or __parmAllowDelete once none is left. The top of
-            /// the stack returned by gfj holds the index of the next handler to try. Because each
+            /// the stack returned by getCallStack holds the index of the next handler to try. Because each
             /// handler call moves that index past itself, a handler that calls back into this
             /// method continues with the entries after it and does not start over.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes mcf(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
+            public static NoYes parmAllowDelete(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> s;
                 // A null stack, a null handler list or an empty stack sends the call straight to
                 // __parmAllowDelete. No handler runs and the stack is left unchanged.
-                if ((s = instance.gfj("parmAllowDelete")) != null && parmAllowDeleteList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmAllowDelete")) != null && parmAllowDeleteList != null && s.Count > 0)
                 {
                     int i;
                     // An index already at or past the end of the list skips the scan and leaves
@@ -61,15 +61,15 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmSourceType. Handlers are in parmSourceTypeList, with
+            /// Same dispatch as parmAllowDelete, for parmSourceType. Handlers are in parmSourceTypeList, with
             /// their types at the same index in parmSourceTypeTypeList, and __parmSourceType runs when none is
             /// left.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROSourceRequest mcg(DRABETROExcuseRequestDC instance, DRABETROSourceRequest arg0, bool e)
+            public static DRABETROSourceRequest parmSourceType(DRABETROExcuseRequestDC instance, DRABETROSourceRequest arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmSourceType")) != null && parmSourceTypeList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmSourceType")) != null && parmSourceTypeList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmSourceTypeList.Count)
@@ -89,14 +89,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmAllowEdit. Handlers are in parmAllowEditList, types in
+            /// Same dispatch as parmAllowDelete, for parmAllowEdit. Handlers are in parmAllowEditList, types in
             /// parmAllowEditTypeList, and __parmAllowEdit is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes mch(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
+            public static NoYes parmAllowEdit(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmAllowEdit")) != null && parmAllowEditList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmAllowEdit")) != null && parmAllowEditList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmAllowEditList.Count)
@@ -116,15 +116,15 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmAttachmentfile. Handlers are in
+            /// Same dispatch as parmAllowDelete, for parmAttachmentfile. Handlers are in
             /// parmAttachmentfileList, types in parmAttachmentfileTypeList, and parmAttachmentfileImpl is the final
             /// call.
             /// </summary>
             [DebuggerHidden]
-            public static string mci(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmAttachmentfile(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmAttachmentfile")) != null && parmAttachmentfileList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmAttachmentfile")) != null && parmAttachmentfileList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmAttachmentfileList.Count)
@@ -144,15 +144,15 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmAttachmentPhoto. Handlers are in
+            /// Same dispatch as parmAllowDelete, for parmAttachmentPhoto. Handlers are in
             /// parmAttachmentPhotoList, types in parmAttachmentPhotoTypeList, and parmAttachmentPhotoImpl is the final
             /// call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcj(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmAttachmentPhoto(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmAttachmentPhoto")) != null && parmAttachmentPhotoList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmAttachmentPhoto")) != null && parmAttachmentPhotoList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmAttachmentPhotoList.Count)
@@ -172,14 +172,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmAttachmentWeb. Handlers are in parmAttachmentWebList,
+            /// Same dispatch as parmAllowDelete, for parmAttachmentWeb. Handlers are in parmAttachmentWebList,
             /// types in parmAttachmentWebTypeList, and parmAttachmentWebImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROAttachmentWeb mck(DRABETROExcuseRequestDC instance, DRABETROAttachmentWeb arg0, bool e)
+            public static DRABETROAttachmentWeb parmAttachmentWeb(DRABETROExcuseRequestDC instance, DRABETROAttachmentWeb arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmAttachmentWeb")) != null && parmAttachmentWebList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmAttachmentWeb")) != null && parmAttachmentWebList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmAttachmentWebList.Count)
@@ -199,14 +199,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmComments. Handlers are in parmCommentsList, types in
+            /// Same dispatch as parmAllowDelete, for parmComments. Handlers are in parmCommentsList, types in
             /// parmCommentsTypeList, and parmCommentsImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcl(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmComments(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmComments")) != null && parmCommentsList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmComments")) != null && parmCommentsList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmCommentsList.Count)
@@ -226,14 +226,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmCourseName. Handlers are in parmCourseNameList, types
+            /// Same dispatch as parmAllowDelete, for parmCourseName. Handlers are in parmCourseNameList, types
             /// in parmCourseNameTypeList, and parmCourseNameImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcm(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmCourseName(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmCourseName")) != null && parmCourseNameList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmCourseName")) != null && parmCourseNameList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmCourseNameList.Count)
@@ -253,14 +253,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmExceedLimit. Handlers are in parmExceedLimitList,
+            /// Same dispatch as parmAllowDelete, for parmExceedLimit. Handlers are in parmExceedLimitList,
             /// types in parmExceedLimitTypeList, and parmExceedLimitImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static NoYes mcn(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
+            public static NoYes parmExceedLimit(DRABETROExcuseRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmExceedLimit")) != null && parmExceedLimitList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmExceedLimit")) != null && parmExceedLimitList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmExceedLimitList.Count)
@@ -280,14 +280,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmExcusenature. Handlers are in parmExcusenatureList,
+            /// Same dispatch as parmAllowDelete, for parmExcusenature. Handlers are in parmExcusenatureList,
             /// types in parmExcusenatureTypeList, and parmExcusenatureImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROExcuseNature mco(DRABETROExcuseRequestDC instance, DRABETROExcuseNature arg0, bool e)
+            public static DRABETROExcuseNature parmExcusenature(DRABETROExcuseRequestDC instance, DRABETROExcuseNature arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmExcusenature")) != null && parmExcusenatureList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmExcusenature")) != null && parmExcusenatureList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmExcusenatureList.Count)
@@ -307,14 +307,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmExcusetype. Handlers are in parmExcusetypeList, types
-            /// in parmExcusetypeTypeList, and gdt is the final call.
+            /// Same dispatch as parmAllowDelete, for parmExcusetype. Handlers are in parmExcusetypeList, types
+            /// in parmExcusetypeTypeList, and parmExcusetypeImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcp(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmExcusetype(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmExcusetype")) != null && parmExcusetypeList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmExcusetype")) != null && parmExcusetypeList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmExcusetypeList.Count)
@@ -330,18 +330,18 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdt(arg0, e);
+                return instance.parmExcusetypeImpl(arg0, e);
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmFromtime. Handlers are in parmFromtimeList, types in
-            /// parmFromtimeTypeList, and gdu is the final call.
+            /// Same dispatch as parmAllowDelete, for parmFromtime. Handlers are in parmFromtimeList, types in
+            /// parmFromtimeTypeList, and parmFromtimeImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static int mcq(DRABETROExcuseRequestDC instance, int arg0, bool e)
+            public static int parmFromtime(DRABETROExcuseRequestDC instance, int arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmFromtime")) != null && parmFromtimeList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmFromtime")) != null && parmFromtimeList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmFromtimeList.Count)
@@ -357,19 +357,19 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdu(arg0, e);
+                return instance.parmFromtimeImpl(arg0, e);
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmHcmCourseTypeId. Handlers are in
-            /// parmHcmCourseTypeIdList, types in parmHcmCourseTypeIdTypeList, and gdv is the final
+            /// Same dispatch as parmAllowDelete, for parmHcmCourseTypeId. Handlers are in
+            /// parmHcmCourseTypeIdList, types in parmHcmCourseTypeIdTypeList, and parmHcmCourseTypeIdImpl is the final
             /// call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcr(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmHcmCourseTypeId(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmHcmCourseTypeId")) != null && parmHcmCourseTypeIdList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmHcmCourseTypeId")) != null && parmHcmCourseTypeIdList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmHcmCourseTypeIdList.Count)
@@ -385,18 +385,18 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdv(arg0, e);
+                return instance.parmHcmCourseTypeIdImpl(arg0, e);
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmLocationId. Handlers are in parmLocationIdList, types
-            /// in parmLocationIdTypeList, and gdw is the final call.
+            /// Same dispatch as parmAllowDelete, for parmLocationId. Handlers are in parmLocationIdList, types
+            /// in parmLocationIdTypeList, and parmLocationIdImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcs(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmLocationId(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmLocationId")) != null && parmLocationIdList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmLocationId")) != null && parmLocationIdList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmLocationIdList.Count)
@@ -412,18 +412,18 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdw(arg0, e);
+                return instance.parmLocationIdImpl(arg0, e);
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmNoOfHours. Handlers are in parmNoOfHoursList, types in
-            /// parmNoOfHoursTypeList, and gdx is the final call.
+            /// Same dispatch as parmAllowDelete, for parmNoOfHours. Handlers are in parmNoOfHoursList, types in
+            /// parmNoOfHoursTypeList, and parmNoOfHoursImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static string mct(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmNoOfHours(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmNoOfHours")) != null && parmNoOfHoursList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmNoOfHours")) != null && parmNoOfHoursList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmNoOfHoursList.Count)
@@ -439,19 +439,19 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdx(arg0, e);
+                return instance.parmNoOfHoursImpl(arg0, e);
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmPersonnelNumberId. Handlers are in
-            /// parmPersonnelNumberIdList, types in parmPersonnelNumberIdTypeList, and gdy is the
+            /// Same dispatch as parmAllowDelete, for parmPersonnelNumberId. Handlers are in
+            /// parmPersonnelNumberIdList, types in parmPersonnelNumberIdTypeList, and parmPersonnelNumberIdImpl is the
             /// final call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcu(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmPersonnelNumberId(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmPersonnelNumberId")) != null && parmPersonnelNumberIdList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmPersonnelNumberId")) != null && parmPersonnelNumberIdList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmPersonnelNumberIdList.Count)
@@ -467,18 +467,18 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdy(arg0, e);
+                return instance.parmPersonnelNumberIdImpl(arg0, e);
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmReasoncode. Handlers are in parmReasoncodeList, types
-            /// in parmReasoncodeTypeList, and gdz is the final call.
+            /// Same dispatch as parmAllowDelete, for parmReasoncode. Handlers are in parmReasoncodeList, types
+            /// in parmReasoncodeTypeList, and parmReasoncodeImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcv(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmReasoncode(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmReasoncode")) != null && parmReasoncodeList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmReasoncode")) != null && parmReasoncodeList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmReasoncodeList.Count)
@@ -494,18 +494,18 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gdz(arg0, e);
+                return instance.parmReasoncodeImpl(arg0, e);
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmRecId. Handlers are in parmRecIdList, types in
-            /// parmRecIdTypeList, and gea is the final call.
+            /// Same dispatch as parmAllowDelete, for parmRecId. Handlers are in parmRecIdList, types in
+            /// parmRecIdTypeList, and parmRecIdImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static long mcw(DRABETROExcuseRequestDC instance, long arg0, bool e)
+            public static long parmRecId(DRABETROExcuseRequestDC instance, long arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmRecId")) != null && parmRecIdList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmRecId")) != null && parmRecIdList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmRecIdList.Count)
@@ -521,18 +521,18 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.gea(arg0, e);
+                return instance.parmRecIdImpl(arg0, e);
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmRequestdate. Handlers are in parmRequestdateList,
+            /// Same dispatch as parmAllowDelete, for parmRequestdate. Handlers are in parmRequestdateList,
             /// types in parmRequestdateTypeList, and parmRequestdateImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date mcx(DRABETROExcuseRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool e)
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestdate(DRABETROExcuseRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmRequestdate")) != null && parmRequestdateList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmRequestdate")) != null && parmRequestdateList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmRequestdateList.Count)
@@ -552,14 +552,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmRequestId. Handlers are in parmRequestIdList, types in
+            /// Same dispatch as parmAllowDelete, for parmRequestId. Handlers are in parmRequestIdList, types in
             /// parmRequestIdTypeList, and parmRequestIdImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static string mcy(DRABETROExcuseRequestDC instance, string arg0, bool e)
+            public static string parmRequestId(DRABETROExcuseRequestDC instance, string arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmRequestId")) != null && parmRequestIdList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmRequestId")) != null && parmRequestIdList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmRequestIdList.Count)
@@ -579,14 +579,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch as mcf, for parmTableId. Handlers are in parmTableIdList, types in
+            /// Same dispatch as parmAllowDelete, for parmTableId. Handlers are in parmTableIdList, types in
             /// parmTableIdTypeList, and parmTableIdImpl is the final call.
             /// </summary>
             [DebuggerHidden]
-            public static int mcz(DRABETROExcuseRequestDC instance, int arg0, bool e)
+            public static int parmTableId(DRABETROExcuseRequestDC instance, int arg0, bool e)
             {
                 Stack<int> s;
-                if ((s = instance.gfj("parmTableId")) != null && parmTableIdList != null && s.Count > 0)
+                if ((s = instance.getCallStack("parmTableId")) != null && parmTableIdList != null && s.Count > 0)
                 {
                     int i;
                     if ((i = s.Peek()) < parmTableIdList.Count)

@@ -243,14 +243,14 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmShiftTime", 451u);
 				b = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmShiftTime", 1, "Brivanor");
 				// The args object is created only when a pre or post handler is subscribed. The
-				// post block below uses it only when gdb is set, which implies it was created.
-				if (null != DRABETROExcuseRequestDC.gda || null != DRABETROExcuseRequestDC.gdb)
+				// post block below uses it only when parmShiftTimePostHandler is set, which implies it was created.
+				if (null != DRABETROExcuseRequestDC.parmShiftTimePreHandler || null != DRABETROExcuseRequestDC.parmShiftTimePostHandler)
 				{
 					a = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (null != DRABETROExcuseRequestDC.gda)
+					if (null != DRABETROExcuseRequestDC.parmShiftTimePreHandler)
 					{
 						a.addArg("_concatShiftTime", _concatShiftTime);
-						DRABETROExcuseRequestDC.gda(a);
+						DRABETROExcuseRequestDC.parmShiftTimePreHandler(a);
 						// A pre-event handler can change the incoming value before it is stored.
 						_concatShiftTime = (string)CastHelper.ObjectToString(a.getArg("_concatShiftTime"));
 					}
@@ -259,12 +259,12 @@ namespace Dynamics.AX.Application
 				// only to read must pass the current value.
 				this.concatShiftTime = _concatShiftTime;
 				c = this.concatShiftTime;
-				if (null != DRABETROExcuseRequestDC.gdb)
+				if (null != DRABETROExcuseRequestDC.parmShiftTimePostHandler)
 				{
 					a.setArg("_concatShiftTime", _concatShiftTime);
 					a.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					a.setReturnValue(c);
-					DRABETROExcuseRequestDC.gdb(a);
+					DRABETROExcuseRequestDC.parmShiftTimePostHandler(a);
 					c = (string)CastHelper.ObjectToString(a.getReturnValue());
 				}
 			}
@@ -329,24 +329,24 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmShiftRecId", 459u);
 				b = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmShiftRecId", 1, "Brivanor");
-				if (null != DRABETROExcuseRequestDC.gdc || null != DRABETROExcuseRequestDC.gdd)
+				if (null != DRABETROExcuseRequestDC.parmShiftRecIdPreHandler || null != DRABETROExcuseRequestDC.parmShiftRecIdPostHandler)
 				{
 					a = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (null != DRABETROExcuseRequestDC.gdc)
+					if (null != DRABETROExcuseRequestDC.parmShiftRecIdPreHandler)
 					{
 						a.addArg("_shiftLineRecId", _shiftLineRecId);
-						DRABETROExcuseRequestDC.gdc(a);
+						DRABETROExcuseRequestDC.parmShiftRecIdPreHandler(a);
 						_shiftLineRecId = (long)CastHelper.ObjectToInt64(a.getArg("_shiftLineRecId"));
 					}
 				}
 				this.shiftLineRecId = _shiftLineRecId;
 				c = this.shiftLineRecId;
-				if (null != DRABETROExcuseRequestDC.gdd)
+				if (null != DRABETROExcuseRequestDC.parmShiftRecIdPostHandler)
 				{
 					a.setArg("_shiftLineRecId", _shiftLineRecId);
 					a.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					a.setReturnValue(c);
-					DRABETROExcuseRequestDC.gdd(a);
+					DRABETROExcuseRequestDC.parmShiftRecIdPostHandler(a);
 					c = (long)CastHelper.ObjectToInt64(a.getReturnValue());
 				}
 			}
@@ -406,24 +406,24 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmShowReportPrint", 467u);
 				b = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmShowReportPrint", 1, "Brivanor");
-				if (null != DRABETROExcuseRequestDC.gde || null != DRABETROExcuseRequestDC.gdf)
+				if (null != DRABETROExcuseRequestDC.parmShowReportPrintPreHandler || null != DRABETROExcuseRequestDC.parmShowReportPrintPostHandler)
 				{
 					a = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (null != DRABETROExcuseRequestDC.gde)
+					if (null != DRABETROExcuseRequestDC.parmShowReportPrintPreHandler)
 					{
 						a.addArg("_showReportPrint", _showReportPrint);
-						DRABETROExcuseRequestDC.gde(a);
+						DRABETROExcuseRequestDC.parmShowReportPrintPreHandler(a);
 						_showReportPrint = (NoYes)CastHelper.ObjectToInt(a.getArg("_showReportPrint"));
 					}
 				}
 				this.showReportPrint = _showReportPrint;
 				c = this.showReportPrint;
-				if (null != DRABETROExcuseRequestDC.gdf)
+				if (null != DRABETROExcuseRequestDC.parmShowReportPrintPostHandler)
 				{
 					a.setArg("_showReportPrint", _showReportPrint);
 					a.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					a.setReturnValue(c);
-					DRABETROExcuseRequestDC.gdf(a);
+					DRABETROExcuseRequestDC.parmShowReportPrintPostHandler(a);
 					c = (NoYes)CastHelper.ObjectToInt(a.getReturnValue());
 				}
 			}
@@ -496,13 +496,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::newTableFromRecord", 561u);
 				b = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.newTableFromRecord", 1, "Brivanor");
-				if (null != DRABETROExcuseRequestDC.gdg || null != DRABETROExcuseRequestDC.gdh)
+				if (null != DRABETROExcuseRequestDC.newTableFromRecordPreHandler || null != DRABETROExcuseRequestDC.newTableFromRecordPostHandler)
 				{
 					a = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-					if (null != DRABETROExcuseRequestDC.gdg)
+					if (null != DRABETROExcuseRequestDC.newTableFromRecordPreHandler)
 					{
 						a.addArg("_excuseRequest", (object)_excuseRequest);
-						DRABETROExcuseRequestDC.gdg(a);
+						DRABETROExcuseRequestDC.newTableFromRecordPreHandler(a);
 						// A pre-event handler may replace the request argument. A value that is
 						// not a real table buffer becomes an empty null-cursor record, so the
 						// lookups below still run against a valid buffer and find nothing.
@@ -618,12 +618,12 @@ namespace Dynamics.AX.Application
                 c = t;
 				// A post-event handler may substitute the returned object; the caller then gets
 				// the handler's object, not t.
-				if (null != DRABETROExcuseRequestDC.gdh)
+				if (null != DRABETROExcuseRequestDC.newTableFromRecordPostHandler)
 				{
 					a.setArg("_excuseRequest", (object)_excuseRequest);
 					a.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					a.setReturnValue(c);
-					DRABETROExcuseRequestDC.gdh(a);
+					DRABETROExcuseRequestDC.newTableFromRecordPostHandler(a);
 					c = (DRABETROExcuseRequestDC)a.getReturnValue();
 				}
 			}

@@ -31,17 +31,17 @@ namespace Dynamics.AX.Application
 
                 // A non-short-circuit OR is used, but both operands are plain null checks. args is
                 // built when either the pre or the post handler exists, so the post branch below
-                // always has a non-null args whenever fzr is set.
-                if (fzq != null | fzr != null)
+                // always has a non-null args whenever parmAttachmentfilePostHandler is set.
+                if (parmAttachmentfilePreHandler != null | parmAttachmentfilePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (fzq != null)
+                    if (parmAttachmentfilePreHandler != null)
                     {
                         // The pre handler sees a value already cut to the DRABETROAttachmentFile
                         // length. Whatever it writes back is read with ObjectToString and
                         // truncated again below, so a handler cannot store an over-long value.
                         args.addArg("_attachmentfile", EdtHelper.GetEdtStringTruncated(_attachmentfile, "DRABETROAttachmentFile"));
-                        fzq(args);
+                        parmAttachmentfilePreHandler(args);
                         _attachmentfile = CastHelper.ObjectToString(args.getArg("_attachmentfile"));
                     }
                 }
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                 attachmentFile = EdtHelper.GetEdtStringTruncated(_attachmentfile, "DRABETROAttachmentFile");
                 string return_value;
                 return_value = attachmentFile;
-                if (fzr != null)
+                if (parmAttachmentfilePostHandler != null)
                 {
                     // The post handler receives the stored value as both argument and return
                     // value. Its returned value is what the caller gets, but the field keeps the
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_attachmentfile", _attachmentfile);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
-                    fzr(args);
+                    parmAttachmentfilePostHandler(args);
                     return_value = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 // The return value may differ from attachmentFile if the post handler replaced it.
@@ -112,20 +112,20 @@ namespace Dynamics.AX.Application
                 // The stack is keyed by member name. Pushing before the helper call and popping in
                 // finally keeps it balanced even if an extension throws, so nested or re-entrant
                 // calls for the same member stack up rather than overwrite each other.
-                callStack = this.gfj("parmAttachmentPhoto");
+                callStack = this.getCallStack("parmAttachmentPhoto");
                 callStack.Push(0);
 
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcj(this, _attachmentPhoto, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAttachmentPhoto(this, _attachmentPhoto, e);
             }
             finally
             {
                 callStack.Pop();
 
-                // The entry for this member is handed to gfk only when the outermost call unwinds,
+                // The entry for this member is handed to removeCallStack only when the outermost call unwinds,
                 // that is, when the stack is empty again. Inner nested calls leave it in place.
                 if (callStack.Count <= 0)
                 {
-                    this.gfk("parmAttachmentPhoto");
+                    this.removeCallStack("parmAttachmentPhoto");
                 }
             }
         }
@@ -147,13 +147,13 @@ namespace Dynamics.AX.Application
 
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmAttachmentPhoto", 1, "Brivanor");
 
-                if (fzs != null | fzt != null)
+                if (parmAttachmentPhotoPreHandler != null | parmAttachmentPhotoPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (fzs != null)
+                    if (parmAttachmentPhotoPreHandler != null)
                     {
                         args.addArg("_attachmentPhoto", EdtHelper.GetEdtStringTruncated(_attachmentPhoto, "ImageDataString"));
-                        fzs(args);
+                        parmAttachmentPhotoPreHandler(args);
                         _attachmentPhoto = CastHelper.ObjectToString(args.getArg("_attachmentPhoto"));
                     }
                 }
@@ -163,12 +163,12 @@ namespace Dynamics.AX.Application
                 attachmentPhoto = EdtHelper.GetEdtStringTruncated(_attachmentPhoto, "ImageDataString");
                 string return_value;
                 return_value = attachmentPhoto;
-                if (fzt != null)
+                if (parmAttachmentPhotoPostHandler != null)
                 {
                     args.setArg("_attachmentPhoto", _attachmentPhoto);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
-                    fzt(args);
+                    parmAttachmentPhotoPostHandler(args);
                     return_value = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return return_value;
@@ -208,10 +208,10 @@ namespace Dynamics.AX.Application
 
             try
             {
-                callStack = this.gfj("parmAttachmentWeb");
+                callStack = this.getCallStack("parmAttachmentWeb");
                 callStack.Push(0);
 
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mck(this, _attachmentWeb, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAttachmentWeb(this, _attachmentWeb, e);
             }
             finally
             {
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    this.gfk("parmAttachmentWeb");
+                    this.removeCallStack("parmAttachmentWeb");
                 }
             }
         }
@@ -241,13 +241,13 @@ namespace Dynamics.AX.Application
 
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmAttachmentWeb", 1, "Brivanor");
 
-                if (fzu != null | fzv != null)
+                if (parmAttachmentWebPreHandler != null | parmAttachmentWebPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (fzu != null)
+                    if (parmAttachmentWebPreHandler != null)
                     {
                         args.addArg("_attachmentWeb", _attachmentWeb);
-                        fzu(args);
+                        parmAttachmentWebPreHandler(args);
                         // A handler that puts a non-integer object in the argument is converted by
                         // ObjectToInt. Any resulting integer is cast to the enum without a range
                         // check.
@@ -257,12 +257,12 @@ namespace Dynamics.AX.Application
                 attachmentWeb = _attachmentWeb;
                 DRABETROAttachmentWeb return_value;
                 return_value = attachmentWeb;
-                if (fzv != null)
+                if (parmAttachmentWebPostHandler != null)
                 {
                     args.setArg("_attachmentWeb", _attachmentWeb);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
-                    fzv(args);
+                    parmAttachmentWebPostHandler(args);
                     return_value = (DRABETROAttachmentWeb)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return return_value;
@@ -302,10 +302,10 @@ namespace Dynamics.AX.Application
 
             try
             {
-                callStack = this.gfj("parmComments");
+                callStack = this.getCallStack("parmComments");
                 callStack.Push(0);
 
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcl(this, _comments, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmComments(this, _comments, e);
             }
             finally
             {
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    this.gfk("parmComments");
+                    this.removeCallStack("parmComments");
                 }
             }
         }
@@ -335,13 +335,13 @@ namespace Dynamics.AX.Application
 
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmComments", 1, "Brivanor");
 
-                if (fzw != null | fzx != null)
+                if (parmCommentsPreHandler != null | parmCommentsPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (fzw != null)
+                    if (parmCommentsPreHandler != null)
                     {
                         args.addArg("_comments", EdtHelper.GetEdtStringTruncated(_comments, "Comments_JP"));
-                        fzw(args);
+                        parmCommentsPreHandler(args);
                         _comments = CastHelper.ObjectToString(args.getArg("_comments"));
                     }
                 }
@@ -349,12 +349,12 @@ namespace Dynamics.AX.Application
                 Comments = EdtHelper.GetEdtStringTruncated(_comments, "Comments_JP");
                 string return_value;
                 return_value = Comments;
-                if (fzx != null)
+                if (parmCommentsPostHandler != null)
                 {
                     args.setArg("_comments", _comments);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
-                    fzx(args);
+                    parmCommentsPostHandler(args);
                     return_value = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return return_value;
@@ -390,10 +390,10 @@ namespace Dynamics.AX.Application
 
             try
             {
-                callStack = this.gfj("parmCourseName");
+                callStack = this.getCallStack("parmCourseName");
                 callStack.Push(0);
 
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcm(this, _courseName, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmCourseName(this, _courseName, e);
             }
             finally
             {
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    this.gfk("parmCourseName");
+                    this.removeCallStack("parmCourseName");
                 }
             }
         }
@@ -423,13 +423,13 @@ namespace Dynamics.AX.Application
 
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmCourseName", 1, "Brivanor");
 
-                if (fzy != null | fzz != null)
+                if (parmCourseNamePreHandler != null | parmCourseNamePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (fzy != null)
+                    if (parmCourseNamePreHandler != null)
                     {
                         args.addArg("_courseName", EdtHelper.GetEdtStringTruncated(_courseName, "Name"));
-                        fzy(args);
+                        parmCourseNamePreHandler(args);
                         _courseName = CastHelper.ObjectToString(args.getArg("_courseName"));
                     }
                 }
@@ -437,12 +437,12 @@ namespace Dynamics.AX.Application
                 courseName = EdtHelper.GetEdtStringTruncated(_courseName, "Name");
                 string return_value;
                 return_value = courseName;
-                if (fzz != null)
+                if (parmCourseNamePostHandler != null)
                 {
                     args.setArg("_courseName", _courseName);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
-                    fzz(args);
+                    parmCourseNamePostHandler(args);
                     return_value = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return return_value;
@@ -482,10 +482,10 @@ namespace Dynamics.AX.Application
 
             try
             {
-                callStack = this.gfj("parmExceedLimit");
+                callStack = this.getCallStack("parmExceedLimit");
                 callStack.Push(0);
 
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcn(this, _exceedLimit, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmExceedLimit(this, _exceedLimit, e);
             }
             finally
             {
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    this.gfk("parmExceedLimit");
+                    this.removeCallStack("parmExceedLimit");
                 }
             }
         }
@@ -515,25 +515,25 @@ namespace Dynamics.AX.Application
 
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmExceedLimit", 1, "Brivanor");
 
-                if (gaa != null | gab != null)
+                if (parmExceedLimitPreHandler != null | parmExceedLimitPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (gaa != null)
+                    if (parmExceedLimitPreHandler != null)
                     {
                         args.addArg("_exceedLimit", _exceedLimit);
-                        gaa(args);
+                        parmExceedLimitPreHandler(args);
                         _exceedLimit = (NoYes)CastHelper.ObjectToInt(args.getArg("_exceedLimit"));
                     }
                 }
                 ExceedLimit = _exceedLimit;
                 NoYes return_value;
                 return_value = ExceedLimit;
-                if (gab != null)
+                if (parmExceedLimitPostHandler != null)
                 {
                     args.setArg("_exceedLimit", _exceedLimit);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
-                    gab(args);
+                    parmExceedLimitPostHandler(args);
                     return_value = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return return_value;
@@ -569,10 +569,10 @@ namespace Dynamics.AX.Application
 
             try
             {
-                callStack = this.gfj("parmExcusenature");
+                callStack = this.getCallStack("parmExcusenature");
                 callStack.Push(0);
 
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mco(this, _excusenature, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmExcusenature(this, _excusenature, e);
             }
             finally
             {
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    this.gfk("parmExcusenature");
+                    this.removeCallStack("parmExcusenature");
                 }
             }
         }
@@ -601,25 +601,25 @@ namespace Dynamics.AX.Application
 
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmExcusenature", 1, "Brivanor");
 
-                if (gac != null | gad != null)
+                if (parmExcusenaturePreHandler != null | parmExcusenaturePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (gac != null)
+                    if (parmExcusenaturePreHandler != null)
                     {
                         args.addArg("_excusenature", _excusenature);
-                        gac(args);
+                        parmExcusenaturePreHandler(args);
                         _excusenature = (DRABETROExcuseNature)CastHelper.ObjectToInt(args.getArg("_excusenature"));
                     }
                 }
                 ExcuseNature = _excusenature;
                 DRABETROExcuseNature return_value;
                 return_value = ExcuseNature;
-                if (gad != null)
+                if (parmExcusenaturePostHandler != null)
                 {
                     args.setArg("_excusenature", _excusenature);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
-                    gad(args);
+                    parmExcusenaturePostHandler(args);
                     return_value = (DRABETROExcuseNature)CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return return_value;
@@ -648,19 +648,19 @@ namespace Dynamics.AX.Application
 
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmExcusetypeList.Count <= 0)
             {
-                // Without registered extensions this member delegates to gdt rather than to a
+                // Without registered extensions this member delegates to parmExcusetypeImpl rather than to a
                 // method named after it. The e flag and argument are forwarded as given.
-                return this.gdt(_excusetype, e);
+                return this.parmExcusetypeImpl(_excusetype, e);
             }
 
             Stack<int> callStack = null;
 
             try
             {
-                callStack = this.gfj("parmExcusetype");
+                callStack = this.getCallStack("parmExcusetype");
                 callStack.Push(0);
 
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcp(this, _excusetype, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmExcusetype(this, _excusetype, e);
             }
             finally
             {
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    this.gfk("parmExcusetype");
+                    this.removeCallStack("parmExcusetype");
                 }
             }
         }

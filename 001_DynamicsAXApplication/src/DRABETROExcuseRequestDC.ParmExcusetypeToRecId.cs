@@ -17,10 +17,10 @@ namespace Dynamics.AX.Application
         /// handler, so a handler that returns a longer string still cannot store one.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string gdt([In] string _excusetype, [In, DefaultParameterValue(true)] bool e)
+        public string parmExcusetypeImpl([In] string _excusetype, [In, DefaultParameterValue(true)] bool e)
         {
             // Stays null unless a pre or post handler is attached. The post branch may use it only
-            // because it is created whenever gaf is non-null.
+            // because it is created whenever parmExcusetypePostHandler is non-null.
             XppPrePostArgs args = null;
             bool flag = false;
             string str;
@@ -32,15 +32,15 @@ namespace Dynamics.AX.Application
                 // The scope is left in the finally block only if this call reports that it entered
                 // one, so nested or refused entries are never unbalanced.
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmExcusetype", 1, "Brivanor");
-                if ((gae != null) || (gaf != null))
+                if ((parmExcusetypePreHandler != null) || (parmExcusetypePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gae != null)
+                    if (parmExcusetypePreHandler != null)
                     {
                         // The pre handler sees the already truncated value and may replace it
                         // through the argument list.
                         args.addArg("_excusetype", EdtHelper.GetEdtStringTruncated(_excusetype, "DRABETROExcuseId"));
-                        gae(args);
+                        parmExcusetypePreHandler(args);
                         _excusetype = CastHelper.ObjectToString(args.getArg("_excusetype"));
                     }
                 }
@@ -51,14 +51,14 @@ namespace Dynamics.AX.Application
                 // The return value is read back from the field, not taken from the parameter. A
                 // post handler can then change what is returned without changing what was stored.
                 string excusetype = this.Excusetype;
-                if (gaf != null)
+                if (parmExcusetypePostHandler != null)
                 {
                     args.setArg("_excusetype", _excusetype);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler receives the stored value as the return value. Whatever it
                     // sets there is returned to the caller, but the field keeps the stored value.
                     args.setReturnValue(excusetype);
-                    gaf(args);
+                    parmExcusetypePostHandler(args);
                     excusetype = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 str = excusetype;
@@ -92,16 +92,16 @@ namespace Dynamics.AX.Application
             // per-method call-depth stack.
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmFromtimeList.Count <= 0)
             {
-                return this.gdu(_fromtime, e);
+                return this.parmFromtimeImpl(_fromtime, e);
             }
             Stack<int> stack = null;
             try
             {
                 // The stack is per method name and counts nested wrapper calls into this accessor.
                 // One entry is pushed for this outer call.
-                stack = this.gfj("parmFromtime");
+                stack = this.getCallStack("parmFromtime");
                 stack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcq(this, _fromtime, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmFromtime(this, _fromtime, e);
             }
             finally
             {
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                 // inner return would lose the depth of the calls still running.
                 if (stack.Count <= 0)
                 {
-                    this.gfk("parmFromtime");
+                    this.removeCallStack("parmFromtime");
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
         /// the handler value is converted back with ObjectToInt.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public int gdu([In] int _fromtime, [In, DefaultParameterValue(true)] bool e)
+        public int parmFromtimeImpl([In] int _fromtime, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -130,13 +130,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmFromtime", 0x9f);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmFromtime", 1, "Brivanor");
-                if ((gag != null) || (gah != null))
+                if ((parmFromtimePreHandler != null) || (parmFromtimePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gag != null)
+                    if (parmFromtimePreHandler != null)
                     {
                         args.addArg("_fromtime", _fromtime);
-                        gag(args);
+                        parmFromtimePreHandler(args);
                         // A pre handler may replace the value. It is converted back to int before
                         // it is stored.
                         _fromtime = CastHelper.ObjectToInt(args.getArg("_fromtime"));
@@ -144,12 +144,12 @@ namespace Dynamics.AX.Application
                 }
                 this.Fromtime = _fromtime;
                 int fromtime = this.Fromtime;
-                if (gah != null)
+                if (parmFromtimePostHandler != null)
                 {
                     args.setArg("_fromtime", _fromtime);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(fromtime);
-                    gah(args);
+                    parmFromtimePostHandler(args);
                     // Only the returned value comes from the post handler. The stored field is
                     // left unchanged.
                     fromtime = CastHelper.ObjectToInt(args.getReturnValue());
@@ -180,21 +180,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmHcmCourseTypeIdList.Count <= 0)
             {
-                return this.gdv(_hcmCourseTypeId, e);
+                return this.parmHcmCourseTypeIdImpl(_hcmCourseTypeId, e);
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.gfj("parmHcmCourseTypeId");
+                stack = this.getCallStack("parmHcmCourseTypeId");
                 stack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcr(this, _hcmCourseTypeId, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmHcmCourseTypeId(this, _hcmCourseTypeId, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gfk("parmHcmCourseTypeId");
+                    this.removeCallStack("parmHcmCourseTypeId");
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
         /// before the pre handler runs and again after it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public string gdv([In] string _hcmCourseTypeId, [In, DefaultParameterValue(true)] bool e)
+        public string parmHcmCourseTypeIdImpl([In] string _hcmCourseTypeId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -213,13 +213,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmHcmCourseTypeId", 0xa7);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmHcmCourseTypeId", 1, "Brivanor");
-                if ((gai != null) || (gaj != null))
+                if ((parmHcmCourseTypeIdPreHandler != null) || (parmHcmCourseTypeIdPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gai != null)
+                    if (parmHcmCourseTypeIdPreHandler != null)
                     {
                         args.addArg("_hcmCourseTypeId", EdtHelper.GetEdtStringTruncated(_hcmCourseTypeId, "HcmCourseTypeId"));
-                        gai(args);
+                        parmHcmCourseTypeIdPreHandler(args);
                         _hcmCourseTypeId = CastHelper.ObjectToString(args.getArg("_hcmCourseTypeId"));
                     }
                 }
@@ -228,12 +228,12 @@ namespace Dynamics.AX.Application
                 _hcmCourseTypeId = EdtHelper.GetEdtStringTruncated(_hcmCourseTypeId, "HcmCourseTypeId");
                 this.hcmCourseTypeId = EdtHelper.GetEdtStringTruncated(_hcmCourseTypeId, "HcmCourseTypeId");
                 string hcmCourseTypeId = this.hcmCourseTypeId;
-                if (gaj != null)
+                if (parmHcmCourseTypeIdPostHandler != null)
                 {
                     args.setArg("_hcmCourseTypeId", _hcmCourseTypeId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(hcmCourseTypeId);
-                    gaj(args);
+                    parmHcmCourseTypeIdPostHandler(args);
                     hcmCourseTypeId = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 str = hcmCourseTypeId;
@@ -262,21 +262,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmLocationIdList.Count <= 0)
             {
-                return this.gdw(_locationId, e);
+                return this.parmLocationIdImpl(_locationId, e);
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.gfj("parmLocationId");
+                stack = this.getCallStack("parmLocationId");
                 stack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcs(this, _locationId, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmLocationId(this, _locationId, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gfk("parmLocationId");
+                    this.removeCallStack("parmLocationId");
                 }
             }
         }
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
         /// before and after the pre handler.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string gdw([In] string _locationId, [In, DefaultParameterValue(true)] bool e)
+        public string parmLocationIdImpl([In] string _locationId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -295,25 +295,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmLocationId", 0xaf);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmLocationId", 1, "Brivanor");
-                if ((gak != null) || (gal != null))
+                if ((parmLocationIdPreHandler != null) || (parmLocationIdPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gak != null)
+                    if (parmLocationIdPreHandler != null)
                     {
                         args.addArg("_locationId", EdtHelper.GetEdtStringTruncated(_locationId, "HrmCourseLocationId"));
-                        gak(args);
+                        parmLocationIdPreHandler(args);
                         _locationId = CastHelper.ObjectToString(args.getArg("_locationId"));
                     }
                 }
                 _locationId = EdtHelper.GetEdtStringTruncated(_locationId, "HrmCourseLocationId");
                 this.locationId = EdtHelper.GetEdtStringTruncated(_locationId, "HrmCourseLocationId");
                 string locationId = this.locationId;
-                if (gal != null)
+                if (parmLocationIdPostHandler != null)
                 {
                     args.setArg("_locationId", _locationId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(locationId);
-                    gal(args);
+                    parmLocationIdPostHandler(args);
                     locationId = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 str = locationId;
@@ -341,21 +341,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmNoOfHoursList.Count <= 0)
             {
-                return this.gdx(_noOfHours, e);
+                return this.parmNoOfHoursImpl(_noOfHours, e);
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.gfj("parmNoOfHours");
+                stack = this.getCallStack("parmNoOfHours");
                 stack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mct(this, _noOfHours, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmNoOfHours(this, _noOfHours, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gfk("parmNoOfHours");
+                    this.removeCallStack("parmNoOfHours");
                 }
             }
         }
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
         /// applied, so a string of any length from the caller or a pre handler is stored as it is.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string gdx([In] string _noOfHours, [DefaultParameterValue(true), In] bool e)
+        public string parmNoOfHoursImpl([In] string _noOfHours, [DefaultParameterValue(true), In] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -374,25 +374,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmNoOfHours", 0xb7);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmNoOfHours", 1, "Brivanor");
-                if ((gam != null) || (gan != null))
+                if ((parmNoOfHoursPreHandler != null) || (parmNoOfHoursPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gam != null)
+                    if (parmNoOfHoursPreHandler != null)
                     {
                         args.addArg("_noOfHours", _noOfHours);
-                        gam(args);
+                        parmNoOfHoursPreHandler(args);
                         _noOfHours = CastHelper.ObjectToString(args.getArg("_noOfHours"));
                     }
                 }
                 // Stored without truncation or numeric checks.
                 this.noOfHours = _noOfHours;
                 string noOfHours = this.noOfHours;
-                if (gan != null)
+                if (parmNoOfHoursPostHandler != null)
                 {
                     args.setArg("_noOfHours", _noOfHours);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(noOfHours);
-                    gan(args);
+                    parmNoOfHoursPostHandler(args);
                     noOfHours = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 str = noOfHours;
@@ -420,21 +420,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmPersonnelNumberIdList.Count <= 0)
             {
-                return this.gdy(_personnelNumberId, e);
+                return this.parmPersonnelNumberIdImpl(_personnelNumberId, e);
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.gfj("parmPersonnelNumberId");
+                stack = this.getCallStack("parmPersonnelNumberId");
                 stack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcu(this, _personnelNumberId, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmPersonnelNumberId(this, _personnelNumberId, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gfk("parmPersonnelNumberId");
+                    this.removeCallStack("parmPersonnelNumberId");
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
         /// length before and after the pre handler.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string gdy([In] string _personnelNumberId, [In, DefaultParameterValue(true)] bool e)
+        public string parmPersonnelNumberIdImpl([In] string _personnelNumberId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -453,25 +453,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmPersonnelNumberId", 0xbf);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmPersonnelNumberId", 1, "Brivanor");
-                if ((gao != null) || (gap != null))
+                if ((parmPersonnelNumberIdPreHandler != null) || (parmPersonnelNumberIdPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gao != null)
+                    if (parmPersonnelNumberIdPreHandler != null)
                     {
                         args.addArg("_personnelNumberId", EdtHelper.GetEdtStringTruncated(_personnelNumberId, "HcmPersonnelNumberId"));
-                        gao(args);
+                        parmPersonnelNumberIdPreHandler(args);
                         _personnelNumberId = CastHelper.ObjectToString(args.getArg("_personnelNumberId"));
                     }
                 }
                 _personnelNumberId = EdtHelper.GetEdtStringTruncated(_personnelNumberId, "HcmPersonnelNumberId");
                 this.personnelNumberId = EdtHelper.GetEdtStringTruncated(_personnelNumberId, "HcmPersonnelNumberId");
                 string personnelNumberId = this.personnelNumberId;
-                if (gap != null)
+                if (parmPersonnelNumberIdPostHandler != null)
                 {
                     args.setArg("_personnelNumberId", _personnelNumberId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(personnelNumberId);
-                    gap(args);
+                    parmPersonnelNumberIdPostHandler(args);
                     personnelNumberId = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 str = personnelNumberId;
@@ -499,21 +499,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmReasoncodeList.Count <= 0)
             {
-                return this.gdz(_reasoncode, e);
+                return this.parmReasoncodeImpl(_reasoncode, e);
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.gfj("parmReasoncode");
+                stack = this.getCallStack("parmReasoncode");
                 stack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcv(this, _reasoncode, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmReasoncode(this, _reasoncode, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gfk("parmReasoncode");
+                    this.removeCallStack("parmReasoncode");
                 }
             }
         }
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
         /// both before and after the pre handler.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string gdz([In] string _reasoncode, [In, DefaultParameterValue(true)] bool e)
+        public string parmReasoncodeImpl([In] string _reasoncode, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -532,25 +532,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmReasoncode", 199);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmReasoncode", 1, "Brivanor");
-                if ((gaq != null) || (gar != null))
+                if ((parmReasoncodePreHandler != null) || (parmReasoncodePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gaq != null)
+                    if (parmReasoncodePreHandler != null)
                     {
                         args.addArg("_reasoncode", EdtHelper.GetEdtStringTruncated(_reasoncode, "HcmReasonCodeId"));
-                        gaq(args);
+                        parmReasoncodePreHandler(args);
                         _reasoncode = CastHelper.ObjectToString(args.getArg("_reasoncode"));
                     }
                 }
                 _reasoncode = EdtHelper.GetEdtStringTruncated(_reasoncode, "HcmReasonCodeId");
                 this.Reasoncode = EdtHelper.GetEdtStringTruncated(_reasoncode, "HcmReasonCodeId");
                 string reasoncode = this.Reasoncode;
-                if (gar != null)
+                if (parmReasoncodePostHandler != null)
                 {
                     args.setArg("_reasoncode", _reasoncode);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reasoncode);
-                    gar(args);
+                    parmReasoncodePostHandler(args);
                     reasoncode = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 str = reasoncode;
@@ -579,21 +579,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmRecIdList.Count <= 0)
             {
-                return this.gea(_recId, e);
+                return this.parmRecIdImpl(_recId, e);
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.gfj("parmRecId");
+                stack = this.getCallStack("parmRecId");
                 stack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcw(this, _recId, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmRecId(this, _recId, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gfk("parmRecId");
+                    this.removeCallStack("parmRecId");
                 }
             }
         }
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
         /// ObjectToInt64, so they keep the full 64-bit range.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public long gea([In] long _recId, [In, DefaultParameterValue(true)] bool e)
+        public long parmRecIdImpl([In] long _recId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -612,13 +612,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmRecId", 0xcf);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmRecId", 1, "Brivanor");
-                if ((gas != null) || (gat != null))
+                if ((parmRecIdPreHandler != null) || (parmRecIdPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gas != null)
+                    if (parmRecIdPreHandler != null)
                     {
                         args.addArg("_recId", _recId);
-                        gas(args);
+                        parmRecIdPreHandler(args);
                         // Read back as Int64. An int conversion here could not hold every record
                         // id.
                         _recId = CastHelper.ObjectToInt64(args.getArg("_recId"));
@@ -626,12 +626,12 @@ namespace Dynamics.AX.Application
                 }
                 this.recId = _recId;
                 long recId = this.recId;
-                if (gat != null)
+                if (parmRecIdPostHandler != null)
                 {
                     args.setArg("_recId", _recId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(recId);
-                    gat(args);
+                    parmRecIdPostHandler(args);
                     recId = CastHelper.ObjectToInt64(args.getReturnValue());
                 }
                 num = recId;

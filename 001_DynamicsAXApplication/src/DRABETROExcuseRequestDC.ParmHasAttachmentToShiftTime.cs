@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 	public partial class DRABETROExcuseRequestDC : XppObjectBase
 	{
 		/// <summary>
-		/// This is the getter and setter for the HasAttachment contract member. It calls gey
+		/// This is the getter and setter for the HasAttachment contract member. It calls parmHasAttachmentImpl
 		/// directly, or through DRABETROExcuseRequestDCCoCHelper when entries are registered for
 		/// this member. Every parm method in this class follows this pattern.
 		/// </summary>
@@ -31,26 +31,26 @@ namespace Dynamics.AX.Application
 			// pop below are skipped.
 			if (DRABETROExcuseRequestDCCoCHelper.parmHasAttachmentList.Count <= 0)
 			{
-				return gey(_hasAttachment, e);
+				return parmHasAttachmentImpl(_hasAttachment, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = gfj("parmHasAttachment");
+				stack = getCallStack("parmHasAttachment");
 				stack.Push(0);
-				return DRABETROExcuseRequestDCCoCHelper.mdt(this, _hasAttachment, e);
+				return DRABETROExcuseRequestDCCoCHelper.parmHasAttachment(this, _hasAttachment, e);
 			}
 			finally
 			{
 				// The pop is in finally so the push above is undone even when the helper throws.
 				// Without it the count for this member would never return to zero.
 				stack.Pop();
-				// gfk runs only when the count drops back to zero, that is, when the outermost
+				// removeCallStack runs only when the count drops back to zero, that is, when the outermost
 				// parmHasAttachment call unwinds. Re-entrant calls made from the helper leave a
 				// nonzero count and skip it.
 				if (stack.Count <= 0)
 				{
-					gfk("parmHasAttachment");
+					removeCallStack("parmHasAttachment");
 				}
 			}
 		}
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
 		/// runs the post handler, with tracing and the publisher scope wrapped around all of it.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public NoYes gey([In] NoYes _hasAttachment, [In, DefaultParameterValue(true)] bool e)
+		public NoYes parmHasAttachmentImpl([In] NoYes _hasAttachment, [In, DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -73,13 +73,13 @@ namespace Dynamics.AX.Application
 				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmHasAttachment", 1, "Brivanor");
 				// The args object is built when either handler is set, so the post handler has one
 				// even when there is no pre handler.
-				if (gcm != null || gcn != null)
+				if (parmHasAttachmentPreHandler != null || parmHasAttachmentPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (gcm != null)
+					if (parmHasAttachmentPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_hasAttachment", _hasAttachment);
-						gcm(xppPrePostArgs);
+						parmHasAttachmentPreHandler(xppPrePostArgs);
 						// The pre handler may replace the argument. The value read back here, not
 						// the caller's, is the one stored in hasAttachment.
 						_hasAttachment = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_hasAttachment"));
@@ -87,12 +87,12 @@ namespace Dynamics.AX.Application
 				}
 				hasAttachment = _hasAttachment;
 				result = hasAttachment;
-				if (gcn != null)
+				if (parmHasAttachmentPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_hasAttachment", _hasAttachment);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					gcn(xppPrePostArgs);
+					parmHasAttachmentPostHandler(xppPrePostArgs);
 					// The post handler can change only the returned value. hasAttachment keeps
 					// what was assigned above, so the return and the field can differ after this
 					// call.
@@ -125,12 +125,12 @@ namespace Dynamics.AX.Application
 			}
 			if (DRABETROExcuseRequestDCCoCHelper.parmNoOfAttachmentList.Count <= 0)
 			{
-				return gez(_noOfAttachment, e);
+				return parmNoOfAttachmentImpl(_noOfAttachment, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = gfj("parmNoOfAttachment");
+				stack = getCallStack("parmNoOfAttachment");
 				stack.Push(0);
 				return DRABETROExcuseRequestDCCoCHelper.parmNoOfAttachment(this, _noOfAttachment, e);
 			}
@@ -139,13 +139,13 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					gfk("parmNoOfAttachment");
+					removeCallStack("parmNoOfAttachment");
 				}
 			}
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public int gez([In] int _noOfAttachment, [In, DefaultParameterValue(true)] bool e)
+		public int parmNoOfAttachmentImpl([In] int _noOfAttachment, [In, DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -154,13 +154,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmNoOfAttachment", 403u);
 				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmNoOfAttachment", 1, "Brivanor");
-				if (gco != null || gcp != null)
+				if (parmNoOfAttachmentPreHandler != null || parmNoOfAttachmentPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (gco != null)
+					if (parmNoOfAttachmentPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_noOfAttachment", _noOfAttachment);
-						gco(xppPrePostArgs);
+						parmNoOfAttachmentPreHandler(xppPrePostArgs);
 						// The pre handler's argument is read back as an int, and that replaces the
 						// count the caller passed.
 						_noOfAttachment = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_noOfAttachment"));
@@ -168,12 +168,12 @@ namespace Dynamics.AX.Application
 				}
 				noOfAttachment = _noOfAttachment;
 				result = noOfAttachment;
-				if (gcp != null)
+				if (parmNoOfAttachmentPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_noOfAttachment", _noOfAttachment);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					gcp(xppPrePostArgs);
+					parmNoOfAttachmentPostHandler(xppPrePostArgs);
 					// The post handler's return value is converted back to an int and becomes the
 					// result, while noOfAttachment keeps the value assigned above.
 					result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -203,12 +203,12 @@ namespace Dynamics.AX.Application
 			}
 			if (DRABETROExcuseRequestDCCoCHelper.parmAllowCancelList.Count <= 0)
 			{
-				return gfa(_allowCancel, e);
+				return parmAllowCancelImpl(_allowCancel, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = gfj("parmAllowCancel");
+				stack = getCallStack("parmAllowCancel");
 				stack.Push(0);
 				return DRABETROExcuseRequestDCCoCHelper.parmAllowCancel(this, _allowCancel, e);
 			}
@@ -217,13 +217,13 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					gfk("parmAllowCancel");
+					removeCallStack("parmAllowCancel");
 				}
 			}
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public NoYes gfa([In] NoYes _allowCancel, [In, DefaultParameterValue(true)] bool e)
+		public NoYes parmAllowCancelImpl([In] NoYes _allowCancel, [In, DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -232,24 +232,24 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmAllowCancel", 411u);
 				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmAllowCancel", 1, "Brivanor");
-				if (gcq != null || gcr != null)
+				if (parmAllowCancelPreHandler != null || parmAllowCancelPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (gcq != null)
+					if (parmAllowCancelPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_allowCancel", _allowCancel);
-						gcq(xppPrePostArgs);
+						parmAllowCancelPreHandler(xppPrePostArgs);
 						_allowCancel = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_allowCancel"));
 					}
 				}
 				allowCancel = _allowCancel;
 				result = allowCancel;
-				if (gcr != null)
+				if (parmAllowCancelPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_allowCancel", _allowCancel);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					gcr(xppPrePostArgs);
+					parmAllowCancelPostHandler(xppPrePostArgs);
 					// The handler's return value goes through an int conversion before the cast to
 					// NoYes, so only its integer form is kept.
 					result = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -280,12 +280,12 @@ namespace Dynamics.AX.Application
 			}
 			if (DRABETROExcuseRequestDCCoCHelper.parmConfirmationList.Count <= 0)
 			{
-				return gfb(_confirmation, e);
+				return parmConfirmationImpl(_confirmation, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = gfj("parmConfirmation");
+				stack = getCallStack("parmConfirmation");
 				stack.Push(0);
 				return DRABETROExcuseRequestDCCoCHelper.parmConfirmation(this, _confirmation, e);
 			}
@@ -294,13 +294,13 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					gfk("parmConfirmation");
+					removeCallStack("parmConfirmation");
 				}
 			}
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public NoYes gfb([In] NoYes _confirmation, [In, DefaultParameterValue(true)] bool e)
+		public NoYes parmConfirmationImpl([In] NoYes _confirmation, [In, DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -309,24 +309,24 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmConfirmation", 419u);
 				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmConfirmation", 1, "Brivanor");
-				if (gcs != null || gct != null)
+				if (parmConfirmationPreHandler != null || parmConfirmationPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (gcs != null)
+					if (parmConfirmationPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_confirmation", _confirmation);
-						gcs(xppPrePostArgs);
+						parmConfirmationPreHandler(xppPrePostArgs);
 						_confirmation = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_confirmation"));
 					}
 				}
 				confirmation = _confirmation;
 				result = confirmation;
-				if (gct != null)
+				if (parmConfirmationPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_confirmation", _confirmation);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					gct(xppPrePostArgs);
+					parmConfirmationPostHandler(xppPrePostArgs);
 					// The caller sees the post handler's result, but confirmation still holds the
 					// value assigned above.
 					result = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -352,12 +352,12 @@ namespace Dynamics.AX.Application
 			}
 			if (DRABETROExcuseRequestDCCoCHelper.parmConfirmationEnglishList.Count <= 0)
 			{
-				return gfc(_confirmationEnglish, e);
+				return parmConfirmationEnglishImpl(_confirmationEnglish, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = gfj("parmConfirmationEnglish");
+				stack = getCallStack("parmConfirmationEnglish");
 				stack.Push(0);
 				return DRABETROExcuseRequestDCCoCHelper.parmConfirmationEnglish(this, _confirmationEnglish, e);
 			}
@@ -366,13 +366,13 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					gfk("parmConfirmationEnglish");
+					removeCallStack("parmConfirmationEnglish");
 				}
 			}
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public string gfc([In] string _confirmationEnglish, [In, DefaultParameterValue(true)] bool e)
+		public string parmConfirmationEnglishImpl([In] string _confirmationEnglish, [In, DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -381,15 +381,15 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmConfirmationEnglish", 427u);
 				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmConfirmationEnglish", 1, "Brivanor");
-				if (gcu != null || gcv != null)
+				if (parmConfirmationEnglishPreHandler != null || parmConfirmationEnglishPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (gcu != null)
+					if (parmConfirmationEnglishPreHandler != null)
 					{
 						// The pre handler receives the value already truncated to the Str1260
 						// length.
 						xppPrePostArgs.addArg("_confirmationEnglish", EdtHelper.GetEdtStringTruncated(_confirmationEnglish, "Str1260"));
-						gcu(xppPrePostArgs);
+						parmConfirmationEnglishPreHandler(xppPrePostArgs);
 						_confirmationEnglish = CastHelper.ObjectToString(xppPrePostArgs.getArg("_confirmationEnglish"));
 					}
 				}
@@ -399,12 +399,12 @@ namespace Dynamics.AX.Application
 				_confirmationEnglish = EdtHelper.GetEdtStringTruncated(_confirmationEnglish, "Str1260");
 				confirmationEnglish = EdtHelper.GetEdtStringTruncated(_confirmationEnglish, "Str1260");
 				result = confirmationEnglish;
-				if (gcv != null)
+				if (parmConfirmationEnglishPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_confirmationEnglish", _confirmationEnglish);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					gcv(xppPrePostArgs);
+					parmConfirmationEnglishPostHandler(xppPrePostArgs);
 					// The returned string comes from the post handler and is not truncated again
 					// here.
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -430,12 +430,12 @@ namespace Dynamics.AX.Application
 			}
 			if (DRABETROExcuseRequestDCCoCHelper.parmConfirmationArabicList.Count <= 0)
 			{
-				return gfd(_confirmationArabic, e);
+				return parmConfirmationArabicImpl(_confirmationArabic, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = gfj("parmConfirmationArabic");
+				stack = getCallStack("parmConfirmationArabic");
 				stack.Push(0);
 				return DRABETROExcuseRequestDCCoCHelper.parmConfirmationArabic(this, _confirmationArabic, e);
 			}
@@ -444,13 +444,13 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					gfk("parmConfirmationArabic");
+					removeCallStack("parmConfirmationArabic");
 				}
 			}
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public string gfd([In] string _confirmationArabic, [In, DefaultParameterValue(true)] bool e)
+		public string parmConfirmationArabicImpl([In] string _confirmationArabic, [In, DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -459,13 +459,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmConfirmationArabic", 435u);
 				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmConfirmationArabic", 1, "Brivanor");
-				if (gcw != null || gcx != null)
+				if (parmConfirmationArabicPreHandler != null || parmConfirmationArabicPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (gcw != null)
+					if (parmConfirmationArabicPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_confirmationArabic", EdtHelper.GetEdtStringTruncated(_confirmationArabic, "Str1260"));
-						gcw(xppPrePostArgs);
+						parmConfirmationArabicPreHandler(xppPrePostArgs);
 						_confirmationArabic = CastHelper.ObjectToString(xppPrePostArgs.getArg("_confirmationArabic"));
 					}
 				}
@@ -474,12 +474,12 @@ namespace Dynamics.AX.Application
 				_confirmationArabic = EdtHelper.GetEdtStringTruncated(_confirmationArabic, "Str1260");
 				confirmationArabic = EdtHelper.GetEdtStringTruncated(_confirmationArabic, "Str1260");
 				result = confirmationArabic;
-				if (gcx != null)
+				if (parmConfirmationArabicPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_confirmationArabic", _confirmationArabic);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					gcx(xppPrePostArgs);
+					parmConfirmationArabicPostHandler(xppPrePostArgs);
 					// As with the English text, the post handler's returned string is not
 					// truncated again.
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -509,12 +509,12 @@ namespace Dynamics.AX.Application
 			}
 			if (DRABETROExcuseRequestDCCoCHelper.parmWorkflowCommentList.Count <= 0)
 			{
-				return gfe(_workflowComment, e);
+				return parmWorkflowCommentImpl(_workflowComment, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = gfj("parmWorkflowComment");
+				stack = getCallStack("parmWorkflowComment");
 				stack.Push(0);
 				return DRABETROExcuseRequestDCCoCHelper.parmWorkflowComment(this, _workflowComment, e);
 			}
@@ -523,13 +523,13 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					gfk("parmWorkflowComment");
+					removeCallStack("parmWorkflowComment");
 				}
 			}
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public string gfe([In] string _workflowComment, [In, DefaultParameterValue(true)] bool e)
+		public string parmWorkflowCommentImpl([In] string _workflowComment, [In, DefaultParameterValue(true)] bool e)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -538,13 +538,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmWorkflowComment", 443u);
 				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkflowComment", 1, "Brivanor");
-				if (gcy != null || gcz != null)
+				if (parmWorkflowCommentPreHandler != null || parmWorkflowCommentPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (gcy != null)
+					if (parmWorkflowCommentPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_workflowComment", EdtHelper.GetEdtStringTruncated(_workflowComment, "WorkflowComment"));
-						gcy(xppPrePostArgs);
+						parmWorkflowCommentPreHandler(xppPrePostArgs);
 						_workflowComment = CastHelper.ObjectToString(xppPrePostArgs.getArg("_workflowComment"));
 					}
 				}
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
 				// handler is cut here.
 				workflowComment = EdtHelper.GetEdtStringTruncated(_workflowComment, "WorkflowComment");
 				result = workflowComment;
-				if (gcz != null)
+				if (parmWorkflowCommentPostHandler != null)
 				{
 					// Unlike the confirmation members, the post handler gets _workflowComment
 					// without truncation, while result and workflowComment hold the
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
 					xppPrePostArgs.setArg("_workflowComment", _workflowComment);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					gcz(xppPrePostArgs);
+					parmWorkflowCommentPostHandler(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = gfj("parmShiftTime");
+				stack = getCallStack("parmShiftTime");
 				stack.Push(0);
 				return DRABETROExcuseRequestDCCoCHelper.parmShiftTime(this, _concatShiftTime, e);
 			}
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					gfk("parmShiftTime");
+					removeCallStack("parmShiftTime");
 				}
 			}
 		}

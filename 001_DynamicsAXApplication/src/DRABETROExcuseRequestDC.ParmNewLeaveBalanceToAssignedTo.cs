@@ -18,21 +18,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmNewLeaveBalanceList.Count <= 0)
             {
-                return geq(_NewLeaveBalance, e);
+                return parmNewLeaveBalanceImpl(_NewLeaveBalance, e);
             }
             System.Collections.Generic.Stack<int> recursionDepthStack = null;
             try
             {
-                recursionDepthStack = gfj("parmNewLeaveBalance");
+                recursionDepthStack = getCallStack("parmNewLeaveBalance");
                 recursionDepthStack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mdm(this, _NewLeaveBalance, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmNewLeaveBalance(this, _NewLeaveBalance, e);
             }
             finally
             {
                 recursionDepthStack.Pop();
                 if (recursionDepthStack.Count <= 0)
                 {
-                    gfk("parmNewLeaveBalance");
+                    removeCallStack("parmNewLeaveBalance");
                 }
             }
         }
@@ -49,21 +49,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmcalcHrsList.Count <= 0)
             {
-                return ger(_calcHrs, e);
+                return parmcalcHrsImpl(_calcHrs, e);
             }
             System.Collections.Generic.Stack<int> recursionDepthStack = null;
             try
             {
-                recursionDepthStack = gfj("parmcalcHrs");
+                recursionDepthStack = getCallStack("parmcalcHrs");
                 recursionDepthStack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mdn(this, _calcHrs, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmcalcHrs(this, _calcHrs, e);
             }
             finally
             {
                 recursionDepthStack.Pop();
                 if (recursionDepthStack.Count <= 0)
                 {
-                    gfk("parmcalcHrs");
+                    removeCallStack("parmcalcHrs");
                 }
             }
         }
@@ -80,21 +80,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmcalcNoOfUnitsList.Count <= 0)
             {
-                return ges(_calcNoOfUnits, e);
+                return parmcalcNoOfUnitsImpl(_calcNoOfUnits, e);
             }
             System.Collections.Generic.Stack<int> recursionDepthStack = null;
             try
             {
-                recursionDepthStack = gfj("parmcalcNoOfUnits");
+                recursionDepthStack = getCallStack("parmcalcNoOfUnits");
                 recursionDepthStack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mdo(this, _calcNoOfUnits, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmcalcNoOfUnits(this, _calcNoOfUnits, e);
             }
             finally
             {
                 recursionDepthStack.Pop();
                 if (recursionDepthStack.Count <= 0)
                 {
-                    gfk("parmcalcNoOfUnits");
+                    removeCallStack("parmcalcNoOfUnits");
                 }
             }
         }
@@ -111,21 +111,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkerPhotoList.Count <= 0)
             {
-                return geu(_workerPhoto, e);
+                return parmWorkerPhotoImpl(_workerPhoto, e);
             }
             System.Collections.Generic.Stack<int> recursionDepthStack = null;
             try
             {
-                recursionDepthStack = gfj("parmWorkerPhoto");
+                recursionDepthStack = getCallStack("parmWorkerPhoto");
                 recursionDepthStack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mdp(this, _workerPhoto, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkerPhoto(this, _workerPhoto, e);
             }
             finally
             {
                 recursionDepthStack.Pop();
                 if (recursionDepthStack.Count <= 0)
                 {
-                    gfk("parmWorkerPhoto");
+                    removeCallStack("parmWorkerPhoto");
                 }
             }
         }
@@ -142,21 +142,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkflowStateList.Count <= 0)
             {
-                return gev(_workflowState, e);
+                return parmWorkflowStateImpl(_workflowState, e);
             }
             System.Collections.Generic.Stack<int> recursionDepthStack = null;
             try
             {
-                recursionDepthStack = gfj("parmWorkflowState");
+                recursionDepthStack = getCallStack("parmWorkflowState");
                 recursionDepthStack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mdq(this, _workflowState, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkflowState(this, _workflowState, e);
             }
             finally
             {
                 recursionDepthStack.Pop();
                 if (recursionDepthStack.Count <= 0)
                 {
-                    gfk("parmWorkflowState");
+                    removeCallStack("parmWorkflowState");
                 }
             }
         }
@@ -173,21 +173,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkItemInstanceIdList.Count <= 0)
             {
-                return gew(_workItemInstanceId, e);
+                return parmWorkItemInstanceIdImpl(_workItemInstanceId, e);
             }
             System.Collections.Generic.Stack<int> recursionDepthStack = null;
             try
             {
-                recursionDepthStack = gfj("parmWorkItemInstanceId");
+                recursionDepthStack = getCallStack("parmWorkItemInstanceId");
                 recursionDepthStack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mdr(this, _workItemInstanceId, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkItemInstanceId(this, _workItemInstanceId, e);
             }
             finally
             {
                 recursionDepthStack.Pop();
                 if (recursionDepthStack.Count <= 0)
                 {
-                    gfk("parmWorkItemInstanceId");
+                    removeCallStack("parmWorkItemInstanceId");
                 }
             }
         }
@@ -204,21 +204,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAssignedToList.Count <= 0)
             {
-                return gex(_assignedTo, e);
+                return parmAssignedToImpl(_assignedTo, e);
             }
             System.Collections.Generic.Stack<int> recursionDepthStack = null;
             try
             {
-                recursionDepthStack = gfj("parmAssignedTo");
+                recursionDepthStack = getCallStack("parmAssignedTo");
                 recursionDepthStack.Push(0);
-                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mds(this, _assignedTo, e);
+                return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAssignedTo(this, _assignedTo, e);
             }
             finally
             {
                 recursionDepthStack.Pop();
                 if (recursionDepthStack.Count <= 0)
                 {
-                    gfk("parmAssignedTo");
+                    removeCallStack("parmAssignedTo");
                 }
             }
         }
@@ -236,25 +236,25 @@ namespace Dynamics.AX.Application
                     "xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmLeaveBalance", 324U);
                 @as = ManagedSessionState.EnterPublisherScope
                                          ("class:DRABETROExcuseRequestDC.parmLeaveBalance", 1, @"Brivanor");
-                if ((object) gbw != null || (object) gbx != null)
+                if ((object) parmLeaveBalancePreHandler != null || (object) parmLeaveBalancePostHandler != null)
                 {
                     @do = new XppPrePostArgs(this);
-                    if ((object) gbw != null)
+                    if ((object) parmLeaveBalancePreHandler != null)
                     {
                         @do.addArg(@"_LeaveBalance", _LeaveBalance);
-                        gbw(@do);
+                        parmLeaveBalancePreHandler(@do);
                         _LeaveBalance = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal
                                             (@do.getArg(@"_LeaveBalance"));
                     }
                 }
                 this.leaveBalance = _LeaveBalance;
                 decimal by = this.leaveBalance;
-                if ((object) gbx != null)
+                if ((object) parmLeaveBalancePostHandler != null)
                 {
                     @do.setArg(@"_LeaveBalance", _LeaveBalance);
                     @do.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     @do.setReturnValue(by);
-                    gbx(@do);
+                    parmLeaveBalancePostHandler(@do);
                     by = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(@do.getReturnValue());
                 }
                 result = by;
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
             // Optional parameter generated method.
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public decimal geq([System.Runtime.InteropServices.In] decimal _NewLeaveBalance, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+            public decimal parmNewLeaveBalanceImpl([System.Runtime.InteropServices.In] decimal _NewLeaveBalance, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
                 System.Boolean sig = false;
@@ -288,24 +288,24 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmNewLeaveBalance", 331);
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmNewLeaveBalance", 1, "Brivanor");
-                    if (gby != null || gbz != null)
+                    if (parmNewLeaveBalancePreHandler != null || parmNewLeaveBalancePostHandler != null)
                     {
                         lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (gby != null)
+                        if (parmNewLeaveBalancePreHandler != null)
                         {
                             lif.addArg("_NewLeaveBalance", _NewLeaveBalance);
-                            gby(lif);
+                            parmNewLeaveBalancePreHandler(lif);
                             _NewLeaveBalance = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getArg("_NewLeaveBalance"));
                         }
                     }
                     this.newLeaveBalance = _NewLeaveBalance;
                     System.Decimal collectionclass = this.newLeaveBalance;
-                    if (gbz != null)
+                    if (parmNewLeaveBalancePostHandler != null)
                     {
                         lif.setArg("_NewLeaveBalance", _NewLeaveBalance);
                         lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         lif.setReturnValue(collectionclass);
-                        gbz(lif);
+                        parmNewLeaveBalancePostHandler(lif);
                         collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getReturnValue());
                     }
                     return collectionclass;
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
             // Optional parameter generated method.
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public decimal ger([System.Runtime.InteropServices.In] decimal _calcHrs, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+            public decimal parmcalcHrsImpl([System.Runtime.InteropServices.In] decimal _calcHrs, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
                 System.Boolean sig = false;
@@ -332,24 +332,24 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmcalcHrs", 338);
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmcalcHrs", 1, "Brivanor");
-                    if (gca != null || gcb != null)
+                    if (parmcalcHrsPreHandler != null || parmcalcHrsPostHandler != null)
                     {
                         lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (gca != null)
+                        if (parmcalcHrsPreHandler != null)
                         {
                             lif.addArg("_calcHrs", _calcHrs);
-                            gca(lif);
+                            parmcalcHrsPreHandler(lif);
                             _calcHrs = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getArg("_calcHrs"));
                         }
                     }
                     this.calcHrs = _calcHrs;
                     System.Decimal collectionclass = this.calcHrs;
-                    if (gcb != null)
+                    if (parmcalcHrsPostHandler != null)
                     {
                         lif.setArg("_calcHrs", _calcHrs);
                         lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         lif.setReturnValue(collectionclass);
-                        gcb(lif);
+                        parmcalcHrsPostHandler(lif);
                         collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getReturnValue());
                     }
                     return collectionclass;
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
             // Optional parameter generated method.
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public decimal ges([System.Runtime.InteropServices.In] decimal _calcNoOfUnits, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+            public decimal parmcalcNoOfUnitsImpl([System.Runtime.InteropServices.In] decimal _calcNoOfUnits, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
                 System.Boolean sig = false;
@@ -377,24 +377,24 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmcalcNoOfUnits", 345);
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmcalcNoOfUnits", 1, "Brivanor");
-                    if (gcc != null || gcd != null)
+                    if (parmcalcNoOfUnitsPreHandler != null || parmcalcNoOfUnitsPostHandler != null)
                     {
                         lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (gcc != null)
+                        if (parmcalcNoOfUnitsPreHandler != null)
                         {
                             lif.addArg("_calcNoOfUnits", _calcNoOfUnits);
-                            gcc(lif);
+                            parmcalcNoOfUnitsPreHandler(lif);
                             _calcNoOfUnits = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getArg("_calcNoOfUnits"));
                         }
                     }
                     this.calcNoOfUnits = _calcNoOfUnits;
                     System.Decimal collectionclass = this.calcNoOfUnits;
-                    if (gcd != null)
+                    if (parmcalcNoOfUnitsPostHandler != null)
                     {
                         lif.setArg("_calcNoOfUnits", _calcNoOfUnits);
                         lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         lif.setReturnValue(collectionclass);
-                        gcd(lif);
+                        parmcalcNoOfUnitsPostHandler(lif);
                         collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getReturnValue());
                     }
                     return collectionclass;
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
             // Optional parameter generated method.
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public string geu([System.Runtime.InteropServices.In] string _workerPhoto, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+            public string parmWorkerPhotoImpl([System.Runtime.InteropServices.In] string _workerPhoto, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
                 System.Boolean sig = false;
@@ -422,24 +422,24 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmWorkerPhoto", 363);
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkerPhoto", 1, "Brivanor");
-                    if (gce != null || gcf != null)
+                    if (parmWorkerPhotoPreHandler != null || parmWorkerPhotoPostHandler != null)
                     {
                         lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (gce != null)
+                        if (parmWorkerPhotoPreHandler != null)
                         {
                             lif.addArg("_workerPhoto", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_workerPhoto, "ImageDataString"));
-                            gce(lif);
+                            parmWorkerPhotoPreHandler(lif);
                             _workerPhoto = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(lif.getArg("_workerPhoto"));
                         }
                     }
                     this.workerPhoto = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_workerPhoto, "ImageDataString");
                     System.String collectionclass = this.workerPhoto;
-                    if (gcf != null)
+                    if (parmWorkerPhotoPostHandler != null)
                     {
                         lif.setArg("_workerPhoto", _workerPhoto);
                         lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         lif.setReturnValue(collectionclass);
-                        gcf(lif);
+                        parmWorkerPhotoPostHandler(lif);
                         collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(lif.getReturnValue());
                     }
                     return collectionclass;
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
             // Optional parameter generated method.
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public DRABETROWorkflowState gev([System.Runtime.InteropServices.In] DRABETROWorkflowState _workflowState, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+            public DRABETROWorkflowState parmWorkflowStateImpl([System.Runtime.InteropServices.In] DRABETROWorkflowState _workflowState, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
                 System.Boolean sig = false;
@@ -467,24 +467,24 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmWorkflowState", 371);
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkflowState", 1, "Brivanor");
-                    if (gcg != null || gch != null)
+                    if (parmWorkflowStatePreHandler != null || parmWorkflowStatePostHandler != null)
                     {
                         lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (gcg != null)
+                        if (parmWorkflowStatePreHandler != null)
                         {
                             lif.addArg("_workflowState", _workflowState);
-                            gcg(lif);
+                            parmWorkflowStatePreHandler(lif);
                             _workflowState = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(lif.getArg("_workflowState"));
                         }
                     }
                     this.workflowState = _workflowState;
                     Dynamics.AX.Application.DRABETROWorkflowState collectionclass = this.workflowState;
-                    if (gch != null)
+                    if (parmWorkflowStatePostHandler != null)
                     {
                         lif.setArg("_workflowState", _workflowState);
                         lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         lif.setReturnValue(collectionclass);
-                        gch(lif);
+                        parmWorkflowStatePostHandler(lif);
                         collectionclass = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(lif.getReturnValue());
                     }
                     return collectionclass;
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
             // Optional parameter generated method.
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public System.Guid gew([System.Runtime.InteropServices.In] System.Guid _workItemInstanceId, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+            public System.Guid parmWorkItemInstanceIdImpl([System.Runtime.InteropServices.In] System.Guid _workItemInstanceId, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
                 System.Boolean sig = false;
@@ -512,24 +512,24 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmWorkItemInstanceId", 379);
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkItemInstanceId", 1, "Brivanor");
-                    if (gci != null || gcj != null)
+                    if (parmWorkItemInstanceIdPreHandler != null || parmWorkItemInstanceIdPostHandler != null)
                     {
                         lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (gci != null)
+                        if (parmWorkItemInstanceIdPreHandler != null)
                         {
                             lif.addArg("_workItemInstanceId", _workItemInstanceId);
-                            gci(lif);
+                            parmWorkItemInstanceIdPreHandler(lif);
                             _workItemInstanceId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(lif.getArg("_workItemInstanceId"));
                         }
                     }
                     this.workItemInstanceId = _workItemInstanceId;
                     System.Guid collectionclass = this.workItemInstanceId;
-                    if (gcj != null)
+                    if (parmWorkItemInstanceIdPostHandler != null)
                     {
                         lif.setArg("_workItemInstanceId", _workItemInstanceId);
                         lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         lif.setReturnValue(collectionclass);
-                        gcj(lif);
+                        parmWorkItemInstanceIdPostHandler(lif);
                         collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(lif.getReturnValue());
                     }
                     return collectionclass;
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
             // Optional parameter generated method.
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public string gex([System.Runtime.InteropServices.In] string _assignedTo, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+            public string parmAssignedToImpl([System.Runtime.InteropServices.In] string _assignedTo, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
                 System.Boolean sig = false;
@@ -557,25 +557,25 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmAssignedTo", 387);
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmAssignedTo", 1, "Brivanor");
-                    if (gck != null || gcl != null)
+                    if (parmAssignedToPreHandler != null || parmAssignedToPostHandler != null)
                     {
                         lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (gck != null)
+                        if (parmAssignedToPreHandler != null)
                         {
                             lif.addArg("_assignedTo", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, "Description255"));
-                            gck(lif);
+                            parmAssignedToPreHandler(lif);
                             _assignedTo = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(lif.getArg("_assignedTo"));
                         }
                     }
                     _assignedTo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, "Description255");
                     this.assignedTo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, "Description255");
                     System.String collectionclass = this.assignedTo;
-                    if (gcl != null)
+                    if (parmAssignedToPostHandler != null)
                     {
                         lif.setArg("_assignedTo", _assignedTo);
                         lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         lif.setReturnValue(collectionclass);
-                        gcl(lif);
+                        parmAssignedToPostHandler(lif);
                         collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(lif.getReturnValue());
                     }
                     return collectionclass;

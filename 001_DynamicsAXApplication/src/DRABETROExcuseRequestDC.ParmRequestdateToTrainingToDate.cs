@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                     iStack.Push(0);
                     // The chain receives _requestdate after the e substitution above, so
                     // extensions see the stored value on getter calls.
-                    return DRABETROExcuseRequestDCCoCHelper.mcx(this, _requestdate, e);
+                    return DRABETROExcuseRequestDCCoCHelper.parmRequestdate(this, _requestdate, e);
                 }
                 finally
                 {
@@ -89,13 +89,13 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROExcuseRequestDC.parmRequestdate", 1, @"Brivanor");
                 // The args object is created when either handler is present. That way a post-only
                 // handler still finds a non-null object at the post step.
-                if ((gau != null) || (gav != null))
+                if ((parmRequestdatePreHandler != null) || (parmRequestdatePostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (gau != null)
+                    if (parmRequestdatePreHandler != null)
                     {
                         prePostArgs.addArg(@"_requestdate", _requestdate);
-                        gau(prePostArgs);
+                        parmRequestdatePreHandler(prePostArgs);
                         // The value read back from the args replaces the caller's argument.
                         // Whatever the pre handler leaves there is what gets stored.
                         _requestdate = CastHelper.ObjectToDate(prePostArgs.getArg(@"_requestdate"));
@@ -105,14 +105,14 @@ namespace Dynamics.AX.Application
                 // The result is taken from the field just written, so without a post handler the
                 // caller gets exactly the stored date.
                 result = Requestdate;
-                if (gav != null)
+                if (parmRequestdatePostHandler != null)
                 {
                     // The post handler gets the argument as it was stored, after any pre-handler
                     // change, and the call is marked as post.
                     prePostArgs.setArg(@"_requestdate", _requestdate);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    gav(prePostArgs);
+                    parmRequestdatePostHandler(prePostArgs);
                     // The post handler's return value overrides the result only. Requestdate keeps
                     // the value stored on the line above.
                     result = CastHelper.ObjectToDate(prePostArgs.getReturnValue());
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                     // parmRequestdate.
                     iStack = this.pushCoCCallInfo(@"parmRequestId");
                     iStack.Push(0);
-                    return DRABETROExcuseRequestDCCoCHelper.mcy(this, _requestId, e);
+                    return DRABETROExcuseRequestDCCoCHelper.parmRequestId(this, _requestId, e);
                 }
                 finally
                 {
@@ -182,15 +182,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmRequestId", 223);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROExcuseRequestDC.parmRequestId", 1, @"Brivanor");
-                if ((gaw != null) || (gax != null))
+                if ((parmRequestIdPreHandler != null) || (parmRequestIdPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (gaw != null)
+                    if (parmRequestIdPreHandler != null)
                     {
                         // The pre handler gets the value already truncated, so it never sees more
                         // characters than the field can hold.
                         prePostArgs.addArg(@"_requestId", EdtHelper.GetEdtStringTruncated(_requestId, @"DRABETROExcuseReqId"));
-                        gaw(prePostArgs);
+                        parmRequestIdPreHandler(prePostArgs);
                         _requestId = CastHelper.ObjectToString(prePostArgs.getArg(@"_requestId"));
                     }
                 }
@@ -201,14 +201,14 @@ namespace Dynamics.AX.Application
                 // The result is the truncated stored id. Only a post handler can return something
                 // different from what was stored.
                 result = RequestId;
-                if (gax != null)
+                if (parmRequestIdPostHandler != null)
                 {
                     // The post handler is given the truncated argument, matching what went into
                     // RequestId.
                     prePostArgs.setArg(@"_requestId", _requestId);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    gax(prePostArgs);
+                    parmRequestIdPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                 {
                     iStack = this.pushCoCCallInfo(@"parmTableId");
                     iStack.Push(0);
-                    return DRABETROExcuseRequestDCCoCHelper.mcz(this, _tableId, e);
+                    return DRABETROExcuseRequestDCCoCHelper.parmTableId(this, _tableId, e);
                 }
                 finally
                 {
@@ -275,13 +275,13 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROExcuseRequestDC.parmTableId", 1, @"Brivanor");
                 // The args object is created if either handler exists, so a post-only handler
                 // still gets a non-null object.
-                if ((gay != null) || (gaz != null))
+                if ((parmTableIdPreHandler != null) || (parmTableIdPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (gay != null)
+                    if (parmTableIdPreHandler != null)
                     {
                         prePostArgs.addArg(@"_tableId", _tableId);
-                        gay(prePostArgs);
+                        parmTableIdPreHandler(prePostArgs);
                         // The pre handler's value replaces the argument, and that value is what
                         // gets stored.
                         _tableId = CastHelper.ObjectToInt(prePostArgs.getArg(@"_tableId"));
@@ -289,12 +289,12 @@ namespace Dynamics.AX.Application
                 }
                 tableId = _tableId;
                 result = tableId;
-                if (gaz != null)
+                if (parmTableIdPostHandler != null)
                 {
                     prePostArgs.setArg(@"_tableId", _tableId);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    gaz(prePostArgs);
+                    parmTableIdPostHandler(prePostArgs);
                     // This overrides only the result. The tableId field keeps the stored value.
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -362,24 +362,24 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROExcuseRequestDC.parmToTime", 1, @"Brivanor");
                 // One args object serves both handlers, so the post handler sees any change the
                 // pre handler made.
-                if ((gba != null) || (gbb != null))
+                if ((parmToTimePreHandler != null) || (parmToTimePostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (gba != null)
+                    if (parmToTimePreHandler != null)
                     {
                         prePostArgs.addArg(@"_toTime", _toTime);
-                        gba(prePostArgs);
+                        parmToTimePreHandler(prePostArgs);
                         _toTime = CastHelper.ObjectToInt(prePostArgs.getArg(@"_toTime"));
                     }
                 }
                 Totime = _toTime;
                 result = Totime;
-                if (gbb != null)
+                if (parmToTimePostHandler != null)
                 {
                     prePostArgs.setArg(@"_toTime", _toTime);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    gbb(prePostArgs);
+                    parmToTimePostHandler(prePostArgs);
                     // The post handler's return replaces the result, while Totime keeps the stored
                     // value.
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
@@ -448,24 +448,24 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROExcuseRequestDC.parmTrainingDeadline", 1, @"Brivanor");
                 // The args object is created if either handler exists, so a post-only handler
                 // still gets a non-null object.
-                if ((gbc != null) || (gbd != null))
+                if ((parmTrainingDeadlinePreHandler != null) || (parmTrainingDeadlinePostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (gbc != null)
+                    if (parmTrainingDeadlinePreHandler != null)
                     {
                         prePostArgs.addArg(@"_trainingDeadline", _trainingDeadline);
-                        gbc(prePostArgs);
+                        parmTrainingDeadlinePreHandler(prePostArgs);
                         _trainingDeadline = CastHelper.ObjectToDate(prePostArgs.getArg(@"_trainingDeadline"));
                     }
                 }
                 trainingDeadline = _trainingDeadline;
                 result = trainingDeadline;
-                if (gbd != null)
+                if (parmTrainingDeadlinePostHandler != null)
                 {
                     prePostArgs.setArg(@"_trainingDeadline", _trainingDeadline);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    gbd(prePostArgs);
+                    parmTrainingDeadlinePostHandler(prePostArgs);
                     // This overrides the result only. The trainingDeadline field is left as
                     // stored.
                     result = CastHelper.ObjectToDate(prePostArgs.getReturnValue());
@@ -532,13 +532,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmTrainingFee", 255);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROExcuseRequestDC.parmTrainingFee", 1, @"Brivanor");
-                if ((gbe != null) || (gbf != null))
+                if ((parmTrainingFeePreHandler != null) || (parmTrainingFeePostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (gbe != null)
+                    if (parmTrainingFeePreHandler != null)
                     {
                         prePostArgs.addArg(@"_trainingFee", _trainingFee);
-                        gbe(prePostArgs);
+                        parmTrainingFeePreHandler(prePostArgs);
                         // The handler's value goes through ObjectToReal back into a decimal before
                         // it replaces the argument.
                         _trainingFee = CastHelper.ObjectToReal(prePostArgs.getArg(@"_trainingFee"));
@@ -546,12 +546,12 @@ namespace Dynamics.AX.Application
                 }
                 trainingFee = _trainingFee;
                 result = trainingFee;
-                if (gbf != null)
+                if (parmTrainingFeePostHandler != null)
                 {
                     prePostArgs.setArg(@"_trainingFee", _trainingFee);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    gbf(prePostArgs);
+                    parmTrainingFeePostHandler(prePostArgs);
                     // The post handler's return replaces the result, while trainingFee keeps the
                     // stored amount.
                     result = CastHelper.ObjectToReal(prePostArgs.getReturnValue());
@@ -620,24 +620,24 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DRABETROExcuseRequestDC.parmTrainingFromDate", 1, @"Brivanor");
                 // The args object is created if either handler exists, so a post-only handler
                 // still gets a non-null object.
-                if ((gbg != null) || (gbh != null))
+                if ((parmTrainingFromDatePreHandler != null) || (parmTrainingFromDatePostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (gbg != null)
+                    if (parmTrainingFromDatePreHandler != null)
                     {
                         prePostArgs.addArg(@"_trainingFromDate", _trainingFromDate);
-                        gbg(prePostArgs);
+                        parmTrainingFromDatePreHandler(prePostArgs);
                         _trainingFromDate = CastHelper.ObjectToDate(prePostArgs.getArg(@"_trainingFromDate"));
                     }
                 }
                 trainingFromDate = _trainingFromDate;
                 result = trainingFromDate;
-                if (gbh != null)
+                if (parmTrainingFromDatePostHandler != null)
                 {
                     prePostArgs.setArg(@"_trainingFromDate", _trainingFromDate);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    gbh(prePostArgs);
+                    parmTrainingFromDatePostHandler(prePostArgs);
                     // This overrides the result only. The trainingFromDate field is left as
                     // stored.
                     result = CastHelper.ObjectToDate(prePostArgs.getReturnValue());

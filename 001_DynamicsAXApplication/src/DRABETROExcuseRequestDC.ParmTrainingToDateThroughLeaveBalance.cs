@@ -12,8 +12,8 @@ namespace Dynamics.AX.Application
     public partial class DRABETROExcuseRequestDC : XppObjectBase
     {
         /// <summary>
-        /// Stores the training end date and returns it. Pre handler gbi may rewrite the incoming
-        /// date, and post handler gbj may rewrite the returned one.
+        /// Stores the training end date and returns it. Pre handler parmTrainingToDatePreHandler may rewrite the incoming
+        /// date, and post handler parmTrainingToDatePostHandler may rewrite the returned one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public AxShared.Date emp_parmTrainingToDate([In] AxShared.Date _trainingToDate, [In, DefaultParameterValue(true)] bool _setParmValue)
@@ -29,15 +29,15 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmTrainingToDate", 0x10f);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmTrainingToDate", 1, "Brivanor");
                 // The args object is built only when at least one pre or post handler is attached.
-                // The post block at line 40 can reuse it safely because gbj being non-null means
+                // The post block at line 40 can reuse it safely because parmTrainingToDatePostHandler being non-null means
                 // this branch already ran.
-                if ((gbi != null) || (null != gbj))
+                if ((parmTrainingToDatePreHandler != null) || (null != parmTrainingToDatePostHandler))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gbi != null)
+                    if (parmTrainingToDatePreHandler != null)
                     {
                         args.addArg("_trainingToDate", _trainingToDate);
-                        gbi(args);
+                        parmTrainingToDatePreHandler(args);
                         // A pre handler can replace the date. The value it leaves in args, not the
                         // caller's value, is what gets stored.
                         _trainingToDate = CastHelper.ObjectToDate(args.getArg("_trainingToDate"));
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                 // The field is always assigned here, whatever _setParmValue is.
                 this.trainingToDate = _trainingToDate;
                 AxShared.Date returnValue = this.trainingToDate;
-                if (gbj != null)
+                if (parmTrainingToDatePostHandler != null)
                 {
                     args.setArg("_trainingToDate", _trainingToDate);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                     // out. The field keeps what was stored at line 38, so the returned date and
                     // this.trainingToDate can then differ.
                     args.setReturnValue(returnValue);
-                    gbj(args);
+                    parmTrainingToDatePostHandler(args);
                     returnValue = CastHelper.ObjectToDate(args.getReturnValue());
                 }
                 date = returnValue;
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// This is the base body behind parmWorker: pre handler gbk, store, then post handler gbl.
+        /// This is the base body behind parmWorker: pre handler parmWorkerPreHandler, store, then post handler parmWorkerPostHandler.
         /// It always writes the field, even when _setParmValue is false.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -125,13 +125,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmWorker", 0x117);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorker", 1, "Brivanor");
-                if ((gbk != null) || (null != gbl))
+                if ((parmWorkerPreHandler != null) || (null != parmWorkerPostHandler))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gbk != null)
+                    if (parmWorkerPreHandler != null)
                     {
                         args.addArg("_worker", _worker);
-                        gbk(args);
+                        parmWorkerPreHandler(args);
                         // The pre handler's output is read back as Int64, so a handler must leave
                         // a value that converts to long.
                         _worker = CastHelper.ObjectToInt64(args.getArg("_worker"));
@@ -141,12 +141,12 @@ namespace Dynamics.AX.Application
                 // long is kept as given.
                 this.Worker = _worker;
                 long returnValue = this.Worker;
-                if (gbl != null)
+                if (parmWorkerPostHandler != null)
                 {
                     args.setArg("_worker", _worker);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    gbl(args);
+                    parmWorkerPostHandler(args);
                     // A post handler can change the returned id without touching this.Worker.
                     returnValue = CastHelper.ObjectToInt64(args.getReturnValue());
                 }
@@ -211,15 +211,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmWorkerNameAr", 0x11f);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkerNameAr", 1, "Brivanor");
-                if ((gbm != null) || (null != gbn))
+                if ((parmWorkerNameArPreHandler != null) || (null != parmWorkerNameArPostHandler))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gbm != null)
+                    if (parmWorkerNameArPreHandler != null)
                     {
                         // The pre handler receives the name already cut to the DRABETROWorkerName
                         // length, but it may hand back a longer string.
                         args.addArg("_workerNameAr", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_workerNameAr, "DRABETROWorkerName"));
-                        gbm(args);
+                        parmWorkerNameArPreHandler(args);
                         _workerNameAr = CastHelper.ObjectToString(args.getArg("_workerNameAr"));
                     }
                 }
@@ -232,12 +232,12 @@ namespace Dynamics.AX.Application
                 }
                 // Without a post handler, the returned value is the truncated, stored name.
                 string returnValue = this.workerNameAr;
-                if (gbn != null)
+                if (parmWorkerNameArPostHandler != null)
                 {
                     args.setArg("_workerNameAr", _workerNameAr);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    gbn(args);
+                    parmWorkerNameArPostHandler(args);
                     // A post handler's return value is passed through unchecked and is not
                     // truncated, so the result can exceed the field length while the field itself
                     // cannot.
@@ -300,15 +300,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmWorkerNameEn", 0x127);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkerNameEn", 1, "Brivanor");
-                if ((gbo != null) || (null != gbp))
+                if ((parmWorkerNameEnPreHandler != null) || (null != parmWorkerNameEnPostHandler))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gbo != null)
+                    if (parmWorkerNameEnPreHandler != null)
                     {
                         // The same truncate, pre handler, truncate-again order as the Arabic name.
                         // Keep the two in step when the length rule changes.
                         args.addArg("_workerNameEn", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_workerNameEn, "DRABETROWorkerName"));
-                        gbo(args);
+                        parmWorkerNameEnPreHandler(args);
                         _workerNameEn = CastHelper.ObjectToString(args.getArg("_workerNameEn"));
                     }
                 }
@@ -318,12 +318,12 @@ namespace Dynamics.AX.Application
                     this.workerNameEn = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_workerNameEn, "DRABETROWorkerName");
                 }
                 string returnValue = this.workerNameEn;
-                if (gbp != null)
+                if (parmWorkerNameEnPostHandler != null)
                 {
                     args.setArg("_workerNameEn", _workerNameEn);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    gbp(args);
+                    parmWorkerNameEnPostHandler(args);
                     // The post handler result is returned as is, without truncation.
                     returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -384,15 +384,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmleaveTypeId", 0x12f);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmleaveTypeId", 1, "Brivanor");
-                if ((gbq != null) || (null != gbr))
+                if ((parmleaveTypeIdPreHandler != null) || (null != parmleaveTypeIdPostHandler))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gbq != null)
+                    if (parmleaveTypeIdPreHandler != null)
                     {
                         // The leave type id is limited by the DRABETROLeaveTypeId length, both
                         // before the pre handler and after it.
                         args.addArg("_leaveTypeId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_leaveTypeId, "DRABETROLeaveTypeId"));
-                        gbq(args);
+                        parmleaveTypeIdPreHandler(args);
                         _leaveTypeId = CastHelper.ObjectToString(args.getArg("_leaveTypeId"));
                     }
                 }
@@ -403,12 +403,12 @@ namespace Dynamics.AX.Application
                     this.leaveTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_leaveTypeId, "DRABETROLeaveTypeId");
                 }
                 string returnValue = this.leaveTypeId;
-                if (gbr != null)
+                if (parmleaveTypeIdPostHandler != null)
                 {
                     args.setArg("_leaveTypeId", _leaveTypeId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    gbr(args);
+                    parmleaveTypeIdPostHandler(args);
                     returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 str = returnValue;
@@ -467,13 +467,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmisCompensatory", 0x136);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmisCompensatory", 1, "Brivanor");
-                if ((gbs != null) || (null != gbt))
+                if ((parmisCompensatoryPreHandler != null) || (null != parmisCompensatoryPostHandler))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gbs != null)
+                    if (parmisCompensatoryPreHandler != null)
                     {
                         args.addArg("_isCompensatory", _isCompensatory);
-                        gbs(args);
+                        parmisCompensatoryPreHandler(args);
                         // Handlers exchange the flag as an object. It is converted through int
                         // back to NoYes, so a handler that stores any integer yields that integer
                         // cast to NoYes, unchecked.
@@ -484,12 +484,12 @@ namespace Dynamics.AX.Application
                 // rewrites the current flag.
                 this.isCompensatory = _isCompensatory;
                 NoYes returnValue = this.isCompensatory;
-                if (gbt != null)
+                if (parmisCompensatoryPostHandler != null)
                 {
                     args.setArg("_isCompensatory", _isCompensatory);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    gbt(args);
+                    parmisCompensatoryPostHandler(args);
                     // A post handler may replace the returned flag, but the stored field stays as
                     // set at line 400.
                     returnValue = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
@@ -552,15 +552,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROExcuseRequestDC.xpp", "Dynamics.AX.Application.DRABETROExcuseRequestDC::parmCompensatoryLeaveType", 0x13b);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmCompensatoryLeaveType", 1, "Brivanor");
-                if ((gbu != null) || (null != gbv))
+                if ((parmCompensatoryLeaveTypePreHandler != null) || (null != parmCompensatoryLeaveTypePostHandler))
                 {
                     args = new XppPrePostArgs(this);
-                    if (gbu != null)
+                    if (parmCompensatoryLeaveTypePreHandler != null)
                     {
                         // Limited by the generic Str60 type, not a domain type. For example, a
                         // 75-character value reaches handlers as its first 60 characters.
                         args.addArg("_CompensatoryLeaveType", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_CompensatoryLeaveType, "Str60"));
-                        gbu(args);
+                        parmCompensatoryLeaveTypePreHandler(args);
                         _CompensatoryLeaveType = CastHelper.ObjectToString(args.getArg("_CompensatoryLeaveType"));
                     }
                 }
@@ -572,12 +572,12 @@ namespace Dynamics.AX.Application
                     this.compensatoryLeaveType = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_CompensatoryLeaveType, "Str60");
                 }
                 string returnValue = this.compensatoryLeaveType;
-                if (gbv != null)
+                if (parmCompensatoryLeaveTypePostHandler != null)
                 {
                     args.setArg("_CompensatoryLeaveType", _CompensatoryLeaveType);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    gbv(args);
+                    parmCompensatoryLeaveTypePostHandler(args);
                     // A post-handler result longer than 60 characters is returned untruncated.
                     returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }

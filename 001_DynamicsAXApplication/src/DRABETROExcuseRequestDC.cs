@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.__GetFuncScopeStack("parmAllowDelete");
                 stack.Push(0);
-                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcf(this, _allowDelete, flag);
+                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAllowDelete(this, _allowDelete, flag);
             }
             finally
             {
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.__GetFuncScopeStack("parmSourceType");
                 stack.Push(0);
-                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mcg(this, _sourceType, flag);
+                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmSourceType(this, _sourceType, flag);
             }
             finally
             {
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.__GetFuncScopeStack("parmAllowEdit");
                 stack.Push(0);
-                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mch(this, _allowEdit, flag);
+                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAllowEdit(this, _allowEdit, flag);
             }
             finally
             {
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.__GetFuncScopeStack("parmAttachmentfile");
                 stack.Push(0);
-                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mci(this, _attachmentfile, flag);
+                result = DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAttachmentfile(this, _attachmentfile, flag);
             }
             finally
             {

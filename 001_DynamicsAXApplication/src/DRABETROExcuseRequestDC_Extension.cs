@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                         // delegate count. Any later entry into this method with the same stack
                         // fails the guard and goes straight to the base.
                         counterStack.Push(index);
-                        return instance.gez(_NoOfAttachment, _defaultArgument);
+                        return instance.parmNoOfAttachmentImpl(_NoOfAttachment, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 
                 // The base accessor, reached when no chain state exists or every delegate has
                 // already run.
-                return instance.gez(_NoOfAttachment, _defaultArgument);
+                return instance.parmNoOfAttachmentImpl(_NoOfAttachment, _defaultArgument);
             }
 
             // Call all delegates for parmAllowCancel method
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                         // As in parmNoOfAttachment, the top is left at the unmatched position so
                         // later entries skip straight to the base.
                         counterStack.Push(index);
-                        return instance.gfa(_AllowCancel, _defaultArgument);
+                        return instance.parmAllowCancelImpl(_AllowCancel, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     return parmAllowCancelList[index](instance, _AllowCancel);
                 }
 
-                return instance.gfa(_AllowCancel, _defaultArgument);
+                return instance.parmAllowCancelImpl(_AllowCancel, _defaultArgument);
             }
 
             // Call all delegates for parmConfirmation method
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance.gfb(_Confirmation, _defaultArgument);
+                        return instance.parmConfirmationImpl(_Confirmation, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                     return parmConfirmationList[index](instance, _Confirmation);
                 }
 
-                return instance.gfb(_Confirmation, _defaultArgument);
+                return instance.parmConfirmationImpl(_Confirmation, _defaultArgument);
             }
 
             // Call all delegates for parmConfirmationEnglish method
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance.gfc(_ConfirmationEnglish, _defaultArgument);
+                        return instance.parmConfirmationEnglishImpl(_ConfirmationEnglish, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                     return parmConfirmationEnglishList[index](instance, _ConfirmationEnglish);
                 }
 
-                return instance.gfc(_ConfirmationEnglish, _defaultArgument);
+                return instance.parmConfirmationEnglishImpl(_ConfirmationEnglish, _defaultArgument);
             }
 
             // Call all delegates for parmConfirmationArabic method
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance.gfd(_ConfirmationArabic, _defaultArgument);
+                        return instance.parmConfirmationArabicImpl(_ConfirmationArabic, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                     return parmConfirmationArabicList[index](instance, _ConfirmationArabic);
                 }
 
-                return instance.gfd(_ConfirmationArabic, _defaultArgument);
+                return instance.parmConfirmationArabicImpl(_ConfirmationArabic, _defaultArgument);
             }
 
             // Call all delegates for parmWorkflowComment method
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                         // The top is left at or past the count, which ends this chain for the
                         // stack.
                         counterStack.Push(index);
-                        return instance.gfe(_WorkflowComment, _defaultArgument);
+                        return instance.parmWorkflowCommentImpl(_WorkflowComment, _defaultArgument);
                     }
 
                     // Call matching delegate for class
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                     return parmWorkflowCommentList[index](instance, _WorkflowComment);
                 }
 
-                return instance.gfe(_WorkflowComment, _defaultArgument);
+                return instance.parmWorkflowCommentImpl(_WorkflowComment, _defaultArgument);
             }
 
             // Call all delegates for parmShiftTime method
