@@ -296,36 +296,36 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate DRABETROBusinessTripTypeDC iz(DRABETROBusinessTripType p0);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes iv(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ih(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate RALRANORAppExtensionFIeldsListDC iy(DRABETROBusinessTripTypeDC p0, RALRANORAppExtensionFIeldsListDC p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ip(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes io(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate string hr(DRABETROBusinessTripTypeDC p0, string p1);
-        public delegate SDSBTCategory hs(DRABETROBusinessTripTypeDC p0, SDSBTCategory p1);
-        public delegate string ik(DRABETROBusinessTripTypeDC p0, string p1);
-        public delegate string ij(DRABETROBusinessTripTypeDC p0, string p1);
-        public delegate SDSBTCycleCategory ht(DRABETROBusinessTripTypeDC p0, SDSBTCycleCategory p1);
-        public delegate string it(DRABETROBusinessTripTypeDC p0, string p1);
-        public delegate string hu(DRABETROBusinessTripTypeDC p0, string p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes iq(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes iw(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes hv(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ib(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ic(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes hy(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ig(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ii(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes iu(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes hz(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ia(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate DRABETROPerdieemCover hw(DRABETROBusinessTripTypeDC p0, DRABETROPerdieemCover p1);
-        public delegate DRABETROProjAllocationType il(DRABETROBusinessTripTypeDC p0, DRABETROProjAllocationType p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ie(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ir(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ix(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
-        public delegate string hx(DRABETROBusinessTripTypeDC p0, string p1);
-        public delegate DRABETROTrvExpType im(DRABETROBusinessTripTypeDC p0, DRABETROTrvExpType p1);
+        public delegate DRABETROBusinessTripTypeDC newTableFromRecordDelegate(DRABETROBusinessTripType p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEditTrainingExpenseCurrencyDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmAlternativeWorkersDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate RALRANORAppExtensionFIeldsListDC parmAppExtensionFIeldsListDCDelegate(DRABETROBusinessTripTypeDC p0, RALRANORAppExtensionFIeldsListDC p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripMandatoryTravelDatesDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripShowTravelDatesDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate string parmBusinessTripTypeIdDelegate(DRABETROBusinessTripTypeDC p0, string p1);
+        public delegate SDSBTCategory parmCategoryDelegate(DRABETROBusinessTripTypeDC p0, SDSBTCategory p1);
+        public delegate string parmConfirmationArabicDelegate(DRABETROBusinessTripTypeDC p0, string p1);
+        public delegate string parmConfirmationEnglishDelegate(DRABETROBusinessTripTypeDC p0, string p1);
+        public delegate SDSBTCycleCategory parmCycyleCategoryDelegate(DRABETROBusinessTripTypeDC p0, SDSBTCycleCategory p1);
+        public delegate string parmDefaultDestinationGroupIdDelegate(DRABETROBusinessTripTypeDC p0, string p1);
+        public delegate string parmDesciptionDelegate(DRABETROBusinessTripTypeDC p0, string p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmExcludeTrainingExpensesAmountDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmHideTrainingExpenseCurrencyDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmIncludeInMaxYearTripCountDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmIqamaValidityDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmLoanedItemValidityDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryAttachmentDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryCommentDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryConfirmationDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryTrainingExpenseDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmNationalIdValidityDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmPassportValidityDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate DRABETROPerdieemCover parmPerDiemCoverDelegate(DRABETROBusinessTripTypeDC p0, DRABETROPerdieemCover p1);
+        public delegate DRABETROProjAllocationType parmProjAllocationTypeDelegate(DRABETROBusinessTripTypeDC p0, DRABETROProjAllocationType p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmReasonCodeDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmShowOnlineTrainingDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmShowReportPrintDelegate(DRABETROBusinessTripTypeDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate string parmTranslatedTextDelegate(DRABETROBusinessTripTypeDC p0, string p1);
+        public delegate DRABETROTrvExpType parmTravelExpenseTypeDelegate(DRABETROBusinessTripTypeDC p0, DRABETROTrvExpType p1);
     }
 }
