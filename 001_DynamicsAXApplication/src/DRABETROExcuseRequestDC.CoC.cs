@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate newTableFromRecordPreHandler;
         public static XppPrePostDelegate newTableFromRecordPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> gdi;
+        private Dictionary<string, Stack<int>> callStacks;
 
         // The pieces name the per-member call stack (getCurrentCoCCallStack, DRABETROExcuseRequestDC.DataMembersAndConstruct.cs)
         // and its removal under several names; all share the one dictionary.

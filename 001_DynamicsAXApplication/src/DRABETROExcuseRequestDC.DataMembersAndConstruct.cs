@@ -643,22 +643,22 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> tmp_0;
 			// The dictionary is created lazily on first use, since most objects never go through
 			// an extension.
-			if (this.gdi == null)
+			if (this.callStacks == null)
 			{
-				this.gdi = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+				this.callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
 			}
-			if (this.gdi.TryGetValue(functionName, out tmp_0))
+			if (this.callStacks.TryGetValue(functionName, out tmp_0))
 			{
 				return tmp_0;
 			}
 			tmp_0 = new System.Collections.Generic.Stack<int>();
-			this.gdi.Add(functionName, tmp_0);
+			this.callStacks.Add(functionName, tmp_0);
 			return tmp_0;
 		}
 		
 		private void removeCoCCallStack(string functionName)
 		{
-			this.gdi.Remove(functionName);
+			this.callStacks.Remove(functionName);
 		}
 		
 		[SpecialName]
