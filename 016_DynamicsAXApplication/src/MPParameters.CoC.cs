@@ -11,66 +11,66 @@ namespace Dynamics.AX.Application
 
     public partial class MPParameters
     {
-        public static XppPrePostDelegate eym;
-        public static XppPrePostDelegate eyn;
-        public static XppPrePostDelegate eyo;
-        public static XppPrePostDelegate eyp;
-        public static XppPrePostDelegate eyq;
-        public static XppPrePostDelegate eyr;
-        public static XppPrePostDelegate eys;
-        public static XppPrePostDelegate eyt;
-        public static XppPrePostDelegate eyu;
-        public static XppPrePostDelegate eyv;
-        public static XppPrePostDelegate eyw;
-        public static XppPrePostDelegate eyx;
-        public static XppPrePostDelegate eyy;
-        public static XppPrePostDelegate eyz;
-        public static XppPrePostDelegate eza;
-        public static XppPrePostDelegate ezb;
-        public static XppPrePostDelegate ezc;
-        public static XppPrePostDelegate ezd;
-        public static XppPrePostDelegate eze;
-        public static XppPrePostDelegate ezf;
-        public static XppPrePostDelegate ezg;
-        public static XppPrePostDelegate ezh;
-        public static XppPrePostDelegate ezi;
-        public static XppPrePostDelegate ezj;
-        public static XppPrePostDelegate ezk;
-        public static XppPrePostDelegate ezl;
-        public static XppPrePostDelegate ezm;
-        public static XppPrePostDelegate ezn;
-        public static XppPrePostDelegate ezo;
-        public static XppPrePostDelegate ezp;
-        public static XppPrePostDelegate ezq;
-        public static XppPrePostDelegate ezr;
-        public static XppPrePostDelegate ezs;
-        public static XppPrePostDelegate ezt;
-        public static XppPrePostDelegate ezu;
-        public static XppPrePostDelegate ezv;
-        public static XppPrePostDelegate ezw;
-        public static XppPrePostDelegate ezx;
-        public static XppPrePostDelegate ezy;
-        public static XppPrePostDelegate ezz;
-        public static XppPrePostDelegate faa;
-        public static XppPrePostDelegate fab;
-        public static XppPrePostDelegate fac;
-        public static XppPrePostDelegate fad;
-        public static XppPrePostDelegate fae;
-        public static XppPrePostDelegate faf;
+        public static XppPrePostDelegate numRefMPDependentNumPreHandler;
+        public static XppPrePostDelegate numRefMPDependentNumPostHandler;
+        public static XppPrePostDelegate numRefMPRecruitmentRequestIDPreHandler;
+        public static XppPrePostDelegate numRefMPRecruitmentRequestIDPostHandler;
+        public static XppPrePostDelegate numRefMPHRMRecruitingIdPreHandler;
+        public static XppPrePostDelegate numRefMPHRMRecruitingIdPostHandler;
+        public static XppPrePostDelegate numRefMPAccrAdjIdPreHandler;
+        public static XppPrePostDelegate numRefMPAccrAdjIdPostHandler;
+        public static XppPrePostDelegate numRefMPAccrPaymentPreHandler;
+        public static XppPrePostDelegate numRefMPAccrPaymentPostHandler;
+        public static XppPrePostDelegate numRefMPAllocKeyPreHandler;
+        public static XppPrePostDelegate numRefMPAllocKeyPostHandler;
+        public static XppPrePostDelegate numRefMPApprCycleActionPreHandler;
+        public static XppPrePostDelegate numRefMPApprCycleActionPostHandler;
+        public static XppPrePostDelegate numRefMPApprCycleIdPreHandler;
+        public static XppPrePostDelegate numRefMPApprCycleIdPostHandler;
+        public static XppPrePostDelegate numRefMPBenefitIdPreHandler;
+        public static XppPrePostDelegate numRefMPBenefitIdPostHandler;
+        public static XppPrePostDelegate numRefMPCalcIdPreHandler;
+        public static XppPrePostDelegate numRefMPCalcIdPostHandler;
+        public static XppPrePostDelegate numRefMPIncrementIdPreHandler;
+        public static XppPrePostDelegate numRefMPIncrementIdPostHandler;
+        public static XppPrePostDelegate numRefMPOBTransPreHandler;
+        public static XppPrePostDelegate numRefMPOBTransPostHandler;
+        public static XppPrePostDelegate numRefMPPayCyclePreHandler;
+        public static XppPrePostDelegate numRefMPPayCyclePostHandler;
+        public static XppPrePostDelegate numRefMPPolicyIdPreHandler;
+        public static XppPrePostDelegate numRefMPPolicyIdPostHandler;
+        public static XppPrePostDelegate numRefMPPosForecastIdPreHandler;
+        public static XppPrePostDelegate numRefMPPosForecastIdPostHandler;
+        public static XppPrePostDelegate numRefMPRecruitmentRequestPreHandler;
+        public static XppPrePostDelegate numRefMPRecruitmentRequestPostHandler;
+        public static XppPrePostDelegate numRefMPTransGroupPreHandler;
+        public static XppPrePostDelegate numRefMPTransGroupPostHandler;
+        public static XppPrePostDelegate numRefMPTransTypePreHandler;
+        public static XppPrePostDelegate numRefMPTransTypePostHandler;
+        public static XppPrePostDelegate numRefMPPentalyTransactionNumberPreHandler;
+        public static XppPrePostDelegate numRefMPPentalyTransactionNumberPostHandler;
+        public static XppPrePostDelegate numRefMPWorkerDisciplinaryTransactionNumberPreHandler;
+        public static XppPrePostDelegate numRefMPWorkerDisciplinaryTransactionNumberPostHandler;
+        public static XppPrePostDelegate OTNumOfDaysOfMonthPreHandler;
+        public static XppPrePostDelegate OTNumOfDaysOfMonthPostHandler;
+        public static XppPrePostDelegate daysOfMonthForActualThirtyWDPreHandler;
+        public static XppPrePostDelegate daysOfMonthForActualThirtyWDPostHandler;
+        public static XppPrePostDelegate validateFieldPreHandler;
+        public static XppPrePostDelegate validateFieldPostHandler;
         [ThreadStatic] private static Dictionary<string, Stack<int>> cocStacks;
         private static Dictionary<string, Stack<int>> CocStacks => cocStacks ?? (cocStacks = new Dictionary<string, Stack<int>>());
-        [DebuggerHidden] public static Stack<int> fdr() => CocStacks.TryGetValue("fdr", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fdt() => CocStacks.TryGetValue("fdt", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fdv() => CocStacks.TryGetValue("fdv", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fdx() => CocStacks.TryGetValue("fdx", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fdz() => CocStacks.TryGetValue("fdz", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> feb() => CocStacks.TryGetValue("feb", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fed() => CocStacks.TryGetValue("fed", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fef() => CocStacks.TryGetValue("fef", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> feh() => CocStacks.TryGetValue("feh", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fej() => CocStacks.TryGetValue("fej", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fel() => CocStacks.TryGetValue("fel", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static Stack<int> fen() => CocStacks.TryGetValue("fen", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPIncrementIdCoCStack() => CocStacks.TryGetValue("fdr", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPOBTransCoCStack() => CocStacks.TryGetValue("fdt", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPPayCycleCoCStack() => CocStacks.TryGetValue("fdv", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPPolicyIdCoCStack() => CocStacks.TryGetValue("fdx", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPPosForecastIdCoCStack() => CocStacks.TryGetValue("fdz", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPRecruitmentRequestCoCStack() => CocStacks.TryGetValue("feb", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPTransGroupCoCStack() => CocStacks.TryGetValue("fed", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPTransTypeCoCStack() => CocStacks.TryGetValue("fef", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPPentalyTransactionNumberCoCStack() => CocStacks.TryGetValue("feh", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> numRefMPWorkerDisciplinaryTransactionNumberCoCStack() => CocStacks.TryGetValue("fej", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> OTNumOfDaysOfMonthCoCStack() => CocStacks.TryGetValue("fel", out Stack<int> s) ? s : null;
+        [DebuggerHidden] public static Stack<int> daysOfMonthForActualThirtyWDCoCStack() => CocStacks.TryGetValue("fen", out Stack<int> s) ? s : null;
         [DebuggerHidden] public static Stack<int> numRefMPAccrAdjIdCoCStack() => CocStacks.TryGetValue("numRefMPAccrAdjIdCoCStack", out Stack<int> s) ? s : null;
         [DebuggerHidden] public static Stack<int> numRefMPAccrPaymentCoCStack() => CocStacks.TryGetValue("numRefMPAccrPaymentCoCStack", out Stack<int> s) ? s : null;
         [DebuggerHidden] public static Stack<int> numRefMPAllocKeyCoCStack() => CocStacks.TryGetValue("numRefMPAllocKeyCoCStack", out Stack<int> s) ? s : null;
@@ -80,18 +80,18 @@ namespace Dynamics.AX.Application
         [DebuggerHidden] public static Stack<int> numRefMPCalcIdCoCStack() => CocStacks.TryGetValue("numRefMPCalcIdCoCStack", out Stack<int> s) ? s : null;
         [DebuggerHidden] public static Stack<int> numRefMPHRMRecruitingIdCoCStack() => CocStacks.TryGetValue("numRefMPHRMRecruitingIdCoCStack", out Stack<int> s) ? s : null;
         [DebuggerHidden] public static Stack<int> numRefMPRecruitmentRequestIDCoCStack() => CocStacks.TryGetValue("numRefMPRecruitmentRequestIDCoCStack", out Stack<int> s) ? s : null;
-        [DebuggerHidden] public static void fds(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdr"); else CocStacks["fdr"] = _stack; }
-        [DebuggerHidden] public static void fdu(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdt"); else CocStacks["fdt"] = _stack; }
-        [DebuggerHidden] public static void fdw(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdv"); else CocStacks["fdv"] = _stack; }
-        [DebuggerHidden] public static void fdy(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdx"); else CocStacks["fdx"] = _stack; }
-        [DebuggerHidden] public static void fea(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdz"); else CocStacks["fdz"] = _stack; }
-        [DebuggerHidden] public static void fec(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("feb"); else CocStacks["feb"] = _stack; }
-        [DebuggerHidden] public static void fee(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fed"); else CocStacks["fed"] = _stack; }
-        [DebuggerHidden] public static void feg(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fef"); else CocStacks["fef"] = _stack; }
-        [DebuggerHidden] public static void fei(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("feh"); else CocStacks["feh"] = _stack; }
-        [DebuggerHidden] public static void fek(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fej"); else CocStacks["fej"] = _stack; }
-        [DebuggerHidden] public static void fem(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fel"); else CocStacks["fel"] = _stack; }
-        [DebuggerHidden] public static void feo(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fen"); else CocStacks["fen"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPIncrementIdCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdr"); else CocStacks["fdr"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPOBTransCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdt"); else CocStacks["fdt"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPPayCycleCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdv"); else CocStacks["fdv"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPPolicyIdCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdx"); else CocStacks["fdx"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPPosForecastIdCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fdz"); else CocStacks["fdz"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPRecruitmentRequestCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("feb"); else CocStacks["feb"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPTransGroupCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fed"); else CocStacks["fed"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPTransTypeCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fef"); else CocStacks["fef"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPPentalyTransactionNumberCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("feh"); else CocStacks["feh"] = _stack; }
+        [DebuggerHidden] public static void setNumRefMPWorkerDisciplinaryTransactionNumberCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fej"); else CocStacks["fej"] = _stack; }
+        [DebuggerHidden] public static void setOTNumOfDaysOfMonthCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fel"); else CocStacks["fel"] = _stack; }
+        [DebuggerHidden] public static void setDaysOfMonthForActualThirtyWDCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("fen"); else CocStacks["fen"] = _stack; }
         [DebuggerHidden] public static void setNumRefMPRecruitmentRequestIDCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("numRefMPRecruitmentRequestIDCoCStack"); else CocStacks["numRefMPRecruitmentRequestIDCoCStack"] = _stack; }
         [DebuggerHidden] public static void setNumRefMPHRMRecruitingIdCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("numRefMPHRMRecruitingIdCoCStack"); else CocStacks["numRefMPHRMRecruitingIdCoCStack"] = _stack; }
         [DebuggerHidden] public static void setNumRefMPAccrAdjIdCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("numRefMPAccrAdjIdCoCStack"); else CocStacks["numRefMPAccrAdjIdCoCStack"] = _stack; }
@@ -101,8 +101,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden] public static void setNumRefMPApprCycleIdCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("numRefMPApprCycleIdCoCStack"); else CocStacks["numRefMPApprCycleIdCoCStack"] = _stack; }
         [DebuggerHidden] public static void setNumRefMPBenefitIdCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("numRefMPBenefitIdCoCStack"); else CocStacks["numRefMPBenefitIdCoCStack"] = _stack; }
         [DebuggerHidden] public static void setNumRefMPCalcIdCoCStack(Stack<int> _stack) { if (_stack == null) CocStacks.Remove("numRefMPCalcIdCoCStack"); else CocStacks["numRefMPCalcIdCoCStack"] = _stack; }
-        [DebuggerHidden] public static Stack<int> fcf(string _member) { if (!CocStacks.TryGetValue(_member, out Stack<int> s)) CocStacks[_member] = s = new Stack<int>(); return s; }
-        [DebuggerHidden] public static void fcg(string _member) { CocStacks.Remove(_member); }
+        [DebuggerHidden] public static Stack<int> getCoCCallStack(string _member) { if (!CocStacks.TryGetValue(_member, out Stack<int> s)) CocStacks[_member] = s = new Stack<int>(); return s; }
+        [DebuggerHidden] public static void removeCoCCallStack(string _member) { CocStacks.Remove(_member); }
         [DebuggerHidden] public static void popHandledStackTLS(string _member) { CocStacks.Remove(_member); }
         [DebuggerHidden] public static Stack<int> pushHandledStackTLS(string _member) { if (!CocStacks.TryGetValue(_member, out Stack<int> s)) CocStacks[_member] = s = new Stack<int>(); return s; }
 
@@ -131,20 +131,20 @@ namespace Dynamics.AX.Application
             public static List<Delegate> numRefMPWorkerDisciplinaryTransactionNumberList = new List<Delegate>();
             public static List<Delegate> validateFieldList = new List<Delegate>();
             public static List<Delegate> validateWriteList = new List<Delegate>();
-            [DebuggerHidden] public static NumberSequenceReference ijp(MPParameters instance) => MPParameters.numRefMPIncrementIdImpl();
-            [DebuggerHidden] public static NumberSequenceReference ijq(MPParameters instance) => MPParameters.numRefMPOBTransImpl();
-            [DebuggerHidden] public static NumberSequenceReference ijr(MPParameters instance) => MPParameters.numRefMPPayCycleImpl();
-            [DebuggerHidden] public static NumberSequenceReference ijs(MPParameters instance) => MPParameters.numRefMPPolicyIdImpl();
-            [DebuggerHidden] public static NumberSequenceReference ijt(MPParameters instance) => MPParameters.numRefMPPosForecastIdImpl();
-            [DebuggerHidden] public static NumberSequenceReference iju(MPParameters instance) => MPParameters.numRefMPRecruitmentRequestImpl();
-            [DebuggerHidden] public static NumberSequenceReference ijv(MPParameters instance) => MPParameters.numRefMPTransGroupImpl();
-            [DebuggerHidden] public static NumberSequenceReference ijw(MPParameters instance) => MPParameters.numRefMPTransTypeImpl();
-            [DebuggerHidden] public static NumberSequenceReference ijx(MPParameters instance) => MPParameters.numRefMPPentalyTransactionNumberImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPIncrementId(MPParameters instance) => MPParameters.numRefMPIncrementIdImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPOBTrans(MPParameters instance) => MPParameters.numRefMPOBTransImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPPayCycle(MPParameters instance) => MPParameters.numRefMPPayCycleImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPPolicyId(MPParameters instance) => MPParameters.numRefMPPolicyIdImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPPosForecastId(MPParameters instance) => MPParameters.numRefMPPosForecastIdImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPRecruitmentRequest(MPParameters instance) => MPParameters.numRefMPRecruitmentRequestImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPTransGroup(MPParameters instance) => MPParameters.numRefMPTransGroupImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPTransType(MPParameters instance) => MPParameters.numRefMPTransTypeImpl();
+            [DebuggerHidden] public static NumberSequenceReference numRefMPPentalyTransactionNumber(MPParameters instance) => MPParameters.numRefMPPentalyTransactionNumberImpl();
             [DebuggerHidden] public static bool _validateWriteNext(MPParameters instance) => instance._validateWrite();
-            [DebuggerHidden] public static NumberSequenceReference ijy(MPParameters instance) => MPParameters.numRefMPWorkerDisciplinaryTransactionNumberInner();
-            [DebuggerHidden] public static int ijz(MPParameters instance, Date trDate) => MPParameters.OTNumOfDaysOfMonthInner(trDate);
-            [DebuggerHidden] public static int ika(MPParameters instance, Date trDate, MPActualThirtyWD _actualThirtyWD) => MPParameters.daysOfMonthForActualThirtyWDInner(trDate, _actualThirtyWD);
-            [DebuggerHidden] public static bool ikb(MPParameters instance, int _fieldIdToCheck) => instance.fbz(_fieldIdToCheck);
+            [DebuggerHidden] public static NumberSequenceReference numRefMPWorkerDisciplinaryTransactionNumber(MPParameters instance) => MPParameters.numRefMPWorkerDisciplinaryTransactionNumberInner();
+            [DebuggerHidden] public static int OTNumOfDaysOfMonth(MPParameters instance, Date trDate) => MPParameters.OTNumOfDaysOfMonthInner(trDate);
+            [DebuggerHidden] public static int daysOfMonthForActualThirtyWD(MPParameters instance, Date trDate, MPActualThirtyWD _actualThirtyWD) => MPParameters.daysOfMonthForActualThirtyWDInner(trDate, _actualThirtyWD);
+            [DebuggerHidden] public static bool validateField(MPParameters instance, int _fieldIdToCheck) => instance._validateField(_fieldIdToCheck);
             [DebuggerHidden] public static NumberSequenceReference numRefMPRecruitmentRequestID(MPParameters instance) => MPParameters.numRefMPRecruitmentRequestID_Wrapper();
             [DebuggerHidden] public static NumberSequenceReference numRefMPHRMRecruitingId(MPParameters instance) => MPParameters.numRefMPHRMRecruitingId_Wrapper();
             [DebuggerHidden] public static NumberSequenceReference numRefMPAccrAdjId(MPParameters instance) => MPParameters.numRefMPAccrAdjId_Wrapper();

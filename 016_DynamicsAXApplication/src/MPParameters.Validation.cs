@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPParameters : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public bool fbz(int _fieldIdToCheck)
+        public bool _validateField(int _fieldIdToCheck)
         {
             const int opAnd = 13;
             const int opOr = 14;
@@ -23,13 +23,13 @@ namespace Dynamics.AX.Application
                 __pop = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.validateField", 1, "Brivanor");
                 // The pre and post handlers share one argument object, so it is created only when
                 // at least one handler is attached.
-                if (fae != null || faf != null)
+                if (validateFieldPreHandler != null || validateFieldPostHandler != null)
                 {
                     prepost_args = new XppPrePostArgs(this);
-                    if (fae != null)
+                    if (validateFieldPreHandler != null)
                     {
                         prepost_args.addArg("_fieldIdToCheck", _fieldIdToCheck);
-                        fae(prepost_args);
+                        validateFieldPreHandler(prepost_args);
                         // A pre handler may replace the field id, so the rest of the method checks
                         // the id it returns.
                         _fieldIdToCheck = CastHelper.ObjectToInt(prepost_args.getArg("_fieldIdToCheck"));
@@ -151,14 +151,14 @@ namespace Dynamics.AX.Application
                     }
                 }
                 System.Boolean result = status;
-                if (faf != null)
+                if (validateFieldPostHandler != null)
                 {
                     // The post handler receives the possibly changed field id and the computed
                     // result, and may override the returned value.
                     prepost_args.setArg("_fieldIdToCheck", _fieldIdToCheck);
                     prepost_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prepost_args.setReturnValue(result);
-                    faf(prepost_args);
+                    validateFieldPostHandler(prepost_args);
                     result = CastHelper.ToBoolean(prepost_args.getReturnValue());
                 }
                 ret = result;

@@ -22,31 +22,31 @@ namespace Dynamics.AX.Application
                 // The scope name and arguments must match the LeavePublisherScope call below
                 // exactly, or the session scope will not close.
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPCalcId", 1, "Brivanor");
-                if (((eze != null) 
-                            || (ezf != null)))
+                if (((numRefMPCalcIdPreHandler != null) 
+                            || (numRefMPCalcIdPostHandler != null)))
                 {
                     // The args object is made only when a pre- or post-handler exists. It is
                     // shared by both, so anything the pre-handler stores is still visible to the
                     // post-handler.
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((eze != null))
+                    if ((numRefMPCalcIdPreHandler != null))
                     {
-                        eze(_xppargs);
+                        numRefMPCalcIdPreHandler(_xppargs);
                     }
                 }
                 // Typename2id resolves the extended data type name at run time. Renaming that type
                 // without updating this string breaks the lookup, and the compiler cannot catch
                 // it.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPCalculationId"));
-                if ((ezf != null))
+                if ((numRefMPCalcIdPostHandler != null))
                 {
-                    // _xppargs is never null here. It was created above whenever ezf is set,
-                    // because the creation condition includes ezf.
+                    // _xppargs is never null here. It was created above whenever numRefMPCalcIdPostHandler is set,
+                    // because the creation condition includes numRefMPCalcIdPostHandler.
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     // The post-handler sees the value found by the lookup and may replace it.
                     // Whatever it leaves in the args is what this method returns.
                     _xppargs.setReturnValue(_result);
-                    ezf(_xppargs);
+                    numRefMPCalcIdPostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     // Both conditions are needed. The null check stops GetType from throwing, and
@@ -101,27 +101,27 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is created on first entry. Later nested calls reuse it, so
                     // recursion through the wrappers keeps one shared depth count.
-                    if ((fdr() == null))
+                    if ((numRefMPIncrementIdCoCStack() == null))
                     {
-                        fds(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPIncrementIdCoCStack(new System.Collections.Generic.Stack<int>());
                     }
                     // Each entry pushes one frame, and the finally block pops exactly one. This
                     // keeps the depth balanced even when a wrapper throws.
-                    fdr().Push(0);
+                    numRefMPIncrementIdCoCStack().Push(0);
                     // The wrapper chain is given no instance because this is a static method. The
                     // chain is expected to end up at numRefMPIncrementIdImpl.
-                    return MPParameters.MPParametersCoCHelper.ijp(null);
+                    return MPParameters.MPParametersCoCHelper.numRefMPIncrementId(null);
                 }
                 finally
                 {
                     // Pop must come before the count test. Otherwise the outermost call would see
                     // a count of one and never release the stack.
-                    fdr().Pop();
-                    if ((fdr().Count <= 0))
+                    numRefMPIncrementIdCoCStack().Pop();
+                    if ((numRefMPIncrementIdCoCStack().Count <= 0))
                     {
                         // The stack is released only when the outermost call finishes, so an idle
                         // state never holds a leftover empty stack.
-                        fds(null);
+                        setNumRefMPIncrementIdCoCStack(null);
                     }
                 }
             }
@@ -145,23 +145,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPIncrementId", 340);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPIncrementId", 1, "Brivanor");
-                if (((ezg != null) 
-                            || (ezh != null)))
+                if (((numRefMPIncrementIdPreHandler != null) 
+                            || (numRefMPIncrementIdPostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezg != null))
+                    if ((numRefMPIncrementIdPreHandler != null))
                     {
-                        ezg(_xppargs);
+                        numRefMPIncrementIdPreHandler(_xppargs);
                     }
                 }
                 // Looked up by the type name MPIncrementId. The string must match the data type
                 // name exactly.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPIncrementId"));
-                if ((ezh != null))
+                if ((numRefMPIncrementIdPostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezh(_xppargs);
+                    numRefMPIncrementIdPostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 
@@ -201,20 +201,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((fdt() == null))
+                    if ((numRefMPOBTransCoCStack() == null))
                     {
-                        fdu(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPOBTransCoCStack(new System.Collections.Generic.Stack<int>());
                     }
-                    fdt().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijq(null);
+                    numRefMPOBTransCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPOBTrans(null);
                 }
                 finally
                 {
                     // Pop before checking the count, so the outermost call clears the stack.
-                    fdt().Pop();
-                    if ((fdt().Count <= 0))
+                    numRefMPOBTransCoCStack().Pop();
+                    if ((numRefMPOBTransCoCStack().Count <= 0))
                     {
-                        fdu(null);
+                        setNumRefMPOBTransCoCStack(null);
                     }
                 }
             }
@@ -237,21 +237,21 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPOBTrans", 345);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPOBTrans", 1, "Brivanor");
-                if (((ezi != null) 
-                            || (ezj != null)))
+                if (((numRefMPOBTransPreHandler != null) 
+                            || (numRefMPOBTransPostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezi != null))
+                    if ((numRefMPOBTransPreHandler != null))
                     {
-                        ezi(_xppargs);
+                        numRefMPOBTransPreHandler(_xppargs);
                     }
                 }
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPOpeningBalanceTrans"));
-                if ((ezj != null))
+                if ((numRefMPOBTransPostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezj(_xppargs);
+                    numRefMPOBTransPostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 
@@ -291,20 +291,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((fdv() == null))
+                    if ((numRefMPPayCycleCoCStack() == null))
                     {
-                        fdw(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPPayCycleCoCStack(new System.Collections.Generic.Stack<int>());
                     }
-                    fdv().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijr(null);
+                    numRefMPPayCycleCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPPayCycle(null);
                 }
                 finally
                 {
                     // One pop for each push keeps nested calls balanced.
-                    fdv().Pop();
-                    if ((fdv().Count <= 0))
+                    numRefMPPayCycleCoCStack().Pop();
+                    if ((numRefMPPayCycleCoCStack().Count <= 0))
                     {
-                        fdw(null);
+                        setNumRefMPPayCycleCoCStack(null);
                     }
                 }
             }
@@ -323,23 +323,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPPayCycle", 350);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPPayCycle", 1, "Brivanor");
-                if (((ezk != null) 
-                            || (ezl != null)))
+                if (((numRefMPPayCyclePreHandler != null) 
+                            || (numRefMPPayCyclePostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezk != null))
+                    if ((numRefMPPayCyclePreHandler != null))
                     {
-                        ezk(_xppargs);
+                        numRefMPPayCyclePreHandler(_xppargs);
                     }
                 }
                 // The type name is MPPayCycleID, with a capital D. The lookup is by exact name, so
                 // the casing must match that type.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPPayCycleID"));
-                if ((ezl != null))
+                if ((numRefMPPayCyclePostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezl(_xppargs);
+                    numRefMPPayCyclePostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 
@@ -379,19 +379,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((fdx() == null))
+                    if ((numRefMPPolicyIdCoCStack() == null))
                     {
-                        fdy(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPPolicyIdCoCStack(new System.Collections.Generic.Stack<int>());
                     }
-                    fdx().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijs(null);
+                    numRefMPPolicyIdCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPPolicyId(null);
                 }
                 finally
                 {
-                    fdx().Pop();
-                    if ((fdx().Count <= 0))
+                    numRefMPPolicyIdCoCStack().Pop();
+                    if ((numRefMPPolicyIdCoCStack().Count <= 0))
                     {
-                        fdy(null);
+                        setNumRefMPPolicyIdCoCStack(null);
                     }
                 }
             }
@@ -410,23 +410,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPPolicyId", 355);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPPolicyId", 1, "Brivanor");
-                if (((ezm != null) 
-                            || (ezn != null)))
+                if (((numRefMPPolicyIdPreHandler != null) 
+                            || (numRefMPPolicyIdPostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezm != null))
+                    if ((numRefMPPolicyIdPreHandler != null))
                     {
-                        ezm(_xppargs);
+                        numRefMPPolicyIdPreHandler(_xppargs);
                     }
                 }
                 // The method is named for a policy id, but the lookup uses the type
                 // MPBenefitPolicyId. The string is what decides the result.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPBenefitPolicyId"));
-                if ((ezn != null))
+                if ((numRefMPPolicyIdPostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezn(_xppargs);
+                    numRefMPPolicyIdPostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 
@@ -464,19 +464,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((fdz() == null))
+                    if ((numRefMPPosForecastIdCoCStack() == null))
                     {
-                        fea(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPPosForecastIdCoCStack(new System.Collections.Generic.Stack<int>());
                     }
-                    fdz().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijt(null);
+                    numRefMPPosForecastIdCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPPosForecastId(null);
                 }
                 finally
                 {
-                    fdz().Pop();
-                    if ((fdz().Count <= 0))
+                    numRefMPPosForecastIdCoCStack().Pop();
+                    if ((numRefMPPosForecastIdCoCStack().Count <= 0))
                     {
-                        fea(null);
+                        setNumRefMPPosForecastIdCoCStack(null);
                     }
                 }
             }
@@ -495,23 +495,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPPosForecastId", 360);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPPosForecastId", 1, "Brivanor");
-                if (((ezo != null) 
-                            || (ezp != null)))
+                if (((numRefMPPosForecastIdPreHandler != null) 
+                            || (numRefMPPosForecastIdPostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezo != null))
+                    if ((numRefMPPosForecastIdPreHandler != null))
                     {
-                        ezo(_xppargs);
+                        numRefMPPosForecastIdPreHandler(_xppargs);
                     }
                 }
                 // This reference uses the RALRANORPosForecastId type rather than an MP-prefixed one. A
                 // change to that type name must be made here too.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("RALRANORPosForecastId"));
-                if ((ezp != null))
+                if ((numRefMPPosForecastIdPostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezp(_xppargs);
+                    numRefMPPosForecastIdPostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 
@@ -549,19 +549,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((feb() == null))
+                    if ((numRefMPRecruitmentRequestCoCStack() == null))
                     {
-                        fec(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPRecruitmentRequestCoCStack(new System.Collections.Generic.Stack<int>());
                     }
-                    feb().Push(0);
-                    return MPParameters.MPParametersCoCHelper.iju(null);
+                    numRefMPRecruitmentRequestCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPRecruitmentRequest(null);
                 }
                 finally
                 {
-                    feb().Pop();
-                    if ((feb().Count <= 0))
+                    numRefMPRecruitmentRequestCoCStack().Pop();
+                    if ((numRefMPRecruitmentRequestCoCStack().Count <= 0))
                     {
-                        fec(null);
+                        setNumRefMPRecruitmentRequestCoCStack(null);
                     }
                 }
             }
@@ -580,23 +580,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPRecruitmentRequest", 365);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPRecruitmentRequest", 1, "Brivanor");
-                if (((ezq != null) 
-                            || (ezr != null)))
+                if (((numRefMPRecruitmentRequestPreHandler != null) 
+                            || (numRefMPRecruitmentRequestPostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezq != null))
+                    if ((numRefMPRecruitmentRequestPreHandler != null))
                     {
-                        ezq(_xppargs);
+                        numRefMPRecruitmentRequestPreHandler(_xppargs);
                     }
                 }
                 // Like the position forecast, this uses an RALRANOR-prefixed type name,
                 // RALRANORRecruitmentRequest.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("RALRANORRecruitmentRequest"));
-                if ((ezr != null))
+                if ((numRefMPRecruitmentRequestPostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezr(_xppargs);
+                    numRefMPRecruitmentRequestPostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 
@@ -633,19 +633,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((fed() == null))
+                    if ((numRefMPTransGroupCoCStack() == null))
                     {
-                        fee(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPTransGroupCoCStack(new System.Collections.Generic.Stack<int>());
                     }
-                    fed().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijv(null);
+                    numRefMPTransGroupCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPTransGroup(null);
                 }
                 finally
                 {
-                    fed().Pop();
-                    if ((fed().Count <= 0))
+                    numRefMPTransGroupCoCStack().Pop();
+                    if ((numRefMPTransGroupCoCStack().Count <= 0))
                     {
-                        fee(null);
+                        setNumRefMPTransGroupCoCStack(null);
                     }
                 }
             }
@@ -664,23 +664,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPTransGroup", 370);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPTransGroup", 1, "Brivanor");
-                if (((ezs != null) 
-                            || (ezt != null)))
+                if (((numRefMPTransGroupPreHandler != null) 
+                            || (numRefMPTransGroupPostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezs != null))
+                    if ((numRefMPTransGroupPreHandler != null))
                     {
-                        ezs(_xppargs);
+                        numRefMPTransGroupPreHandler(_xppargs);
                     }
                 }
                 // The method name says TransGroup, but the type looked up is MPGroupTransId, with
                 // the words in the opposite order.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPGroupTransId"));
-                if ((ezt != null))
+                if ((numRefMPTransGroupPostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezt(_xppargs);
+                    numRefMPTransGroupPostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 
@@ -718,19 +718,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((fef() == null))
+                    if ((numRefMPTransTypeCoCStack() == null))
                     {
-                        feg(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPTransTypeCoCStack(new System.Collections.Generic.Stack<int>());
                     }
-                    fef().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijw(null);
+                    numRefMPTransTypeCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPTransType(null);
                 }
                 finally
                 {
-                    fef().Pop();
-                    if ((fef().Count <= 0))
+                    numRefMPTransTypeCoCStack().Pop();
+                    if ((numRefMPTransTypeCoCStack().Count <= 0))
                     {
-                        feg(null);
+                        setNumRefMPTransTypeCoCStack(null);
                     }
                 }
             }
@@ -749,22 +749,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPTransType", 375);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPTransType", 1, "Brivanor");
-                if (((ezu != null) 
-                            || (ezv != null)))
+                if (((numRefMPTransTypePreHandler != null) 
+                            || (numRefMPTransTypePostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezu != null))
+                    if ((numRefMPTransTypePreHandler != null))
                     {
-                        ezu(_xppargs);
+                        numRefMPTransTypePreHandler(_xppargs);
                     }
                 }
                 // Looked up by the exact type name MPTransTypeId.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPTransTypeId"));
-                if ((ezv != null))
+                if ((numRefMPTransTypePostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezv(_xppargs);
+                    numRefMPTransTypePostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 
@@ -802,19 +802,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((feh() == null))
+                    if ((numRefMPPentalyTransactionNumberCoCStack() == null))
                     {
-                        fei(new System.Collections.Generic.Stack<int>());
+                        setNumRefMPPentalyTransactionNumberCoCStack(new System.Collections.Generic.Stack<int>());
                     }
-                    feh().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijx(null);
+                    numRefMPPentalyTransactionNumberCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPPentalyTransactionNumber(null);
                 }
                 finally
                 {
-                    feh().Pop();
-                    if ((feh().Count <= 0))
+                    numRefMPPentalyTransactionNumberCoCStack().Pop();
+                    if ((numRefMPPentalyTransactionNumberCoCStack().Count <= 0))
                     {
-                        fei(null);
+                        setNumRefMPPentalyTransactionNumberCoCStack(null);
                     }
                 }
             }
@@ -833,23 +833,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPPentalyTransactionNumber", 380);
                 _hasPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPPentalyTransactionNumber", 1, "Brivanor");
-                if (((ezw != null) 
-                            || (ezx != null)))
+                if (((numRefMPPentalyTransactionNumberPreHandler != null) 
+                            || (numRefMPPentalyTransactionNumberPostHandler != null)))
                 {
                     _xppargs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((ezw != null))
+                    if ((numRefMPPentalyTransactionNumberPreHandler != null))
                     {
-                        ezw(_xppargs);
+                        numRefMPPentalyTransactionNumberPreHandler(_xppargs);
                     }
                 }
                 // The type name here is spelled MPPenaltyTransactionNumber, unlike the method
                 // name. Only this string affects the lookup.
                 _result = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPPenaltyTransactionNumber"));
-                if ((ezx != null))
+                if ((numRefMPPentalyTransactionNumberPostHandler != null))
                 {
                     _xppargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppargs.setReturnValue(_result);
-                    ezx(_xppargs);
+                    numRefMPPentalyTransactionNumberPostHandler(_xppargs);
                     Microsoft.Dynamics.Ax.Xpp.Common _tempBoxCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppargs.getReturnValue());
                     NumberSequenceReference _mapTable;
                     if (((null != _tempBoxCommon) 

@@ -28,19 +28,19 @@ namespace Dynamics.AX.Application
 				// lookup with no handlers allocates nothing. The post block below relies on this:
 				// it runs only when the post handler is set, and this condition covers that case
 				// too.
-				if (eym != null || eyn != null)
+				if (numRefMPDependentNumPreHandler != null || numRefMPDependentNumPostHandler != null)
 				{
 					// Static method, so there is no instance to pass.
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (eym != null)
+					if (numRefMPDependentNumPreHandler != null)
 					{
-						eym(args);
+						numRefMPDependentNumPreHandler(args);
 					}
 				}
 				// The type is found by its name string, so renaming the type is not caught at
 				// compile time. The name must match exactly.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPDependentNumber"));
-				if (eyn != null)
+				if (numRefMPDependentNumPostHandler != null)
 				{
 					// The same args object that went to the pre handler is reused, so anything the
 					// pre handler stored on it is still there for the post handler.
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
 					// The record from the lookup is offered as the return value, so a post handler
 					// that changes nothing returns the lookup result unchanged.
 					args.setReturnValue((System.Object)ret);
-					eyn(args);
+					numRefMPDependentNumPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					// A replacement is accepted only if it is a concrete table record. A null
 					// value, or an object whose runtime type is the base Common class, does not
@@ -144,22 +144,22 @@ namespace Dynamics.AX.Application
 				managedSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPRecruitmentRequestID", 1, "Brivanor");
 				// Same as the dependent lookup: args exist only if one of this pair of handlers is
 				// subscribed.
-				if (eyo != null || eyp != null)
+				if (numRefMPRecruitmentRequestIDPreHandler != null || numRefMPRecruitmentRequestIDPostHandler != null)
 				{
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (eyo != null)
+					if (numRefMPRecruitmentRequestIDPreHandler != null)
 					{
-						eyo(args);
+						numRefMPRecruitmentRequestIDPreHandler(args);
 					}
 				}
 				// Looked up by the RALRANORRecruitmentRequest type name, not by the method's own name,
 				// so renaming either leaves the other unchanged.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("RALRANORRecruitmentRequest"));
-				if (eyp != null)
+				if (numRefMPRecruitmentRequestIDPostHandler != null)
 				{
 					args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					args.setReturnValue((System.Object)ret);
-					eyp(args);
+					numRefMPRecruitmentRequestIDPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					// Only a concrete table record replaces the lookup result. Anything else
 					// yields an empty record below.
@@ -233,22 +233,22 @@ namespace Dynamics.AX.Application
 			{
 				managedSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPHRMRecruitingId", 1, "Brivanor");
 				// Args are allocated only when the pre or post handler for this lookup is set.
-				if (eyq != null || eyr != null)
+				if (numRefMPHRMRecruitingIdPreHandler != null || numRefMPHRMRecruitingIdPostHandler != null)
 				{
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (eyq != null)
+					if (numRefMPHRMRecruitingIdPreHandler != null)
 					{
-						eyq(args);
+						numRefMPHRMRecruitingIdPreHandler(args);
 					}
 				}
 				// The type name is resolved at run time, so it must match the HRMRecruitingId type
 				// exactly.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("HRMRecruitingId"));
-				if (eyr != null)
+				if (numRefMPHRMRecruitingIdPostHandler != null)
 				{
 					args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					args.setReturnValue((System.Object)ret);
-					eyr(args);
+					numRefMPHRMRecruitingIdPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? returned as Microsoft.Dynamics.Ax.Xpp.Common : null;
 					if (returnedRecord != null)
@@ -319,21 +319,21 @@ namespace Dynamics.AX.Application
 			{
 				managedSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPAccrAdjId", 1, "Brivanor");
 				// Handler args are created only when needed.
-				if (eys != null || eyt != null)
+				if (numRefMPAccrAdjIdPreHandler != null || numRefMPAccrAdjIdPostHandler != null)
 				{
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (eys != null)
+					if (numRefMPAccrAdjIdPreHandler != null)
 					{
-						eys(args);
+						numRefMPAccrAdjIdPreHandler(args);
 					}
 				}
 				// The method name is AccrAdj, but the type name used is MPAccrAdjustmentId.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPAccrAdjustmentId"));
-				if (eyt != null)
+				if (numRefMPAccrAdjIdPostHandler != null)
 				{
 					args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					args.setReturnValue((System.Object)ret);
-					eyt(args);
+					numRefMPAccrAdjIdPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? returned as Microsoft.Dynamics.Ax.Xpp.Common : null;
 					if (returnedRecord != null)
@@ -402,21 +402,21 @@ namespace Dynamics.AX.Application
 			try
 			{
 				managedSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPAccrPayment", 1, "Brivanor");
-				if (eyu != null || eyv != null)
+				if (numRefMPAccrPaymentPreHandler != null || numRefMPAccrPaymentPostHandler != null)
 				{
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (eyu != null)
+					if (numRefMPAccrPaymentPreHandler != null)
 					{
-						eyu(args);
+						numRefMPAccrPaymentPreHandler(args);
 					}
 				}
 				// The lookup uses the MPAccrPayment type name.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPAccrPayment"));
-				if (eyv != null)
+				if (numRefMPAccrPaymentPostHandler != null)
 				{
 					args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					args.setReturnValue((System.Object)ret);
-					eyv(args);
+					numRefMPAccrPaymentPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? returned as Microsoft.Dynamics.Ax.Xpp.Common : null;
 					if (returnedRecord != null)
@@ -485,21 +485,21 @@ namespace Dynamics.AX.Application
 			try
 			{
 				managedSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPAllocKey", 1, "Brivanor");
-				if (eyw != null || eyx != null)
+				if (numRefMPAllocKeyPreHandler != null || numRefMPAllocKeyPostHandler != null)
 				{
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (eyw != null)
+					if (numRefMPAllocKeyPreHandler != null)
 					{
-						eyw(args);
+						numRefMPAllocKeyPreHandler(args);
 					}
 				}
 				// The method name is AllocKey, but the type name used is MPAllocationKey.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPAllocationKey"));
-				if (eyx != null)
+				if (numRefMPAllocKeyPostHandler != null)
 				{
 					args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					args.setReturnValue((System.Object)ret);
-					eyx(args);
+					numRefMPAllocKeyPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? returned as Microsoft.Dynamics.Ax.Xpp.Common : null;
 					if (returnedRecord != null)
@@ -568,21 +568,21 @@ namespace Dynamics.AX.Application
 			try
 			{
 				managedSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPApprCycleAction", 1, "Brivanor");
-				if (eyy != null || eyz != null)
+				if (numRefMPApprCycleActionPreHandler != null || numRefMPApprCycleActionPostHandler != null)
 				{
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (eyy != null)
+					if (numRefMPApprCycleActionPreHandler != null)
 					{
-						eyy(args);
+						numRefMPApprCycleActionPreHandler(args);
 					}
 				}
 				// The lookup uses the MPApprCycleAction type name.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPApprCycleAction"));
-				if (eyz != null)
+				if (numRefMPApprCycleActionPostHandler != null)
 				{
 					args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					args.setReturnValue((System.Object)ret);
-					eyz(args);
+					numRefMPApprCycleActionPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? returned as Microsoft.Dynamics.Ax.Xpp.Common : null;
 					if (returnedRecord != null)
@@ -651,21 +651,21 @@ namespace Dynamics.AX.Application
 			try
 			{
 				managedSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPApprCycleId", 1, "Brivanor");
-				if (eza != null || ezb != null)
+				if (numRefMPApprCycleIdPreHandler != null || numRefMPApprCycleIdPostHandler != null)
 				{
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (eza != null)
+					if (numRefMPApprCycleIdPreHandler != null)
 					{
-						eza(args);
+						numRefMPApprCycleIdPreHandler(args);
 					}
 				}
 				// The lookup uses the MPApprCycleId type name.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPApprCycleId"));
-				if (ezb != null)
+				if (numRefMPApprCycleIdPostHandler != null)
 				{
 					args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					args.setReturnValue((System.Object)ret);
-					ezb(args);
+					numRefMPApprCycleIdPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? returned as Microsoft.Dynamics.Ax.Xpp.Common : null;
 					if (returnedRecord != null)
@@ -734,21 +734,21 @@ namespace Dynamics.AX.Application
 			try
 			{
 				managedSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPBenefitId", 1, "Brivanor");
-				if (ezc != null || ezd != null)
+				if (numRefMPBenefitIdPreHandler != null || numRefMPBenefitIdPostHandler != null)
 				{
 					args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((System.Object)null);
-					if (ezc != null)
+					if (numRefMPBenefitIdPreHandler != null)
 					{
-						ezc(args);
+						numRefMPBenefitIdPreHandler(args);
 					}
 				}
 				// The lookup uses the MPBenefitId type name.
 				ret = NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPBenefitId"));
-				if (ezd != null)
+				if (numRefMPBenefitIdPostHandler != null)
 				{
 					args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					args.setReturnValue((System.Object)ret);
-					ezd(args);
+					numRefMPBenefitIdPostHandler(args);
 					System.Object returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
 					Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? returned as Microsoft.Dynamics.Ax.Xpp.Common : null;
 					if (returnedRecord != null)

@@ -19,16 +19,16 @@ namespace Dynamics.AX.Application
                 {
                     // Creates the per-call depth stack lazily and clears it again once the
                     // outermost call unwinds, so a later call starts fresh.
-                    if (fej() == null) { fek(new Stack<int>()); }
-                    fej().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijy(null);
+                    if (numRefMPWorkerDisciplinaryTransactionNumberCoCStack() == null) { setNumRefMPWorkerDisciplinaryTransactionNumberCoCStack(new Stack<int>()); }
+                    numRefMPWorkerDisciplinaryTransactionNumberCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.numRefMPWorkerDisciplinaryTransactionNumber(null);
                 }
                 finally
                 {
                     // Runs even when a wrapper throws, which keeps push and pop balanced. Without
                     // it, a leftover entry would make the next call look nested.
-                    fej().Pop();
-                    if (fej().Count == 0) { fek(null); }
+                    numRefMPWorkerDisciplinaryTransactionNumberCoCStack().Pop();
+                    if (numRefMPWorkerDisciplinaryTransactionNumberCoCStack().Count == 0) { setNumRefMPWorkerDisciplinaryTransactionNumberCoCStack(null); }
                 }
             }
             else
@@ -49,13 +49,13 @@ namespace Dynamics.AX.Application
                 // keeps entry and exit paired even if a handler throws.
                 __xppEventIsDispatched = ManagedSessionState.EnterPublisherScope(@"table:MPParameters.numRefMPWorkerDisciplinaryTransactionNumber", 1, @"Brivanor");
                 // The argument object is built only when a handler exists. The post block below
-                // reuses it, so that block must stay guarded by ezz.
-                if (ezy != null || ezz != null)
+                // reuses it, so that block must stay guarded by numRefMPWorkerDisciplinaryTransactionNumberPostHandler.
+                if (numRefMPWorkerDisciplinaryTransactionNumberPreHandler != null || numRefMPWorkerDisciplinaryTransactionNumberPostHandler != null)
                 {
                     __xppEventHandlerArguments = new XppPrePostArgs(null);
-                    if (ezy != null)
+                    if (numRefMPWorkerDisciplinaryTransactionNumberPreHandler != null)
                     {
-                        ezy.Invoke(__xppEventHandlerArguments);
+                        numRefMPWorkerDisciplinaryTransactionNumberPreHandler.Invoke(__xppEventHandlerArguments);
                     }
                 }
                 {
@@ -63,11 +63,11 @@ namespace Dynamics.AX.Application
                     // renamed, the string must change with it.
                     __xppCocRetVal = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"MPWorkerDisciplinaryTransactionNumber"));
                 }
-                if (ezz != null) // event post method handler
+                if (numRefMPWorkerDisciplinaryTransactionNumberPostHandler != null) // event post method handler
                 {
                     __xppEventHandlerArguments.setCalledWhen(XppEventHandlerCalledWhen.Post); // called after
                     __xppEventHandlerArguments.setReturnValue(__xppCocRetVal);
-                    ezz.Invoke(__xppEventHandlerArguments);
+                    numRefMPWorkerDisciplinaryTransactionNumberPostHandler.Invoke(__xppEventHandlerArguments);
                     // A post handler may replace the result. Anything that is not a concrete table
                     // record turns into an empty NumberSequenceReference with a null cursor rather
                     // than a null reference, so callers can still test the record.
@@ -100,14 +100,14 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (fel() == null) { fem(new Stack<int>()); }
-                    fel().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ijz(null, trDate);
+                    if (OTNumOfDaysOfMonthCoCStack() == null) { setOTNumOfDaysOfMonthCoCStack(new Stack<int>()); }
+                    OTNumOfDaysOfMonthCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.OTNumOfDaysOfMonth(null, trDate);
                 }
                 finally
                 {
-                    fel().Pop();
-                    if (fel().Count == 0) { fem(null); }
+                    OTNumOfDaysOfMonthCoCStack().Pop();
+                    if (OTNumOfDaysOfMonthCoCStack().Count == 0) { setOTNumOfDaysOfMonthCoCStack(null); }
                 }
             }
             else
@@ -125,13 +125,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::OTNumOfDaysOfMonth", 409u);
                 __xppEventIsDispatched = ManagedSessionState.EnterPublisherScope(@"table:MPParameters.OTNumOfDaysOfMonth", 1, @"Brivanor");
-                if (faa != null || fab != null)
+                if (OTNumOfDaysOfMonthPreHandler != null || OTNumOfDaysOfMonthPostHandler != null)
                 {
                     __xppEventHandlerArguments = new XppPrePostArgs(null);
-                    if (faa != null) // event method pre handler
+                    if (OTNumOfDaysOfMonthPreHandler != null) // event method pre handler
                     {
                         __xppEventHandlerArguments.addArg("trDate", trDate);
-                        faa.Invoke(__xppEventHandlerArguments);
+                        OTNumOfDaysOfMonthPreHandler.Invoke(__xppEventHandlerArguments);
                         // A pre handler may rewrite trDate, and the calculation below uses the
                         // rewritten value.
                         trDate = CastHelper.ObjectToDate(__xppEventHandlerArguments.getArg("trDate"));
@@ -166,14 +166,14 @@ namespace Dynamics.AX.Application
                     }
                     __xppCocRetVal = days;
                 }
-                if (fab != null) // event post method handler
+                if (OTNumOfDaysOfMonthPostHandler != null) // event post method handler
                 {
                     // The possibly rewritten date is written back before the post handler runs, so
                     // that handler sees the inputs the result was computed from.
                     __xppEventHandlerArguments.setArg("trDate", trDate);
                     __xppEventHandlerArguments.setCalledWhen(XppEventHandlerCalledWhen.Post); // called after
                     __xppEventHandlerArguments.setReturnValue(__xppCocRetVal);
-                    fab.Invoke(__xppEventHandlerArguments);
+                    OTNumOfDaysOfMonthPostHandler.Invoke(__xppEventHandlerArguments);
                     // The post handler's return value replaces the computed day count, so an
                     // extension can override the basis entirely.
                     __xppCocRetVal = CastHelper.ObjectToInt(__xppEventHandlerArguments.getReturnValue());
@@ -196,14 +196,14 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (fen() == null) { feo(new Stack<int>()); }
-                    fen().Push(0);
-                    return MPParameters.MPParametersCoCHelper.ika(null, trDate, _actualThirtyWD);
+                    if (daysOfMonthForActualThirtyWDCoCStack() == null) { setDaysOfMonthForActualThirtyWDCoCStack(new Stack<int>()); }
+                    daysOfMonthForActualThirtyWDCoCStack().Push(0);
+                    return MPParameters.MPParametersCoCHelper.daysOfMonthForActualThirtyWD(null, trDate, _actualThirtyWD);
                 }
                 finally
                 {
-                    fen().Pop();
-                    if (fen().Count == 0) { feo(null); }
+                    daysOfMonthForActualThirtyWDCoCStack().Pop();
+                    if (daysOfMonthForActualThirtyWDCoCStack().Count == 0) { setDaysOfMonthForActualThirtyWDCoCStack(null); }
                 }
             }
             else
@@ -221,14 +221,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::daysOfMonthForActualThirtyWD", 439u);
                 __xppEventIsDispatched = ManagedSessionState.EnterPublisherScope(@"table:MPParameters.daysOfMonthForActualThirtyWD", 1, @"Brivanor");
-                if (fac != null || fad != null)
+                if (daysOfMonthForActualThirtyWDPreHandler != null || daysOfMonthForActualThirtyWDPostHandler != null)
                 {
                     __xppEventHandlerArguments = new XppPrePostArgs(null);
-                    if (fac != null) // event method pre handler
+                    if (daysOfMonthForActualThirtyWDPreHandler != null) // event method pre handler
                     {
                         __xppEventHandlerArguments.addArg("trDate", trDate);
                         __xppEventHandlerArguments.addArg("_actualThirtyWD", _actualThirtyWD);
-                        fac.Invoke(__xppEventHandlerArguments);
+                        daysOfMonthForActualThirtyWDPreHandler.Invoke(__xppEventHandlerArguments);
                         trDate = CastHelper.ObjectToDate(__xppEventHandlerArguments.getArg("trDate"));
                         // A pre handler may also swap the basis. The value comes back as an int
                         // and is cast to the enum, so an out-of-range number ends up in the zero
@@ -275,13 +275,13 @@ namespace Dynamics.AX.Application
                     }
                     __xppCocRetVal = days;
                 }
-                if (fad != null) // event post method handler
+                if (daysOfMonthForActualThirtyWDPostHandler != null) // event post method handler
                 {
                     __xppEventHandlerArguments.setArg("trDate", trDate);
                     __xppEventHandlerArguments.setArg("_actualThirtyWD", _actualThirtyWD);
                     __xppEventHandlerArguments.setCalledWhen(XppEventHandlerCalledWhen.Post); // called after
                     __xppEventHandlerArguments.setReturnValue(__xppCocRetVal);
-                    fad.Invoke(__xppEventHandlerArguments);
+                    daysOfMonthForActualThirtyWDPostHandler.Invoke(__xppEventHandlerArguments);
                     __xppCocRetVal = CastHelper.ObjectToInt(__xppEventHandlerArguments.getReturnValue());
                 }
             }
@@ -310,19 +310,19 @@ namespace Dynamics.AX.Application
                     // The depth stack is kept per method name. It is released only when the
                     // outermost call finishes, so validateField can nest safely through the
                     // wrappers.
-                    validateFieldStack = fcf("validateField");
+                    validateFieldStack = getCoCCallStack("validateField");
                     validateFieldStack.Push(0);
-                    return MPParameters.MPParametersCoCHelper.ikb(this, _fieldIdToCheck);
+                    return MPParameters.MPParametersCoCHelper.validateField(this, _fieldIdToCheck);
                 }
                 finally
                 {
                     validateFieldStack.Pop();
-                    if (validateFieldStack.Count == 0) { fcg("validateField"); }
+                    if (validateFieldStack.Count == 0) { removeCoCCallStack("validateField"); }
                 }
             }
             else
             {
-                return fbz(_fieldIdToCheck);
+                return _validateField(_fieldIdToCheck);
             }
         }
     }
