@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// length of the range, so a 31-day range never reports more than 31 even when overlapping
         /// leaves, returns and converted days add up to more.
         /// </summary>
-        public static int fnq(
+        public static int LeavesConsumedInPeriodImpl(
             [System.Runtime.InteropServices.InAttribute()] long worker,
             [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date frDate,
             [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date tdate,

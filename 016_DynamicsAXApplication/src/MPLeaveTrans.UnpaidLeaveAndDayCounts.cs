@@ -1,7 +1,7 @@
 // A piece of the project's table MPLeaveTrans (016): the members its pieces call and no piece holds:
 // the unpaid leave days of a period, the first unpaid leave from a date and the unpaid leave adjustments
 // (for getNetUnpaidLeaveDaysForEosImpl, with its dispatcher), the consumed days of a non-annual leave
-// type since its period start (fnn, the body of getPerioidStartNonAnnualConsumedDays) and a leave's
+// type since its period start (getPerioidStartNonAnnualConsumedDaysImpl, the body of getPerioidStartNonAnnualConsumedDays) and a leave's
 // days in a range (calcNumberOfDays, for the body of LeavesConsumedInPeriod).
 namespace Dynamics.AX.Application
 {
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
 
         // The days of a non-annual leave type the worker consumed from its period start (as in
         // getPerioidStartNonAnnualBalance) up to asOfdate, other than the leave _parentLeaveRecId.
-        public static decimal fnn(long worker, MPLeaveTypes leaveTypes, Date asOfdate, long _parentLeaveRecId, bool asOfdateOmitted, bool parentLeaveRecIdOmitted)
+        public static decimal getPerioidStartNonAnnualConsumedDaysImpl(long worker, MPLeaveTypes leaveTypes, Date asOfdate, long _parentLeaveRecId, bool asOfdateOmitted, bool parentLeaveRecIdOmitted)
         {
             Date periodStart = Global.dateNull();
             if (leaveTypes.LeavePeriodEffectiveFrom == MPLeavePeriodEffectiveFrom.HiringDate)

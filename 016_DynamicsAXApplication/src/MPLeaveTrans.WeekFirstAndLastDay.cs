@@ -29,23 +29,23 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is pushed once for each nested chain-of-command call. The helper
                     // can use its depth to tell that a chain call is already in progress.
-                    var top=fov(); if (top == null) { top=new Stack<int>(); fow(top); }; top.Push(default);
+                    var top=getWeekFirstDayForWorkerCoCStack(); if (top == null) { top=new Stack<int>(); setGetWeekFirstDayForWorkerCoCStack(top); }; top.Push(default);
 
-                    return MPLeaveTransCoCHelper.imj(null,_worker, checkDate, e);
+                    return MPLeaveTransCoCHelper.getWeekFirstDayForWorker(null,_worker, checkDate, e);
                 }
                 finally
                 {
-                    fov().Pop();
+                    getWeekFirstDayForWorkerCoCStack().Pop();
                     // The stack is cleared only when the outermost chain call unwinds, so nested
                     // calls keep sharing one stack.
-                    if (fov().Count <= 0)
+                    if (getWeekFirstDayForWorkerCoCStack().Count <= 0)
                     {
-                        fow(null);
+                        setGetWeekFirstDayForWorkerCoCStack(null);
                     }
                 }
             }
             // With no extensions registered, the base logic runs directly with the same arguments.
-            return fno(_worker, checkDate, e);
+            return getWeekFirstDayForWorkerImpl(_worker, checkDate, e);
         }
 
         [DebuggerHidden]
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
         /// when no boundary is found within the search window or the worker has no default
         /// calendar.
         /// </summary>
-        public static int fno([In] long _worker, [In] Date checkDate, [DefaultParameterValue(true), In] bool e)
+        public static int getWeekFirstDayForWorkerImpl([In] long _worker, [In] Date checkDate, [DefaultParameterValue(true), In] bool e)
         {
             XppPrePostArgs arguments = default(XppPrePostArgs);
             bool flag = false;
@@ -78,16 +78,16 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPLeaveTrans.xpp", "Dynamics.AX.Application.MPLeaveTrans::getWeekFirstDayForWorker", 0x31f);
                 // The scope is left in the finally block only if it was actually entered.
                 flag = ManagedSessionState.EnterPublisherScope("table:MPLeaveTrans.getWeekFirstDayForWorker", 1, "Brivanor");
-                if ((fmj != null) || (fmk != null))
+                if ((getWeekFirstDayForWorkerPreHandler != null) || (getWeekFirstDayForWorkerPostHandler != null))
                 {
                     arguments = new XppPrePostArgs(null);
-                    if (fmj != null)
+                    if (getWeekFirstDayForWorkerPreHandler != null)
                     {
                         arguments.addArg("_worker", _worker);
                         arguments.addArg("checkDate", checkDate);
                         // A pre handler may rewrite the worker and the date, so both are read back
                         // before they are used.
-                        fmj(arguments);
+                        getWeekFirstDayForWorkerPreHandler(arguments);
                         _worker = CastHelper.ObjectToInt64(arguments.getArg("_worker"));
                         checkDate = CastHelper.ObjectToDate(arguments.getArg("checkDate"));
                     }
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                         break;
                     }
                 }
-                if (fmk != null)
+                if (getWeekFirstDayForWorkerPostHandler != null)
                 {
                     arguments.setArg("_worker", _worker);
                     // The post handler receives the date where the walk stopped, not the original
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                     arguments.setArg("checkDate", checkDate);
                     arguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     arguments.setReturnValue(num);
-                    fmk(arguments);
+                    getWeekFirstDayForWorkerPostHandler(arguments);
                     num = CastHelper.ObjectToInt(arguments.getReturnValue());
                 }
             }
@@ -176,20 +176,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    var top=fox(); if (top == null) { top=new Stack<int>(); foy(top); }; top.Push(default);
+                    var top=getWeekLastDayForWorkerCoCStack(); if (top == null) { top=new Stack<int>(); setGetWeekLastDayForWorkerCoCStack(top); }; top.Push(default);
 
-                    return MPLeaveTransCoCHelper.imk(null,_worker, checkDate, e);
+                    return MPLeaveTransCoCHelper.getWeekLastDayForWorker(null,_worker, checkDate, e);
                 }
                 finally
                 {
-                    fox().Pop();
-                    if (fox().Count <= 0)
+                    getWeekLastDayForWorkerCoCStack().Pop();
+                    if (getWeekLastDayForWorkerCoCStack().Count <= 0)
                     {
-                        foy(null);
+                        setGetWeekLastDayForWorkerCoCStack(null);
                     }
                 }
             }
-            return fnp(_worker, checkDate, e);
+            return getWeekLastDayForWorkerImpl(_worker, checkDate, e);
         }
 
         [DebuggerHidden]
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
         /// Base logic for the last working day of the week. This is the mirror of the first-day
         /// search, with the same fallback of 7.
         /// </summary>
-        public static int fnp([In] long _worker, [In] Date checkDate, [DefaultParameterValue(true), In] bool e)
+        public static int getWeekLastDayForWorkerImpl([In] long _worker, [In] Date checkDate, [DefaultParameterValue(true), In] bool e)
         {
             XppPrePostArgs arguments = default(XppPrePostArgs);
             bool flag = false;
@@ -218,16 +218,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPLeaveTrans.xpp", "Dynamics.AX.Application.MPLeaveTrans::getWeekLastDayForWorker", 0x344);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPLeaveTrans.getWeekLastDayForWorker", 1, "Brivanor");
-                if ((fml != null) || (fmm != null))
+                if ((getWeekLastDayForWorkerPreHandler != null) || (getWeekLastDayForWorkerPostHandler != null))
                 {
                     arguments = new XppPrePostArgs(null);
-                    if (fml != null)
+                    if (getWeekLastDayForWorkerPreHandler != null)
                     {
                         arguments.addArg("_worker", _worker);
                         arguments.addArg("checkDate", checkDate);
                         // A pre handler may rewrite the worker and the date, so both are read back
                         // before they are used.
-                        fml(arguments);
+                        getWeekLastDayForWorkerPreHandler(arguments);
                         _worker = CastHelper.ObjectToInt64(arguments.getArg("_worker"));
                         checkDate = CastHelper.ObjectToDate(arguments.getArg("checkDate"));
                     }
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                         break;
                     }
                 }
-                if (fmm != null)
+                if (getWeekLastDayForWorkerPostHandler != null)
                 {
                     arguments.setArg("_worker", _worker);
                     // The post handler sees the date where the walk stopped, and its return value
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                     arguments.setArg("checkDate", checkDate);
                     arguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     arguments.setReturnValue(num);
-                    fmm(arguments);
+                    getWeekLastDayForWorkerPostHandler(arguments);
                     num = CastHelper.ObjectToInt(arguments.getReturnValue());
                 }
             }
@@ -318,20 +318,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    var top=foz(); if (top == null) { top=new Stack<int>(); fpa(top); }; top.Push(default);
+                    var top=LeavesConsumedInPeriodCoCStack(); if (top == null) { top=new Stack<int>(); setLeavesConsumedInPeriodCoCStack(top); }; top.Push(default);
 
-                    return MPLeaveTransCoCHelper.iml(null,worker, frDate, tdate, _benefit, _checkExistingPayLine, e, @as);
+                    return MPLeaveTransCoCHelper.LeavesConsumedInPeriod(null,worker, frDate, tdate, _benefit, _checkExistingPayLine, e, @as);
                 }
                 finally
                 {
-                    foz().Pop();
-                    if (foz().Count <= 0)
+                    LeavesConsumedInPeriodCoCStack().Pop();
+                    if (LeavesConsumedInPeriodCoCStack().Count <= 0)
                     {
-                        fpa(null);
+                        setLeavesConsumedInPeriodCoCStack(null);
                     }
                 }
             }
-            return fnq(worker, frDate, tdate, _benefit, _checkExistingPayLine, e, @as);
+            return LeavesConsumedInPeriodImpl(worker, frDate, tdate, _benefit, _checkExistingPayLine, e, @as);
         }
 
         [DebuggerHidden]

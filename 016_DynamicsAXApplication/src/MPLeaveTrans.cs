@@ -20,17 +20,17 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPLeaveTrans.getNetUnpaidLeaveDaysForEos", 1, "Brivanor");
                 // The argument object is built only when a pre or post handler is attached. The
                 // post handler reuses it.
-                if ((object)fmd != null || (object)fme != null)
+                if ((object)getNetUnpaidLeaveDaysForEosPreHandler != null || (object)getNetUnpaidLeaveDaysForEosPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if ((object)fmd != null)
+                    if ((object)getNetUnpaidLeaveDaysForEosPreHandler != null)
                     {
                         prePostArgs.addArg("_worker", (object)_worker);
                         prePostArgs.addArg("_startDate", (object)_startDate);
                         prePostArgs.addArg("_refDateFrom", (object)_refDateFrom);
                         prePostArgs.addArg("_refDateTo", (object)_refDateTo);
                         prePostArgs.addArg("_prevUnpaidCases", (object)_prevUnpaidCases);
-                        fmd.Invoke(prePostArgs);
+                        getNetUnpaidLeaveDaysForEosPreHandler.Invoke(prePostArgs);
                         // A pre handler may replace any argument, so the values are read back
                         // before the calculation.
                         _worker = CastHelper.ObjectToInt64((object)prePostArgs.getArg("_worker"));
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
                     // In reference mode, adjustments and the service allowance are not deducted.
                     netUnpaidDays = totalRefExcessDays;
                 }
-                if ((object)fme != null)
+                if ((object)getNetUnpaidLeaveDaysForEosPostHandler != null)
                 {
                     prePostArgs.setArg("_worker", (object)_worker);
                     prePostArgs.setArg("_startDate", (object)_startDate);
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                     // return value replaces netUnpaidDays.
                     prePostArgs.setCalledWhen((XppEventHandlerCalledWhen)1);
                     prePostArgs.setReturnValue((object)netUnpaidDays);
-                    fme.Invoke(prePostArgs);
+                    getNetUnpaidLeaveDaysForEosPostHandler.Invoke(prePostArgs);
                     netUnpaidDays = CastHelper.ObjectToInt((object)prePostArgs.getReturnValue());
                 }
             }
@@ -238,19 +238,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (foq() == null)
+                if (getPerioidStartNonAnnualBalanceCoCStack() == null)
                 {
-                    fos(new Stack<int>());
+                    setGetPerioidStartNonAnnualBalanceCoCStack(new Stack<int>());
                 }
-                foq().Push(0);
-                return MPLeaveTrans.MPLeaveTransCoCHelper.imh(null, worker, leaveTypes, asOfdate, asOfdateOmitted);
+                getPerioidStartNonAnnualBalanceCoCStack().Push(0);
+                return MPLeaveTrans.MPLeaveTransCoCHelper.getPerioidStartNonAnnualBalance(null, worker, leaveTypes, asOfdate, asOfdateOmitted);
             }
             finally
             {
-                foq().Pop();
-                if (foq().Count <= 0)
+                getPerioidStartNonAnnualBalanceCoCStack().Pop();
+                if (getPerioidStartNonAnnualBalanceCoCStack().Count <= 0)
                 {
-                    fos(null);
+                    setGetPerioidStartNonAnnualBalanceCoCStack(null);
                 }
             }
         }
@@ -283,15 +283,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPLeaveTrans.xpp", "Dynamics.AX.Application.MPLeaveTrans::getPerioidStartNonAnnualBalance", 596u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPLeaveTrans.getPerioidStartNonAnnualBalance", 1, "Brivanor");
-                if ((object)fmf != null || (object)fmg != null)
+                if ((object)getPerioidStartNonAnnualBalancePreHandler != null || (object)getPerioidStartNonAnnualBalancePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if ((object)fmf != null)
+                    if ((object)getPerioidStartNonAnnualBalancePreHandler != null)
                     {
                         prePostArgs.addArg("worker", (object)worker);
                         prePostArgs.addArg("leaveTypes", (object)leaveTypes);
                         prePostArgs.addArg("asOfdate", (object)asOfdate);
-                        fmf.Invoke(prePostArgs);
+                        getPerioidStartNonAnnualBalancePreHandler.Invoke(prePostArgs);
                         worker = CastHelper.ObjectToInt64((object)prePostArgs.getArg("worker"));
                         Common leaveTypesArg = CastHelper.ObjectToCommon((object)prePostArgs.getArg("leaveTypes"));
                         // A pre handler may return a plain Common or null. Only a concrete table
@@ -347,14 +347,14 @@ namespace Dynamics.AX.Application
                     entitledDays = (decimal)leaveTypes.NumOfBalDays;
                 }
                 balance = entitledDays - getPerioidStartNonAnnualConsumedDays(worker, leaveTypes, asOfdate);
-                if ((object)fmg != null)
+                if ((object)getPerioidStartNonAnnualBalancePostHandler != null)
                 {
                     prePostArgs.setArg("worker", (object)worker);
                     prePostArgs.setArg("leaveTypes", (object)leaveTypes);
                     prePostArgs.setArg("asOfdate", (object)asOfdate);
                     prePostArgs.setCalledWhen((XppEventHandlerCalledWhen)1);
                     prePostArgs.setReturnValue((object)balance);
-                    fmg.Invoke(prePostArgs);
+                    getPerioidStartNonAnnualBalancePostHandler.Invoke(prePostArgs);
                     // A post handler's return value replaces the computed balance.
                     balance = CastHelper.ObjectToReal((object)prePostArgs.getReturnValue());
                 }
@@ -389,23 +389,23 @@ namespace Dynamics.AX.Application
             // stack.
             if (MPLeaveTrans.MPLeaveTransCoCHelper.getPerioidStartNonAnnualConsumedDaysList.Count <= 0)
             {
-                return fnn(worker, leaveTypes, asOfdate, _parentLeaveRecId, asOfdateOmitted, parentLeaveRecIdOmitted);
+                return getPerioidStartNonAnnualConsumedDaysImpl(worker, leaveTypes, asOfdate, _parentLeaveRecId, asOfdateOmitted, parentLeaveRecIdOmitted);
             }
             try
             {
-                if (fot() == null)
+                if (getPerioidStartNonAnnualConsumedDaysCoCStack() == null)
                 {
-                    fou(new Stack<int>());
+                    setGetPerioidStartNonAnnualConsumedDaysCoCStack(new Stack<int>());
                 }
-                fot().Push(0);
-                return MPLeaveTrans.MPLeaveTransCoCHelper.imi(null, worker, leaveTypes, asOfdate, _parentLeaveRecId, asOfdateOmitted, parentLeaveRecIdOmitted);
+                getPerioidStartNonAnnualConsumedDaysCoCStack().Push(0);
+                return MPLeaveTrans.MPLeaveTransCoCHelper.getPerioidStartNonAnnualConsumedDays(null, worker, leaveTypes, asOfdate, _parentLeaveRecId, asOfdateOmitted, parentLeaveRecIdOmitted);
             }
             finally
             {
-                fot().Pop();
-                if (fot().Count <= 0)
+                getPerioidStartNonAnnualConsumedDaysCoCStack().Pop();
+                if (getPerioidStartNonAnnualConsumedDaysCoCStack().Count <= 0)
                 {
-                    fou(null);
+                    setGetPerioidStartNonAnnualConsumedDaysCoCStack(null);
                 }
             }
         }
