@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROWorkflowService: the generated plumbing its pieces call and no
-// piece held (the call-stack helpers few/fex, the CoC helper with its lists and dispatch jro/jrp, the
-// delegate types, the overloads for the optional parameters), and the body fea of getWorkflowHistory,
+// piece held (the call-stack helpers getCoCCallStack/removeCoCCallStack, the CoC helper with its lists and dispatch ApproveReject/getWorkflowHistory, the
+// delegate types, the overloads for the optional parameters), and the body getWorkflowHistoryImpl of getWorkflowHistory,
 // written from its name and the tracking the platform's workflow keeps for a record.
 using System;
 using System.Collections.Generic;
@@ -11,9 +11,9 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROWorkflowService : XppObjectBase
     {
-        private Stack<int> few(string _member) => this.CreateOrUseCoCFlow(_member);
+        private Stack<int> getCoCCallStack(string _member) => this.CreateOrUseCoCFlow(_member);
 
-        private void fex(string _member) => this.ReplaceCoCFlow(_member);
+        private void removeCoCCallStack(string _member) => this.ReplaceCoCFlow(_member);
 
         public delegate DRABETROServiceBooleanDC ApproveRejectDelegate(DRABETROWorkflowService _this, string _action, Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId);
         public delegate DRABETROWorkflowHistoryListDC getWorkflowHistoryDelegate(DRABETROWorkflowService _this, int _tableId, long _recid, string _LanguageId);
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
             // the member's own body runs.
             private static T Next<T, TD>(DRABETROWorkflowService instance, string member, List<TD> list, List<Type> types, Func<TD, T> call, Func<T> body)
             {
-                Stack<int> s = instance.few(member);
+                Stack<int> s = instance.getCoCCallStack(member);
                 if (s.Count > 0 && s.Peek() < list.Count)
                 {
                     int i = s.Peek();
@@ -42,11 +42,11 @@ namespace Dynamics.AX.Application
                 return body();
             }
 
-            public static DRABETROServiceBooleanDC jro(DRABETROWorkflowService instance, string _action, Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId, bool _useDefaultComment, bool _useDefaultLanguageId)
-                => Next(instance, "ApproveReject", ApproveRejectList, ApproveRejectTypeList, d => d(instance, _action, _workItem, _workerRecid, _workflowComment, _LanguageId), () => instance.fdz(_action, _workItem, _workerRecid, _workflowComment, _LanguageId, _useDefaultComment, _useDefaultLanguageId));
+            public static DRABETROServiceBooleanDC ApproveReject(DRABETROWorkflowService instance, string _action, Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId, bool _useDefaultComment, bool _useDefaultLanguageId)
+                => Next(instance, "ApproveReject", ApproveRejectList, ApproveRejectTypeList, d => d(instance, _action, _workItem, _workerRecid, _workflowComment, _LanguageId), () => instance.ApproveRejectImpl(_action, _workItem, _workerRecid, _workflowComment, _LanguageId, _useDefaultComment, _useDefaultLanguageId));
 
-            public static DRABETROWorkflowHistoryListDC jrp(DRABETROWorkflowService instance, int _tableId, long _recid, string _LanguageId, bool _useDefaultLanguageId)
-                => Next(instance, "getWorkflowHistory", getWorkflowHistoryList, getWorkflowHistoryTypeList, d => d(instance, _tableId, _recid, _LanguageId), () => instance.fea(_tableId, _recid, _LanguageId, _useDefaultLanguageId));
+            public static DRABETROWorkflowHistoryListDC getWorkflowHistory(DRABETROWorkflowService instance, int _tableId, long _recid, string _LanguageId, bool _useDefaultLanguageId)
+                => Next(instance, "getWorkflowHistory", getWorkflowHistoryList, getWorkflowHistoryTypeList, d => d(instance, _tableId, _recid, _LanguageId), () => instance.getWorkflowHistoryImpl(_tableId, _recid, _LanguageId, _useDefaultLanguageId));
         }
 
         public DRABETROServiceBooleanDC ApproveReject(string _action, Guid _workItem, long _workerRecid) => this.ApproveReject(_action, _workItem, _workerRecid, "", "", true, true);
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
         // The workflow history of the record: each tracking entry of each workflow instance run for it,
         // oldest first, with the user who took the step, the user's name (for the submission the record's
         // worker's) and the step's comment.
-        public DRABETROWorkflowHistoryListDC fea(int _tableId, long _recid, string _LanguageId, bool _useDefaultLanguageId)
+        public DRABETROWorkflowHistoryListDC getWorkflowHistoryImpl(int _tableId, long _recid, string _LanguageId, bool _useDefaultLanguageId)
         {
             ((Info)XppObjectBase.GetInfologVar()).language(_LanguageId);
             DRABETROWorkflowHistoryListDC list = DRABETROWorkflowHistoryListDC.construct();

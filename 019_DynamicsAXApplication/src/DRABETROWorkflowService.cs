@@ -14,8 +14,8 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DRABETROWorkflowServiceId;
 
-        public static XppPrePostDelegate fce;
-        public static XppPrePostDelegate fcf;
+        public static XppPrePostDelegate ApproveRejectPreHandler;
+        public static XppPrePostDelegate ApproveRejectPostHandler;
         public static XppPrePostDelegate fcg;
         public static XppPrePostDelegate fch;
         public static XppPrePostDelegate fci;
@@ -100,40 +100,40 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROWorkflowServiceCoCHelper.ApproveRejectList.Count <= 0)
             {
-                return this.fdz(_action, _workItem, _workerRecid, _workflowComment, _LanguageId, _useDefaultComment, _useDefaultLanguageId);
+                return this.ApproveRejectImpl(_action, _workItem, _workerRecid, _workflowComment, _LanguageId, _useDefaultComment, _useDefaultLanguageId);
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.few("ApproveReject");
+                stack = this.getCoCCallStack("ApproveReject");
                 stack.Push(0);
-                return DRABETROWorkflowServiceCoCHelper.jro(this, _action, _workItem, _workerRecid, _workflowComment, _LanguageId, _useDefaultComment, _useDefaultLanguageId);
+                return DRABETROWorkflowServiceCoCHelper.ApproveReject(this, _action, _workItem, _workerRecid, _workflowComment, _LanguageId, _useDefaultComment, _useDefaultLanguageId);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.fex("ApproveReject");
+                    this.removeCoCCallStack("ApproveReject");
                 }
             }
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROServiceBooleanDC fdz([In] string _action, [In] Guid _workItem, [In] long _workerRecid, [In] string _workflowComment, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool _useDefaultComment, [In, DefaultParameterValue(true)] bool _useDefaultLanguageId)
+        public DRABETROServiceBooleanDC ApproveRejectImpl([In] string _action, [In] Guid _workItem, [In] long _workerRecid, [In] string _workflowComment, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool _useDefaultComment, [In, DefaultParameterValue(true)] bool _useDefaultLanguageId)
         {
             XppPrePostArgs args = null;
-            if ((fce != null) || (fcf != null))
+            if ((ApproveRejectPreHandler != null) || (ApproveRejectPostHandler != null))
             {
                 args = new XppPrePostArgs(this);
-                if (fce != null)
+                if (ApproveRejectPreHandler != null)
                 {
                     args.addArg("_action", EdtHelper.GetEdtStringTruncated(_action, "WorkflowOutcomeName"));
                     args.addArg("_workItem", _workItem);
                     args.addArg("_workerRecid", _workerRecid);
                     args.addArg("_workflowComment", EdtHelper.GetEdtStringTruncated(_workflowComment, "WorkflowComment"));
                     args.addArg("_LanguageId", EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
-                    fce(args);
+                    ApproveRejectPreHandler(args);
                     _action = CastHelper.ObjectToString(args.getArg("_action"));
                     _workItem = CastHelper.ObjectToGuid(args.getArg("_workItem"));
                     _workerRecid = CastHelper.ObjectToInt64(args.getArg("_workerRecid"));
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
             WorkflowWorkItem.takeAction(_workItem, _action, _workflowComment, userId);
             resultValue = true;
             rdc = DRABETROServiceBooleanDC.newTableFromRecord(resultValue, _messageText);
-            if (fcf != null)
+            if (ApproveRejectPostHandler != null)
             {
                 args.setArg("_action", _action);
                 args.setArg("_workItem", _workItem);
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                 args.setArg("_LanguageId", _LanguageId);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(rdc);
-                fcf(args);
+                ApproveRejectPostHandler(args);
                 rdc = (DRABETROServiceBooleanDC)args.getReturnValue();
             }
             return rdc;
@@ -279,21 +279,21 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROWorkflowServiceCoCHelper.getWorkflowHistoryList.Count <= 0)
             {
-                return this.fea(_tableId, _recid, _LanguageId, _useDefaultLanguageId);
+                return this.getWorkflowHistoryImpl(_tableId, _recid, _LanguageId, _useDefaultLanguageId);
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.few("getWorkflowHistory");
+                stack = this.getCoCCallStack("getWorkflowHistory");
                 stack.Push(0);
-                return DRABETROWorkflowServiceCoCHelper.jrp(this, _tableId, _recid, _LanguageId, _useDefaultLanguageId);
+                return DRABETROWorkflowServiceCoCHelper.getWorkflowHistory(this, _tableId, _recid, _LanguageId, _useDefaultLanguageId);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.fex("getWorkflowHistory");
+                    this.removeCoCCallStack("getWorkflowHistory");
                 }
             }
         }
