@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROWorkspace: the generated plumbing its piece calls and no piece
-// held (the session call stack fkk/fkl, the CoC helper with its list and dispatch jto, the delegate
-// type), and the body fkg of getAllMyRequestCount, written from its name and the request tables it counts.
+// held (the session call stack getAllMyRequestCountCoCStack/setGetAllMyRequestCountCoCStack, the CoC helper with its list and dispatch getAllMyRequestCount, the delegate
+// type), and the body getAllMyRequestCountImpl of getAllMyRequestCount, written from its name and the request tables it counts.
 using System;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -9,9 +9,9 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROWorkspace : XppObjectBase
     {
-        private static Stack<int> fkk() => (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROWorkspace).TypeHandle.Value, 1));
+        private static Stack<int> getAllMyRequestCountCoCStack() => (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROWorkspace).TypeHandle.Value, 1));
 
-        private static void fkl(Stack<int> _stack) => XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROWorkspace).TypeHandle.Value, 1), _stack);
+        private static void setGetAllMyRequestCountCoCStack(Stack<int> _stack) => XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROWorkspace).TypeHandle.Value, 1), _stack);
 
         public delegate DRABETROMyRequestCountTmp getAllMyRequestCountDelegate(DRABETROAllReqType _allReqType);
 
@@ -19,22 +19,22 @@ namespace Dynamics.AX.Application
         {
             public static List<getAllMyRequestCountDelegate> getAllMyRequestCountList = new List<getAllMyRequestCountDelegate>(4);
 
-            public static DRABETROMyRequestCountTmp jto(DRABETROWorkspace instance, DRABETROAllReqType _allReqType)
+            public static DRABETROMyRequestCountTmp getAllMyRequestCount(DRABETROWorkspace instance, DRABETROAllReqType _allReqType)
             {
-                Stack<int> s = fkk();
+                Stack<int> s = getAllMyRequestCountCoCStack();
                 if (s != null && s.Count > 0 && s.Peek() < getAllMyRequestCountList.Count)
                 {
                     int i = s.Pop();
                     s.Push(i + 1);
                     return getAllMyRequestCountList[i](_allReqType);
                 }
-                return fkg(_allReqType);
+                return getAllMyRequestCountImpl(_allReqType);
             }
         }
 
         // The current user's worker's requests of the company, counted per request type: all of them,
         // or those pending, approved (approved, completed or posted) or rejected.
-        private static DRABETROMyRequestCountTmp fkg(DRABETROAllReqType _allReqType)
+        private static DRABETROMyRequestCountTmp getAllMyRequestCountImpl(DRABETROAllReqType _allReqType)
         {
             long worker = HcmWorkerLookup.currentWorker();
             DRABETROMyRequestCountTmp counts = new DRABETROMyRequestCountTmp();

@@ -50,23 +50,23 @@ namespace Dynamics.AX.Application
         {
             if (DRABETROWorkspace.DRABETROWorkspaceCoCHelper.getAllMyRequestCountList.Count <= 0)
             {
-                return fkg(_allReqType);
+                return getAllMyRequestCountImpl(_allReqType);
             }
             try
             {
-                if (fkk() == null)
+                if (getAllMyRequestCountCoCStack() == null)
                 {
-                    fkl(new Stack<int>());
+                    setGetAllMyRequestCountCoCStack(new Stack<int>());
                 }
-                fkk().Push(0);
-                return DRABETROWorkspace.DRABETROWorkspaceCoCHelper.jto(null, _allReqType);
+                getAllMyRequestCountCoCStack().Push(0);
+                return DRABETROWorkspace.DRABETROWorkspaceCoCHelper.getAllMyRequestCount(null, _allReqType);
             }
             finally
             {
-                fkk().Pop();
-                if (fkk().Count <= 0)
+                getAllMyRequestCountCoCStack().Pop();
+                if (getAllMyRequestCountCoCStack().Count <= 0)
                 {
-                    fkl(null);
+                    setGetAllMyRequestCountCoCStack(null);
                 }
             }
         }
