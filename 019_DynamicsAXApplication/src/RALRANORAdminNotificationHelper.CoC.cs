@@ -1,5 +1,5 @@
 // A piece of the project's class RALRANORAdminNotificationHelper: the generated plumbing its pieces call
-// and no piece held (the pre/post fields fwt/fwu, __InitStaticFields, the session call stack __cocState,
+// and no piece held (the pre/post fields workAnniversaryPreHandler/workAnniversaryPostHandler, __InitStaticFields, the session call stack __cocState,
 // the CoC helper with its list and dispatch), and the two bodies no file held, written from their names,
 // parameters and the tables beside them: the work anniversary notification (workAnniversary_V1Body) and
 // the workers whose contract ends on a date (the full getWorkers_Contract overload).
@@ -12,8 +12,8 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
-        public static XppPrePostDelegate fwt;
-        public static XppPrePostDelegate fwu;
+        public static XppPrePostDelegate workAnniversaryPreHandler;
+        public static XppPrePostDelegate workAnniversaryPostHandler;
 
         private static void __InitStaticFields() { }
 

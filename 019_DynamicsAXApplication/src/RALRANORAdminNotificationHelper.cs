@@ -30,11 +30,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_RALRANORAdminNotificationHelper.xpp", "Dynamics.AX.Application.RALRANORAdminNotificationHelper::workAnniversary", 1159U);
                 flag = ManagedSessionState.EnterPublisherScope("class:RALRANORAdminNotificationHelper.workAnniversary", 1, "Brivanor");
 
-                if ((fwt != null) || (fwu != null))
+                if ((workAnniversaryPreHandler != null) || (workAnniversaryPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
 
-                    if (fwt != null)
+                    if (workAnniversaryPreHandler != null)
                     {
                         args.addArg("recruitmentStep", recruitmentStep);
                         args.addArg("notifiationLineRefRecId", notifiationLineRefRecId);
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                         args.addArg("_runDate", _runDate);
                         args.addArg("_notificationLines", _notificationLines);
 
-                        fwt(args);
+                        workAnniversaryPreHandler(args);
 
                         // Values are read back after the pre handler because it may replace any
                         // argument; the cast helpers convert them back from object.
@@ -72,9 +72,9 @@ namespace Dynamics.AX.Application
                 // reach the V1 call as given.
                 workAnniversary_V1(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines);
 
-                // args is created above whenever fwu is set, so it is never null here, even when
-                // fwt was not set.
-                if (fwu != null)
+                // args is created above whenever workAnniversaryPostHandler is set, so it is never null here, even when
+                // workAnniversaryPreHandler was not set.
+                if (workAnniversaryPostHandler != null)
                 {
                     // The post handler sees the values that were passed into the body, including
                     // any the pre handler changed, not the caller's originals.
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
                     // which keeps the default setting.
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
-                    fwu(args);
+                    workAnniversaryPostHandler(args);
                 }
             }
             finally
