@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         {
             // Methods
             [DebuggerHidden]
-            public static void jft(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPRecruitmentNotificationExcludedWorkers_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 // Each call takes one step along the handler chain for
                 // MPRecruitmentNotificationExcludedWorkers_onInsertingList. The top of the stack
@@ -58,13 +58,13 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// DebuggerHidden keeps the debugger from stopping in these methods, so breakpoints set
-            /// inside them are not hit. This is the same one-step walk as jft, advancing before the
+            /// inside them are not hit. This is the same one-step walk as MPRecruitmentNotificationExcludedWorkers_onInserting, advancing before the
             /// call and falling back once the list is exhausted. Here it runs over
             /// MPRecruitmentNotificationLinesAttachments_onInsertingList, with the stack from dnc
             /// and dle as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jfu(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPRecruitmentNotificationLinesAttachments_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dnc();
                 Stack<int> stack = callStack;
@@ -87,11 +87,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPositionForecastHead_onInsertingList, with the stack from
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPositionForecastHead_onInsertingList, with the stack from
             /// dne and dlf as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jfv(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPositionForecastHead_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dne();
                 Stack<int> stack = callStack;
@@ -114,11 +114,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPositionForecastLines_onInsertingList, with the stack from
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPositionForecastLines_onInsertingList, with the stack from
             /// dng and dlg as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jfw(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPositionForecastLines_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dng();
                 Stack<int> stack = callStack;
@@ -141,11 +141,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPosForecastLineDet_onInsertingList, with the stack from dni
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPosForecastLineDet_onInsertingList, with the stack from dni
             /// and dlh as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jfx(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPosForecastLineDet_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dni();
                 Stack<int> stack = callStack;
@@ -168,11 +168,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPRecruitingRequest_onInsertingList, with the stack from dnk
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPRecruitingRequest_onInsertingList, with the stack from dnk
             /// and dli as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jfy(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPRecruitingRequest_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dnk();
                 Stack<int> stack = callStack;
@@ -195,11 +195,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPRecruitingRequestPositions_onInsertingList, with the stack
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPRecruitingRequestPositions_onInsertingList, with the stack
             /// from dnm and dlj as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jfz(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPRecruitingRequestPositions_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dnm();
                 Stack<int> stack = callStack;
@@ -222,11 +222,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPWorkerOffer_onInsertingList, with the stack from dno and dlk
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPWorkerOffer_onInsertingList, with the stack from dno and dlk
             /// as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jga(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPWorkerOffer_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dno();
                 Stack<int> stack = callStack;
@@ -249,11 +249,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPOfferDetails_onInsertingList, with the stack from dnq and
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPOfferDetails_onInsertingList, with the stack from dnq and
             /// dll as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgb(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPOfferDetails_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dnq();
                 Stack<int> stack = callStack;
@@ -276,11 +276,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPAnnualBonusTarget_onInsertingList, with the stack from dns
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPAnnualBonusTarget_onInsertingList, with the stack from dns
             /// and dlm as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgc(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPAnnualBonusTarget_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dns();
                 Stack<int> stack = callStack;
@@ -303,11 +303,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPAnnualRatingCeiling_onInsertingList, with the stack from dnu
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPAnnualRatingCeiling_onInsertingList, with the stack from dnu
             /// and dln as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgd(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPAnnualRatingCeiling_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dnu();
                 Stack<int> stack = callStack;
@@ -330,11 +330,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPAnnualRatingCeilingLine_onInsertingList, with the stack from
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPAnnualRatingCeilingLine_onInsertingList, with the stack from
             /// dnw and dlo as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jge(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPAnnualRatingCeilingLine_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dnw();
                 Stack<int> stack = callStack;
@@ -357,11 +357,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPAnnualRatingCeilingSlabs_onInsertingList, with the stack
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPAnnualRatingCeilingSlabs_onInsertingList, with the stack
             /// from dny and dlp as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgf(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPAnnualRatingCeilingSlabs_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dny();
                 Stack<int> stack = callStack;
@@ -384,11 +384,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPBonusParameters_onInsertingList, with the stack from doa and
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPBonusParameters_onInsertingList, with the stack from doa and
             /// dlq as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgg(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPBonusParameters_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = doa();
                 Stack<int> stack = callStack;
@@ -411,11 +411,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPDepartmentHeadRating_onInsertingList, with the stack from
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPDepartmentHeadRating_onInsertingList, with the stack from
             /// doc and dlr as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgh(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPDepartmentHeadRating_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = doc();
                 Stack<int> stack = callStack;
@@ -438,11 +438,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPDepartmentHeadRatingLine_onInsertingList, with the stack
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPDepartmentHeadRatingLine_onInsertingList, with the stack
             /// from doe and dls as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgi(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPDepartmentHeadRatingLine_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = doe();
                 Stack<int> stack = callStack;
@@ -465,11 +465,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPEmployeeWeightedRatingAndBonusLine_onInsertingList, with the
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPEmployeeWeightedRatingAndBonusLine_onInsertingList, with the
             /// stack from dog and dlt as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgj(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPEmployeeWeightedRatingAndBonusLine_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dog();
                 Stack<int> stack = callStack;
@@ -492,11 +492,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPEmployeeWeightedRatingAndBonus_onInsertingList, with the
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPEmployeeWeightedRatingAndBonus_onInsertingList, with the
             /// stack from doi and dlu as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgk(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPEmployeeWeightedRatingAndBonus_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = doi();
                 Stack<int> stack = callStack;
@@ -519,11 +519,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPGradeBonusFactors_onInsertingList, with the stack from dok
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPGradeBonusFactors_onInsertingList, with the stack from dok
             /// and dlv as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgl(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPGradeBonusFactors_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dok();
                 Stack<int> stack = callStack;
@@ -546,11 +546,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPGradeBonusFactorsExcludedWorkers_onInsertingList, with the
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPGradeBonusFactorsExcludedWorkers_onInsertingList, with the
             /// stack from dom and dlw as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgm(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPGradeBonusFactorsExcludedWorkers_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dom();
                 Stack<int> stack = callStack;
@@ -573,11 +573,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPGradeBonusFactorsLine_onInsertingList, with the stack from
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPGradeBonusFactorsLine_onInsertingList, with the stack from
             /// doo and dlx as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgn(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPGradeBonusFactorsLine_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = doo();
                 Stack<int> stack = callStack;
@@ -600,11 +600,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPGradeMaxYearsOfExperience_onInsertingList, with the stack
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPGradeMaxYearsOfExperience_onInsertingList, with the stack
             /// from doq and dly as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgo(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPGradeMaxYearsOfExperience_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = doq();
                 Stack<int> stack = callStack;
@@ -627,11 +627,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPGradeMaxYearsOfExperienceLines_onInsertingList, with the
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPGradeMaxYearsOfExperienceLines_onInsertingList, with the
             /// stack from dos and dlz as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgp(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPGradeMaxYearsOfExperienceLines_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dos();
                 Stack<int> stack = callStack;
@@ -654,11 +654,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPromotionCriteria_onInsertingList, with the stack from dou
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPromotionCriteria_onInsertingList, with the stack from dou
             /// and dma as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgq(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPromotionCriteria_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dou();
                 Stack<int> stack = callStack;
@@ -681,11 +681,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPromotionCriteriaDetail_onInsertingList, with the stack from
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPromotionCriteriaDetail_onInsertingList, with the stack from
             /// dow and dmb as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgr(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPromotionCriteriaDetail_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dow();
                 Stack<int> stack = callStack;
@@ -708,11 +708,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPromotionCriteriaExperienceWeightage_onInsertingList, with
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPromotionCriteriaExperienceWeightage_onInsertingList, with
             /// the stack from doy and dmc as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgs(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPromotionCriteriaExperienceWeightage_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = doy();
                 Stack<int> stack = callStack;
@@ -735,11 +735,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPromotionCriteriaRatingScoreMapping_onInsertingList, with
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPromotionCriteriaRatingScoreMapping_onInsertingList, with
             /// the stack from dpa and dmd as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgt(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPromotionCriteriaRatingScoreMapping_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dpa();
                 Stack<int> stack = callStack;
@@ -762,11 +762,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPromotionHeader_onInsertingList, with the stack from dpc and
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPromotionHeader_onInsertingList, with the stack from dpc and
             /// dme as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgu(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPromotionHeader_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dpc();
                 Stack<int> stack = callStack;
@@ -789,11 +789,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same walk as jft over MPPromotionFinancialImpact_onInsertingList, with the stack
+            /// Same walk as MPRecruitmentNotificationExcludedWorkers_onInserting over MPPromotionFinancialImpact_onInsertingList, with the stack
             /// from dpe and dmf as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static void jgv(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
+            public static void MPPromotionFinancialImpact_onInserting(RALRANORDataMigrationTable_EventHandler instance, Common sender, DataEventArgs e)
             {
                 Stack<int> callStack = dpe();
                 Stack<int> stack = callStack;
