@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application.Forms
                     // Reads the country from the buffer when the lookup opens, so a country just
                     // picked but not yet saved is still applied.
                     queryBuildDataSource.addRange(MPTravelSource.__k_CountryID_ID).value(
-                        Global.queryValue(form.fjr.BusinessTripDefaultFromCountry));
+                        Global.queryValue(form.parameters.BusinessTripDefaultFromCountry));
                     // Rows without a city ID are excluded, so country-only rows in the same table
                     // are never offered as a city.
                     queryBuildDataSource.addRange(MPTravelSource.__k_CityID_ID).value(
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application.Forms
                         211u);
                     flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.modified", 1, "Brivanor");
                     base.modified();
-                    this.form.EmailGrid.visible(form.fjr.ConvertNotification != 0);
+                    this.form.EmailGrid.visible(form.parameters.ConvertNotification != 0);
                 }
                 finally
                 {
@@ -410,13 +410,13 @@ namespace Dynamics.AX.Application.Forms
                     // The mandatory flag is editable only while travel dates are shown.
                     this.form.DRABETROParameters_ds.
                         @object(Dynamics.AX.Application.DRABETROParameters.__k_LeaveMandatoryTravelDates_ID).allowEdit(
-                            form.fjr.LeaveShowTravelDates != NoYes.No);
+                            form.parameters.LeaveShowTravelDates != NoYes.No);
                     // Turning display off also forces the mandatory flag to No, so a saved record
                     // never has mandatory dates that are hidden. Turning display back on leaves
                     // the flag at No until it is set again.
-                    if (form.fjr.LeaveShowTravelDates == NoYes.No)
+                    if (form.parameters.LeaveShowTravelDates == NoYes.No)
                     {
-                        form.fjr.LeaveMandatoryTravelDates = NoYes.No;
+                        form.parameters.LeaveMandatoryTravelDates = NoYes.No;
                     }
                 }
                 finally
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application.Forms
                     base.modified();
                     this.form.DRABETROParameters_ds.
                         @object(Dynamics.AX.Application.DRABETROParameters.__k_HideOnBehalfOfCount_ID).enabled(
-                            form.fjr.RequestOnBehalfOf != 0);
+                            form.parameters.RequestOnBehalfOf != 0);
                 }
                 finally
                 {

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms {
               if (TrueFalseHelper.TrueFalse(numberSequenceTable)) {
                 seqDatatype = NumberSeqDatatype.construct();
                 seqDatatype.find(_edt);
-                eva.form.scope = NumberSeqScopeFactory.createDefaultScope(seqDatatype);
+                generateNumberSeqButton.form.scope = NumberSeqScopeFactory.createDefaultScope(seqDatatype);
                 seqdDataType = NumberSequenceDatatype.find(seqDatatype.parmRecId());
                 // Settings are copied from the wizard defaults stored on the datatype record.
                 numberSequenceTable.AllowChangeDown = seqdDataType.WizardAllowChangeDown;

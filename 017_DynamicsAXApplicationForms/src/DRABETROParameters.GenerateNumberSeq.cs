@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
                     locals.number_SequenceTable.AggregationList(fieldList);
                     NumberSequenceTable numberSequenceTable = locals.number_SequenceTable;
                     // The ten code matches built from here on must use the same company prefix and
-                    // suffixes as the codes passed to evb further down. If the two drift apart,
+                    // suffixes as the codes passed to generateNumberSeq further down. If the two drift apart,
                     // existing sequences are not counted and the "already exists" message never
                     // shows.
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr fieldGR = PredefinedFunctions.newFieldExpr((Common)numberSequenceTable,
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms
                             // Called once per code with the type id, the code, the mask and true.
                             // The ten calls run in declaration order. An exception in one skips
                             // the remaining calls, the success message and the list refresh.
-                            locals.evb(typeIdGR, codeGR, PredefinedFunctions.strfmt(maskFormatGR, array), true);
+                            locals.generateNumberSeq(typeIdGR, codeGR, PredefinedFunctions.strfmt(maskFormatGR, array), true);
                             int typeIdPR = PredefinedFunctions.Typename2id("DRABETROPeriodicRequestTransId");
                             array = new object[2];
                             string codeFormatPR = "%1%2";
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatPR = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "PR-######";
-                            locals.evb(typeIdPR, codePR, PredefinedFunctions.strfmt(maskFormatPR, array), true);
+                            locals.generateNumberSeq(typeIdPR, codePR, PredefinedFunctions.strfmt(maskFormatPR, array), true);
                             int typeIdVR = PredefinedFunctions.Typename2id("DRABETROLeaveReqId");
                             array = new object[2];
                             string codeFormatVR = "%1%2";
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatVR = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "VR-######";
-                            locals.evb(typeIdVR, codeVR, PredefinedFunctions.strfmt(maskFormatVR, array), true);
+                            locals.generateNumberSeq(typeIdVR, codeVR, PredefinedFunctions.strfmt(maskFormatVR, array), true);
                             int typeIdLR = PredefinedFunctions.Typename2id("DRABETROLoanReqId");
                             array = new object[2];
                             string codeFormatLR = "%1%2";
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatLR = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "LR-######";
-                            locals.evb(typeIdLR, codeLR, PredefinedFunctions.strfmt(maskFormatLR, array), true);
+                            locals.generateNumberSeq(typeIdLR, codeLR, PredefinedFunctions.strfmt(maskFormatLR, array), true);
                             int typeIdTR = PredefinedFunctions.Typename2id("SDSEOSReqId");
                             array = new object[2];
                             string codeFormatTR = "%1%2";
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatTR = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "TR-######";
-                            locals.evb(typeIdTR, codeTR, PredefinedFunctions.strfmt(maskFormatTR, array), true);
+                            locals.generateNumberSeq(typeIdTR, codeTR, PredefinedFunctions.strfmt(maskFormatTR, array), true);
                             int typeIdBR = PredefinedFunctions.Typename2id("DRABETROBusinessReqid");
                             array = new object[2];
                             string codeFormatBR = "%1%2";
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatBR = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "BR-######";
-                            locals.evb(typeIdBR, codeBR, PredefinedFunctions.strfmt(maskFormatBR, array), true);
+                            locals.generateNumberSeq(typeIdBR, codeBR, PredefinedFunctions.strfmt(maskFormatBR, array), true);
                             int typeIdER = PredefinedFunctions.Typename2id("DRABETROExcuseReqId");
                             array = new object[2];
                             string codeFormatER = "%1%2";
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatER = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "ER-######";
-                            locals.evb(typeIdER, codeER, PredefinedFunctions.strfmt(maskFormatER, array), true);
+                            locals.generateNumberSeq(typeIdER, codeER, PredefinedFunctions.strfmt(maskFormatER, array), true);
                             int typeIdNR = PredefinedFunctions.Typename2id("DRABETRONotificationId");
                             array = new object[2];
                             string codeFormatNR = "%1%2";
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatNR = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "NR-######";
-                            locals.evb(typeIdNR, codeNR, PredefinedFunctions.strfmt(maskFormatNR, array), true);
+                            locals.generateNumberSeq(typeIdNR, codeNR, PredefinedFunctions.strfmt(maskFormatNR, array), true);
                             int typeIdMR = PredefinedFunctions.Typename2id("DRABETROModifyReqId");
                             array = new object[2];
                             string codeFormatMR = "%1%2";
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatMR = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "MR-######";
-                            locals.evb(typeIdMR, codeMR, PredefinedFunctions.strfmt(maskFormatMR, array), true);
+                            locals.generateNumberSeq(typeIdMR, codeMR, PredefinedFunctions.strfmt(maskFormatMR, array), true);
                             int typeIdAN = PredefinedFunctions.Typename2id("DRABETROAnnouncementNo");
                             array = new object[2];
                             string codeFormatAN = "%1%2";
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application.Forms
                             string maskFormatAN = "%1%2";
                             array[0] = PredefinedFunctions.Strupr(PredefinedFunctions.curext());
                             array[1] = "AN-######";
-                            locals.evb(typeIdAN, codeAN, PredefinedFunctions.strfmt(maskFormatAN, array), true);
+                            locals.generateNumberSeq(typeIdAN, codeAN, PredefinedFunctions.strfmt(maskFormatAN, array), true);
                             // Shown only after all ten calls have returned.
                             Global.info(LabelHelper.GetLabel("MPL", "@MPL4416"));
                         }
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application.Forms
                 /// <summary>
                 /// Reference to the button that created this object, set once in the constructor.
                 /// </summary>
-                public DRABETROParameters.GenerateNumberSeq eva;
+                public DRABETROParameters.GenerateNumberSeq generateNumberSeqButton;
 
                 /// <summary>
                 /// Stores the owning button. The other fields are filled by the caller before the
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application.Forms
                 /// </summary>
                 public oe(DRABETROParameters.GenerateNumberSeq button)
                 {
-                    eva = button;
+                    generateNumberSeqButton = button;
                 }
             }
         }

@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Without a chosen worker, only a warning is shown: base.clicked does not run and
                 // nothing is sent.
-                if (form.cdi.text() == Global.strMin())
+                if (form.WorkerNameControl.text() == Global.strMin())
                 {
                     Global.warning("Choose the worker first, then send the notification.");
                 }
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
                     
                     base.clicked();
 
-                    long recId = HcmWorker.findByPersonnelNumber(form.cdi.text()).RecId;
+                    long recId = HcmWorker.findByPersonnelNumber(form.WorkerNameControl.text()).RecId;
                     string                  title;
                     string                  body;
                     Date                    schFireDate;
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         // This flag is read on every click, so disabling notifications blocks even
                         // this test send. The user then gets a warning instead.
-                        if (form.fjr.DisablePushNotification == NoYes.No)
+                        if (form.parameters.DisablePushNotification == NoYes.No)
                         {
                             DRABETRONotification.pushNotification(recId, title, body, schFireDate, context, "", "", "", 0, 0L, "");
                             Global.info("Notification sent"); 

@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application.Forms
                     // base.init() runs first so the data source exists before the control scheme
                     // is set and the default colour rows are created.
                     base.init();
-                    form.cdh.colorScheme(2);
+                    form.colorControl.colorScheme(2);
                     // Makes sure the default colour rows exist before the grid shows its first
                     // query. The call is static and acts on the table, not only on this form's
                     // cursor.
@@ -826,9 +826,9 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters+DRABETROGanttColorTable::displayOption", 512u);
                     publisherExecutionStarted16 = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.displayOption", 1, "Brivanor");
                     DRABETROGanttColorTable colorRecord = asColorTable(_table);
-                    // Limits the colour change to the cdh control, so the other columns of the row
+                    // Limits the colour change to the colorControl control, so the other columns of the row
                     // keep their normal look.
-                    _options.affectedElementsByControl(form.cdh.id());
+                    _options.affectedElementsByControl(form.colorControl.id());
                     // Text and background get the same colour, so the cell shows a solid swatch of
                     // the stored colour and no readable text.
                     _options.textColor(colorRecord.color);

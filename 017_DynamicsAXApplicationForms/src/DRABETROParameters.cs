@@ -14,17 +14,17 @@ namespace Dynamics.AX.Application.Forms
     public partial class DRABETROParameters : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int ccq;
-        public static XppPrePostDelegate ccr;
-        public static XppPrePostDelegate ccs;
-        public static XppPrePostDelegate cct;
-        public static XppPrePostDelegate ccu;
-        public static XppPrePostDelegate ccv;
-        public static XppPrePostDelegate ccw;
-        public static XppPrePostDelegate ccx;
-        public static XppPrePostDelegate ccy;
-        public static XppPrePostDelegate ccz;
-        public static XppPrePostDelegate cda;
+        public static readonly int formRunClassId;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
+        public static XppPrePostDelegate numberSeqPostInitPreHandler;
+        public static XppPrePostDelegate numberSeqPostInitPostHandler;
+        public static XppPrePostDelegate numberSeqPreInitPreHandler;
+        public static XppPrePostDelegate numberSeqPreInitPostHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
+        public static XppPrePostDelegate showLogoPreHandler;
+        public static XppPrePostDelegate showLogoPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cdb;
         public bool runExecuteDirect;
@@ -155,19 +155,19 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return DRABETROParameters.ccq;
+            return DRABETROParameters.formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return DRABETROParameters.ccq;
+            return DRABETROParameters.formRunClassId;
         }
         [GeneratedCode("xppc", "7.0.0.0")]
         static DRABETROParameters()
         {
             try
             {
-                DRABETROParameters.ccq = PredefinedFunctions.ClassName2Id("FormRun");
+                DRABETROParameters.formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.DRABETROParameters");
             }
             catch (Exception exception)
@@ -183,26 +183,26 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.cdo("init");
+                    stack = this.getCoCExecStack("init");
                     stack.Push(0);
-                    DRABETROParameters.DRABETROParametersCoCHelper.euv((DRABETROParameters)this);
+                    DRABETROParameters.DRABETROParametersCoCHelper.init((DRABETROParameters)this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.cdp("init");
+                        this.removeCoCExecStack("init");
                     }
                 }
             }
             else
             {
-                this.cdj();
+                this.initOriginal();
             }
         }
 
-        public void cdj()
+        public void initOriginal()
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -217,12 +217,12 @@ namespace Dynamics.AX.Application.Forms
                     {
                         base.__InitializeExtDesign(this);
                     }
-                    if ((DRABETROParameters.ccr != null) || (DRABETROParameters.ccs != null))
+                    if ((DRABETROParameters.initPreHandler != null) || (DRABETROParameters.initPostHandler != null))
                     {
                         args = new XppPrePostArgs(this);
-                        if (DRABETROParameters.ccr != null)
+                        if (DRABETROParameters.initPreHandler != null)
                         {
-                            DRABETROParameters.ccr(args);
+                            DRABETROParameters.initPreHandler(args);
                         }
                     }
                     this.numberSeqPreInit();
@@ -230,10 +230,10 @@ namespace Dynamics.AX.Application.Forms
                     Dynamics.AX.Application.DRABETROParameters.find();
                     this.numberSeqPostInit();
                     this.changeGuidToPassword();
-                    if (DRABETROParameters.ccs != null)
+                    if (DRABETROParameters.initPostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        DRABETROParameters.ccs(args);
+                        DRABETROParameters.initPostHandler(args);
                     }
                 }
                 finally
@@ -258,26 +258,26 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.cdo("numberSeqPostInit");
+                    stack = this.getCoCExecStack("numberSeqPostInit");
                     stack.Push(0);
-                    DRABETROParameters.DRABETROParametersCoCHelper.euw((DRABETROParameters)this);
+                    DRABETROParameters.DRABETROParametersCoCHelper.numberSeqPostInit((DRABETROParameters)this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.cdp("numberSeqPostInit");
+                        this.removeCoCExecStack("numberSeqPostInit");
                     }
                 }
             }
             else
             {
-                this.cdk();
+                this.numberSeqPostInitOriginal();
             }
         }
 
-        public void cdk()
+        public void numberSeqPostInitOriginal()
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -285,20 +285,20 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters::numberSeqPostInit", 28);
                 flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.numberSeqPostInit", 1, "Brivanor");
-                if ((DRABETROParameters.cct != null) || (DRABETROParameters.ccu != null))
+                if ((DRABETROParameters.numberSeqPostInitPreHandler != null) || (DRABETROParameters.numberSeqPostInitPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROParameters.cct != null)
+                    if (DRABETROParameters.numberSeqPostInitPreHandler != null)
                     {
-                        DRABETROParameters.cct(args);
+                        DRABETROParameters.numberSeqPostInitPreHandler(args);
                     }
                 }
                 this.NumberSequenceReference_ds.@object(Dynamics.AX.Application.NumberSequenceReference.__k_AllowSameAs_ID).visible(this.numberSeqApplicationModule.sameAsActive());
                 this.referenceSameAsLabel.visible(this.numberSeqApplicationModule.sameAsActive());
-                if (DRABETROParameters.ccu != null)
+                if (DRABETROParameters.numberSeqPostInitPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DRABETROParameters.ccu(args);
+                    DRABETROParameters.numberSeqPostInitPostHandler(args);
                 }
             }
             finally
@@ -318,26 +318,26 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.cdo("numberSeqPreInit");
+                    stack = this.getCoCExecStack("numberSeqPreInit");
                     stack.Push(0);
-                    DRABETROParameters.DRABETROParametersCoCHelper.eux((DRABETROParameters)this);
+                    DRABETROParameters.DRABETROParametersCoCHelper.numberSeqPreInit((DRABETROParameters)this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.cdp("numberSeqPreInit");
+                        this.removeCoCExecStack("numberSeqPreInit");
                     }
                 }
             }
             else
             {
-                this.cdl();
+                this.numberSeqPreInitOriginal();
             }
         }
 
-        public void cdl()
+        public void numberSeqPreInitOriginal()
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -345,12 +345,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters::numberSeqPreInit", 39);
                 flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.numberSeqPreInit", 1, "Brivanor");
-                if ((DRABETROParameters.ccv != null) || (DRABETROParameters.ccw != null))
+                if ((DRABETROParameters.numberSeqPreInitPreHandler != null) || (DRABETROParameters.numberSeqPreInitPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROParameters.ccv != null)
+                    if (DRABETROParameters.numberSeqPreInitPreHandler != null)
                     {
-                        DRABETROParameters.ccv(args);
+                        DRABETROParameters.numberSeqPreInitPreHandler(args);
                     }
                 }
                 this.runExecuteDirect = false;
@@ -362,10 +362,10 @@ namespace Dynamics.AX.Application.Forms
                 this.scope = NumberSeqScopeFactory.createDataAreaScope();
                 NumberSeqApplicationModule.createReferencesMulti(this.numberSequenceModules, this.scope);
                 ((Common)this.tmpIdRef).setTmpData((Common)Dynamics.AX.Application.NumberSequenceReference.configurationKeyTableMulti(this.numberSequenceModules));
-                if (DRABETROParameters.ccw != null)
+                if (DRABETROParameters.numberSeqPreInitPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DRABETROParameters.ccw(args);
+                    DRABETROParameters.numberSeqPreInitPostHandler(args);
                 }
             }
             finally
@@ -385,26 +385,26 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.cdo("run");
+                    stack = this.getCoCExecStack("run");
                     stack.Push(0);
-                    DRABETROParameters.DRABETROParametersCoCHelper.euy((DRABETROParameters)this);
+                    DRABETROParameters.DRABETROParametersCoCHelper.run((DRABETROParameters)this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.cdp("run");
+                        this.removeCoCExecStack("run");
                     }
                 }
             }
             else
             {
-                this.cdm();
+                this.runOriginal();
             }
         }
 
-        public void cdm()
+        public void runOriginal()
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -415,19 +415,19 @@ namespace Dynamics.AX.Application.Forms
                 ReflectionCallHelper.TrackFormInitializationMethodStarted("`run", (xFormRun)this);
                 try
                 {
-                    if ((DRABETROParameters.ccx != null) || (DRABETROParameters.ccy != null))
+                    if ((DRABETROParameters.runPreHandler != null) || (DRABETROParameters.runPostHandler != null))
                     {
                         args = new XppPrePostArgs(this);
-                        if (DRABETROParameters.ccx != null)
+                        if (DRABETROParameters.runPreHandler != null)
                         {
-                            DRABETROParameters.ccx(args);
+                            DRABETROParameters.runPreHandler(args);
                         }
                     }
                     base.run();
-                    if (DRABETROParameters.ccy != null)
+                    if (DRABETROParameters.runPostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        DRABETROParameters.ccy(args);
+                        DRABETROParameters.runPostHandler(args);
                     }
                 }
                 finally
@@ -452,26 +452,26 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.cdo("showLogo");
+                    stack = this.getCoCExecStack("showLogo");
                     stack.Push(0);
-                    DRABETROParameters.DRABETROParametersCoCHelper.euz((DRABETROParameters)this);
+                    DRABETROParameters.DRABETROParametersCoCHelper.showLogo((DRABETROParameters)this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.cdp("showLogo");
+                        this.removeCoCExecStack("showLogo");
                     }
                 }
             }
             else
             {
-                this.cdn();
+                this.showLogoOriginal();
             }
         }
 
-        public void cdn()
+        public void showLogoOriginal()
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -479,12 +479,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters::showLogo", 68);
                 flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.showLogo", 1, "Brivanor");
-                if ((DRABETROParameters.ccz != null) || (DRABETROParameters.cda != null))
+                if ((DRABETROParameters.showLogoPreHandler != null) || (DRABETROParameters.showLogoPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (DRABETROParameters.ccz != null)
+                    if (DRABETROParameters.showLogoPreHandler != null)
                     {
-                        DRABETROParameters.ccz(args);
+                        DRABETROParameters.showLogoPreHandler(args);
                     }
                 }
                 Image obj2 = null;
@@ -523,10 +523,10 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.SetTryBlockLevelCount(tryCnt);
                     PredefinedFunctions.ReplaceRetryCount(retryCnt);
                 }
-                if (DRABETROParameters.cda != null)
+                if (DRABETROParameters.showLogoPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DRABETROParameters.cda(args);
+                    DRABETROParameters.showLogoPostHandler(args);
                 }
             }
             finally
@@ -544,10 +544,10 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters::updateDesign", 81);
-                this.DRABETROParameters_ds.@object(Dynamics.AX.Application.DRABETROParameters.__k_LeaveMandatoryTravelDates_ID).allowEdit(CastHelper.ToBoolean((int)this.fjr.LeaveShowTravelDates));
-                this.DRABETROParameters_ds.@object(Dynamics.AX.Application.DRABETROParameters.__k_HideOnBehalfOfCount_ID).enabled(CastHelper.ToBoolean((int)this.fjr.RequestOnBehalfOf));
-                this.FileServerGrp.visible(this.fjr.DRABETROFileUploadType == Dynamics.AX.Application.DRABETROFileUploadType.FileServer);
-                this.DRABETROParameters_ds.@object(Dynamics.AX.Application.DRABETROParameters.__k_DRABETROFileServerURL_ID).mandatory(this.fjr.DRABETROFileUploadType == Dynamics.AX.Application.DRABETROFileUploadType.FileServer);
+                this.DRABETROParameters_ds.@object(Dynamics.AX.Application.DRABETROParameters.__k_LeaveMandatoryTravelDates_ID).allowEdit(CastHelper.ToBoolean((int)this.parameters.LeaveShowTravelDates));
+                this.DRABETROParameters_ds.@object(Dynamics.AX.Application.DRABETROParameters.__k_HideOnBehalfOfCount_ID).enabled(CastHelper.ToBoolean((int)this.parameters.RequestOnBehalfOf));
+                this.FileServerGrp.visible(this.parameters.DRABETROFileUploadType == Dynamics.AX.Application.DRABETROFileUploadType.FileServer);
+                this.DRABETROParameters_ds.@object(Dynamics.AX.Application.DRABETROParameters.__k_DRABETROFileServerURL_ID).mandatory(this.parameters.DRABETROFileUploadType == Dynamics.AX.Application.DRABETROFileUploadType.FileServer);
             }
             finally
             {
@@ -564,14 +564,14 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.DRABETROParameters_ds.@object(Dynamics.AX.Application.DRABETROParameters.__k_DRABETROFileServerAuthenticationKey_ID).visible(true);
                     this.GUIDPassword.visible(false);
-                    this.cdd.text(LabelHelper.GetLabel("DRABETRO", "@DRABETRO5010"));
+                    this.ShowHideServerKeyControl.text(LabelHelper.GetLabel("DRABETRO", "@DRABETRO5010"));
                     this.showKey = false;
                 }
                 else
                 {
                     this.DRABETROParameters_ds.@object(Dynamics.AX.Application.DRABETROParameters.__k_DRABETROFileServerAuthenticationKey_ID).visible(false);
                     this.GUIDPassword.visible(true);
-                    this.cdd.text(LabelHelper.GetLabel("DRABETRO", "@DRABETRO5007"));
+                    this.ShowHideServerKeyControl.text(LabelHelper.GetLabel("DRABETRO", "@DRABETRO5007"));
                     this.showKey = true;
                 }
             }

@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application.Forms
                             // Enter leaves the key unchanged. The new value is assigned to the
                             // buffer in memory only; nothing in this method writes it to the
                             // database.
-                            form.fjr.DRABETROFileServerAuthenticationKey = Global.stringFromGuid(System.Guid.NewGuid());
+                            form.parameters.DRABETROFileServerAuthenticationKey = Global.stringFromGuid(System.Guid.NewGuid());
                         }
                     }
                     finally
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application.Forms
 
                         // The custom lookup on this control is opened with the OutsideIn service
                         // type. The two lookup controls differ only in this value.
-                        form.fjr.lookupMuqeemRequest(this, STSHROprServiceType.OutsideIn);
+                        form.parameters.lookupMuqeemRequest(this, STSHROprServiceType.OutsideIn);
                     }
                     finally
                     {
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application.Forms
                         // Same pattern as the issue duration lookup, but it passes
                         // MultipleEntryRe. Both controls must keep passing their own service type,
                         // or the list shows durations for the wrong request type.
-                        form.fjr.lookupMuqeemRequest(this, STSHROprServiceType.MultipleEntryRe);
+                        form.parameters.lookupMuqeemRequest(this, STSHROprServiceType.MultipleEntryRe);
                     }
                     finally
                     {
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application.Forms
                         // FileUploadTemporaryStorageResult. A result of another type makes the
                         // cast throw an InvalidCastException. The finally block still writes the
                         // exit trace and leaves the publisher scope.
-                        fileUploadResult = (FileUploadTemporaryStorageResult)form.cdf.getFileUploadResult();
+                        fileUploadResult = (FileUploadTemporaryStorageResult)form.ImageUploadControl.getFileUploadResult();
                         // Both checks guard the read. A null result or a failed status leaves
                         // CompanyLogo as it was, and showLogo then redraws the existing image.
                         if (fileUploadResult != null && fileUploadResult.getUploadStatus())
