@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Forms
                     // The nature field is looked up by name at runtime rather than through a
                     // compiled field id.
                     __paramQBR = __paramQueryBuildDataSource.addRange(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HcmReasonCode"), "DRABETROExcuseNature"));
-                    __paramQBR.value(Global.queryValue(this.form.fkm.ExcuseNature));
+                    __paramQBR.value(Global.queryValue(this.form.excuseRequest.ExcuseNature));
                     // The lookup returns the reason code id to the control, because that field is
                     // added with the return flag set.
                     lookup = SysTableLookup.newParameters(HcmReasonCode.__k_HcmReasonCodeId, _formControl, true);
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application.Forms
                     base.clicked();
                     // The attachment sync receives field names, not ids, all resolved against the
                     // request table's own id.
-                    int staging = this.form.fkm.TableId;
+                    int staging = this.form.excuseRequest.TableId;
                     string FormDataSourceKeyFieldName = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldid2name(staging, 65534, 0);
                     string AttachmentName = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldid2name(staging, Dynamics.AX.Application.DRABETROExcuseRequest.__k_AttachmentName_ID, 0);
                     string AttachmentWeb = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldid2name(staging, Dynamics.AX.Application.DRABETROExcuseRequest.__k_AttachmentWeb_ID, 0);
@@ -864,11 +864,11 @@ namespace Dynamics.AX.Application.Forms
                     // of being overwritten with the start values.
                     if (!EqualHelper.Equal(overrideFromDate, Global.dateMax()))
                     {
-                        this.form.fkm.TrainingFromDate = overrideFromDate;
+                        this.form.excuseRequest.TrainingFromDate = overrideFromDate;
                     }
                     if (!EqualHelper.Equal(overrideToDate, Global.dateNull()))
                     {
-                        this.form.fkm.TrainingToDate = overrideToDate;
+                        this.form.excuseRequest.TrainingToDate = overrideToDate;
                     }
                     // The dates above are written straight to the buffer, so the date fields'
                     // modified handlers do not rebuild the overtime lines. They are rebuilt here

@@ -4,12 +4,12 @@ namespace Dynamics.AX.Application.Forms
     using Microsoft.Dynamics.Ax.Xpp;
 
     // The members the form's code names and does not declare: its data sources, controls and current
-    // request (fkm), looked up by name as the generated __InitMember of the other forms does, the date
+    // request (excuseRequest), looked up by name as the generated __InitMember of the other forms does, the date
     // filter controls drq/drr, the overtime period multi-select and its map; and the form methods the
     // pieces call and no piece holds, written from their names and callers.
     public partial class DRABETROExcuseRequest
     {
-        private aam DRABETROExcuseRequest_ds;
+        private DRABETROExcuseRequestDataSource DRABETROExcuseRequest_ds;
         private FormDataSource MPWFPendingNameTmp_ds;
         private FormGroupControl ConfirmationGroup;
         private FormStringControl WorkflowRejectComments, DRABETROExcuseRequest_NoOfHours, OvertimePeriod;
@@ -21,14 +21,14 @@ namespace Dynamics.AX.Application.Forms
         private SysLookupMultiSelectCtrl overtimeMSCtrl;
         private Map tmpOvertimeMap = new Map(Types.Int64, Types.Int64);
 
-        private Dynamics.AX.Application.DRABETROExcuseRequest fkm => (Dynamics.AX.Application.DRABETROExcuseRequest)DRABETROExcuseRequest_ds.cursor();
+        private Dynamics.AX.Application.DRABETROExcuseRequest excuseRequest => (Dynamics.AX.Application.DRABETROExcuseRequest)DRABETROExcuseRequest_ds.cursor();
         private Dynamics.AX.Application.MPWFPendingNameTmp MPWFPendingNameTmp => (Dynamics.AX.Application.MPWFPendingNameTmp)MPWFPendingNameTmp_ds.cursor();
 
         private T ctl<T>(string _name) where T : FormControl => (T)base.control(this.controlId(_name));
 
         public override void __InitMember()
         {
-            DRABETROExcuseRequest_ds = (aam)(object)base.dataSource("DRABETROExcuseRequest");
+            DRABETROExcuseRequest_ds = (DRABETROExcuseRequestDataSource)(object)base.dataSource("DRABETROExcuseRequest");
             MPWFPendingNameTmp_ds = (FormDataSource)base.dataSource("MPWFPendingNameTmp");
             ConfirmationGroup = ctl<FormGroupControl>("ConfirmationGroup");
             WorkflowRejectComments = ctl<FormStringControl>("WorkflowRejectComments");
@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         // The data source's form and element are the running form.
-        private partial class aam
+        private partial class DRABETROExcuseRequestDataSource
         {
             private DRABETROExcuseRequest form => (DRABETROExcuseRequest)this.formRun();
             private DRABETROExcuseRequest element => form;
@@ -54,9 +54,9 @@ namespace Dynamics.AX.Application.Forms
         // compensation tab for a compensatory request.
         public void enableDiableFields()
         {
-            DRABETROExcuseRequest_ds.allowEdit(fkm.WorkflowState == DRABETROWorkflowState.Draft);
-            DRABETROExcuseRequest_NoOfHours.visible(fkm.ExcuseNature == DRABETROExcuseNature.Hourly || fkm.ExcuseNature == DRABETROExcuseNature.Periodic);
-            CompensationTab.visible(fkm.IsCompensatory == NoYes.Yes);
+            DRABETROExcuseRequest_ds.allowEdit(excuseRequest.WorkflowState == DRABETROWorkflowState.Draft);
+            DRABETROExcuseRequest_NoOfHours.visible(excuseRequest.ExcuseNature == DRABETROExcuseNature.Hourly || excuseRequest.ExcuseNature == DRABETROExcuseNature.Periodic);
+            CompensationTab.visible(excuseRequest.IsCompensatory == NoYes.Yes);
         }
 
         // The shift lookup (AttendanceShiftRecId.lookupReference) reads the request's date each time it
@@ -72,12 +72,12 @@ namespace Dynamics.AX.Application.Forms
             tmpOvertimeMap = new Map(Types.Int64, Types.Int64);
             Query query = new Query();
             QueryBuildDataSource qbds = query.addDataSource(Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_MPCalculatedOvertimeForPeriodId);
-            qbds.addRange(Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_Worker_ID).value(Global.queryValue(fkm.Worker));
+            qbds.addRange(Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_Worker_ID).value(Global.queryValue(excuseRequest.Worker));
             Dynamics.AX.Application.MPCalculatedOvertimeForPeriod period = new Dynamics.AX.Application.MPCalculatedOvertimeForPeriod();
             period.Search(period.__tablehandle());
             while (period.NextRec())
             {
-                if (period.Worker == fkm.Worker)
+                if (period.Worker == excuseRequest.Worker)
                 {
                     tmpOvertimeMap.insert(period.RecId, period.RecId);
                 }

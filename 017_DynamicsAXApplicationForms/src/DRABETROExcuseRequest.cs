@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
 	using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
 	public partial class DRABETROExcuseRequest : FormRun
 	{
-		private partial class aam : FormDataSource
+		private partial class DRABETROExcuseRequestDataSource : FormDataSource
 		{
 			[System.Diagnostics.DebuggerHidden]
 			public override int active()
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
 					this.element.refreshWeekendLookup();
 					// Rejection comments are visible only in the Rejected workflow state and are
 					// hidden in every other state, including a new record.
-					this.form.WorkflowRejectComments.visible(this.form.fkm.WorkflowState == DRABETROWorkflowState.Rejected);
+					this.form.WorkflowRejectComments.visible(this.form.excuseRequest.WorkflowState == DRABETROWorkflowState.Rejected);
 					result = _i;
 				}
 				finally
@@ -429,13 +429,13 @@ namespace Dynamics.AX.Application.Forms
 					// The lookup depends on the request's current ExcuseNature. Periodic excuses
 					// use their own lookup, and every other nature, including an unset one, uses
 					// the general lookup.
-					if (this.form.fkm.ExcuseNature == DRABETROExcuseNature.Periodic)
+					if (this.form.excuseRequest.ExcuseNature == DRABETROExcuseNature.Periodic)
 					{
-						this.form.fkm.lookupPeriodicExcuse(_formControl);
+						this.form.excuseRequest.lookupPeriodicExcuse(_formControl);
 					}
 					else
 					{
-						this.form.fkm.lookupExcuseNature(_formControl);
+						this.form.excuseRequest.lookupExcuseNature(_formControl);
 					}
 				}
 				finally
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application.Forms
 					flag = ManagedSessionState.EnterPublisherScope("form:DRABETROExcuseRequest.modified", 1, "Brivanor");
 					// The setup is read from the request's current ExcuseId before base.modified
 					// runs, so it reflects the value held in the buffer at that point.
-					Dynamics.AX.Application.DRABETROExcuseSetup excuseSetup = Dynamics.AX.Application.DRABETROExcuseSetup.find(this.form.fkm.ExcuseId);
+					Dynamics.AX.Application.DRABETROExcuseSetup excuseSetup = Dynamics.AX.Application.DRABETROExcuseSetup.find(this.form.excuseRequest.ExcuseId);
 					base.modified();
 					// Editing is switched on only for Daily or Hourly setups. Nothing here
 					// switches it off for other natures, so a permission granted earlier carries
@@ -472,10 +472,10 @@ namespace Dynamics.AX.Application.Forms
 					// The hours field follows the request's own ExcuseNature, not the setup read
 					// above. It shows for Hourly and Periodic and stays hidden for Daily and
 					// unset.
-					this.form.DRABETROExcuseRequest_NoOfHours.visible(this.form.fkm.ExcuseNature == DRABETROExcuseNature.Hourly || this.form.fkm.ExcuseNature == DRABETROExcuseNature.Periodic);
+					this.form.DRABETROExcuseRequest_NoOfHours.visible(this.form.excuseRequest.ExcuseNature == DRABETROExcuseNature.Hourly || this.form.excuseRequest.ExcuseNature == DRABETROExcuseNature.Periodic);
 					// The confirmation group appears only after the request has an ExcuseReqId. A
 					// new, unnumbered request keeps it hidden, as set in init.
-					this.form.ConfirmationGroup.visible(!string.IsNullOrEmpty(this.form.fkm.ExcuseReqId));
+					this.form.ConfirmationGroup.visible(!string.IsNullOrEmpty(this.form.excuseRequest.ExcuseReqId));
 				}
 				finally
 				{
@@ -745,7 +745,7 @@ namespace Dynamics.AX.Application.Forms
 					base.modified();
 					// IsCompensatory is cast to int and then to bool, so any nonzero value shows
 					// the compensation tab and zero hides it.
-					this.form.CompensationTab.visible(CastHelper.ToBoolean((int)this.form.fkm.IsCompensatory));
+					this.form.CompensationTab.visible(CastHelper.ToBoolean((int)this.form.excuseRequest.IsCompensatory));
 				}
 				finally
 				{
