@@ -4,8 +4,8 @@ namespace Dynamics.AX.Application.Forms
     using Microsoft.Dynamics.Ax.Xpp;
 
     // The members the form's code names and does not declare: its data sources, controls and current
-    // record (named LeaveRequest and fkv in the pieces), looked up by name as the generated __InitMember
-    // of the other forms does; the date filter controls eim/ein are the FilterFromDate/FilterToDate of
+    // record (named LeaveRequest in the pieces), looked up by name as the generated __InitMember
+    // of the other forms does; the date filter controls are the FilterFromDate/FilterToDate of
     // the request forms. The form methods the pieces call and no piece holds are written from their
     // names and callers.
     public partial class DRABETROLeaveRequest
@@ -13,11 +13,10 @@ namespace Dynamics.AX.Application.Forms
         private DRABETROLeaveRequestDataSource DRABETROLeaveRequest_ds;
         private FormDataSource DRABETROUnpostedLeaveRequest_ds;
         private FormGroupControl ConfirmationGroup, LeaveRequestEditSource;
-        private FormDateControl FilterFromDate, FilterToDate, eim, ein;
+        private FormDateControl FilterFromDate, FilterToDate;
         private NumberSeqFormHandler numberSeqFormHandlerObject;
 
         private Dynamics.AX.Application.DRABETROLeaveRequest LeaveRequest => (Dynamics.AX.Application.DRABETROLeaveRequest)DRABETROLeaveRequest_ds.cursor();
-        private Dynamics.AX.Application.DRABETROLeaveRequest fkv => LeaveRequest;
 
         public override void __InitMember()
         {
@@ -25,8 +24,8 @@ namespace Dynamics.AX.Application.Forms
             DRABETROUnpostedLeaveRequest_ds = (FormDataSource)base.dataSource("DRABETROUnpostedLeaveRequest");
             ConfirmationGroup = (FormGroupControl)base.control(this.controlId("ConfirmationGroup"));
             LeaveRequestEditSource = (FormGroupControl)base.control(this.controlId("LeaveRequestEditSource"));
-            eim = FilterFromDate = (FormDateControl)base.control(this.controlId("FilterFromDate"));
-            ein = FilterToDate = (FormDateControl)base.control(this.controlId("FilterToDate"));
+            FilterFromDate = (FormDateControl)base.control(this.controlId("FilterFromDate"));
+            FilterToDate = (FormDateControl)base.control(this.controlId("FilterToDate"));
         }
 
         public NumberSeqFormHandler numberSeqFormHandler()

@@ -291,26 +291,26 @@ namespace Dynamics.AX.Application.Forms
                         Dynamics.AX.Application.DRABETROLeaveRequest callerLeaveRequest = datasetLeaveRequest;
                         this.query().dataSourceTable(Dynamics.AX.Application.DRABETROLeaveRequest.__k_DRABETROLeaveRequestId).addRange(65534).value(Global.queryValue(callerLeaveRequest.RecId));
                     }
-                    // The date filter applies only when both eim and ein hold a date. If only one
+                    // The date filter applies only when both FilterFromDate and FilterToDate hold a date. If only one
                     // is filled, neither branch runs and any earlier TransDate range stays as it
                     // was.
-                    if (!EqualHelper.Equal(((FormDateControl)form.eim).dateValue(), Global.dateNull()) 
-                        && !EqualHelper.Equal(((FormDateControl)form.ein).dateValue(), Global.dateNull()))
+                    if (!EqualHelper.Equal(((FormDateControl)form.FilterFromDate).dateValue(), Global.dateNull()) 
+                        && !EqualHelper.Equal(((FormDateControl)form.FilterToDate).dateValue(), Global.dateNull()))
                     {
                         // The old TransDate range is cleared before a new one is added, so
                         // repeated refreshes do not stack ranges. For example, dates 1 to 31 give
-                        // a single range from eim to ein.
+                        // a single range from FilterFromDate to FilterToDate.
                         this.query().dataSourceTable(Dynamics.AX.Application.DRABETROLeaveRequest.__k_DRABETROLeaveRequestId).clearRange(Dynamics.AX.Application.DRABETROLeaveRequest.__k_TransDate_ID);
                         queryBuildRange = this.query().dataSourceTable(Dynamics.AX.Application.DRABETROLeaveRequest.__k_DRABETROLeaveRequestId).addRange(Dynamics.AX.Application.DRABETROLeaveRequest.__k_TransDate_ID);
-                        queryBuildRange.value(SysQuery.range(((FormDateControl)form.eim).dateValue(), ((FormDateControl)form.ein).dateValue()));
+                        queryBuildRange.value(SysQuery.range(((FormDateControl)form.FilterFromDate).dateValue(), ((FormDateControl)form.FilterToDate).dateValue()));
                         // Locking the range stops the user from editing or removing it in the grid
                         // filter, so only the two date controls can change it.
                         queryBuildRange.status(RangeStatus.Locked);
                     }
                     // When both dates are empty, the TransDate filter is removed, which shows all
                     // dates. Clearing only one control leaves the last range in place.
-                    if (EqualHelper.Equal(((FormDateControl)form.eim).dateValue(), Global.dateNull()) && 
-                        EqualHelper.Equal(((FormDateControl)form.ein).dateValue(), Global.dateNull()))
+                    if (EqualHelper.Equal(((FormDateControl)form.FilterFromDate).dateValue(), Global.dateNull()) && 
+                        EqualHelper.Equal(((FormDateControl)form.FilterToDate).dateValue(), Global.dateNull()))
                     {
                         this.query().dataSourceTable(Dynamics.AX.Application.DRABETROLeaveRequest.__k_DRABETROLeaveRequestId).clearRange(Dynamics.AX.Application.DRABETROLeaveRequest.__k_TransDate_ID);
                     }
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application.Forms
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROLeaveRequest.lookupReference",ScopeProtocol.XPP, @"Brivanor");
                     // The lookup is built from the current record's Worker, so the alternate
                     // choices depend on the worker entered first.
-                    ret = DRABETROGlobal.alternativeWorkerlookupReference(_formReferenceControl, form.fkv.Worker);
+                    ret = DRABETROGlobal.alternativeWorkerlookupReference(_formReferenceControl, form.LeaveRequest.Worker);
                 }
                 finally
                 {
@@ -424,19 +424,19 @@ namespace Dynamics.AX.Application.Forms
                     base.modified();
                     // The check runs only when an alternate worker is set. Clearing the field
                     // gives no warning.
-                    if (TrueFalseHelper.TrueFalse(form.fkv.AlternativeWorker))
+                    if (TrueFalseHelper.TrueFalse(form.LeaveRequest.AlternativeWorker))
                     {
                         // The worker is resolved through the alternate worker record, and then
                         // that worker's user id is looked up. An empty user id produces the
                         // warning.
                         if (!TrueFalseHelper
                             .TrueFalse(EdtHelper.GetEdtStringTruncated(DirPersonUserEx
-                                .worker2UserId(DRABETROAlternateWorkers.findByRecId(form.fkv.AlternativeWorker).AlternateWorker), @"UserId")))
+                                .worker2UserId(DRABETROAlternateWorkers.findByRecId(form.LeaveRequest.AlternativeWorker).AlternateWorker), @"UserId")))
                         {
                             // The name in the warning comes from HcmWorker found by the same
                             // AlternativeWorker value. That value is an alternate worker RecId,
                             // not the worker reached through it.
-                            HcmWorker hcmWorker = HcmWorker.find(form.fkv.AlternativeWorker);
+                            HcmWorker hcmWorker = HcmWorker.find(form.LeaveRequest.AlternativeWorker);
                             // This is only a warning: the value is kept and the record can still
                             // be saved.
                             Global.warning(PredefinedFunctions.strfmt(@"No user defined for alternate worker | %1, %2", hcmWorker.PersonnelNumber, hcmWorker.name()));
@@ -493,9 +493,9 @@ namespace Dynamics.AX.Application.Forms
                     base.modified();
                     // Both extension dates and the reference request show only while ExtendLeave
                     // is set, and hide again when it is cleared. Their values are not cleared.
-                    this.form.DRABETROLeaveRequest_ds.@object(Dynamics.AX.Application.DRABETROLeaveRequest.__k_ExtendFromDate_ID).visible(CastHelper.ToBoolean((int)form.fkv.ExtendLeave));
-                    this.form.DRABETROLeaveRequest_ds.@object(Dynamics.AX.Application.DRABETROLeaveRequest.__k_ExtendToDate_ID).visible(CastHelper.ToBoolean((int)form.fkv.ExtendLeave));
-                    this.form.DRABETROLeaveRequest_ds.@object(Dynamics.AX.Application.DRABETROLeaveRequest.__k_ReferenceLeaveRequestId_ID).visible(CastHelper.ToBoolean((int)form.fkv.ExtendLeave));
+                    this.form.DRABETROLeaveRequest_ds.@object(Dynamics.AX.Application.DRABETROLeaveRequest.__k_ExtendFromDate_ID).visible(CastHelper.ToBoolean((int)form.LeaveRequest.ExtendLeave));
+                    this.form.DRABETROLeaveRequest_ds.@object(Dynamics.AX.Application.DRABETROLeaveRequest.__k_ExtendToDate_ID).visible(CastHelper.ToBoolean((int)form.LeaveRequest.ExtendLeave));
+                    this.form.DRABETROLeaveRequest_ds.@object(Dynamics.AX.Application.DRABETROLeaveRequest.__k_ReferenceLeaveRequestId_ID).visible(CastHelper.ToBoolean((int)form.LeaveRequest.ExtendLeave));
                 }
                 finally
                 {
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application.Forms
                     // Begin AxFormTrace
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROLeaveRequest.xpp", @"Dynamics.AX.Application.Forms.DRABETROLeaveRequest+LeaveReqNature::modified", 830);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROLeaveRequest.modified",ScopeProtocol.XPP, @"Brivanor");
-                    DRABETROLeaveReqNature drabeTroLeaveReqNature = form.fkv.LeaveReqNature;
+                    DRABETROLeaveReqNature drabeTroLeaveReqNature = form.LeaveRequest.LeaveReqNature;
                     // For Maternity, PaternityLeave, Compassionate and SMS, a default leave type
                     // is set. Any other nature empties the leave type.
                     if ((EqualHelper.Equal(drabeTroLeaveReqNature, (System.Enum)DRABETROLeaveReqNature.Maternity) || EqualHelper.Equal(drabeTroLeaveReqNature, (System.Enum)DRABETROLeaveReqNature.PaternityLeave)) || EqualHelper.Equal(drabeTroLeaveReqNature, (System.Enum)DRABETROLeaveReqNature.Compassionate) || EqualHelper.Equal(drabeTroLeaveReqNature, (System.Enum)DRABETROLeaveReqNature.SMS))
@@ -549,13 +549,13 @@ namespace Dynamics.AX.Application.Forms
                         this.element.setDefaultAnnualLeave();
                         // modifiedField is called by hand because setting the value from code does
                         // not fire the field's own modified logic.
-                        this.form.fkv.modifiedField(Dynamics.AX.Application.DRABETROLeaveRequest.__k_LeaveTypeId_ID);
+                        this.form.LeaveRequest.modifiedField(Dynamics.AX.Application.DRABETROLeaveRequest.__k_LeaveTypeId_ID);
                     }
                     else
                     {
                         // Every other nature blanks the leave type, so the user must pick one
                         // again.
-                        this.form.fkv.LeaveTypeId = EdtHelper.GetEdtStringTruncated(@"", @"DRABETROLeaveTypeId");
+                        this.form.LeaveRequest.LeaveTypeId = EdtHelper.GetEdtStringTruncated(@"", @"DRABETROLeaveTypeId");
                     }
                     // The base modified runs only after the leave type is set. showHideControl
                     // then runs last, so it sees the final nature and leave type.
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application.Forms
                     ret1 = base.validate();
                     // Return is refused here. Return dates are updated through the leave return
                     // action instead, so this field never saves with Return.
-                    if (form.fkv.LeaveReqNature == DRABETROLeaveReqNature.Return)
+                    if (form.LeaveRequest.LeaveReqNature == DRABETROLeaveReqNature.Return)
                     {
                         ret1 = Global.checkFailed(@"Leave return not supported. Use Leave return button from action pane of Leave request record to update return date.");
                     }
