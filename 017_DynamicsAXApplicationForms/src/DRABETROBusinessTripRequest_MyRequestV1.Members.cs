@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 
     // The members the form's code names and does not declare: its data sources, controls and current
     // record, looked up by name as the generated __InitMember of the other forms does; the app's
-    // parameters and the user's team, read when the form opens; the request type combo blg (my requests
+    // parameters and the user's team, read when the form opens; the request type combo MyReqType (my requests
     // or on behalf of others); and the form methods the data source calls, written from their names.
     public partial class DRABETROBusinessTripRequest_MyRequestV1
     {
@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         private Dynamics.AX.Application.DRABETROParameters parameter;
         private Microsoft.Dynamics.Ax.Xpp.List teamWorkers;
         private int teamMembers;
-        private FormComboBoxControl MyReqType, blg;
+        private FormComboBoxControl MyReqType;
         private FormGroupControl ConfirmationGroup;
         private FormButtonGroupControl AttachementBtnGrp;
         private FormButtonControl RequestToTrans, DRABETROModifyRequestCreateBusinessTrip;
@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
         {
             DRABETROBusinessTripRequest_ds = (BusinessTripRequestDataSource)(object)base.dataSource("DRABETROBusinessTripRequest");
             DRABETROBusinessTripReqExpenseLines_ds = (FormDataSource)base.dataSource("DRABETROBusinessTripReqExpenseLines");
-            blg = MyReqType = (FormComboBoxControl)base.control(this.controlId("MyReqType"));
+            MyReqType = (FormComboBoxControl)base.control(this.controlId("MyReqType"));
             ConfirmationGroup = (FormGroupControl)base.control(this.controlId("ConfirmationGroup"));
             AttachementBtnGrp = (FormButtonGroupControl)base.control(this.controlId("AttachementBtnGrp"));
             RequestToTrans = (FormButtonControl)base.control(this.controlId("RequestToTrans"));

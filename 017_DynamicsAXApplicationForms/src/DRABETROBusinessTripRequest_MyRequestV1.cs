@@ -108,10 +108,10 @@ namespace Dynamics.AX.Application.Forms
                     // Without this, ranges from the previous selection would pile up. Switching
                     // from team mode back to my requests would then still OR in the team workers.
                     query().dataSourceTable(_Classes.DRABETROBusinessTripRequest.DRABETROBusinessTripRequestId).clearRanges();
-                    // The blg selection picks the filter. MyReq filters on Worker, OnBehalfOf
+                    // The MyReqType selection picks the filter. MyReq filters on Worker, OnBehalfOf
                     // filters on WorkerOnBehalfOf, and any other value shows the current worker
                     // plus the team.
-                    if (form.blg.selection() == (int)_Classes.ExtensibleEnumValues.DRABETROMyReqType_Values.MyReq)
+                    if (form.MyReqType.selection() == (int)_Classes.ExtensibleEnumValues.DRABETROMyReqType_Values.MyReq)
                     {
                         buildMy = query().dataSourceTable(_Classes.DRABETROBusinessTripRequest.DRABETROBusinessTripRequestId).addRange(_Classes.DRABETROBusinessTripRequest.Worker_ID);
                         buildMy.value(Global.queryValue(HcmWorkerLookup.currentWorker()));
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else
                     {
-                        if (form.blg.selection() == (int)_Classes.ExtensibleEnumValues.DRABETROMyReqType_Values.OnBehalfOf)
+                        if (form.MyReqType.selection() == (int)_Classes.ExtensibleEnumValues.DRABETROMyReqType_Values.OnBehalfOf)
                         {
                             buildMy = query().dataSourceTable(_Classes.DRABETROBusinessTripRequest.DRABETROBusinessTripRequestId).addRange(_Classes.DRABETROBusinessTripRequest.WorkerOnBehalfOf_ID);
                             buildMy.value(Global.queryValue(HcmWorkerLookup.currentWorker()));
