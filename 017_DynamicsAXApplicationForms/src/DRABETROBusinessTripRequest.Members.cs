@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
     // The members the form's code names and does not declare: its data sources, controls and current
     // records, looked up by name as the generated __InitMember of the other forms does, and the two
     // design methods the data sources call. The current trip request is named three ways in the pieces
-    // (businessTripRequest, tripRequest, fju): all are the DRABETROBusinessTripRequest data source's
+    // (businessTripRequest, tripRequest): both are the DRABETROBusinessTripRequest data source's
     // record. The pending-names data source's body (MPWFPendingNameTmpDataSource.initCore) is reached
     // through its init here.
     public partial class DRABETROBusinessTripRequest
@@ -23,7 +23,6 @@ namespace Dynamics.AX.Application.Forms
 
         private Dynamics.AX.Application.DRABETROBusinessTripRequest businessTripRequest => (Dynamics.AX.Application.DRABETROBusinessTripRequest)DRABETROBusinessTripRequest_ds.cursor();
         private Dynamics.AX.Application.DRABETROBusinessTripRequest tripRequest => businessTripRequest;
-        private Dynamics.AX.Application.DRABETROBusinessTripRequest fju => businessTripRequest;
         private Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines DRABETROBusinessTripReqExpenseLines => (Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines)DRABETROBusinessTripReqExpenseLines_ds.cursor();
         private Dynamics.AX.Application.MPWFPendingNameTmp MPWFPendingNameTmp => (Dynamics.AX.Application.MPWFPendingNameTmp)MPWFPendingNameTmp_ds.cursor();
 

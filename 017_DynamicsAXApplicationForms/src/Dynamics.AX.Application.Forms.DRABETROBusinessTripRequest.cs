@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application.Forms
 					
 					MenuFunction args = null;
 					Args jumpArgs = (Args)new Args().VerifyKernelClass();
-					MPDestinationGroup ret = MPDestinationGroup.find(form.fju.DestinationGrpId);
+					MPDestinationGroup ret = MPDestinationGroup.find(form.businessTripRequest.DestinationGrpId);
 					jumpArgs.record(ret);
 					jumpArgs.lookupRecord(ret);
 					args = (MenuFunction)new MenuFunction("MPDestinationGroup", MenuItemType.Display).VerifyKernelClass();
@@ -122,13 +122,13 @@ namespace Dynamics.AX.Application.Forms
 					// With a destination group chosen, the country list comes from that group.
 					// Without one, it is built from the worker's grade and the departure country
 					// instead.
-					if(!string.IsNullOrEmpty(form.fju.DestinationGrpId))
+					if(!string.IsNullOrEmpty(form.businessTripRequest.DestinationGrpId))
 					{
-						MPDestinationGroup.lookupCountry(_formControl, form.fju.DestinationGrpId);
+						MPDestinationGroup.lookupCountry(_formControl, form.businessTripRequest.DestinationGrpId);
 					}
 					else
 					{
-						MPDestinationGroup.lookupCountryOnGrade(_formControl, form.fju.getWorkerGrade(), form.fju.FromDestination);
+						MPDestinationGroup.lookupCountryOnGrade(_formControl, form.businessTripRequest.getWorkerGrade(), form.businessTripRequest.FromDestination);
 					}
 				}
 				finally
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
 					
 					MenuFunction args = null;
 					Args jumpArgs = (Args)new Args().VerifyKernelClass();
-					MPDestinationGroup ret = MPDestinationGroup.find(form.fju.DestinationGrpId);
+					MPDestinationGroup ret = MPDestinationGroup.find(form.businessTripRequest.DestinationGrpId);
 					jumpArgs.record(ret);
 					jumpArgs.lookupRecord(ret);
 					args = (MenuFunction)new MenuFunction("MPDestinationGroup", MenuItemType.Display).VerifyKernelClass();
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
 					// Benefits info is fetched once and passed to getGrade, which is called twice
 					// with the same arguments, once for the emptiness test and once for the range
 					// value.
-					Dynamics.AX.Application.DRABETROBenefitsInfo benefitsInfo = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.fju.Worker);
+					Dynamics.AX.Application.DRABETROBenefitsInfo benefitsInfo = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.businessTripRequest.Worker);
 					groupDataSource = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
 					perdiemDataSource = groupDataSource.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					// Uses the table relations between destination group and per-diem to link the
@@ -263,12 +263,12 @@ namespace Dynamics.AX.Application.Forms
 					// Join mode 2 makes the per-diem table act only as a filter on the groups; its
 					// fields are not shown in the lookup.
 					perdiemDataSource.joinMode(2);
-					if(!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.fju.Worker, benefitsInfo)))
+					if(!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.businessTripRequest.Worker, benefitsInfo)))
 					{
 						// Restricts the destination groups to those with a per-diem row for the
 						// worker's grade. Because the per-diem data source is exists-joined below,
 						// a group with no per-diem row for that grade does not appear at all.
-						perdiemDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.fju.Worker, benefitsInfo));
+						perdiemDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.businessTripRequest.Worker, benefitsInfo));
 					}
 					else
 					{
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms
 					query = (Query)new Query().VerifyKernelClass();
 					travelSourceDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
 					// Limits cities to the departure country chosen on the request.
-					travelSourceDataSource.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.fju.FromDestination));
+					travelSourceDataSource.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.businessTripRequest.FromDestination));
 					// Excludes rows whose CityID is empty, so country-only rows do not show up as
 					// blank cities.
 					travelSourceDataSource.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application.Forms
 					// and is hidden for every other value. This runs only on modification of this
 					// field, so the initial visibility when a record is opened is decided
 					// elsewhere.
-					form.DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_InviteCoverage_ID).visible(form.fju.PerdieemCover == DRABETROPerdieemCover.Other);
+					form.DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_InviteCoverage_ID).visible(form.businessTripRequest.PerdieemCover == DRABETROPerdieemCover.Other);
 				}
 				finally
 				{
@@ -599,18 +599,18 @@ namespace Dynamics.AX.Application.Forms
 					Query query = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource requestDataSource = null;
 					requestDataSource = query.addDataSource(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId);
-					requestDataSource.addRange(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Worker_ID).value(Global.queryValue(form.fju.Worker));
+					requestDataSource.addRange(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Worker_ID).value(Global.queryValue(form.businessTripRequest.Worker));
 					// Each of the three business natures listed adds a range for its own value.
 					// Any other nature adds no nature range, so trips of every nature are offered.
-					if(form.fju.BusinessNature == DRABETROBusinessNature.BusinessPlanning)
+					if(form.businessTripRequest.BusinessNature == DRABETROBusinessNature.BusinessPlanning)
 					{
 						requestDataSource.addRange(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.BusinessPlanning));
 					}
-					if(form.fju.BusinessNature == DRABETROBusinessNature.FieldTraining)
+					if(form.businessTripRequest.BusinessNature == DRABETROBusinessNature.FieldTraining)
 					{
 						requestDataSource.addRange(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.FieldTraining));
 					}
-					if(form.fju.BusinessNature == DRABETROBusinessNature.CustomerVisit)
+					if(form.businessTripRequest.BusinessNature == DRABETROBusinessNature.CustomerVisit)
 					{
 						requestDataSource.addRange(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.CustomerVisit));
 					}
