@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
     using Microsoft.Dynamics.Ax.Xpp;
 
     // The members the form's code names and does not declare: its data sources, controls and current
-    // request (named fiv, periodicRequestTrans and PeriodicRequestTrans), looked up by name as the
+    // request (named periodicRequestTrans and PeriodicRequestTrans), looked up by name as the
     // generated __InitMember of the other forms does; the args setup; the chain-of-command plumbing of its
     // methods; and the bodies of init and updateDes, written from their names and callers.
     public partial class DRABETROPeriodicRequestTrans
@@ -16,9 +16,8 @@ namespace Dynamics.AX.Application.Forms
         private FormDateControl FromDate, ToDate;
         private FormButtonControl onBehalfOfButton;
 
-        private Dynamics.AX.Application.DRABETROPeriodicRequestTrans fiv => (Dynamics.AX.Application.DRABETROPeriodicRequestTrans)DRABETROPeriodicRequestTrans_ds.cursor();
-        private Dynamics.AX.Application.DRABETROPeriodicRequestTrans periodicRequestTrans => fiv;
-        private Dynamics.AX.Application.DRABETROPeriodicRequestTrans PeriodicRequestTrans => fiv;
+        private Dynamics.AX.Application.DRABETROPeriodicRequestTrans periodicRequestTrans => (Dynamics.AX.Application.DRABETROPeriodicRequestTrans)DRABETROPeriodicRequestTrans_ds.cursor();
+        private Dynamics.AX.Application.DRABETROPeriodicRequestTrans PeriodicRequestTrans => periodicRequestTrans;
 
         private void __SetupArgs(xArgs _args)
         {
@@ -76,7 +75,7 @@ namespace Dynamics.AX.Application.Forms
         // request, the workers tab for the others.
         public void updateDesInternal()
         {
-            bool education = fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Education;
+            bool education = periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Education;
             DependentsTab.visible(education);
             WorkersTab.visible(!education);
         }

@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application.Forms
                             "Dynamics.AX.Application.Forms.DRABETROPeriodicRequestTrans+DRABETROPeriodicRequestTrans::active", 372u);
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:DRABETROPeriodicRequestTrans.active", 1, "Brivanor");
                     int rc = 0;
-                    // `base.active()` runs first, so `fiv` already holds the newly selected record
+                    // `base.active()` runs first, so `periodicRequestTrans` already holds the newly selected record
                     // before the locking and visibility rules below read it.
                     rc = base.active();
                     element.updateDes();
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application.Forms
                         // source, so it reflects the record buffer's own edit permission. Edit is
                         // then restored to that value, while the `Worker` field stays locked even
                         // if the rest becomes editable again.
-                        bool isEditable = form.fiv.allowEdit();
+                        bool isEditable = form.periodicRequestTrans.allowEdit();
                         form.DRABETROPeriodicRequestTrans_ds.@object(Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_Worker_ID)
                             .allowEdit(false);
                         form.DRABETROPeriodicRequestTrans_ds.allowEdit(isEditable);
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
                     // This is evaluated on every record change, so the rejection comments control
                     // is shown only while the current request is in the rejected state and is
                     // hidden again for any other record.
-                    form.WorkflowRejectComments.visible(((int)DRABETROWorkflowState.FlowSubmitted_Rejected == form.fiv.WorkflowState));
+                    form.WorkflowRejectComments.visible(((int)DRABETROWorkflowState.FlowSubmitted_Rejected == form.periodicRequestTrans.WorkflowState));
                     result = rc;
                 }
                 finally
@@ -426,11 +426,11 @@ namespace Dynamics.AX.Application.Forms
                     base.create(_append);
                     element.numberSeqFormHandler()
                         .formMethodDataSourceCreate(true);
-                    // Defaults are stamped after `base.create` and after numbering, because `fiv`
+                    // Defaults are stamped after `base.create` and after numbering, because `periodicRequestTrans`
                     // is the fresh buffer only from that point on. Setting them earlier would
                     // write onto the previously active record.
-                    form.fiv.RequestDate = PredefinedFunctions.Today();
-                    form.fiv.RequestCreatedBy = HcmWorkerLookup.currentWorker();
+                    form.periodicRequestTrans.RequestDate = PredefinedFunctions.Today();
+                    form.periodicRequestTrans.RequestCreatedBy = HcmWorkerLookup.currentWorker();
                     // The menu item the form was opened from decides the request nature. Each
                     // branch needs its configuration key enabled as well. If no branch matches,
                     // for example when the form is opened from any other menu item or a key is
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application.Forms
                         // Incentive requests are gated by the "SDSmanager" key rather than "DRABETRO".
                         // They leave `Worker` unset, so the user picks the worker, while education
                         // and periodic requests default it to the current worker.
-                        form.fiv.PeriodicNature = (int)DRABETROPeriodicRequestNature.Incentive;
+                        form.periodicRequestTrans.PeriodicNature = (int)DRABETROPeriodicRequestNature.Incentive;
                     }
                     else
                     {
@@ -452,8 +452,8 @@ namespace Dynamics.AX.Application.Forms
                                 && EqualHelper.Equal(element.args()
                                     .menuItemName(), "DRABETROEducation_MyRequest")))
                         {
-                            form.fiv.PeriodicNature = (int)DRABETROPeriodicRequestNature.Education;
-                            form.fiv.Worker = HcmWorkerLookup.currentWorker();
+                            form.periodicRequestTrans.PeriodicNature = (int)DRABETROPeriodicRequestNature.Education;
+                            form.periodicRequestTrans.Worker = HcmWorkerLookup.currentWorker();
                         }
                         else
                         {
@@ -462,8 +462,8 @@ namespace Dynamics.AX.Application.Forms
                                     && EqualHelper.Equal(element.args()
                                         .menuItemName(), "DRABETROPeriodic_MyRequest")))
                             {
-                                form.fiv.PeriodicNature = (int)DRABETROPeriodicRequestNature.Periodic;
-                                form.fiv.Worker = HcmWorkerLookup.currentWorker();
+                                form.periodicRequestTrans.PeriodicNature = (int)DRABETROPeriodicRequestNature.Periodic;
+                                form.periodicRequestTrans.Worker = HcmWorkerLookup.currentWorker();
                             }
                         }
                     }

@@ -92,9 +92,9 @@ namespace Dynamics.AX.Application.Forms
                     // A grade is looked up only for the Coop and Bond natures, using the worker's
                     // commitment as of the request date. For any other nature gradeId stays null,
                     // and no grade join is applied.
-                    if (form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
+                    if (form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
                     {
-                        if (form.fiv.Worker == 0)
+                        if (form.periodicRequestTrans.Worker == 0)
                         {
                             Global.warning("Select worker for complete list of eligible Perioidc request id");
                         }
@@ -104,9 +104,9 @@ namespace Dynamics.AX.Application.Forms
                             // the one in force on that single day. The result is truncated to the
                             // MPGradeId extended data type length before it is used as a join
                             // value.
-                            gradeId = EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.fiv.Worker,
-                                                                                                                    form.fiv.RequestDate,
-                                                                                                                    form.fiv.RequestDate).GradeId, "MPGradeId");
+                            gradeId = EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.periodicRequestTrans.Worker,
+                                                                                                                    form.periodicRequestTrans.RequestDate,
+                                                                                                                    form.periodicRequestTrans.RequestDate).GradeId, "MPGradeId");
                         }
                     }
                     Query query = new Query();
@@ -162,11 +162,11 @@ namespace Dynamics.AX.Application.Forms
                     else
                     {
                         drabetroPeriodicRequest.Search(drabetroPeriodicRequest.__tablehandle());
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(this.natureEquals(drabetroPeriodicRequest, (int)form.fiv.PeriodicNature),
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(this.natureEquals(drabetroPeriodicRequest, (int)form.periodicRequestTrans.PeriodicNature),
                                                                                  this.additionFilter(drabetroPeriodicRequest, OperatorNotEqual),
                                                                                  OperatorAnd),
                                                   drabetroPeriodicRequest);
-                        if (form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
+                        if (form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
                         {
                             this.joinGradeBenefits(drabetroPeriodicRequest, mpBenefits, mpGradeBenefits, gradeId);
                         }
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
                             qbds.addRange(DRABETROPeriodicRequestView.__k_RequestId_ID).value(Global.queryValue(drabetroPeriodicRequest.RequestId));
                         }
                         drabetroPeriodicRequest.Search(drabetroPeriodicRequest.__tablehandle());
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(this.natureEquals(drabetroPeriodicRequest, (int)form.fiv.PeriodicNature),
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(this.natureEquals(drabetroPeriodicRequest, (int)form.periodicRequestTrans.PeriodicNature),
                                                                                  this.additionFilter(drabetroPeriodicRequest, OperatorEqual),
                                                                                  OperatorAnd),
                                                   drabetroPeriodicRequest);
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application.Forms
                     sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_RequestId_ID);
                     // The benefit group column is shown only for the natures whose list is tied to
                     // grade benefits.
-                    if (form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.fiv.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
+                    if (form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
                     {
                         sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_MPBenefitGroupId_ID);
                     }
@@ -235,8 +235,8 @@ namespace Dynamics.AX.Application.Forms
                     // whenever the request changes. The confirmation group is shown only when a
                     // request id is set.
                     base.modified();
-                    form.fiv.SubBenefit = EdtHelper.GetEdtStringTruncated("", "Description");
-                    form.ConfirmationGroup.visible(!string.IsNullOrEmpty(form.fiv.RequestId));
+                    form.periodicRequestTrans.SubBenefit = EdtHelper.GetEdtStringTruncated("", "Description");
+                    form.ConfirmationGroup.visible(!string.IsNullOrEmpty(form.periodicRequestTrans.RequestId));
                     element.updateDes();
                 }
                 finally
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             /// <summary>
-            /// The form and element both refer to the owning form run, so that form.fiv and element
+            /// The form and element both refer to the owning form run, so that form.periodicRequestTrans and element
             /// work inside this field object.
             /// </summary>
             public SubBenefit(IntPtr _addrRecordBuffer, object _formSum) : base(_addrRecordBuffer)
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application.Forms
                     // If the request id is empty or not found, find returns an empty buffer. Its
                     // reference type then takes its default value, and the else branch applies
                     // unless that default is PeriodicBenefit.
-                    drabeTroPeriodicRequest = Dynamics.AX.Application.DRABETROPeriodicRequest.find(form.fiv.RequestId);
+                    drabeTroPeriodicRequest = Dynamics.AX.Application.DRABETROPeriodicRequest.find(form.periodicRequestTrans.RequestId);
                     queryBuildDataSource = query.addDataSource(MPSubBenefits.__k_MPSubBenefitsId);
                     // Only requests that reference a periodic benefit have sub-benefits to list.
                     // For every other reference type, the range "-" is used so the lookup lists
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application.Forms
 
                     Args args = new Args();
                     Dynamics.AX.Application.DRABETROPeriodicRequest drabeTroPeriodicRequest;
-                    drabeTroPeriodicRequest = Dynamics.AX.Application.DRABETROPeriodicRequest.find(form.fiv.RequestId);
+                    drabeTroPeriodicRequest = Dynamics.AX.Application.DRABETROPeriodicRequest.find(form.periodicRequestTrans.RequestId);
                     // Drill-down opens the benefits form only when the request links a benefit id.
                     // Otherwise nothing happens.
                     if (!string.IsNullOrEmpty(drabeTroPeriodicRequest.ThirdPartyTransReferenceBenefitId))
