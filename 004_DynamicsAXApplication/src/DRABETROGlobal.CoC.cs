@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROGlobal : XppObjectBase
     {
-        public static XppPrePostDelegate fnq, fnr, fns, fnt, fnu, fnv, fnw, fnx, fny, fnz, foa, fob;
+        public static XppPrePostDelegate getFooterImagePreHandler, getFooterImagePostHandler, getCompanyLogoPreHandler, getCompanyLogoPostHandler, getQRCodeLetterPreHandler, getQRCodeLetterPostHandler, getSourceTypePreHandler, getSourceTypePostHandler, leaveBalancePreHandler, leaveBalancePostHandler, ticketBalancePreHandler, ticketBalancePostHandler;
 
         [ThreadStatic] private static Stack<int> companyLogoStack, qrCodeLetterStack, sourceTypeStack, leaveBalanceStack, ticketBalanceStack, attachFileStack;
 

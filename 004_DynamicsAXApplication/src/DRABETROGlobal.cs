@@ -20,13 +20,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROGlobal.xpp", "Dynamics.AX.Application.DRABETROGlobal::getFooterImage", 0x164);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROGlobal.getFooterImage", 1, "Brivanor");
                 // The args object is created only when a pre or post handler exists. The post
-                // branch below relies on this, since fnr being set means args was created here.
-                if ((fnq != null) || (fnr != null))
+                // branch below relies on this, since getFooterImagePostHandler being set means args was created here.
+                if ((getFooterImagePreHandler != null) || (getFooterImagePostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (fnq != null)
+                    if (getFooterImagePreHandler != null)
                     {
-                        fnq(args);
+                        getFooterImagePreHandler(args);
                     }
                 }
                 DRABETROUserTermsCondition _condition = new DRABETROUserTermsCondition();
@@ -44,11 +44,11 @@ namespace Dynamics.AX.Application
                     str2 = EdtHelper.GetEdtStringTruncated(binData.base64Encode(), "ImageDataString");
                 }
                 str = str2;
-                if (fnr != null)
+                if (getFooterImagePostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    fnr(args);
+                    getFooterImagePostHandler(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -102,12 +102,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROGlobal.xpp", "Dynamics.AX.Application.DRABETROGlobal::getCompanyLogo", 0x17d);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROGlobal.getCompanyLogo", 1, "Brivanor");
-                if ((fns != null) || (fnt != null))
+                if ((getCompanyLogoPreHandler != null) || (getCompanyLogoPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (fns != null)
+                    if (getCompanyLogoPreHandler != null)
                     {
-                        fns(args);
+                        getCompanyLogoPreHandler(args);
                     }
                 }
                 string str2 = PredefinedFunctions.GetNullString();
@@ -124,11 +124,11 @@ namespace Dynamics.AX.Application
                     str2 = EdtHelper.GetEdtStringTruncated("N/A", "ImageDataString");
                 }
                 str = str2;
-                if (fnt != null)
+                if (getCompanyLogoPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    fnt(args);
+                    getCompanyLogoPostHandler(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -178,13 +178,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROGlobal.xpp", "Dynamics.AX.Application.DRABETROGlobal::getQRCodeLetter", 0x192);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROGlobal.getQRCodeLetter", 1, "Brivanor");
-                if ((fnu != null) || (fnv != null))
+                if ((getQRCodeLetterPreHandler != null) || (getQRCodeLetterPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (fnu != null)
+                    if (getQRCodeLetterPreHandler != null)
                     {
                         args.addArg("_trans", _trans);
-                        fnu(args);
+                        getQRCodeLetterPreHandler(args);
                         Common common = CastHelper.ObjectToCommon(args.getArg("_trans")) as Common;
                         // If the pre handler leaves something that is not a concrete table buffer
                         // in "_trans", the record becomes a null cursor. Its empty QRCode then
@@ -213,14 +213,14 @@ namespace Dynamics.AX.Application
                     str2 = EdtHelper.GetEdtStringTruncated("N/A", "ImageDataString");
                 }
                 str = str2;
-                if (fnv != null)
+                if (getQRCodeLetterPostHandler != null)
                 {
                     // The possibly replaced record is handed back to the post handler, which can
                     // also override the returned text.
                     args.setArg("_trans", _trans);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    fnv(args);
+                    getQRCodeLetterPostHandler(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -270,15 +270,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROGlobal.xpp", "Dynamics.AX.Application.DRABETROGlobal::getSourceType", 0x1b1);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROGlobal.getSourceType", 1, "Brivanor");
-                if ((fnw != null) || (fnx != null))
+                if ((getSourceTypePreHandler != null) || (getSourceTypePostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (fnw != null)
+                    if (getSourceTypePreHandler != null)
                     {
                         // The enum travels through args as an int and is cast back, so a handler
                         // can substitute any transaction type.
                         args.addArg("_paySlipExtension", _paySlipExtension);
-                        fnw(args);
+                        getSourceTypePreHandler(args);
                         _paySlipExtension = (MPTransactionTypeAll) CastHelper.ObjectToInt(args.getArg("_paySlipExtension"));
                     }
                 }
@@ -294,12 +294,12 @@ namespace Dynamics.AX.Application
                     sourceType = DRABETROPaySlipSourceType.SourceTypeMARKETER;
                 }
                 type = sourceType;
-                if (fnx != null)
+                if (getSourceTypePostHandler != null)
                 {
                     args.setArg("_paySlipExtension", _paySlipExtension);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(type);
-                    fnx(args);
+                    getSourceTypePostHandler(args);
                     // The post handler's return value is cast back to the enum without any range
                     // check.
                     type = (DRABETROPaySlipSourceType) CastHelper.ObjectToInt(args.getReturnValue());
@@ -375,10 +375,10 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROGlobal.xpp", "Dynamics.AX.Application.DRABETROGlobal::leaveBalance", 0x1cb);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROGlobal.leaveBalance", 1, "Brivanor");
-                if ((fny != null) || (fnz != null))
+                if ((leaveBalancePreHandler != null) || (leaveBalancePostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (fny != null)
+                    if (leaveBalancePreHandler != null)
                     {
                         // Pre-handler arguments are written back after the call, so a handler can
                         // change the worker, the leave type or the date before the balance is
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                         args.addArg("worker", worker);
                         args.addArg("leaveType", EdtHelper.GetEdtStringTruncated(leaveType, "DRABETROLeaveTypeId"));
                         args.addArg("asOfdate", asOfdate);
-                        fny(args);
+                        leaveBalancePreHandler(args);
                         worker = CastHelper.ObjectToInt64(args.getArg("worker"));
                         leaveType = CastHelper.ObjectToString(args.getArg("leaveType"));
                         asOfdate = CastHelper.ObjectToDate(args.getArg("asOfdate"));
@@ -424,14 +424,14 @@ namespace Dynamics.AX.Application
                 }
                 // The post handler gets the arguments as they were finally used, including the
                 // truncated leaveType, and can replace the returned balance.
-                if (fnz != null)
+                if (leaveBalancePostHandler != null)
                 {
                     args.setArg("worker", worker);
                     args.setArg("leaveType", leaveType);
                     args.setArg("asOfdate", asOfdate);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num);
-                    fnz(args);
+                    leaveBalancePostHandler(args);
                     num = CastHelper.ObjectToReal(args.getReturnValue());
                 }
             }
@@ -481,16 +481,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROGlobal.xpp", "Dynamics.AX.Application.DRABETROGlobal::ticketBalance", 0x1db);
                 flag = ManagedSessionState.EnterPublisherScope("class:DRABETROGlobal.ticketBalance", 1, "Brivanor");
-                if ((foa != null) || (fob != null))
+                if ((ticketBalancePreHandler != null) || (ticketBalancePostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (foa != null)
+                    if (ticketBalancePreHandler != null)
                     {
                         // A pre handler may replace the worker or the date, and the query uses the
                         // replaced values.
                         args.addArg("worker", worker);
                         args.addArg("trdate", trdate);
-                        foa(args);
+                        ticketBalancePreHandler(args);
                         worker = CastHelper.ObjectToInt64(args.getArg("worker"));
                         trdate = CastHelper.ObjectToDate(args.getArg("trdate"));
                     }
@@ -510,13 +510,13 @@ namespace Dynamics.AX.Application
                 trans.EndFind();
                 num2 = trans.NumOfTickets;
                 num = num2;
-                if (fob != null)
+                if (ticketBalancePostHandler != null)
                 {
                     args.setArg("worker", worker);
                     args.setArg("trdate", trdate);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num);
-                    fob(args);
+                    ticketBalancePostHandler(args);
                     num = CastHelper.ObjectToReal(args.getReturnValue());
                 }
             }
