@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROLoanRequest : Common
     {
-        public static XppPrePostDelegate jnj, jnk, jnl, jnm, jnn, jno, jnp, jnq, jnr, jns;
+        public static XppPrePostDelegate getLoanPolicyLinesCitizenshipPreHandler, getLoanPolicyLinesCitizenshipPostHandler, jnl, jnm, checkReasonCodePreHandler, checkReasonCodePostHandler, hasAttachmentPreHandler, hasAttachmentPostHandler, noOfAttachmentsPreHandler, noOfAttachmentsPostHandler;
 
         private Dictionary<string, Stack<int>> executedContexts;
 

@@ -30,14 +30,14 @@ namespace Dynamics.AX.Application
                 // The args object is created only when at least one handler is attached. Each post
                 // block below runs only when its handler is non-null, so it never touches a null
                 // args.
-                if ((jnj != null) || jnk != null)
+                if ((getLoanPolicyLinesCitizenshipPreHandler != null) || getLoanPolicyLinesCitizenshipPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jnj != null)
+                    if (getLoanPolicyLinesCitizenshipPreHandler != null)
                     {
                         args.addArg("_worker", _worker);
                         args.addArg("_loanPolicyRecId", _loanPolicyRecId);
-                        jnj(args);
+                        getLoanPolicyLinesCitizenshipPreHandler(args);
                         // A pre handler may rewrite both arguments. They are read back here so the
                         // lookup below uses the handler's values rather than the caller's.
                         _worker = CastHelper.ObjectToInt64(args.getArg("_worker"));
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 // If no policy line matches, the buffer is empty and the field reads as zero. The
                 // caller then gets 0 and cannot tell it apart from a real 0 percent.
                 ret = loanPolicyLines.MaximumInstallmentDeductionPercent;
-                if (jnk != null)
+                if (getLoanPolicyLinesCitizenshipPostHandler != null)
                 {
                     // The arguments are written back before the post handler runs, so it sees the
                     // values actually used, which may have been changed by the pre handler.
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_loanPolicyRecId", _loanPolicyRecId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jnk(args);
+                    getLoanPolicyLinesCitizenshipPostHandler(args);
                     // The post handler may replace the result. Its return value, cast to decimal,
                     // is what the caller gets.
                     ret = CastHelper.ObjectToReal(args.getReturnValue());
@@ -208,12 +208,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROLoanRequest.xpp", "Dynamics.AX.Application.DRABETROLoanRequest::checkReasonCode", 893u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROLoanRequest.checkReasonCode", 1, "Brivanor");
-                if ((jnn != null) || jno != null)
+                if ((checkReasonCodePreHandler != null) || checkReasonCodePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jnn != null)
+                    if (checkReasonCodePreHandler != null)
                     {
-                        jnn(args);
+                        checkReasonCodePreHandler(args);
                     }
                 }
                 // The reason code is required only when the setup for this record's LoanType has
@@ -231,11 +231,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = isValid;
-                if (jno != null)
+                if (checkReasonCodePostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jno(args);
+                    checkReasonCodePostHandler(args);
                     // A post handler may override the validation outcome.
                     ret = CastHelper.ToBoolean(args.getReturnValue());
                 }
@@ -295,12 +295,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROLoanRequest.xpp", "Dynamics.AX.Application.DRABETROLoanRequest::hasAttachment", 916u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROLoanRequest.hasAttachment", 1, "Brivanor");
-                if ((jnp != null) || jnq != null)
+                if ((hasAttachmentPreHandler != null) || hasAttachmentPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jnp != null)
+                    if (hasAttachmentPreHandler != null)
                     {
-                        jnp(args);
+                        hasAttachmentPreHandler(args);
                     }
                 }
                 bool found;
@@ -329,11 +329,11 @@ namespace Dynamics.AX.Application
                     found = true;
                 }
                 ret = found;
-                if (jnq != null)
+                if (hasAttachmentPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jnq(args);
+                    hasAttachmentPostHandler(args);
                     ret = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -392,12 +392,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROLoanRequest.xpp", "Dynamics.AX.Application.DRABETROLoanRequest::noOfAttachments", 932u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROLoanRequest.noOfAttachments", 1, "Brivanor");
-                if ((jnr != null) || jns != null)
+                if ((noOfAttachmentsPreHandler != null) || noOfAttachmentsPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (jnr != null)
+                    if (noOfAttachmentsPreHandler != null)
                     {
-                        jnr(args);
+                        noOfAttachmentsPreHandler(args);
                     }
                 }
                 DocuRef docuRef = new DocuRef();
@@ -428,11 +428,11 @@ namespace Dynamics.AX.Application
                 // not survive the cast.
                 count = (int)((XppRecord)docuRef).RecId;
                 ret = count;
-                if (jns != null)
+                if (noOfAttachmentsPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    jns(args);
+                    noOfAttachmentsPostHandler(args);
                     ret = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
