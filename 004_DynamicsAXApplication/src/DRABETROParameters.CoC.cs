@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROParameters : Common
     {
-        public static XppPrePostDelegate kpr, kps, kpt, kpu, kpv, kpw, kpx, kpy, kpz, kqa, kqb, kqc, kqd, kqe, kqf, kqg, kqh, kqi, kqj, kqk, kqr, kqs;
+        public static XppPrePostDelegate numBusinessReqIdPreHandler, numBusinessReqIdPostHandler, numEosReqIdPreHandler, numEosReqIdPostHandler, numExcuseReqIdPreHandler, numExcuseReqIdPostHandler, numGeneralReqTransIdPreHandler, numGeneralReqTransIdPostHandler, numLeaveReqIdPreHandler, numLeaveReqIdPostHandler, numLoanReqIdPreHandler, numLoanReqIdPostHandler, numNotificationIdPreHandler, numNotificationIdPostHandler, numPeriodicReqTransIdPreHandler, numPeriodicReqTransIdPostHandler, numModifyReqIdPreHandler, numModifyReqIdPostHandler, numShiftRequestIdPreHandler, numShiftRequestIdPostHandler, getTeamWorkersPreHandler, getTeamWorkersPostHandler;
 
         [ThreadStatic] private static Stack<int> numEosReqIdExtCallTrack, numExcuseReqIdExtCallTrack, numGeneralReqTransIdExtCallTrack,
             numLeaveReqIdExtCallTrack, numLoanReqIdExtCallTrack, numNotificationIdExtCallTrack, numPeriodicReqTransIdExtCallTrack,

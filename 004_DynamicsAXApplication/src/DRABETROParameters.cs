@@ -31,17 +31,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numBusinessReqId", 102);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numBusinessReqId", 1, @"Brivanor");
-                if (kpr != null || kps != null)
+                if (numBusinessReqIdPreHandler != null || numBusinessReqIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kpr!= null) kpr(args);
+                    if (numBusinessReqIdPreHandler!= null) numBusinessReqIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROBusinessReqid"));
-                if (kps != null)
+                if (numBusinessReqIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kps(args);
+                    numBusinessReqIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -107,17 +107,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numEosReqId", 107);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numEosReqId", 1, @"Brivanor");
-                if (kpt != null || kpu != null)
+                if (numEosReqIdPreHandler != null || numEosReqIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kpt!= null) kpt(args);
+                    if (numEosReqIdPreHandler!= null) numEosReqIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROEosReqId"));
-                if (kpu != null)
+                if (numEosReqIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kpu(args);
+                    numEosReqIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -183,17 +183,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numExcuseReqId", 112);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numExcuseReqId", 1, @"Brivanor");
-                if (kpv != null || kpw != null)
+                if (numExcuseReqIdPreHandler != null || numExcuseReqIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kpv!= null) kpv(args);
+                    if (numExcuseReqIdPreHandler!= null) numExcuseReqIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROExcuseReqId"));
-                if (kpw != null)
+                if (numExcuseReqIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kpw(args);
+                    numExcuseReqIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -259,17 +259,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numGeneralReqTransId", 117);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numGeneralReqTransId", 1, @"Brivanor");
-                if (kpx != null || kpy != null)
+                if (numGeneralReqTransIdPreHandler != null || numGeneralReqTransIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kpx!= null) kpx(args);
+                    if (numGeneralReqTransIdPreHandler!= null) numGeneralReqTransIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROTransactionId"));
-                if (kpy != null)
+                if (numGeneralReqTransIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kpy(args);
+                    numGeneralReqTransIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -335,17 +335,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numLeaveReqId", 122);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numLeaveReqId", 1, @"Brivanor");
-                if (kpz != null || kqa != null)
+                if (numLeaveReqIdPreHandler != null || numLeaveReqIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kpz!= null) kpz(args);
+                    if (numLeaveReqIdPreHandler!= null) numLeaveReqIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROLeaveReqId"));
-                if (kqa != null)
+                if (numLeaveReqIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kqa(args);
+                    numLeaveReqIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -411,17 +411,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numLoanReqId", 127);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numLoanReqId", 1, @"Brivanor");
-                if (kqb != null || kqc != null)
+                if (numLoanReqIdPreHandler != null || numLoanReqIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kqb!= null) kqb(args);
+                    if (numLoanReqIdPreHandler!= null) numLoanReqIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROLoanReqId"));
-                if (kqc != null)
+                if (numLoanReqIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kqc(args);
+                    numLoanReqIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -487,17 +487,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numNotificationId", 132);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numNotificationId", 1, @"Brivanor");
-                if (kqd != null || kqe != null)
+                if (numNotificationIdPreHandler != null || numNotificationIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kqd!= null) kqd(args);
+                    if (numNotificationIdPreHandler!= null) numNotificationIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETRONotificationId"));
-                if (kqe != null)
+                if (numNotificationIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kqe(args);
+                    numNotificationIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -563,17 +563,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numPeriodicReqTransId", 140);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numPeriodicReqTransId", 1, @"Brivanor");
-                if (kqf != null || kqg != null)
+                if (numPeriodicReqTransIdPreHandler != null || numPeriodicReqTransIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kqf!= null) kqf(args);
+                    if (numPeriodicReqTransIdPreHandler!= null) numPeriodicReqTransIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROPeriodicRequestTransId"));
-                if (kqg != null)
+                if (numPeriodicReqTransIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kqg(args);
+                    numPeriodicReqTransIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -639,17 +639,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numModifyReqId", 145);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numModifyReqId", 1, @"Brivanor");
-                if (kqh != null || kqi != null)
+                if (numModifyReqIdPreHandler != null || numModifyReqIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kqh!= null) kqh(args);
+                    if (numModifyReqIdPreHandler!= null) numModifyReqIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROModifyReqId"));
-                if (kqi != null)
+                if (numModifyReqIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kqi(args);
+                    numModifyReqIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
@@ -715,17 +715,17 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROParameters.xpp", @"Dynamics.AX.Application.DRABETROParameters::numShiftRequestId", 150);
                 trace = ManagedSessionState.EnterPublisherScope(@"table:DRABETROParameters.numShiftRequestId", 1, @"Brivanor");
-                if (kqj != null || kqk != null)
+                if (numShiftRequestIdPreHandler != null || numShiftRequestIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (kqj!= null) kqj(args);
+                    if (numShiftRequestIdPreHandler!= null) numShiftRequestIdPreHandler(args);
                 }
                 returnValue = NumberSeqReference.findReference(PredefinedFunctions.Typename2id(@"DRABETROShiftRequestId"));
-                if (kqk != null)
+                if (numShiftRequestIdPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    kqk(args);
+                    numShiftRequestIdPostHandler(args);
 
                     Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))

@@ -26,14 +26,14 @@ namespace Dynamics.AX.Application
                     "Brivanor");
                 #region Prepost Invocation
 
-                if (kqr != null ||
-                    kqs != null)
+                if (getTeamWorkersPreHandler != null ||
+                    getTeamWorkersPostHandler != null)
                 {
                     // The args object is built if either handler exists, since the postfix block
                     // writes into it even when there is no prefix handler.
                     xppPrePostArgs = new XppPrePostArgs(null);
 
-                    if (kqr != null)
+                    if (getTeamWorkersPreHandler != null)
                     {
                         xppPrePostArgs.addArg("consumer", consumer);
 
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
 
                         xppPrePostArgs.addArg("_forceHierarchyOnly", _forceHierarchyOnly);
 
-                        kqr(xppPrePostArgs);
+                        getTeamWorkersPreHandler(xppPrePostArgs);
                         // The prefix handler may replace any argument, so each is read back and
                         // cast before use. The enum values come back as integers.
                         consumer = ((DRABETROTeamWorkersListConsumer) CastHelper.ObjectToInt(xppPrePostArgs.getArg("consumer")));
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
                 ret = res;
                 #region Postfix Invocation
 
-                if (kqs != null)
+                if (getTeamWorkersPostHandler != null)
                 {
                     // The postfix handler sees the arguments as they stood after the prefix, not
                     // as the caller passed them.
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    kqs(xppPrePostArgs);
+                    getTeamWorkersPostHandler(xppPrePostArgs);
                     // The postfix handler may replace the list, and the replacement is what the
                     // caller gets.
                     ret = ((List) xppPrePostArgs.getReturnValue());
