@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 
     public partial class HcmDiscussionFormMELRATOR_EventHandler
     {
-        public static XppPrePostDelegate aqy;
-        public static XppPrePostDelegate aqz;
+        public static XppPrePostDelegate HcmDiscussion_OnActivatedPreHandler;
+        public static XppPrePostDelegate HcmDiscussion_OnActivatedPostHandler;
     }
 }

@@ -33,18 +33,18 @@ namespace Dynamics.AX.Application
                 // state when entering throws.
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:HcmDiscussionFormMELRATOR_EventHandler.HcmDiscussion_OnActivated", XppPublisherSharedScopeKind.XppClass, "Brivanor");
                 // The argument object is created when either handler delegate exists, because the
-                // post handler further down reuses it; if only aqz is set, args still holds an
+                // post handler further down reuses it; if only HcmDiscussion_OnActivatedPostHandler is set, args still holds an
                 // object instead of null when setArg is called.
-                if (!(aqy == null) || !(aqz == null))
+                if (!(HcmDiscussion_OnActivatedPreHandler == null) || !(HcmDiscussion_OnActivatedPostHandler == null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (!(aqy == null))
+                    if (!(HcmDiscussion_OnActivatedPreHandler == null))
                     {
                         args.addArg("sender", sender);
                         args.addArg("e", e);
                         // The pre handler may replace sender or e, so both are read back from args
                         // and the rest of the method works on whatever it left there.
-                        aqy(args);
+                        HcmDiscussion_OnActivatedPreHandler(args);
                         sender = (FormDataSource) args.getArg("sender");
                         e = (FormDataSourceEventArgs) args.getArg("e");
                     }
@@ -373,12 +373,12 @@ namespace Dynamics.AX.Application
                 }
                 // The post handler gets the final sender and e, including any values the pre
                 // handler replaced, and is told it is running after the body.
-                if (!(aqz == null))
+                if (!(HcmDiscussion_OnActivatedPostHandler == null))
                 {
                     args.setArg("sender", sender);
                     args.setArg("e", e);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    aqz(args);
+                    HcmDiscussion_OnActivatedPostHandler(args);
                 }
             }
             finally
