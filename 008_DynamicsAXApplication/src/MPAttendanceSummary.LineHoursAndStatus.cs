@@ -19,12 +19,12 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPAttendanceSummary.xpp", "Dynamics.AX.Application.MPAttendanceSummary::overtime", 0x286);
                     flag = ManagedSessionState.EnterPublisherScope("table:MPAttendanceSummary.overtime", 1, "Brivanor");
-                    if ((ebw != null) || (ebx != null))
+                    if ((overtimePreHandler != null) || (overtimePostHandler != null))
                     {
                         args = new XppPrePostArgs(this);
-                        if (ebw != null)
+                        if (overtimePreHandler != null)
                         {
-                            ebw(args);
+                            overtimePreHandler(args);
                         }
                     }
                     // Hours are scaled by 3600 to seconds and rounded to a multiple of 60, so the
@@ -33,11 +33,11 @@ namespace Dynamics.AX.Application
                     long num2 = CastHelper.RealToInt64(PredefinedFunctions.Round(MultiplyHelper.Multiply(this.MPOvertimeHours, (decimal) 0xe10), (decimal) divisor));
                     // The cast to int assumes the rounded seconds fit in an int.
                     string retval = Global.time2StrHMLeadingZero((int) num2);
-                    if (ebx != null)
+                    if (overtimePostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         args.setReturnValue(retval);
-                        ebx(args);
+                        overtimePostHandler(args);
                         // A post handler may replace the formatted text, so its return value is
                         // read back instead of the local.
                         retval = CastHelper.ObjectToString(args.getReturnValue());
@@ -92,12 +92,12 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPAttendanceSummary.xpp", "Dynamics.AX.Application.MPAttendanceSummary::netOverTime", 0x28e);
                     flag = ManagedSessionState.EnterPublisherScope("table:MPAttendanceSummary.netOverTime", 1, "Brivanor");
-                    if ((eby != null) || (ebz != null))
+                    if ((netOverTimePreHandler != null) || (netOverTimePostHandler != null))
                     {
                         args = new XppPrePostArgs(this);
-                        if (eby != null)
+                        if (netOverTimePreHandler != null)
                         {
-                            eby(args);
+                            netOverTimePreHandler(args);
                         }
                     }
                     // This uses the same seconds-and-minute rounding as overtimeCore, but on
@@ -105,11 +105,11 @@ namespace Dynamics.AX.Application
                     // as 00:30.
                     long num2 = CastHelper.RealToInt64(PredefinedFunctions.Round(MultiplyHelper.Multiply(this.MPNetOvertimeHours, (decimal) 0xe10), (decimal) divisor));
                     string retval = Global.time2StrHMLeadingZero((int) num2);
-                    if (ebz != null)
+                    if (netOverTimePostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         args.setReturnValue(retval);
-                        ebz(args);
+                        netOverTimePostHandler(args);
                         retval = CastHelper.ObjectToString(args.getReturnValue());
                     }
                     return retval;
@@ -156,22 +156,22 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPAttendanceSummary.xpp", "Dynamics.AX.Application.MPAttendanceSummary::approvedExcuseHours", 0x293);
                     flag = ManagedSessionState.EnterPublisherScope("table:MPAttendanceSummary.approvedExcuseHours", 1, "Brivanor");
-                    if ((eca != null) || (ecb != null))
+                    if ((approvedExcuseHoursPreHandler != null) || (approvedExcuseHoursPostHandler != null))
                     {
                         args = new XppPrePostArgs(this);
-                        if (eca != null)
+                        if (approvedExcuseHoursPreHandler != null)
                         {
-                            eca(args);
+                            approvedExcuseHoursPreHandler(args);
                         }
                     }
                     // ApprovedExcuseHrs goes to time2StrHM as stored, with no scaling or rounding.
                     // This differs from the other formatters, which treat their fields as hours.
                     string retval = Global.time2StrHM(this.ApprovedExcuseHrs);
-                    if (ecb != null)
+                    if (approvedExcuseHoursPostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         args.setReturnValue(retval);
-                        ecb(args);
+                        approvedExcuseHoursPostHandler(args);
                         retval = CastHelper.ObjectToString(args.getReturnValue());
                     }
                     return retval;
@@ -221,21 +221,21 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPAttendanceSummary.xpp", "Dynamics.AX.Application.MPAttendanceSummary::reCalculateLine", 0x298);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPAttendanceSummary.reCalculateLine", 1, "Brivanor");
-                if ((ecc != null) || (ecd != null))
+                if ((reCalculateLinePreHandler != null) || (reCalculateLinePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ecc != null)
+                    if (reCalculateLinePreHandler != null)
                     {
-                        ecc(args);
+                        reCalculateLinePreHandler(args);
                     }
                 }
                 // Pre handlers run before CalculateLine and post handlers after it, so a post
                 // handler sees the recalculated values.
                 this.CalculateLine();
-                if (ecd != null)
+                if (reCalculateLinePostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ecd(args);
+                    reCalculateLinePostHandler(args);
                 }
             }
             finally
@@ -505,12 +505,12 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPAttendanceSummary.xpp", "Dynamics.AX.Application.MPAttendanceSummary::totalhr", 0x37f);
                     flag = ManagedSessionState.EnterPublisherScope("table:MPAttendanceSummary.totalhr", 1, "Brivanor");
-                    if ((ece != null) || (ecf != null))
+                    if ((totalhrPreHandler != null) || (totalhrPostHandler != null))
                     {
                         args = new XppPrePostArgs(this);
-                        if (ece != null)
+                        if (totalhrPreHandler != null)
                         {
-                            ece(args);
+                            totalhrPreHandler(args);
                         }
                     }
                     // Total hours use the same seconds-and-minute rounding as overtimeCore. Both
@@ -525,11 +525,11 @@ namespace Dynamics.AX.Application
                     {
                         retval = Global.time2StrHMLeadingZero((int) num2);
                     }
-                    if (ecf != null)
+                    if (totalhrPostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         args.setReturnValue(retval);
-                        ecf(args);
+                        totalhrPostHandler(args);
                         retval = CastHelper.ObjectToString(args.getReturnValue());
                     }
                     return retval;
@@ -579,22 +579,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPAttendanceSummary.xpp", "Dynamics.AX.Application.MPAttendanceSummary::update", 0x385);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPAttendanceSummary.update", 1, "Brivanor");
-                if ((ecg != null) || (ech != null))
+                if ((updatePreHandler != null) || (updatePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ecg != null)
+                    if (updatePreHandler != null)
                     {
-                        ecg(args);
+                        updatePreHandler(args);
                     }
                 }
                 // Line and day details are refreshed before the base update, so the stored record
                 // includes them. Post handlers run only after the write succeeds.
                 this.updateLineAndDayDetails();
                 base.Update();
-                if (ech != null)
+                if (updatePostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ech(args);
+                    updatePostHandler(args);
                 }
             }
             finally

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate modifiedFieldPreHandler, modifiedFieldPostHandler, validateFieldPreHandler, validateFieldPostHandler, resetLogPreHandler, resetLogPostHandler;
         public static XppPrePostDelegate delayPreHandler, delayPostHandler, earlyLLeavePreHandler, earlyLLeavePostHandler;
         // Pre/post handlers of overtime, netOverTime, approvedExcuseHours, reCalculateLine, totalhr and update, in that order.
-        public static XppPrePostDelegate ebw, ebx, eby, ebz, eca, ecb, ecc, ecd, ece, ecf, ecg, ech;
+        public static XppPrePostDelegate overtimePreHandler, overtimePostHandler, netOverTimePreHandler, netOverTimePostHandler, approvedExcuseHoursPreHandler, approvedExcuseHoursPostHandler, reCalculateLinePreHandler, reCalculateLinePostHandler, totalhrPreHandler, totalhrPostHandler, updatePreHandler, updatePostHandler;
         // Pre/post handlers of CalculateLine (EventHandlersInitializeClass adds MPAttendanceSummaryDRABETRO_EventHandler's).
         [PrePostHandlerField("CalculateLine", XppEventHandlerCalledWhen.Pre)]
         public static XppPrePostDelegate __n3bfa7c1d0e69e83e23e0f248;
