@@ -53,12 +53,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPIncrementTransaction.xpp","Dynamics.AX.Application.Forms.MPIncrementTransaction::close",505);
                 publisherScope = ManagedSessionState.EnterPublisherScope("form:MPIncrementTransaction.close",1,"Brivanor");
-                if (crt != null || cru != null)
+                if (closePreHandler != null || closePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (crt != null)
+                    if (closePreHandler != null)
                     {
-                        crt(prePostArgs);
+                        closePreHandler(prePostArgs);
                     }
                 }
                 if (TrueFalseHelper.TrueFalse(csg))
@@ -66,10 +66,10 @@ namespace Dynamics.AX.Application.Forms
                     csg.formMethodClose();
                 }
                 base.close();
-                if (cru != null)
+                if (closePostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    cru(prePostArgs);
+                    closePostHandler(prePostArgs);
                 }
             }
             finally
@@ -129,12 +129,12 @@ namespace Dynamics.AX.Application.Forms
                     {
                         __InitializeExtDesign(this);
                     }
-                    if (crv != null || crw != null)
+                    if (initPreHandler != null || initPostHandler != null)
                     {
                         prePostArgs = new XppPrePostArgs(this);
-                        if (crv != null)
+                        if (initPreHandler != null)
                         {
-                            crv(prePostArgs);
+                            initPreHandler(prePostArgs);
                         }
                     }
                     // Lookup setup follows. Only active workers are offered, and pending and
@@ -185,10 +185,10 @@ namespace Dynamics.AX.Application.Forms
                         csh.visible(false);
                         workerMenuBtns.visible(false);
                     }
-                    if (crw != null)
+                    if (initPostHandler != null)
                     {
                         prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        crw(prePostArgs);
+                        initPostHandler(prePostArgs);
                     }
                 }
                 finally
@@ -242,12 +242,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPIncrementTransaction.xpp","Dynamics.AX.Application.Forms.MPIncrementTransaction::numberSeqFormHandler",578);
                 publisherScope = ManagedSessionState.EnterPublisherScope("form:MPIncrementTransaction.numberSeqFormHandler",1,"Brivanor");
-                if (crx != null || cry != null)
+                if (numberSeqFormHandlerPreHandler != null || numberSeqFormHandlerPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (crx != null)
+                    if (numberSeqFormHandlerPreHandler != null)
                     {
-                        crx(prePostArgs);
+                        numberSeqFormHandlerPreHandler(prePostArgs);
                     }
                 }
                 // The handler is created once and kept in csg. close only calls formMethodClose
@@ -261,11 +261,11 @@ namespace Dynamics.AX.Application.Forms
                 // A post handler may replace the returned handler, and the replacement is what
                 // gets returned.
                 result = csg;
-                if (cry != null)
+                if (numberSeqFormHandlerPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cry(prePostArgs);
+                    numberSeqFormHandlerPostHandler(prePostArgs);
                     result = (NumberSeqFormHandler)prePostArgs.getReturnValue();
                 }
             }
@@ -316,12 +316,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPIncrementTransaction.xpp","Dynamics.AX.Application.Forms.MPIncrementTransaction::canSubmitToWorkflow",587);
                 publisherScope = ManagedSessionState.EnterPublisherScope("form:MPIncrementTransaction.canSubmitToWorkflow",1,"Brivanor");
-                if (crz != null || csa != null)
+                if (canSubmitToWorkflowPreHandler != null || canSubmitToWorkflowPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (crz != null)
+                    if (canSubmitToWorkflowPreHandler != null)
                     {
-                        crz(prePostArgs);
+                        canSubmitToWorkflowPreHandler(prePostArgs);
                     }
                 }
                 bool canSubmit = false;
@@ -329,11 +329,11 @@ namespace Dynamics.AX.Application.Forms
                 // it.
                 canSubmit = base.canSubmitToWorkflow();
                 result = canSubmit;
-                if (csa != null)
+                if (canSubmitToWorkflowPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    csa(prePostArgs);
+                    canSubmitToWorkflowPostHandler(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
@@ -410,15 +410,15 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPIncrementTransaction.xpp","Dynamics.AX.Application.Forms.MPIncrementTransaction::task",613);
                 publisherScope = ManagedSessionState.EnterPublisherScope("form:MPIncrementTransaction.task",1,"Brivanor");
-                if (csb != null || csc != null)
+                if (taskPreHandler != null || taskPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (csb != null)
+                    if (taskPreHandler != null)
                     {
                         // A pre handler may change _p1, and the changed value is what the base
                         // task receives.
                         prePostArgs.addArg("_p1",_p1);
-                        csb(prePostArgs);
+                        taskPreHandler(prePostArgs);
                         _p1 = CastHelper.ObjectToInt(prePostArgs.getArg("_p1"));
                     }
                 }
@@ -432,12 +432,12 @@ namespace Dynamics.AX.Application.Forms
                 }
                 prevTab = Tab.tab();
                 result = taskResult;
-                if (csc != null)
+                if (taskPostHandler != null)
                 {
                     prePostArgs.setArg("_p1",_p1);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    csc(prePostArgs);
+                    taskPostHandler(prePostArgs);
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -492,12 +492,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPIncrementTransaction.xpp","Dynamics.AX.Application.Forms.MPIncrementTransaction::updateCalcNewAmts",639);
                 publisherScope = ManagedSessionState.EnterPublisherScope("form:MPIncrementTransaction.updateCalcNewAmts",1,"Brivanor");
-                if (csd != null || cse != null)
+                if (updateCalcNewAmtsPreHandler != null || updateCalcNewAmtsPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (csd != null)
+                    if (updateCalcNewAmtsPreHandler != null)
                     {
-                        csd(prePostArgs);
+                        updateCalcNewAmtsPreHandler(prePostArgs);
                     }
                 }
                 MPIncrementTrans incrementTrans = toIncrementTrans(MPIncrementTransBenefit_ds.getFirst());
@@ -520,10 +520,10 @@ namespace Dynamics.AX.Application.Forms
                     }
                     incrementTrans = toIncrementTrans(MPIncrementTransBenefit_ds.getNext());
                 }
-                if (cse != null)
+                if (updateCalcNewAmtsPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    cse(prePostArgs);
+                    updateCalcNewAmtsPostHandler(prePostArgs);
                 }
             }
             finally

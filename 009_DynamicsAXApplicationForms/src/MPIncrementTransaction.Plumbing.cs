@@ -1,7 +1,7 @@
 // Generated plumbing of the form MPIncrementTransaction that its pieces call and none declares: the data
 // sources (two of them, benefits and contract, over MPIncrementTrans) and their buffers, the controls the
 // code shows, hides and captions (assigned as the generated __InitMember does), the pre/post handler and
-// number-sequence fields of .2.cs (crt..cse, csg), its call-stack helpers (cst/csu) and the chain-of-command
+// number-sequence fields of .2.cs (closePreHandler..updateCalcNewAmtsPostHandler, csg), its call-stack helpers (cst/csu) and the chain-of-command
 // helper whose lists the dispatchers test.
 namespace Dynamics.AX.Application.Forms
 {
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application.Forms
         FormTabControl Tab;
         FormTabControl IncrementDtls;
 
-        static XppPrePostDelegate crt, cru, crv, crw, crx, cry, crz, csa, csb, csc, csd, cse;
+        static XppPrePostDelegate closePreHandler, closePostHandler, initPreHandler, initPostHandler, numberSeqFormHandlerPreHandler, numberSeqFormHandlerPostHandler, canSubmitToWorkflowPreHandler, canSubmitToWorkflowPostHandler, taskPreHandler, taskPostHandler, updateCalcNewAmtsPreHandler, updateCalcNewAmtsPostHandler;
         NumberSeqFormHandler csg;
         Dynamics.AX.Application.MPParameters parameters;
         HcmWorkerLookup workerLookup;
