@@ -22,12 +22,12 @@ namespace Dynamics.AX.Application.Forms
                 // The pre/post argument object is created only when at least one handler exists.
                 // The post handler reuses the same object, so it sees anything the pre handler set
                 // on it.
-                if ((dpz != null) || (dqa != null))
+                if ((initParmDefaultPreHandler != null) || (initParmDefaultPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (dpz != null)
+                    if (initParmDefaultPreHandler != null)
                     {
-                        dpz(args);
+                        initParmDefaultPreHandler(args);
                     }
                 }
                 // By default all five penalty kinds are shown. A post handler runs afterwards and
@@ -39,10 +39,10 @@ namespace Dynamics.AX.Application.Forms
                 this.showDisciplinary = NoYes.Yes;
                 // A non-null post handler means args was created above, so setCalledWhen never
                 // runs on null.
-                if (dqa != null)
+                if (initParmDefaultPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    dqa(args);
+                    initParmDefaultPostHandler(args);
                 }
             }
             finally
@@ -102,22 +102,22 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::close", 0x52);
                 flag = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.close", 1, "Brivanor");
-                if ((dqb != null) || (dqc != null))
+                if ((closePreHandler != null) || (closePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (dqb != null)
+                    if (closePreHandler != null)
                     {
-                        dqb(args);
+                        closePreHandler(args);
                     }
                 }
                 base.close();
                 // The user's settings are saved after base.close(), so they persist for the next
                 // time the form opens.
                 xSysLastValue.saveLast(this);
-                if (dqc != null)
+                if (closePostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    dqc(args);
+                    closePostHandler(args);
                 }
             }
             finally
@@ -171,12 +171,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::displayDimensionValueColumns", 0x83);
                 flag = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.displayDimensionValueColumns", 1, "Brivanor");
-                if ((dqd != null) || (dqe != null))
+                if ((displayDimensionValueColumnsPreHandler != null) || (displayDimensionValueColumnsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (dqd != null)
+                    if (displayDimensionValueColumnsPreHandler != null)
                     {
-                        dqd(args);
+                        displayDimensionValueColumnsPreHandler(args);
                     }
                 }
                 DimensionAttribute dimensionAttribute = new DimensionAttribute();
@@ -249,12 +249,12 @@ namespace Dynamics.AX.Application.Forms
                         level++;
                     }
                 }
-                if (dqe != null)
+                if (displayDimensionValueColumnsPostHandler != null)
                 {
                     // Post handlers run only after the dimension columns have been updated, so
                     // they see the final visibility and labels.
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    dqe(args);
+                    displayDimensionValueColumnsPostHandler(args);
                 }
             }
             finally
@@ -343,22 +343,22 @@ namespace Dynamics.AX.Application.Forms
                         // runs, so extension controls exist when they do.
                         __InitializeExtDesign(this);
                     }
-                    if ((dqf != null) || (dqg != null))
+                    if ((initPreHandler != null) || (initPostHandler != null))
                     {
                         args = new XppPrePostArgs(this);
-                        if (dqf != null)
+                        if (initPreHandler != null)
                         {
-                            dqf(args);
+                            initPreHandler(args);
                         }
                     }
                     // The last saved values are restored before base.init(). This way the restored
                     // settings are already in place while the standard initialization runs.
                     xSysLastValue.getLast(this);
                     base.init();
-                    if (dqg != null)
+                    if (initPostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        dqg(args);
+                        initPostHandler(args);
                     }
                 }
                 finally
@@ -416,12 +416,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::removeGridDynmicControls", 0xd8);
                 flag = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.removeGridDynmicControls", 1, "Brivanor");
-                if ((dqh != null) || (dqi != null))
+                if ((removeGridDynmicControlsPreHandler != null) || (removeGridDynmicControlsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (dqh != null)
+                    if (removeGridDynmicControlsPreHandler != null)
                     {
-                        dqh(args);
+                        removeGridDynmicControlsPreHandler(args);
                     }
                 }
                 // Ids are collected first and removed afterwards. Removing controls inside the
@@ -494,10 +494,10 @@ namespace Dynamics.AX.Application.Forms
                     formDesign.removeControl(CastHelper.ObjectToInt(controlIterator.value()));
                     controlIterator.next();
                 }
-                if (dqi != null)
+                if (removeGridDynmicControlsPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    dqi(args);
+                    removeGridDynmicControlsPostHandler(args);
                 }
             }
             finally

@@ -42,12 +42,12 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPPenaltyTableSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTableSummaryListPage::refresh", 613u);
                 scopeStarted = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.refresh", 1, "Brivanor");
 
-                if (dqn != null || dqo != null)
+                if (refreshPreHandler != null || refreshPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (dqn != null)
+                    if (refreshPreHandler != null)
                     {
-                        dqn.Invoke(xppPrePostArgs);
+                        refreshPreHandler.Invoke(xppPrePostArgs);
                     }
                 }
 
@@ -65,10 +65,10 @@ namespace Dynamics.AX.Application.Forms
                 MPPayCycleAccrualSummaryTmp_DimensionValue.label(this.design().controlName("DimensionAttributeRecId_Name").valueStr());
                 MPPayCycleAccrualSummaryTmp_DimensionValueName.label(this.design().controlName("DimensionAttributeRecId_Name").valueStr() + " name");
 
-                if (dqo != null)
+                if (refreshPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    dqo.Invoke(xppPrePostArgs);
+                    refreshPostHandler.Invoke(xppPrePostArgs);
                 }
             }
             finally

@@ -56,8 +56,8 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int dpo;
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpp;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getCurrentListPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getCurrentListPostHandler;
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -94,12 +94,12 @@ namespace Dynamics.AX.Application.Forms
         
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.getCurrentList", 1, "Brivanor");
         
-                if (dpp != null || dpq != null)
+                if (getCurrentListPreHandler != null || getCurrentListPostHandler != null)
                 {
                     xppPrePostArgs_getCurrentList = new XppPrePostArgs(this);
         
-                    if (dpp != null)
-                        dpp(xppPrePostArgs_getCurrentList);
+                    if (getCurrentListPreHandler != null)
+                        getCurrentListPreHandler(xppPrePostArgs_getCurrentList);
                 }
 
                 {
@@ -111,11 +111,11 @@ namespace Dynamics.AX.Application.Forms
                     returnValue = new object[]{getCurrentListNY, showTaxTotal, showLevyTotal, showTotalDays, showTotalHours};
                 }
         
-                if (dpq != null)
+                if (getCurrentListPostHandler != null)
                 {
                     xppPrePostArgs_getCurrentList.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs_getCurrentList.setReturnValue(returnValue);
-                    dpq(xppPrePostArgs_getCurrentList);
+                    getCurrentListPostHandler(xppPrePostArgs_getCurrentList);
         
                     returnValue = CastHelper.ObjectToContainer(xppPrePostArgs_getCurrentList.getReturnValue());
                 }
@@ -129,8 +129,8 @@ namespace Dynamics.AX.Application.Forms
             return returnValue;
         }
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpr;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dps;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setCurrentListPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setCurrentListPostHandler;
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -171,14 +171,14 @@ namespace Dynamics.AX.Application.Forms
         
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.setCurrentList", 1, "Brivanor");
         
-                if (dpr != null || dps != null)
+                if (setCurrentListPreHandler != null || setCurrentListPostHandler != null)
                 {
                     xppPrePostArgs_setCurrentList = new XppPrePostArgs(this);
         
-                    if (dpr != null)
+                    if (setCurrentListPreHandler != null)
                     {
                         xppPrePostArgs_setCurrentList.addArg("c", c);
-                        dpr(xppPrePostArgs_setCurrentList);
+                        setCurrentListPreHandler(xppPrePostArgs_setCurrentList);
                         c = CastHelper.ObjectToContainer(xppPrePostArgs_setCurrentList.getArg("c"));
                     }
                 }
@@ -193,12 +193,12 @@ namespace Dynamics.AX.Application.Forms
                     showDisciplinary = (NoYes)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(setCurrentListObject, 5));             // 0 = No, 1 = Yes
                 }
         
-                if (dps != null)
+                if (setCurrentListPostHandler != null)
                 {
                     xppPrePostArgs_setCurrentList.setArg("c", c);
         
                     xppPrePostArgs_setCurrentList.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    dps(xppPrePostArgs_setCurrentList);
+                    setCurrentListPostHandler(xppPrePostArgs_setCurrentList);
                 }
             }
             finally
@@ -209,8 +209,8 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpt;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate packPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate packPostHandler;
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -247,12 +247,12 @@ namespace Dynamics.AX.Application.Forms
         
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.pack", 1, "Brivanor");
         
-                if (dpt != null || dpu != null)
+                if (packPreHandler != null || packPostHandler != null)
                 {
                     xppPrePostArgs_pack = new XppPrePostArgs(this);
         
-                    if (dpt != null)
-                        dpt(xppPrePostArgs_pack);
+                    if (packPreHandler != null)
+                        packPreHandler(xppPrePostArgs_pack);
                 }
 
                 const int getCurrentListVer = 1;
@@ -279,11 +279,11 @@ namespace Dynamics.AX.Application.Forms
                     showPunchIssueCount
                 };
         
-                if (dpu != null)
+                if (packPostHandler != null)
                 {
                     xppPrePostArgs_pack.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs_pack.setReturnValue(ret);
-                    dpu(xppPrePostArgs_pack);
+                    packPostHandler(xppPrePostArgs_pack);
         
                     ret = CastHelper.ObjectToContainer(xppPrePostArgs_pack.getReturnValue());
                 }
@@ -300,8 +300,8 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpv;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate unpackPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate unpackPostHandler;
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -342,14 +342,14 @@ namespace Dynamics.AX.Application.Forms
         
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.unpack", 1, "Brivanor");
 
-                if (dpv != null || dpw != null)
+                if (unpackPreHandler != null || unpackPostHandler != null)
                 {
                     xppPrePostArgs_unpack = new XppPrePostArgs(this);
         
-                    if (dpv != null)
+                    if (unpackPreHandler != null)
                     {
                         xppPrePostArgs_unpack.addArg("packedClass", packedClass);
-                        dpv(xppPrePostArgs_unpack);
+                        unpackPreHandler(xppPrePostArgs_unpack);
                         packedClass = CastHelper.ObjectToContainer(xppPrePostArgs_unpack.getArg("packedClass"));
                     }
                 }
@@ -377,13 +377,13 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
         
-                if (dpw != null)
+                if (unpackPostHandler != null)
                 {
                     xppPrePostArgs_unpack.setArg("packedClass", packedClass);
         
                     xppPrePostArgs_unpack.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs_unpack.setReturnValue(ret);
-                    dpw(xppPrePostArgs_unpack);
+                    unpackPostHandler(xppPrePostArgs_unpack);
         
                     ret = CastHelper.ToBoolean(xppPrePostArgs_unpack.getReturnValue());
                 }
@@ -398,8 +398,8 @@ namespace Dynamics.AX.Application.Forms
             return ret;
         }
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpx;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lastValueDataAreaIdPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lastValueDataAreaIdPostHandler;
 
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -436,23 +436,23 @@ namespace Dynamics.AX.Application.Forms
         
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTableSummaryListPage.lastValueDataAreaId", 1, "Brivanor");
 
-                if (dpx != null || dpy != null)
+                if (lastValueDataAreaIdPreHandler != null || lastValueDataAreaIdPostHandler != null)
                 {
                     xppPrePostArgs_lastValueDataAreaId = new XppPrePostArgs(this);
         
-                    if (dpx != null)
-                        dpx(xppPrePostArgs_lastValueDataAreaId);
+                    if (lastValueDataAreaIdPreHandler != null)
+                        lastValueDataAreaIdPreHandler(xppPrePostArgs_lastValueDataAreaId);
                 }
         
                 {
                     ret = PredefinedFunctions.curext();
                 }
         
-                if (dpy != null)
+                if (lastValueDataAreaIdPostHandler != null)
                 {
                     xppPrePostArgs_lastValueDataAreaId.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs_lastValueDataAreaId.setReturnValue(ret);
-                    dpy(xppPrePostArgs_lastValueDataAreaId);
+                    lastValueDataAreaIdPostHandler(xppPrePostArgs_lastValueDataAreaId);
         
                     ret = CastHelper.ObjectToString(xppPrePostArgs_lastValueDataAreaId.getReturnValue());
                 }
@@ -542,22 +542,22 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpz;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqa;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqb;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqc;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqd;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqe;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqf;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqg;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqh;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initParmDefaultPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initParmDefaultPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate closePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate closePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate displayDimensionValueColumnsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate displayDimensionValueColumnsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate removeGridDynmicControlsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate removeGridDynmicControlsPostHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqj;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqk;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dql;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqm;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqn;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate refreshPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate refreshPostHandler;
         #pragma warning restore 1591
         
         public Dynamics.AX.Application.MPPenaltyTable argsPenaltyTable;
