@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
         private string firstNameAr = "";
         private string lastNameAr = "";
         // Pre/post handlers of the parm methods of the second piece, in their order.
-        public static XppPrePostDelegate auh, aui, auj, auk, aul, aum, aun, auo, aup, auq, aur, aus, aut, auu, auv, auw, aux, auy, auz, ava;
+        public static XppPrePostDelegate parmAboutMePreHandler, parmAboutMePostHandler, parmIdentificationNumberPreHandler, parmIdentificationNumberPostHandler, parmIpAddressPreHandler, parmIpAddressPostHandler, parmApplicantImagePreHandler, parmApplicantImagePostHandler, parmAttachmentfilePreHandler, parmAttachmentfilePostHandler, parmAttachmentWebPreHandler, parmAttachmentWebPostHandler, parmReasonCodePreHandler, parmReasonCodePostHandler, parmCurrentSalaryPreHandler, parmCurrentSalaryPostHandler, parmLoginTypePreHandler, parmLoginTypePostHandler, parmIdentificationTypeIdPreHandler, parmIdentificationTypeIdPostHandler;
         private Dictionary<string, Stack<int>> avb;
 
         public static RALRANORRecruitment_ApplicantDC construct() => new RALRANORRecruitment_ApplicantDC();

@@ -71,16 +71,16 @@ namespace Dynamics.AX.Application
                 xppPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:RALRANORRecruitment_ApplicantDC.parmAboutMe", 1, @"Brivanor");
                 // The args object is built only when a pre or post handler is attached. The post
                 // branch below reuses it and depends on this allocation having happened.
-                if (auh != null || aui != null)
+                if (parmAboutMePreHandler != null || parmAboutMePostHandler != null)
                 {
                     xppPreHandlerArgs = new XppPrePostArgs(this);
-                    if (auh != null)
+                    if (parmAboutMePreHandler != null)
                     {
                         // The pre handler sees the value already truncated to the
                         // SysTranslationHTML length. Whatever the handler writes back is truncated
                         // again before it is stored, so a handler cannot store a longer text.
                         xppPreHandlerArgs.addArg(@"_aboutMe", EdtHelper.GetEdtStringTruncated(_aboutMe, @"SysTranslationHTML"));
-                        auh(xppPreHandlerArgs);
+                        parmAboutMePreHandler(xppPreHandlerArgs);
                         // A pre handler can replace the incoming argument. The replaced value is
                         // the one assigned to the field.
                         _aboutMe = CastHelper.ObjectToString(xppPreHandlerArgs.getArg(@"_aboutMe"));
@@ -92,14 +92,14 @@ namespace Dynamics.AX.Application
                 string xppPrePostHandlerReturnValue = aboutMe = EdtHelper.GetEdtStringTruncated(_aboutMe, @"SysTranslationHTML");
 
 
-                if (aui != null)
+                if (parmAboutMePostHandler != null)
                 {
                     // The post handler gets the argument as it stood after the pre handler, plus
                     // the value just stored as the return value.
                     xppPreHandlerArgs.setArg(@"_aboutMe", _aboutMe);
                     xppPreHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPreHandlerArgs.setReturnValue(xppPrePostHandlerReturnValue);
-                    aui(xppPreHandlerArgs);
+                    parmAboutMePostHandler(xppPreHandlerArgs);
                     // The caller receives whatever return value the post handler left, which may
                     // differ from the stored field.
                     xppPrePostHandlerReturnValue = CastHelper.ObjectToString(xppPreHandlerArgs.getReturnValue());
@@ -156,13 +156,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORRecruitment_ApplicantDC.xpp", @"Dynamics.AX.Application.RALRANORRecruitment_ApplicantDC::parmIdentificationNumber", 518);
                 xppPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:RALRANORRecruitment_ApplicantDC.parmIdentificationNumber", 1, @"Brivanor");
-                if (auj != null || auk != null)
+                if (parmIdentificationNumberPreHandler != null || parmIdentificationNumberPostHandler != null)
                 {
                     xppPreHandlerArgs = new XppPrePostArgs(this);
-                    if (auj != null)
+                    if (parmIdentificationNumberPreHandler != null)
                     {
                         xppPreHandlerArgs.addArg(@"_identificationNumber", _identificationNumber);
-                        auj(xppPreHandlerArgs);
+                        parmIdentificationNumberPreHandler(xppPreHandlerArgs);
                         _identificationNumber = CastHelper.ObjectToString(xppPreHandlerArgs.getArg(@"_identificationNumber"));
                     }
                 }
@@ -172,12 +172,12 @@ namespace Dynamics.AX.Application
                 string xppPrePostHandlerReturnValue = identificationNumber = _identificationNumber;
 
 
-                if (auk != null)
+                if (parmIdentificationNumberPostHandler != null)
                 {
                     xppPreHandlerArgs.setArg(@"_identificationNumber", _identificationNumber);
                     xppPreHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPreHandlerArgs.setReturnValue(xppPrePostHandlerReturnValue);
-                    auk(xppPreHandlerArgs);
+                    parmIdentificationNumberPostHandler(xppPreHandlerArgs);
                     xppPrePostHandlerReturnValue = CastHelper.ObjectToString(xppPreHandlerArgs.getReturnValue());
                 }
                 return xppPrePostHandlerReturnValue;
@@ -230,13 +230,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORRecruitment_ApplicantDC.xpp", @"Dynamics.AX.Application.RALRANORRecruitment_ApplicantDC::parmIpAddress", 526);
                 xppPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:RALRANORRecruitment_ApplicantDC.parmIpAddress", 1, @"Brivanor");
-                if (aul != null || aum != null)
+                if (parmIpAddressPreHandler != null || parmIpAddressPostHandler != null)
                 {
                     xppPreHandlerArgs = new XppPrePostArgs(this);
-                    if (aul != null)
+                    if (parmIpAddressPreHandler != null)
                     {
                         xppPreHandlerArgs.addArg(@"_ipAddress", _ipAddress);
-                        aul(xppPreHandlerArgs);
+                        parmIpAddressPreHandler(xppPreHandlerArgs);
                         _ipAddress = CastHelper.ObjectToString(xppPreHandlerArgs.getArg(@"_ipAddress"));
                     }
                 }
@@ -245,12 +245,12 @@ namespace Dynamics.AX.Application
                 string xppPrePostHandlerReturnValue = ipAddress = _ipAddress;
 
 
-                if (aum != null)
+                if (parmIpAddressPostHandler != null)
                 {
                     xppPreHandlerArgs.setArg(@"_ipAddress", _ipAddress);
                     xppPreHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPreHandlerArgs.setReturnValue(xppPrePostHandlerReturnValue);
-                    aum(xppPreHandlerArgs);
+                    parmIpAddressPostHandler(xppPreHandlerArgs);
                     xppPrePostHandlerReturnValue = CastHelper.ObjectToString(xppPreHandlerArgs.getReturnValue());
                 }
                 return xppPrePostHandlerReturnValue;
@@ -303,13 +303,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORRecruitment_ApplicantDC.xpp", @"Dynamics.AX.Application.RALRANORRecruitment_ApplicantDC::parmApplicantImage", 534);
                 xppPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:RALRANORRecruitment_ApplicantDC.parmApplicantImage", 1, @"Brivanor");
-                if (aun != null || auo != null)
+                if (parmApplicantImagePreHandler != null || parmApplicantImagePostHandler != null)
                 {
                     xppPreHandlerArgs = new XppPrePostArgs(this);
-                    if (aun != null)
+                    if (parmApplicantImagePreHandler != null)
                     {
                         xppPreHandlerArgs.addArg(@"_applicantImage", _applicantImage);
-                        aun(xppPreHandlerArgs);
+                        parmApplicantImagePreHandler(xppPreHandlerArgs);
                         _applicantImage = CastHelper.ObjectToString(xppPreHandlerArgs.getArg(@"_applicantImage"));
                     }
                 }
@@ -319,12 +319,12 @@ namespace Dynamics.AX.Application
                 string xppPrePostHandlerReturnValue = applicantImage = _applicantImage;
 
 
-                if (auo != null)
+                if (parmApplicantImagePostHandler != null)
                 {
                     xppPreHandlerArgs.setArg(@"_applicantImage", _applicantImage);
                     xppPreHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPreHandlerArgs.setReturnValue(xppPrePostHandlerReturnValue);
-                    auo(xppPreHandlerArgs);
+                    parmApplicantImagePostHandler(xppPreHandlerArgs);
                     xppPrePostHandlerReturnValue = CastHelper.ObjectToString(xppPreHandlerArgs.getReturnValue());
                 }
                 return xppPrePostHandlerReturnValue;
@@ -381,15 +381,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORRecruitment_ApplicantDC.xpp", @"Dynamics.AX.Application.RALRANORRecruitment_ApplicantDC::parmAttachmentfile", 542);
                 xppPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:RALRANORRecruitment_ApplicantDC.parmAttachmentfile", 1, @"Brivanor");
-                if (aup != null || auq != null)
+                if (parmAttachmentfilePreHandler != null || parmAttachmentfilePostHandler != null)
                 {
                     xppPreHandlerArgs = new XppPrePostArgs(this);
-                    if (aup != null)
+                    if (parmAttachmentfilePreHandler != null)
                     {
                         // The pre handler receives the file name truncated to the MPAttachmentFile
                         // length.
                         xppPreHandlerArgs.addArg(@"_attachmentfile", EdtHelper.GetEdtStringTruncated(_attachmentfile, @"MPAttachmentFile"));
-                        aup(xppPreHandlerArgs);
+                        parmAttachmentfilePreHandler(xppPreHandlerArgs);
                         _attachmentfile = CastHelper.ObjectToString(xppPreHandlerArgs.getArg(@"_attachmentfile"));
                     }
                 }
@@ -401,14 +401,14 @@ namespace Dynamics.AX.Application
 
                 string xppPrePostHandlerReturnValue = attachmentFile = EdtHelper.GetEdtStringTruncated(_attachmentfile, @"MPAttachmentFile");
 
-                if (auq != null)
+                if (parmAttachmentfilePostHandler != null)
                 {
                     // The post handler sees the truncated argument, not the raw value the caller
                     // passed in.
                     xppPreHandlerArgs.setArg(@"_attachmentfile", _attachmentfile);
                     xppPreHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPreHandlerArgs.setReturnValue(xppPrePostHandlerReturnValue);
-                    auq(xppPreHandlerArgs);
+                    parmAttachmentfilePostHandler(xppPreHandlerArgs);
                     xppPrePostHandlerReturnValue = CastHelper.ObjectToString(xppPreHandlerArgs.getReturnValue());
                 }
                 return xppPrePostHandlerReturnValue;
@@ -465,13 +465,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORRecruitment_ApplicantDC.xpp", @"Dynamics.AX.Application.RALRANORRecruitment_ApplicantDC::parmAttachmentWeb", 550);
                 xppPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:RALRANORRecruitment_ApplicantDC.parmAttachmentWeb", 1, @"Brivanor");
-                if (aur != null || aus != null)
+                if (parmAttachmentWebPreHandler != null || parmAttachmentWebPostHandler != null)
                 {
                     xppPreHandlerArgs = new XppPrePostArgs(this);
-                    if (aur != null)
+                    if (parmAttachmentWebPreHandler != null)
                     {
                         xppPreHandlerArgs.addArg(@"_attachmentWeb", _attachmentWeb);
-                        aur(xppPreHandlerArgs);
+                        parmAttachmentWebPreHandler(xppPreHandlerArgs);
                         // Handler arguments travel as objects, so the enum is read back through an
                         // integer conversion. A handler must leave a value that converts to an
                         // int.
@@ -482,12 +482,12 @@ namespace Dynamics.AX.Application
                 MPAttachmentWeb xppPrePostHandlerReturnValue = attachmentWeb = _attachmentWeb;
 
 
-                if (aus != null)
+                if (parmAttachmentWebPostHandler != null)
                 {
                     xppPreHandlerArgs.setArg(@"_attachmentWeb", _attachmentWeb);
                     xppPreHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPreHandlerArgs.setReturnValue(xppPrePostHandlerReturnValue);
-                    aus(xppPreHandlerArgs);
+                    parmAttachmentWebPostHandler(xppPreHandlerArgs);
                     // The post handler's return value is converted the same way. The stored field
                     // keeps the value assigned before the handler ran.
                     xppPrePostHandlerReturnValue = (MPAttachmentWeb)CastHelper.ObjectToInt(xppPreHandlerArgs.getReturnValue());
@@ -542,15 +542,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORRecruitment_ApplicantDC.xpp", @"Dynamics.AX.Application.RALRANORRecruitment_ApplicantDC::parmReasonCode", 558);
                 xppPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:RALRANORRecruitment_ApplicantDC.parmReasonCode", 1, @"Brivanor");
-                if (aut != null || auu != null)
+                if (parmReasonCodePreHandler != null || parmReasonCodePostHandler != null)
                 {
                     xppPreHandlerArgs = new XppPrePostArgs(this);
-                    if (aut != null)
+                    if (parmReasonCodePreHandler != null)
                     {
                         // Reason codes are limited to the HcmReasonCodeId length both before the
                         // pre handler and again afterwards.
                         xppPreHandlerArgs.addArg(@"_reasonCode", EdtHelper.GetEdtStringTruncated(_reasonCode, @"HcmReasonCodeId"));
-                        aut(xppPreHandlerArgs);
+                        parmReasonCodePreHandler(xppPreHandlerArgs);
                         _reasonCode = CastHelper.ObjectToString(xppPreHandlerArgs.getArg(@"_reasonCode"));
                     }
                 }
@@ -561,12 +561,12 @@ namespace Dynamics.AX.Application
 
                 string xppPrePostHandlerReturnValue = reasonCode = EdtHelper.GetEdtStringTruncated(_reasonCode, @"HcmReasonCodeId");
 
-                if (auu != null)
+                if (parmReasonCodePostHandler != null)
                 {
                     xppPreHandlerArgs.setArg(@"_reasonCode", _reasonCode);
                     xppPreHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPreHandlerArgs.setReturnValue(xppPrePostHandlerReturnValue);
-                    auu(xppPreHandlerArgs);
+                    parmReasonCodePostHandler(xppPreHandlerArgs);
                     xppPrePostHandlerReturnValue = CastHelper.ObjectToString(xppPreHandlerArgs.getReturnValue());
                 }
                 return xppPrePostHandlerReturnValue;

@@ -28,13 +28,13 @@ namespace Dynamics.AX.Application
                 // args is built only when a handler exists, so a call with no handlers allocates
                 // nothing. Both conditions must stay in this check, because the post block below
                 // relies on args being set.
-                if ( ( auv != null ) || ( auw != null ) )
+                if ( ( parmCurrentSalaryPreHandler != null ) || ( parmCurrentSalaryPostHandler != null ) )
                 {
                     args = new XppPrePostArgs(this);
-                    if ( auv != null )
+                    if ( parmCurrentSalaryPreHandler != null )
                     {
                         args.addArg( "_currentSalary", _currentSalary );
-                        auv( args );
+                        parmCurrentSalaryPreHandler( args );
                         // A pre handler can replace the salary before it is stored. The argument
                         // is read back by the same name under which it was added.
                         _currentSalary = CastHelper.ObjectToReal( args.getArg( "_currentSalary" ) );
@@ -42,14 +42,14 @@ namespace Dynamics.AX.Application
                 }
                 this.currentSalary = _currentSalary;
                 result = this.currentSalary;
-                if ( auw != null )
+                if ( parmCurrentSalaryPostHandler != null )
                 {
                     // The post handler receives the value after any pre handler change, not the
                     // caller's original argument.
                     args.setArg( "_currentSalary", _currentSalary );
                     args.setCalledWhen( Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post );
                     args.setReturnValue( result );
-                    auw( args );
+                    parmCurrentSalaryPostHandler( args );
                     // The returned salary may differ from the stored currentSalary if a post
                     // handler replaced the return value.
                     result = CastHelper.ObjectToReal( args.getReturnValue() );
@@ -132,13 +132,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORRecruitment_ApplicantDC.xpp", "Dynamics.AX.Application.RALRANORRecruitment_ApplicantDC::parmLoginType", 574);
                 inScope = ManagedSessionState.EnterPublisherScope( "class:RALRANORRecruitment_ApplicantDC.parmLoginType", 1, "Brivanor");
-                if ( ( aux != null ) || ( auy != null ) )
+                if ( ( parmLoginTypePreHandler != null ) || ( parmLoginTypePostHandler != null ) )
                 {
                     args = new XppPrePostArgs(this);
-                    if ( aux != null )
+                    if ( parmLoginTypePreHandler != null )
                     {
                         args.addArg( "_loginType", _loginType );
-                        aux( args );
+                        parmLoginTypePreHandler( args );
                         // The handler's argument is read back as an int and cast to MPLoginType,
                         // so any int it leaves there is stored, even one outside the named enum
                         // values.
@@ -147,12 +147,12 @@ namespace Dynamics.AX.Application
                 }
                 this.loginType = _loginType;
                 result = this.loginType;
-                if ( auy != null )
+                if ( parmLoginTypePostHandler != null )
                 {
                     args.setArg( "_loginType", _loginType );
                     args.setCalledWhen( Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post );
                     args.setReturnValue( result );
-                    auy( args );
+                    parmLoginTypePostHandler( args );
                     // As with the argument, the post handler's return value is cast from int, so
                     // the caller may get a value that differs from loginType.
                     result = (MPLoginType)CastHelper.ObjectToInt( args.getReturnValue() );
@@ -230,15 +230,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORRecruitment_ApplicantDC.xpp", "Dynamics.AX.Application.RALRANORRecruitment_ApplicantDC::parmIdentificationTypeId", 582);
                 inScope = ManagedSessionState.EnterPublisherScope( "class:RALRANORRecruitment_ApplicantDC.parmIdentificationTypeId", 1, "Brivanor");
-                if ( ( auz != null ) || ( ava != null ) )
+                if ( ( parmIdentificationTypeIdPreHandler != null ) || ( parmIdentificationTypeIdPostHandler != null ) )
                 {
                     args = new XppPrePostArgs(this);
-                    if ( auz != null )
+                    if ( parmIdentificationTypeIdPreHandler != null )
                     {
                         // The value put into the argument list is already truncated, so a pre
                         // handler never sees more characters than the field can hold.
                         args.addArg( "_identificationTypeId", EdtHelper.GetEdtStringTruncated( _identificationTypeId, "HcmIdentificationTypeId" ) );
-                        auz( args );
+                        parmIdentificationTypeIdPreHandler( args );
                         // Whatever the handler left under this key replaces the caller's value,
                         // including null.
                         _identificationTypeId = CastHelper.ObjectToString( args.getArg( "_identificationTypeId" ) );
@@ -253,14 +253,14 @@ namespace Dynamics.AX.Application
                 // here.
                 this.identificationTypeId = EdtHelper.GetEdtStringTruncated( _identificationTypeId, "HcmIdentificationTypeId" );
                 result = this.identificationTypeId;
-                if ( ava != null )
+                if ( parmIdentificationTypeIdPostHandler != null )
                 {
                     // Only the post check guards this block. If only this handler is set, the
                     // shared condition above still created args, so args is not null here.
                     args.setArg( "_identificationTypeId", _identificationTypeId );
                     args.setCalledWhen( Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post );
                     args.setReturnValue( result );
-                    ava( args );
+                    parmIdentificationTypeIdPostHandler( args );
                     // A post handler can change what the caller receives without touching the
                     // stored member, so the return value and identificationTypeId may differ after
                     // this call.
