@@ -1,7 +1,7 @@
 // A piece of the project's table DRABETROModifyRequest: the generated plumbing its pieces call and no
 // piece held (the pre/post handler fields, the call stacks, the CoC helper with its lists and next
-// calls), and the bodies of the workflow callbacks updateWFApprovedCompleted (kmv), UpdateWFStatus
-// (kmw) and postAdditionTransactions (knf), written from their names and wrappers.
+// calls), and the bodies of the workflow callbacks updateWFApprovedCompleted (updateWFApprovedCompleted_Origin), UpdateWFStatus
+// (UpdateWFStatus_Origin) and postAdditionTransactions (postAdditionTransactions_Origin), written from their names and wrappers.
 namespace Dynamics.AX.Application
 {
     using System;
@@ -11,13 +11,13 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROModifyRequest : Common
     {
-        public static XppPrePostDelegate kkw, kkx, kky, kkz, kla, klb, klc, kld, kle, klf, klg, klh, kli, klj, klk, kll, klm, kln, klo, klp, klq, klr,
-            kls, klt, klu, klv, klw, klx, kly, klz, kma, kmb;
+        public static XppPrePostDelegate allowEditPreHandler, allowEditPostHandler, canSubmitPreHandler, canSubmitPostHandler, canSubmitToWorkflowPreHandler, canSubmitToWorkflowPostHandler, insertPreHandler, insertPostHandler, findPreHandler, findPostHandler, findRecIdPreHandler, findRecIdPostHandler, kli, klj, klk, kll, updatePreHandler, updatePostHandler, updateModifyReqStatusinSourcePreHandler, updateModifyReqStatusinSourcePostHandler, lineHasPaidPreHandler, lineHasPaidPostHandler,
+            readyToApprovePreHandler, readyToApprovePostHandler, hasAttachmentPreHandler, hasAttachmentPostHandler, noOfAttachmentsPreHandler, noOfAttachmentsPostHandler, existsRefRequestPreHandler, existsRefRequestPostHandler, deletePreHandler, deletePostHandler;
 
         [ThreadStatic] private static Stack<int> findStack, findRecIdStack, approvedCompletedStack, updateWFStatusStack, existsRefRequestStack;
         private Dictionary<string, Stack<int>> callStacks;
 
-        private Stack<int> kng(string _method)
+        private Stack<int> getCallStack(string _method)
         {
             callStacks = callStacks ?? new Dictionary<string, Stack<int>>();
             if (!callStacks.TryGetValue(_method, out Stack<int> stack))
@@ -27,21 +27,21 @@ namespace Dynamics.AX.Application
             return stack;
         }
 
-        private void knh(string _method) { callStacks?.Remove(_method); }
-        private static Stack<int> kns() => findStack;
-        private static void knt(Stack<int> _stack) { findStack = _stack; }
-        private static Stack<int> knu() => findRecIdStack;
-        private static void knv(Stack<int> _stack) { findRecIdStack = _stack; }
-        private static Stack<int> knw() => approvedCompletedStack;
-        private static void knx(Stack<int> _stack) { approvedCompletedStack = _stack; }
-        private static Stack<int> kny() => updateWFStatusStack;
-        private static void knz(Stack<int> _stack) { updateWFStatusStack = _stack; }
-        private static Stack<int> koa() => existsRefRequestStack;
-        private static void kob(Stack<int> _stack) { existsRefRequestStack = _stack; }
+        private void removeCallStack(string _method) { callStacks?.Remove(_method); }
+        private static Stack<int> getFindStack() => findStack;
+        private static void setFindStack(Stack<int> _stack) { findStack = _stack; }
+        private static Stack<int> getFindRecIdStack() => findRecIdStack;
+        private static void setFindRecIdStack(Stack<int> _stack) { findRecIdStack = _stack; }
+        private static Stack<int> getApprovedCompletedStack() => approvedCompletedStack;
+        private static void setApprovedCompletedStack(Stack<int> _stack) { approvedCompletedStack = _stack; }
+        private static Stack<int> getUpdateWFStatusStack() => updateWFStatusStack;
+        private static void setUpdateWFStatusStack(Stack<int> _stack) { updateWFStatusStack = _stack; }
+        private static Stack<int> getExistsRefRequestStack() => existsRefRequestStack;
+        private static void setExistsRefRequestStack(Stack<int> _stack) { existsRefRequestStack = _stack; }
 
         // The workflow approved the request: it is approved on today's date, and saving it mirrors the
         // state into the source request.
-        public static void kmv(DRABETROModifyRequest _request)
+        public static void updateWFApprovedCompleted_Origin(DRABETROModifyRequest _request)
         {
             DRABETROModifyRequest request = DRABETROModifyRequest.findRecId(_request.RecId, true);
             PredefinedFunctions.ttsbegin();
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
 
         // The workflow moved the request to another state; saving it mirrors the state into the source
         // request, and the requester is told when asked for.
-        public static void kmw(long _recid, DRABETROWorkflowState _wfStatus, bool _sendNotification)
+        public static void UpdateWFStatus_Origin(long _recid, DRABETROWorkflowState _wfStatus, bool _sendNotification)
         {
             DRABETROModifyRequest request = DRABETROModifyRequest.findRecId(_recid, true);
             if (request.RecId == 0)
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
         // Posts the addition the modification gives the worker: a worker transaction of the type, on the
         // approval date (else the request date), with the amount, in the currency and dimensions of the
         // original transaction. Returns the new transaction's RecId and the days.
-        public object[] knf(DRABETROModifyRequest _request, string _transTypeId, MPWorkerTransHeader _trans, int _days, decimal _amount)
+        public object[] postAdditionTransactions_Origin(DRABETROModifyRequest _request, string _transTypeId, MPWorkerTransHeader _trans, int _days, decimal _amount)
         {
             MPWorkerTransHeader addition = new MPWorkerTransHeader();
             addition.Worker = _request.Worker;
@@ -116,25 +116,25 @@ namespace Dynamics.AX.Application
 
             private static bool Run(Action _action) { _action(); return true; }
 
-            public static bool niy(DRABETROModifyRequest _this) => Next(_this.kng("allowEdit"), allowEditList, d => d(_this), _this.allowEdit_Origin);
-            public static bool niz(DRABETROModifyRequest _this) => Next(_this.kng("canSubmit"), canSubmitList, d => d(_this), _this.canSubmit_Origin);
-            public static bool nja(DRABETROModifyRequest _this, string _workflowType, bool e) => Next(_this.kng("canSubmitToWorkflow"), canSubmitToWorkflowList, d => d(_this, _workflowType, e), () => _this.canSubmitToWorkflow_Origin(_workflowType, e));
-            public static void njb(DRABETROModifyRequest _this) => Next(_this.kng("insert"), insertList, d => Run(() => d(_this)), () => Run(_this.insert_Origin));
-            public static DRABETROModifyRequest njc(object _this, string _modifyReqId, bool _forUpdate, ConcurrencyModel _model, bool e1, bool e2)
-                => Next(kns(), findList, d => d(_modifyReqId, _forUpdate, _model, e1, e2), () => find_Origin(_modifyReqId, _forUpdate, _model, e1, e2));
-            public static DRABETROModifyRequest njd(object _this, long _recId, bool _forUpdate, bool e) => Next(knu(), findRecIdList, d => d(_recId, _forUpdate, e), () => findRecId_Origin(_recId, _forUpdate, e));
-            public static void nje(object _this, DRABETROModifyRequest _request) => Next(knw(), updateWFApprovedCompletedList, d => Run(() => d(_request)), () => Run(() => kmv(_request)));
-            public static void njf(object _this, long _recid, DRABETROWorkflowState _state, bool _notify) => Next(kny(), UpdateWFStatusList, d => Run(() => d(_recid, _state, _notify)), () => Run(() => kmw(_recid, _state, _notify)));
-            public static void njg(DRABETROModifyRequest _this) => Next(_this.kng("update"), updateList, d => Run(() => d(_this)), () => Run(_this.kmx));
-            public static void njh(DRABETROModifyRequest _this) => Next(_this.kng("updateModifyReqStatusinSource"), updateModifyReqStatusinSourceList, d => Run(() => d(_this)), () => Run(_this.kmy));
-            public static DRABETROModifyRequestLine nji(DRABETROModifyRequest _this) => Next(_this.kng("lineHasPaid"), lineHasPaidList, d => d(_this), _this.kmz);
-            public static bool njj(DRABETROModifyRequest _this) => Next(_this.kng("readyToApprove"), readyToApproveList, d => d(_this), _this.kna);
-            public static bool njk(DRABETROModifyRequest _this) => Next(_this.kng("hasAttachment"), hasAttachmentList, d => d(_this), _this.knb);
-            public static int njl(DRABETROModifyRequest _this) => Next(_this.kng("noOfAttachments"), noOfAttachmentsList, d => d(_this), _this.knc);
-            public static bool njm(DRABETROModifyRequest _this, long _refRecId, int _refTableId) => Next(koa(), existsRefRequestList, d => d(_refRecId, _refTableId), () => knd(_refRecId, _refTableId));
-            public static void njn(DRABETROModifyRequest _this) => Next(_this.kng("delete"), deleteList, d => Run(() => d(_this)), () => Run(_this.kne));
-            public static object[] njo(DRABETROModifyRequest _this, DRABETROModifyRequest _request, string _transTypeId, MPWorkerTransHeader _trans, int _days, decimal _amount)
-                => Next(_this.kng("postAdditionTransactions"), postAdditionTransactionsList, d => d(_this, _request, _transTypeId, _trans, _days, _amount), () => _this.knf(_request, _transTypeId, _trans, _days, _amount));
+            public static bool allowEdit(DRABETROModifyRequest _this) => Next(_this.getCallStack("allowEdit"), allowEditList, d => d(_this), _this.allowEdit_Origin);
+            public static bool canSubmit(DRABETROModifyRequest _this) => Next(_this.getCallStack("canSubmit"), canSubmitList, d => d(_this), _this.canSubmit_Origin);
+            public static bool canSubmitToWorkflow(DRABETROModifyRequest _this, string _workflowType, bool e) => Next(_this.getCallStack("canSubmitToWorkflow"), canSubmitToWorkflowList, d => d(_this, _workflowType, e), () => _this.canSubmitToWorkflow_Origin(_workflowType, e));
+            public static void insert(DRABETROModifyRequest _this) => Next(_this.getCallStack("insert"), insertList, d => Run(() => d(_this)), () => Run(_this.insert_Origin));
+            public static DRABETROModifyRequest find(object _this, string _modifyReqId, bool _forUpdate, ConcurrencyModel _model, bool e1, bool e2)
+                => Next(getFindStack(), findList, d => d(_modifyReqId, _forUpdate, _model, e1, e2), () => find_Origin(_modifyReqId, _forUpdate, _model, e1, e2));
+            public static DRABETROModifyRequest findRecId(object _this, long _recId, bool _forUpdate, bool e) => Next(getFindRecIdStack(), findRecIdList, d => d(_recId, _forUpdate, e), () => findRecId_Origin(_recId, _forUpdate, e));
+            public static void updateWFApprovedCompleted(object _this, DRABETROModifyRequest _request) => Next(getApprovedCompletedStack(), updateWFApprovedCompletedList, d => Run(() => d(_request)), () => Run(() => updateWFApprovedCompleted_Origin(_request)));
+            public static void UpdateWFStatus(object _this, long _recid, DRABETROWorkflowState _state, bool _notify) => Next(getUpdateWFStatusStack(), UpdateWFStatusList, d => Run(() => d(_recid, _state, _notify)), () => Run(() => UpdateWFStatus_Origin(_recid, _state, _notify)));
+            public static void update(DRABETROModifyRequest _this) => Next(_this.getCallStack("update"), updateList, d => Run(() => d(_this)), () => Run(_this.update_Origin));
+            public static void updateModifyReqStatusinSource(DRABETROModifyRequest _this) => Next(_this.getCallStack("updateModifyReqStatusinSource"), updateModifyReqStatusinSourceList, d => Run(() => d(_this)), () => Run(_this.updateModifyReqStatusinSource_Origin));
+            public static DRABETROModifyRequestLine lineHasPaid(DRABETROModifyRequest _this) => Next(_this.getCallStack("lineHasPaid"), lineHasPaidList, d => d(_this), _this.lineHasPaid_Origin);
+            public static bool readyToApprove(DRABETROModifyRequest _this) => Next(_this.getCallStack("readyToApprove"), readyToApproveList, d => d(_this), _this.readyToApprove_Origin);
+            public static bool hasAttachment(DRABETROModifyRequest _this) => Next(_this.getCallStack("hasAttachment"), hasAttachmentList, d => d(_this), _this.hasAttachment_Origin);
+            public static int noOfAttachments(DRABETROModifyRequest _this) => Next(_this.getCallStack("noOfAttachments"), noOfAttachmentsList, d => d(_this), _this.noOfAttachments_Origin);
+            public static bool existsRefRequest(DRABETROModifyRequest _this, long _refRecId, int _refTableId) => Next(getExistsRefRequestStack(), existsRefRequestList, d => d(_refRecId, _refTableId), () => existsRefRequest_Origin(_refRecId, _refTableId));
+            public static void delete(DRABETROModifyRequest _this) => Next(_this.getCallStack("delete"), deleteList, d => Run(() => d(_this)), () => Run(_this.delete_Origin));
+            public static object[] postAdditionTransactions(DRABETROModifyRequest _this, DRABETROModifyRequest _request, string _transTypeId, MPWorkerTransHeader _trans, int _days, decimal _amount)
+                => Next(_this.getCallStack("postAdditionTransactions"), postAdditionTransactionsList, d => d(_this, _request, _transTypeId, _trans, _days, _amount), () => _this.postAdditionTransactions_Origin(_request, _transTypeId, _trans, _days, _amount));
         }
     }
 }

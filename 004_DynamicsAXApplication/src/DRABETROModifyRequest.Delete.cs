@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     public partial class DRABETROModifyRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
 
-        public bool knb()
+        public bool hasAttachment_Origin()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool publisherScope = false;
@@ -20,12 +20,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::hasAttachment", 816U);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.hasAttachment", 1, "Brivanor");
-                if (klu != null || klv != null)
+                if (hasAttachmentPreHandler != null || hasAttachmentPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (klu != null)
+                    if (hasAttachmentPreHandler != null)
                     {
-                        klu(args);
+                        hasAttachmentPreHandler(args);
                     }
                 }
                 bool hasAttachment = false;
@@ -53,11 +53,11 @@ namespace Dynamics.AX.Application
 
                 result = hasAttachment;
 
-                if (klv != null)
+                if (hasAttachmentPostHandler != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    klv(args);
+                    hasAttachmentPostHandler(args);
                     // A post handler can replace the result, so what the method returns may differ
                     // from the query outcome.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -80,30 +80,30 @@ namespace Dynamics.AX.Application
         public virtual int noOfAttachments()
         {
             // When extensions exist, the call is routed through the helper. Otherwise it falls
-            // straight to knc. The push and pop must stay paired so that knh runs exactly once,
+            // straight to noOfAttachments_Origin. The push and pop must stay paired so that removeCallStack runs exactly once,
             // when the depth drops to zero.
             if (DRABETROModifyRequestCoCHelper.noOfAttachmentsList.Count > 0)
             {
                 Stack<int> args = default(Stack<int>);
                 try
                 {
-                    args = kng("noOfAttachments");
+                    args = getCallStack("noOfAttachments");
                     args.Push(0);
-                    return DRABETROModifyRequestCoCHelper.njl(this);
+                    return DRABETROModifyRequestCoCHelper.noOfAttachments(this);
                 }
                 finally
                 {
                     args.Pop();
                     if (args.Count <= 0)
                     {
-                        knh("noOfAttachments");
+                        removeCallStack("noOfAttachments");
                     }
                 }
             }
-            return this.knc();
+            return this.noOfAttachments_Origin();
         }
 
-        public int knc()
+        public int noOfAttachments_Origin()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool publisherScope = false;
@@ -112,12 +112,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::noOfAttachments", 832U);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.noOfAttachments", 1, "Brivanor");
-                if (klw != null || klx != null)
+                if (noOfAttachmentsPreHandler != null || noOfAttachmentsPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (klw != null)
+                    if (noOfAttachmentsPreHandler != null)
                     {
-                        klw(args);
+                        noOfAttachmentsPreHandler(args);
                     }
                 }
                 var docuRefList = new Dynamics.AX.Application.DocuRef();
@@ -142,11 +142,11 @@ namespace Dynamics.AX.Application
 
                 result = attchCount;
 
-                if (klx != null)
+                if (noOfAttachmentsPostHandler != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    klx(args);
+                    noOfAttachmentsPostHandler(args);
                     // A post handler may overwrite the count. Its return value is converted back
                     // to int.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
@@ -170,28 +170,28 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    // This is a static method, so the nesting stack is kept through koa/kob. It is
+                    // This is a static method, so the nesting stack is kept through getExistsRefRequestStack/setExistsRefRequestStack. It is
                     // created on first entry and reset to null when the last nested call pops.
-                    if (koa() == null)
+                    if (getExistsRefRequestStack() == null)
                     {
-                        kob(new System.Collections.Generic.Stack<int>());
+                        setExistsRefRequestStack(new System.Collections.Generic.Stack<int>());
                     }
-                    koa().Push(0);
-                    return DRABETROModifyRequestCoCHelper.njm(default(Dynamics.AX.Application.DRABETROModifyRequest), _refRecId, _refTableId);
+                    getExistsRefRequestStack().Push(0);
+                    return DRABETROModifyRequestCoCHelper.existsRefRequest(default(Dynamics.AX.Application.DRABETROModifyRequest), _refRecId, _refTableId);
                 }
                 finally
                 {
-                    koa().Pop();
-                    if (koa().Count <= 0)
+                    getExistsRefRequestStack().Pop();
+                    if (getExistsRefRequestStack().Count <= 0)
                     {
-                        kob(null);
+                        setExistsRefRequestStack(null);
                     }
                 }
             }
-            return Dynamics.AX.Application.DRABETROModifyRequest.knd(_refRecId, _refTableId);
+            return Dynamics.AX.Application.DRABETROModifyRequest.existsRefRequest_Origin(_refRecId, _refTableId);
         }
 
-        public static bool knd([In()] long _refRecId, [In()] int _refTableId)
+        public static bool existsRefRequest_Origin([In()] long _refRecId, [In()] int _refTableId)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool publisherScope = false;
@@ -200,15 +200,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::existsRefRequest", 845U);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.existsRefRequest", 1, "Brivanor");
-                if (kly != null || klz != null)
+                if (existsRefRequestPreHandler != null || existsRefRequestPostHandler != null)
                 {
                     // The method is static, so the handler arguments carry no record.
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (kly != null)
+                    if (existsRefRequestPreHandler != null)
                     {
                         args.addArg("_refRecId", _refRecId);
                         args.addArg("_refTableId", _refTableId);
-                        kly(args);
+                        existsRefRequestPreHandler(args);
                         // A pre handler can rewrite both arguments, and the query uses the
                         // rewritten values.
                         _refRecId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(args.getArg("_refRecId"));
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                 // 0 and the result is false.
                 result = Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(drabetroModifyRequest.RecId, 0);
 
-                if (klz != null)
+                if (existsRefRequestPostHandler != null)
                 {
                     // The post handler sees the possibly rewritten arguments, not the caller's
                     // originals.
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_refTableId", _refTableId);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    klz(args);
+                    existsRefRequestPostHandler(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -253,33 +253,33 @@ namespace Dynamics.AX.Application
         public override void delete()
         {
             // When chain-of-command extensions are registered, the call goes through the helper.
-            // The stack counts nested entries, and knh is called only when the outermost call
+            // The stack counts nested entries, and removeCallStack is called only when the outermost call
             // returns.
             if (DRABETROModifyRequestCoCHelper.deleteList.Count > 0)
             {
                 Stack<int> args = default(Stack<int>);
                 try
                 {
-                    args = kng("delete");
+                    args = getCallStack("delete");
                     args.Push(0);
-                    DRABETROModifyRequestCoCHelper.njn(this);
+                    DRABETROModifyRequestCoCHelper.delete(this);
                 }
                 finally
                 {
                     args.Pop();
                     if (args.Count <= 0)
                     {
-                        knh("delete");
+                        removeCallStack("delete");
                     }
                 }
             }
             else
             {
-                this.kne();
+                this.delete_Origin();
             }
         }
 
-        public void kne()
+        public void delete_Origin()
         {
             bool publisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -287,12 +287,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::delete", 873U);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.delete", 1, "Brivanor");
-                if (kma != null || kmb != null)
+                if (deletePreHandler != null || deletePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (kma != null)
+                    if (deletePreHandler != null)
                     {
-                        kma(args);
+                        deletePreHandler(args);
                     }
                 }
                 DRABETROLeaveRequest leaveRequest = new DRABETROLeaveRequest();
@@ -326,10 +326,10 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (kmb != null)
+                if (deletePostHandler != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    kmb(args);
+                    deletePostHandler(args);
                 }
             }
             finally
@@ -448,22 +448,22 @@ namespace Dynamics.AX.Application
                 Stack<int> args = default(Stack<int>);
                 try
                 {
-                    args = kng("postAdditionTransactions");
+                    args = getCallStack("postAdditionTransactions");
                     args.Push(0);
-                    return DRABETROModifyRequestCoCHelper.njo(this, _request, _transTypeId, _trans, _days, _amount);
+                    return DRABETROModifyRequestCoCHelper.postAdditionTransactions(this, _request, _transTypeId, _trans, _days, _amount);
                 }
                 finally
                 {
                     args.Pop();
                     if (args.Count <= 0)
                     {
-                        knh("postAdditionTransactions");
+                        removeCallStack("postAdditionTransactions");
                     }
                 }
             }
-            // With no extensions registered, the call goes directly to knf with the same
+            // With no extensions registered, the call goes directly to postAdditionTransactions_Origin with the same
             // arguments.
-            return this.knf(_request, _transTypeId, _trans, _days, _amount);
+            return this.postAdditionTransactions_Origin(_request, _transTypeId, _trans, _days, _amount);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
 		/// sync to the source request, and then the post handler. The sync runs after base.Update
 		/// so that it reads this record's committed state.
 		/// </summary>
-		public void kmx()
+		public void update_Origin()
 		{
 			bool flag = false;
 			XppPrePostArgs args = null;
@@ -23,23 +23,23 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::update", 699u);
 				flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.update", 1, "Brivanor");
-				if (DRABETROModifyRequest.klm != null || DRABETROModifyRequest.kln != null)
+				if (DRABETROModifyRequest.updatePreHandler != null || DRABETROModifyRequest.updatePostHandler != null)
 				{
 					// Args are built only if some handler exists. The post handler is called only
-					// when kln is non-null, which is also the case in which args was created.
+					// when updatePostHandler is non-null, which is also the case in which args was created.
 					args = new XppPrePostArgs(this);
-					if (DRABETROModifyRequest.klm != null)
+					if (DRABETROModifyRequest.updatePreHandler != null)
 					{
-						DRABETROModifyRequest.klm(args);
+						DRABETROModifyRequest.updatePreHandler(args);
 					}
 				}
 				DRABETROGlobal.ulc(this.Worker);
 				base.Update();
 				this.updateModifyReqStatusinSource();
-				if (DRABETROModifyRequest.kln != null)
+				if (DRABETROModifyRequest.updatePostHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					DRABETROModifyRequest.kln(args);
+					DRABETROModifyRequest.updatePostHandler(args);
 				}
 			}
 			finally
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public void kmy()
+		public void updateModifyReqStatusinSource_Origin()
 		{
 			bool flag = false;
 			XppPrePostArgs args = null;
@@ -60,12 +60,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::updateModifyReqStatusinSource", 752u);
 				flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.updateModifyReqStatusinSource", 1, "Brivanor");
-				if (DRABETROModifyRequest.klo != null || DRABETROModifyRequest.klp != null)
+				if (DRABETROModifyRequest.updateModifyReqStatusinSourcePreHandler != null || DRABETROModifyRequest.updateModifyReqStatusinSourcePostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
-					if (DRABETROModifyRequest.klo != null)
+					if (DRABETROModifyRequest.updateModifyReqStatusinSourcePreHandler != null)
 					{
-						DRABETROModifyRequest.klo(args);
+						DRABETROModifyRequest.updateModifyReqStatusinSourcePreHandler(args);
 					}
 				}
 				// Copies this change request's workflow state onto the original leave or
@@ -119,10 +119,10 @@ namespace Dynamics.AX.Application
 						PredefinedFunctions.ttscommit();
 					}
 				}
-				if (DRABETROModifyRequest.klp != null)
+				if (DRABETROModifyRequest.updateModifyReqStatusinSourcePostHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					DRABETROModifyRequest.klp(args);
+					DRABETROModifyRequest.updateModifyReqStatusinSourcePostHandler(args);
 				}
 			}
 			finally
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public DRABETROModifyRequestLine kmz()
+		public DRABETROModifyRequestLine lineHasPaid_Origin()
 		{
 			XppPrePostArgs args = null;
 			bool flag = false;
@@ -144,12 +144,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::lineHasPaid", 767u);
 				flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.lineHasPaid", 1, "Brivanor");
-				if (DRABETROModifyRequest.klq != null || DRABETROModifyRequest.klr != null)
+				if (DRABETROModifyRequest.lineHasPaidPreHandler != null || DRABETROModifyRequest.lineHasPaidPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
-					if (DRABETROModifyRequest.klq != null)
+					if (DRABETROModifyRequest.lineHasPaidPreHandler != null)
 					{
-						DRABETROModifyRequest.klq(args);
+						DRABETROModifyRequest.lineHasPaidPreHandler(args);
 					}
 				}
 				// Returns the first line of this request that is marked Paid. If there is none,
@@ -161,11 +161,11 @@ namespace Dynamics.AX.Application
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(modifyReqIdNode, PredefinedFunctions.newFieldExpr(paidLine, DRABETROModifyRequestLine.__k_Paid_ID), 13), paidLine);
 				paidLine.EndFind();
 				DRABETROModifyRequestLine returnLine = paidLine;
-				if (DRABETROModifyRequest.klr != null)
+				if (DRABETROModifyRequest.lineHasPaidPostHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnLine);
-					DRABETROModifyRequest.klr(args);
+					DRABETROModifyRequest.lineHasPaidPostHandler(args);
 					Common common = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
 					// A post handler may swap the return value. If it returns nothing usable, the
 					// result becomes a null cursor rather than the found line.
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
-		public bool kna()
+		public bool readyToApprove_Origin()
 		{
 			XppPrePostArgs args = null;
 			bool flag = false;
@@ -201,12 +201,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::readyToApprove", 795u);
 				flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.readyToApprove", 1, "Brivanor");
-				if (DRABETROModifyRequest.kls != null || DRABETROModifyRequest.klt != null)
+				if (DRABETROModifyRequest.readyToApprovePreHandler != null || DRABETROModifyRequest.readyToApprovePostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
-					if (DRABETROModifyRequest.kls != null)
+					if (DRABETROModifyRequest.readyToApprovePreHandler != null)
 					{
-						DRABETROModifyRequest.kls(args);
+						DRABETROModifyRequest.readyToApprovePreHandler(args);
 					}
 				}
 				// The request is ready only if it has at least one line and no line has Status
@@ -237,11 +237,11 @@ namespace Dynamics.AX.Application
 					}
 				}
 				bool returnValue = isReady;
-				if (DRABETROModifyRequest.klt != null)
+				if (DRABETROModifyRequest.readyToApprovePostHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
-					DRABETROModifyRequest.klt(args);
+					DRABETROModifyRequest.readyToApprovePostHandler(args);
 					// A post handler has the final say on the result.
 					returnValue = CastHelper.ToBoolean(args.getReturnValue());
 				}
@@ -349,25 +349,25 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					if (knw() == null)
+					if (getApprovedCompletedStack() == null)
 					{
-						knx(new Stack<int>());
+						setApprovedCompletedStack(new Stack<int>());
 					}
-					knw().Push(0);
-					DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.nje(null, _request);
+					getApprovedCompletedStack().Push(0);
+					DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.updateWFApprovedCompleted(null, _request);
 					return;
 				}
 				finally
 				{
-					knw().Pop();
-					if (knw().Count <= 0)
+					getApprovedCompletedStack().Pop();
+					if (getApprovedCompletedStack().Count <= 0)
 					{
-						knx(null);
+						setApprovedCompletedStack(null);
 					}
 				}
 			}
 			// With no extensions, the base implementation is called directly.
-			DRABETROModifyRequest.kmv(_request);
+			DRABETROModifyRequest.updateWFApprovedCompleted_Origin(_request);
 		}
 
 		[DebuggerHidden]
@@ -377,24 +377,24 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					if (kny() == null)
+					if (getUpdateWFStatusStack() == null)
 					{
-						knz(new Stack<int>());
+						setUpdateWFStatusStack(new Stack<int>());
 					}
-					kny().Push(0);
-					DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.njf(null, _recid, _wfStatus, _sendNotification);
+					getUpdateWFStatusStack().Push(0);
+					DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.UpdateWFStatus(null, _recid, _wfStatus, _sendNotification);
 					return;
 				}
 				finally
 				{
-					kny().Pop();
-					if (kny().Count <= 0)
+					getUpdateWFStatusStack().Pop();
+					if (getUpdateWFStatusStack().Count <= 0)
 					{
-						knz(null);
+						setUpdateWFStatusStack(null);
 					}
 				}
 			}
-			DRABETROModifyRequest.kmw(_recid, _wfStatus, _sendNotification);
+			DRABETROModifyRequest.UpdateWFStatus_Origin(_recid, _wfStatus, _sendNotification);
 		}
 
 		[DebuggerHidden]
@@ -407,9 +407,9 @@ namespace Dynamics.AX.Application
 				{
 					// The call stack is keyed by method name, so nested calls of different methods
 					// keep separate depth counts.
-					callStack = kng("update");
+					callStack = getCallStack("update");
 					callStack.Push(0);
-					DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.njg(this);
+					DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.update(this);
 					return;
 				}
 				finally
@@ -417,11 +417,11 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						knh("update");
+						removeCallStack("update");
 					}
 				}
 			}
-			this.kmx();
+			this.update_Origin();
 		}
 
 		[DebuggerHidden]
@@ -432,9 +432,9 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = kng("updateModifyReqStatusinSource");
+					callStack = getCallStack("updateModifyReqStatusinSource");
 					callStack.Push(0);
-					DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.njh(this);
+					DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.updateModifyReqStatusinSource(this);
 					return;
 				}
 				finally
@@ -442,11 +442,11 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						knh("updateModifyReqStatusinSource");
+						removeCallStack("updateModifyReqStatusinSource");
 					}
 				}
 			}
-			this.kmy();
+			this.updateModifyReqStatusinSource_Origin();
 		}
 
 		[DebuggerHidden]
@@ -457,20 +457,20 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = kng("lineHasPaid");
+					callStack = getCallStack("lineHasPaid");
 					callStack.Push(0);
-					return DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.nji(this);
+					return DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.lineHasPaid(this);
 				}
 				finally
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						knh("lineHasPaid");
+						removeCallStack("lineHasPaid");
 					}
 				}
 			}
-			return this.kmz();
+			return this.lineHasPaid_Origin();
 		}
 
 		[DebuggerHidden]
@@ -481,20 +481,20 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = kng("readyToApprove");
+					callStack = getCallStack("readyToApprove");
 					callStack.Push(0);
-					return DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.njj(this);
+					return DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.readyToApprove(this);
 				}
 				finally
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						knh("readyToApprove");
+						removeCallStack("readyToApprove");
 					}
 				}
 			}
-			return this.kna();
+			return this.readyToApprove_Origin();
 		}
 
 		[DebuggerHidden]
@@ -505,20 +505,20 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = kng("hasAttachment");
+					callStack = getCallStack("hasAttachment");
 					callStack.Push(0);
-					return DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.njk(this);
+					return DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.hasAttachment(this);
 				}
 				finally
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						knh("hasAttachment");
+						removeCallStack("hasAttachment");
 					}
 				}
 			}
-			return this.knb();
+			return this.hasAttachment_Origin();
 		}
 	}
 }

@@ -28,23 +28,23 @@ namespace Dynamics.AX.Application
             {
                 return this.allowEdit_Origin();
             }
-            // The stack stays null until kng returns, so if kng throws, the Pop in finally throws
+            // The stack stays null until getCallStack returns, so if getCallStack throws, the Pop in finally throws
             // as well and hides the first exception.
             Stack<int> stack = null;
             try
             {
-                stack = kng("allowEdit");
+                stack = getCallStack("allowEdit");
                 stack.Push(0);
-                return DRABETROModifyRequestCoCHelper.niy(this);
+                return DRABETROModifyRequestCoCHelper.allowEdit(this);
             }
             finally
             {
-                // Every Push has a matching Pop here. knh runs only once the count drops to zero,
+                // Every Push has a matching Pop here. removeCallStack runs only once the count drops to zero,
                 // so nested or reentrant calls keep the shared state alive.
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    knh("allowEdit");
+                    removeCallStack("allowEdit");
                 }
             }
         }
@@ -65,20 +65,20 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.allowEdit", 1, "Brivanor");
                 // The args object is created only when a pre or post handler is present, because
                 // the post block below reads it.
-                if ((kkw != null) || (kkx != null))
+                if ((allowEditPreHandler != null) || (allowEditPostHandler != null))
                 {
                     e = new XppPrePostArgs(this);
-                    if (kkw != null)
+                    if (allowEditPreHandler != null)
                     {
-                        kkw(e);
+                        allowEditPreHandler(e);
                     }
                 }
                 returnValue = DRABETROGlobal.allowEdit(this.WorkflowState);
-                if (kkx != null)
+                if (allowEditPostHandler != null)
                 {
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(returnValue);
-                    kkx(e);
+                    allowEditPostHandler(e);
                     // The post handler has the final say. Whatever it leaves as the return value
                     // is cast back to bool, so it can overturn the workflow-state decision.
                     returnValue = CastHelper.ToBoolean(e.getReturnValue());
@@ -112,16 +112,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = kng("canSubmit");
+                stack = getCallStack("canSubmit");
                 stack.Push(0);
-                return DRABETROModifyRequestCoCHelper.niz(this);
+                return DRABETROModifyRequestCoCHelper.canSubmit(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    knh("canSubmit");
+                    removeCallStack("canSubmit");
                 }
             }
         }
@@ -140,12 +140,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::canSubmit", 0x116);
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.canSubmit", 1, "Brivanor");
-                if ((kky != null) || (kkz != null))
+                if ((canSubmitPreHandler != null) || (canSubmitPostHandler != null))
                 {
                     e = new XppPrePostArgs(this);
-                    if (kky != null)
+                    if (canSubmitPreHandler != null)
                     {
-                        kky(e);
+                        canSubmitPreHandler(e);
                     }
                 }
                 // The state check comes first. A non-draft request is refused without looking up
@@ -162,11 +162,11 @@ namespace Dynamics.AX.Application
                 {
                     returnValue = true;
                 }
-                if (kkz != null)
+                if (canSubmitPostHandler != null)
                 {
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(returnValue);
-                    kkz(e);
+                    canSubmitPostHandler(e);
                     returnValue = CastHelper.ToBoolean(e.getReturnValue());
                 }
             }
@@ -200,16 +200,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = kng("canSubmitToWorkflow");
+                stack = getCallStack("canSubmitToWorkflow");
                 stack.Push(0);
-                return DRABETROModifyRequestCoCHelper.nja(this, _workflowType, _workflowTypeDefaulted);
+                return DRABETROModifyRequestCoCHelper.canSubmitToWorkflow(this, _workflowType, _workflowTypeDefaulted);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    knh("canSubmitToWorkflow");
+                    removeCallStack("canSubmitToWorkflow");
                 }
             }
         }
@@ -227,15 +227,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::canSubmitToWorkflow", 0x124);
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.canSubmitToWorkflow", 1, "Brivanor");
-                if ((kla != null) || (klb != null))
+                if ((canSubmitToWorkflowPreHandler != null) || (canSubmitToWorkflowPostHandler != null))
                 {
                     e = new XppPrePostArgs(this);
-                    if (kla != null)
+                    if (canSubmitToWorkflowPreHandler != null)
                     {
                         // A pre handler can rewrite the workflow type. The value it leaves is read
                         // back and passed on to the post handler.
                         e.addArg("_workflowType", _workflowType);
-                        kla(e);
+                        canSubmitToWorkflowPreHandler(e);
                         @_workflowType = CastHelper.ObjectToString(e.getArg("_workflowType"));
                     }
                 }
@@ -246,12 +246,12 @@ namespace Dynamics.AX.Application
                 {
                     returnValue = true;
                 }
-                if (klb != null)
+                if (canSubmitToWorkflowPostHandler != null)
                 {
                     e.setArg("_workflowType", @_workflowType);
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(returnValue);
-                    klb(e);
+                    canSubmitToWorkflowPostHandler(e);
                     returnValue = CastHelper.ToBoolean(e.getReturnValue());
                 }
             }
@@ -281,16 +281,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = kng("insert");
+                stack = getCallStack("insert");
                 stack.Push(0);
-                DRABETROModifyRequestCoCHelper.njb(this);
+                DRABETROModifyRequestCoCHelper.insert(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    knh("insert");
+                    removeCallStack("insert");
                 }
             }
         }
@@ -307,12 +307,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::insert", 0x12a);
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.insert", 1, "Brivanor");
-                if ((klc != null) || (kld != null))
+                if ((insertPreHandler != null) || (insertPostHandler != null))
                 {
                     e = new XppPrePostArgs(this);
-                    if (klc != null)
+                    if (insertPreHandler != null)
                     {
-                        klc(e);
+                        insertPreHandler(e);
                     }
                 }
                 // Runs the worker check from DRABETROGlobal on this request's Worker. This happens on
@@ -321,10 +321,10 @@ namespace Dynamics.AX.Application
                 // The post handler is called only after a successful base insert. It reuses the
                 // args object created before the insert.
                 base.Insert();
-                if (kld != null)
+                if (insertPostHandler != null)
                 {
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    kld(e);
+                    insertPostHandler(e);
                 }
             }
             finally
@@ -357,23 +357,23 @@ namespace Dynamics.AX.Application
             {
                 return find_Origin(_modifyReqId, _forUpdate, _concurrencyModel, _forUpdateDefaulted, _concurrencyModelDefaulted);
             }
-            // Static methods have no instance, so the nesting stack is kept through kns and knt.
+            // Static methods have no instance, so the nesting stack is kept through getFindStack and setFindStack.
             // It is set to null again once the outermost call finishes.
             try
             {
-                if (kns() == null)
+                if (getFindStack() == null)
                 {
-                    knt(new Stack<int>());
+                    setFindStack(new Stack<int>());
                 }
-                kns().Push(0);
-                return DRABETROModifyRequestCoCHelper.njc(null, _modifyReqId, _forUpdate, _concurrencyModel, _forUpdateDefaulted, _concurrencyModelDefaulted);
+                getFindStack().Push(0);
+                return DRABETROModifyRequestCoCHelper.find(null, _modifyReqId, _forUpdate, _concurrencyModel, _forUpdateDefaulted, _concurrencyModelDefaulted);
             }
             finally
             {
-                kns().Pop();
-                if (kns().Count <= 0)
+                getFindStack().Pop();
+                if (getFindStack().Count <= 0)
                 {
-                    knt(null);
+                    setFindStack(null);
                 }
             }
         }
@@ -412,17 +412,17 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::find", 0x13e);
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.find", 1, "Brivanor");
-                if ((kle != null) || (klf != null))
+                if ((findPreHandler != null) || (findPostHandler != null))
                 {
                     e = new XppPrePostArgs((object)null);
-                    if (kle != null)
+                    if (findPreHandler != null)
                     {
                         // The id is truncated before pre handlers see it, so they get the value
                         // actually used in the query.
                         e.addArg("_modifyReqId", EdtHelper.GetEdtStringTruncated(@_modifyReqId, "DRABETROModifyReqId"));
                         e.addArg("_forUpdate", _forUpdate);
                         e.addArg("_concurrencyModel", _concurrencyModel);
-                        kle(e);
+                        findPreHandler(e);
                         @_modifyReqId = CastHelper.ObjectToString(e.getArg("_modifyReqId"));
                         _forUpdate = CastHelper.ToBoolean(e.getArg("_forUpdate"));
                         _concurrencyModel = (ConcurrencyModel) CastHelper.ObjectToInt(e.getArg("_concurrencyModel"));
@@ -443,14 +443,14 @@ namespace Dynamics.AX.Application
                 request.FirstOnly();
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(request, __k_ModifyReqId_ID), new valueNode(@_modifyReqId), SelectOperatorEqual), request);
                 request.EndFind();
-                if (klf != null)
+                if (findPostHandler != null)
                 {
                     e.setArg("_modifyReqId", @_modifyReqId);
                     e.setArg("_forUpdate", _forUpdate);
                     e.setArg("_concurrencyModel", _concurrencyModel);
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(request);
-                    klf(e);
+                    findPostHandler(e);
                     Common returnValue = CastHelper.ObjectToCommon(e.getReturnValue()) as Common;
                     // A post handler that returns null, or a plain Common with no concrete table,
                     // makes the caller receive an empty DRABETROModifyRequest with a null cursor
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Lookup by record id. An omitted forUpdate means a read-only select. Extensions get the
-        /// call through the knu and knv nesting stack.
+        /// call through the getFindRecIdStack and setFindRecIdStack nesting stack.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
         public static DRABETROModifyRequest findRecId([In] long _recId, [In] bool _forUpdate, [In, DefaultParameterValue(true)] bool _forUpdateDefaulted)
@@ -494,19 +494,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (knu() == null)
+                if (getFindRecIdStack() == null)
                 {
-                    knv(new Stack<int>());
+                    setFindRecIdStack(new Stack<int>());
                 }
-                knu().Push(0);
-                return DRABETROModifyRequestCoCHelper.njd(null, _recId, _forUpdate, _forUpdateDefaulted);
+                getFindRecIdStack().Push(0);
+                return DRABETROModifyRequestCoCHelper.findRecId(null, _recId, _forUpdate, _forUpdateDefaulted);
             }
             finally
             {
-                knu().Pop();
-                if (knu().Count <= 0)
+                getFindRecIdStack().Pop();
+                if (getFindRecIdStack().Count <= 0)
                 {
-                    knv(null);
+                    setFindRecIdStack(null);
                 }
             }
         }
@@ -536,14 +536,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::findRecId", 0x151);
                 flag = ManagedSessionState.EnterPublisherScope("table:DRABETROModifyRequest.findRecId", 1, "Brivanor");
-                if ((klg != null) || (klh != null))
+                if ((findRecIdPreHandler != null) || (findRecIdPostHandler != null))
                 {
                     e = new XppPrePostArgs((object)null);
-                    if (klg != null)
+                    if (findRecIdPreHandler != null)
                     {
                         e.addArg("_recId", _recId);
                         e.addArg("_forUpdate", _forUpdate);
-                        klg(e);
+                        findRecIdPreHandler(e);
                         _recId = CastHelper.ObjectToInt64(e.getArg("_recId"));
                         _forUpdate = CastHelper.ToBoolean(e.getArg("_forUpdate"));
                     }
@@ -564,13 +564,13 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(request, PredefinedFunctions.Fieldname2id(request.__tablehandle(), "RecId")), new valueNode(_recId), SelectOperatorEqual), request);
                     request.EndFind();
                 }
-                if (klh != null)
+                if (findRecIdPostHandler != null)
                 {
                     e.setArg("_recId", _recId);
                     e.setArg("_forUpdate", _forUpdate);
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(request);
-                    klh(e);
+                    findRecIdPostHandler(e);
                     Common returnValue = CastHelper.ObjectToCommon(e.getReturnValue()) as Common;
                     // Same fallback as in find: an unusable handler result becomes an empty buffer
                     // with a null cursor.
