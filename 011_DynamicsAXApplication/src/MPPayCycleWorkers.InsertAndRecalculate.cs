@@ -56,9 +56,9 @@ namespace Dynamics.AX.Application
                 Stack<int> completedProgressIdx = null;
                 try
                 {
-                    completedProgressIdx = fic("insert");
+                    completedProgressIdx = getCallStack("insert");
                     completedProgressIdx.Push(0);
-                    MPPayCycleWorkersCoCHelper.jgn(this);
+                    MPPayCycleWorkersCoCHelper.insert(this);
                 }
                 finally
                 {
@@ -66,16 +66,16 @@ namespace Dynamics.AX.Application
                     // outermost call finishes.
                     completedProgressIdx.Pop();
                     if (completedProgressIdx.Count <= 0)
-                        fid("insert");
+                        removeCallStack("insert");
                 }
             }
             else
             {
-                this.fgq();
+                this.insert_for_interception();
             }
         }
 
-        public void fgq()
+        public void insert_for_interception()
         {
             bool lockmpayY = false;
             XppPrePostArgs prePostArgs = null;
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::insert", 281);
                 lockmpayY = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.insert", 1, "Brivanor");
-                if (fdk != null || fdl != null)
+                if (fdk != null || insertPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     //---- Pre Event Delegate MPPayCycleWorkers => insert; Event type: PublisherScope
@@ -103,10 +103,10 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.ttscommit();
 
                 //---- Post Event Delegate MPPayCycleWorkers => insert; Event type: PublisherScope
-                if (fdl != null)
+                if (insertPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    fdl.Invoke(prePostArgs);
+                    insertPostHandler.Invoke(prePostArgs);
                 }
             }
             finally
@@ -188,24 +188,24 @@ namespace Dynamics.AX.Application
                 Stack<int> completedProgressIdx = null;
                 try
                 {
-                    completedProgressIdx = fic("modifiedField");
+                    completedProgressIdx = getCallStack("modifiedField");
                     completedProgressIdx.Push(0);
-                    MPPayCycleWorkersCoCHelper.jgo(this, _fieldId);
+                    MPPayCycleWorkersCoCHelper.modifiedField(this, _fieldId);
                 }
                 finally
                 {
                     completedProgressIdx.Pop();
                     if (completedProgressIdx.Count <= 0)
-                        fid("modifiedField");
+                        removeCallStack("modifiedField");
                 }
             }
             else
             {
-                this.fgr(_fieldId);
+                this.modifiedField_for_interception(_fieldId);
             }
         }
 
-        public new void fgr(int _fieldId)
+        public new void modifiedField_for_interception(int _fieldId)
         {
             bool lockmpayY = false;
             XppPrePostArgs prePostArgs = null;
@@ -215,14 +215,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::modifiedField", 363);
                 lockmpayY = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.modifiedField", 1, "Brivanor");
-                if (fdm != null || fdn != null)
+                if (modifiedFieldPreHandler != null || modifiedFieldPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     //---- Pre Event Delegate MPPayCycleWorkers => modifiedField; Event type: PublisherScope
-                    if (fdm != null)
+                    if (modifiedFieldPreHandler != null)
                     {
                         prePostArgs.addArg(@"_fieldId", _fieldId);
-                        fdm.Invoke(prePostArgs);
+                        modifiedFieldPreHandler.Invoke(prePostArgs);
                         // A pre-event handler may replace the field id; the changed value decides
                         // which branch below runs.
                         _fieldId = CastHelper.ObjectToInt(prePostArgs.getArg(@"_fieldId"));
@@ -259,11 +259,11 @@ namespace Dynamics.AX.Application
                 }
 
                 //---- Post Event Delegate MPPayCycleWorkers => modifiedField; Event type: PublisherScope
-                if (fdn != null)
+                if (modifiedFieldPostHandler != null)
                 {
                     prePostArgs.setArg(@"_fieldId", _fieldId);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    fdn.Invoke(prePostArgs);
+                    modifiedFieldPostHandler.Invoke(prePostArgs);
                 }
             }
             finally
@@ -288,24 +288,24 @@ namespace Dynamics.AX.Application
                 Stack<int> completedProgressIdx = null;
                 try
                 {
-                    completedProgressIdx = fic("MPPaycycles");
+                    completedProgressIdx = getCallStack("MPPaycycles");
                     completedProgressIdx.Push(0);
-                    return MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.jgp(this, _forupdate, useDefault);
+                    return MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.MPPaycycles(this, _forupdate, useDefault);
                 }
                 finally
                 {
                     completedProgressIdx.Pop();
                     if (completedProgressIdx.Count <= 0)
-                        fid("MPPaycycles");
+                        removeCallStack("MPPaycycles");
                 }
             }
             else
             {
-                return this.fgs(_forupdate, useDefault);
+                return this.MPPaycycles_for_interception(_forupdate, useDefault);
             }
         }
 
-        public new MPPayCycles fgs(bool _forupdate, [DefaultParameterValue(true)] bool useDefault)
+        public new MPPayCycles MPPaycycles_for_interception(bool _forupdate, [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool lockmpayY = false;
@@ -314,14 +314,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::MPPaycycles", 371);
                 lockmpayY = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.MPPaycycles", 1, "Brivanor");
-                if (fdo != null || fdp != null)
+                if (MPPaycyclesPreHandler != null || MPPaycyclesPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     //---- Pre Event Delegate MPPayCycleWorkers => MPPaycycles; Event type: PublisherScope
-                    if (fdo != null)
+                    if (MPPaycyclesPreHandler != null)
                     {
                         prePostArgs.addArg(@"_forupdate", _forupdate);
-                        fdo.Invoke(prePostArgs);
+                        MPPaycyclesPreHandler.Invoke(prePostArgs);
                         // A pre-event handler may change whether the pay cycle is read for update.
                         _forupdate = CastHelper.ToBoolean(prePostArgs.getArg(@"_forupdate"));
                     }
@@ -331,12 +331,12 @@ namespace Dynamics.AX.Application
                     RetVal = MPPayCycles.find(this.PayCycleID, _forupdate);
                 }
                 //---- Post Event Delegate MPPayCycleWorkers => MPPaycycles; Event type: PublisherScope
-                if (fdp != null)
+                if (MPPaycyclesPostHandler != null)
                 {
                     prePostArgs.setArg(@"_forupdate", _forupdate);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(RetVal);
-                    fdp.Invoke(prePostArgs);
+                    MPPaycyclesPostHandler.Invoke(prePostArgs);
                     Common returnValue = CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     // If a post handler returns nothing usable, the caller gets an empty null
                     // cursor instead of a null reference.
@@ -368,24 +368,24 @@ namespace Dynamics.AX.Application
                 Stack<int> completedProgressIdx = null;
                 try
                 {
-                    completedProgressIdx = fic("name");
+                    completedProgressIdx = getCallStack("name");
                     completedProgressIdx.Push(0);
-                    return MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.jgq(this);
+                    return MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.name(this);
                 }
                 finally
                 {
                     completedProgressIdx.Pop();
                     if (completedProgressIdx.Count <= 0)
-                        fid("name");
+                        removeCallStack("name");
                 }
             }
             else
             {
-                return this.fgt();
+                return this.name_for_interception();
             }
         }
 
-        public new string fgt()
+        public new string name_for_interception()
         {
             XppPrePostArgs prePostArgs = null;
             bool lockmpayY = false;
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::name", 376);
                 lockmpayY = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.name", 1, "Brivanor");
-                if (fdq != null || fdr != null)
+                if (fdq != null || namePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     //---- Pre Event Delegate MPPayCycleWorkers => name; Event type: PublisherScope
@@ -406,11 +406,11 @@ namespace Dynamics.AX.Application
                 RetVal = HcmWorker.find(this.Worker).name();
 
                 //---- Post Event Delegate MPPayCycleWorkers => name; Event type: PublisherScope
-                if (fdr != null)
+                if (namePostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(RetVal);
-                    fdr.Invoke(prePostArgs);
+                    namePostHandler.Invoke(prePostArgs);
                     RetVal = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
@@ -431,24 +431,24 @@ namespace Dynamics.AX.Application
                 Stack<int> completedProgressIdx = null;
                 try
                 {
-                    completedProgressIdx = fic("recalculateDetails");
+                    completedProgressIdx = getCallStack("recalculateDetails");
                     completedProgressIdx.Push(0);
-                    MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.jgr(this);
+                    MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.recalculateDetails(this);
                 }
                 finally
                 {
                     completedProgressIdx.Pop();
                     if (completedProgressIdx.Count <= 0)
-                        fid("recalculateDetails");
+                        removeCallStack("recalculateDetails");
                 }
             }
             else
             {
-                this.fgu();
+                this.recalculateDetails_for_interception();
             }
         }
 
-        public new void fgu()
+        public new void recalculateDetails_for_interception()
         {
             bool lockmpayY = false;
             XppPrePostArgs prePostArgs = null;
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::recalculateDetails", 403);
                 lockmpayY = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.recalculateDetails", 1, "Brivanor");
-                if (fds != null || fdt != null)
+                if (fds != null || recalculateDetailsPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     //---- Pre Event Delegate MPPayCycleWorkers => recalculateDetails; Event type: PublisherScope
@@ -496,10 +496,10 @@ namespace Dynamics.AX.Application
                 }
 
                 //---- Post Event Delegate MPPayCycleWorkers => recalculateDetails; Event type: PublisherScope
-                if (fdt != null)
+                if (recalculateDetailsPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    fdt.Invoke(prePostArgs);
+                    recalculateDetailsPostHandler.Invoke(prePostArgs);
                 }
             }
             finally
@@ -596,20 +596,20 @@ namespace Dynamics.AX.Application
                 Stack<int> completedProgressIdx = null;
                 try
                 {
-                    completedProgressIdx = fic("updateTotalDays");
+                    completedProgressIdx = getCallStack("updateTotalDays");
                     completedProgressIdx.Push(0);
-                    return MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.jgs(this);
+                    return MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.updateTotalDays(this);
                 }
                 finally
                 {
                     completedProgressIdx.Pop();
                     if (completedProgressIdx.Count <= 0)
-                        fid("updateTotalDays");
+                        removeCallStack("updateTotalDays");
                 }
             }
             else
             {
-                return this.fgv();
+                return this.updateTotalDays_for_interception();
             }
         }
     }

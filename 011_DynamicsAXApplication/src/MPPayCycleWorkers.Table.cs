@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
 
         // Pre/post handlers of delete, DeleteDetails, resetTotals, fullyPaid, insert, modifiedField,
         // MPPaycycles, name and recalculateDetails, in that order.
-        public static XppPrePostDelegate fdc, fdd, fde, fdf, fdg, fdh, fdi, fdj, fdk, fdl, fdm, fdn, fdo, fdp, fdq, fdr, fds, fdt;
+        public static XppPrePostDelegate fdc, fdd, fde, fdf, fdg, fdh, fdi, fdj, fdk, insertPostHandler, modifiedFieldPreHandler, modifiedFieldPostHandler, MPPaycyclesPreHandler, MPPaycyclesPostHandler, fdq, namePostHandler, fds, recalculateDetailsPostHandler;
         // Post handlers of ValidateWorker (EventHandlersInitializeClass adds DRABETRO_MPPaycycleWorkerEventHandler's).
         [PrePostHandlerField("ValidateWorker", XppEventHandlerCalledWhen.Post)]
         public static XppPrePostDelegate __ncf750946aae04217779a1bf7;
@@ -195,21 +195,21 @@ namespace Dynamics.AX.Application
         }
 
         // The body of updateTotalDays: the day counts again, stored; the days worked.
-        public int fgv()
+        public int updateTotalDays_for_interception()
         {
             this.setNumberDays();
             this.Update();
             return this.NumOfWorkDays;
         }
 
-        private Stack<int> fic(string _member)
+        private Stack<int> getCallStack(string _member)
         {
             if (callStacks == null) callStacks = new Dictionary<string, Stack<int>>();
             if (!callStacks.TryGetValue(_member, out var stack)) callStacks[_member] = stack = new Stack<int>();
             return stack;
         }
 
-        private void fid(string _member) { callStacks?.Remove(_member); }
+        private void removeCallStack(string _member) { callStacks?.Remove(_member); }
 
         public delegate void MPPayCycleWorkersVoidDelegate(MPPayCycleWorkers _this);
 
@@ -227,16 +227,16 @@ namespace Dynamics.AX.Application
             public static List<MPPayCycleWorkersVoidDelegate> recalculateDetailsList = new List<MPPayCycleWorkersVoidDelegate>();
             public static List<MPPayCycleWorkersVoidDelegate> updateTotalDaysList = new List<MPPayCycleWorkersVoidDelegate>();
 
-            public static void jgj(MPPayCycleWorkers _this) => _this.fgm();
-            public static void jgk(MPPayCycleWorkers _this) => _this.fgn();
-            public static void jgl(MPPayCycleWorkers _this) => _this.fgo();
-            public static NoYes jgm(MPPayCycleWorkers _this) => _this.fgp();
-            public static void jgn(MPPayCycleWorkers _this) => _this.fgq();
-            public static void jgo(MPPayCycleWorkers _this, int _fieldId) => _this.fgr(_fieldId);
-            public static MPPayCycles jgp(MPPayCycleWorkers _this, bool _forupdate, bool _useDefault) => _this.fgs(_forupdate, _useDefault);
-            public static string jgq(MPPayCycleWorkers _this) => _this.fgt();
-            public static void jgr(MPPayCycleWorkers _this) => _this.fgu();
-            public static int jgs(MPPayCycleWorkers _this) => _this.fgv();
+            public static void delete(MPPayCycleWorkers _this) => _this.delete_for_interception();
+            public static void DeleteDetails(MPPayCycleWorkers _this) => _this.DeleteDetails_for_interception();
+            public static void resetTotals(MPPayCycleWorkers _this) => _this.resetTotals_for_interception();
+            public static NoYes fullyPaid(MPPayCycleWorkers _this) => _this.fullyPaid_for_interception();
+            public static void insert(MPPayCycleWorkers _this) => _this.insert_for_interception();
+            public static void modifiedField(MPPayCycleWorkers _this, int _fieldId) => _this.modifiedField_for_interception(_fieldId);
+            public static MPPayCycles MPPaycycles(MPPayCycleWorkers _this, bool _forupdate, bool _useDefault) => _this.MPPaycycles_for_interception(_forupdate, _useDefault);
+            public static string name(MPPayCycleWorkers _this) => _this.name_for_interception();
+            public static void recalculateDetails(MPPayCycleWorkers _this) => _this.recalculateDetails_for_interception();
+            public static int updateTotalDays(MPPayCycleWorkers _this) => _this.updateTotalDays_for_interception();
         }
     }
 }

@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
             // state is released.
             if (MPPayCycleWorkersCoCHelper.deleteList.Count <= 0)
             {
-                this.fgm();
+                this.delete_for_interception();
                 return;
             }
             // The chain stack counts nested calls of the same method. Only the outermost call,
@@ -125,22 +125,22 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = default(Stack<int>);
             try
             {
-                chainStack = this.fic("delete");
+                chainStack = this.getCallStack("delete");
                 chainStack.Push(0);
-                MPPayCycleWorkersCoCHelper.jgj(this);
+                MPPayCycleWorkersCoCHelper.delete(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.fid("delete");
+                    this.removeCallStack("delete");
                 }
             }
             return;
         }
 
-        public void fgm()
+        public void delete_for_interception()
         {
             bool inPublisherScope = false;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
@@ -183,28 +183,28 @@ namespace Dynamics.AX.Application
         {
             if (MPPayCycleWorkersCoCHelper.DeleteDetailsList.Count <= 0)
             {
-                this.fgn();
+                this.DeleteDetails_for_interception();
                 return;
             }
             Stack<int> chainStack = default(Stack<int>);
             try
             {
-                chainStack = this.fic("DeleteDetails");
+                chainStack = this.getCallStack("DeleteDetails");
                 chainStack.Push(0);
-                MPPayCycleWorkersCoCHelper.jgk(this);
+                MPPayCycleWorkersCoCHelper.DeleteDetails(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.fid("DeleteDetails");
+                    this.removeCallStack("DeleteDetails");
                 }
             }
             return;
         }
 
-        public void fgn()
+        public void DeleteDetails_for_interception()
         {
             bool inPublisherScope = false;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
@@ -284,28 +284,28 @@ namespace Dynamics.AX.Application
         {
             if (MPPayCycleWorkersCoCHelper.resetTotalsList.Count <= 0)
             {
-                this.fgo();
+                this.resetTotals_for_interception();
                 return;
             }
             Stack<int> chainStack = default(Stack<int>);
             try
             {
-                chainStack = this.fic("resetTotals");
+                chainStack = this.getCallStack("resetTotals");
                 chainStack.Push(0);
-                MPPayCycleWorkersCoCHelper.jgl(this);
+                MPPayCycleWorkersCoCHelper.resetTotals(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.fid("resetTotals");
+                    this.removeCallStack("resetTotals");
                 }
             }
             return;
         }
 
-        public void fgo()
+        public void resetTotals_for_interception()
         {
             int zero = 0;
             bool inPublisherScope = false;
@@ -362,26 +362,26 @@ namespace Dynamics.AX.Application
         {
             if (MPPayCycleWorkersCoCHelper.fullyPaidList.Count <= 0)
             {
-                return this.fgp();
+                return this.fullyPaid_for_interception();
             }
             Stack<int> chainStack = default(Stack<int>);
             try
             {
-                chainStack = this.fic("fullyPaid");
+                chainStack = this.getCallStack("fullyPaid");
                 chainStack.Push(0);
-                return MPPayCycleWorkersCoCHelper.jgm(this);
+                return MPPayCycleWorkersCoCHelper.fullyPaid(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.fid("fullyPaid");
+                    this.removeCallStack("fullyPaid");
                 }
             }
         }
 
-        public NoYes fgp()
+        public NoYes fullyPaid_for_interception()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool inPublisherScope = false;
