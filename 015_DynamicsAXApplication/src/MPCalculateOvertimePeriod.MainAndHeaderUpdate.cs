@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPCalculateOvertimePeriod : RunBaseBatch
     {
-        public void ccd(
+        public void updateHeaderInRange_for_interception(
             [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate,
             [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {

@@ -1,7 +1,7 @@
 // A piece of the project's class MPCalculateOvertimePeriod (015): its fields, the generated plumbing its
 // pieces call (pre/post handler fields, the delegate isOvertimePeriodRequestExistsForWorker that
 // subscribers such as DRABETROExcuseRequest answer, the CoC helper of updateHeaderInRange and its call
-// stack), the dispatcher calculaterOvertimeForWorker in front of its body ccc, the parm methods main
+// stack), the dispatcher calculaterOvertimeForWorker in front of its body calculaterOvertimeForWorker_for_interception, the parm methods main
 // calls, getSettledOvertimeHours, and dialog, getFromDialog, pack, unpack and run: the overtime of each
 // worker (one worker, the workers of an overtime group, or every worker with an overtime group) over the
 // dates of the ledger period code or from/to.
@@ -18,14 +18,14 @@ namespace Dynamics.AX.Application
         public delegate void isOvertimePeriodRequestExistsForWorkerType(long _worker, Date _frmDate, Date _toDate, EventHandlerResult _result);
 
         // Pre/post handlers of calculaterOvertimeForWorker.
-        public static XppPrePostDelegate cam;
-        public static XppPrePostDelegate can;
+        public static XppPrePostDelegate calculaterOvertimeForWorkerPreHandler;
+        public static XppPrePostDelegate calculaterOvertimeForWorkerPostHandler;
         // The subscribers of isOvertimePeriodRequestExistsForWorker (the platform adds each [SubscribesTo]
-        // handler here), and the instance's delegate that ccc combines them into once (cbl).
-        public static isOvertimePeriodRequestExistsForWorkerType cbk;
-        public static isOvertimePeriodRequestExistsForWorkerType __nd4718731cbb1049a2ae21c4a { get => cbk; set => cbk = value; }
+        // handler here), and the instance's delegate that calculaterOvertimeForWorker_for_interception combines them into once (isOvertimePeriodRequestExistsForWorkerSubscribed).
+        public static isOvertimePeriodRequestExistsForWorkerType isOvertimePeriodRequestExistsForWorkerSubscribers;
+        public static isOvertimePeriodRequestExistsForWorkerType __nd4718731cbb1049a2ae21c4a { get => isOvertimePeriodRequestExistsForWorkerSubscribers; set => isOvertimePeriodRequestExistsForWorkerSubscribers = value; }
         public isOvertimePeriodRequestExistsForWorkerType isOvertimePeriodRequestExistsForWorker;
-        public bool cbl;
+        public bool isOvertimePeriodRequestExistsForWorkerSubscribed;
 
         private const int CurrentVersion = 1;
         public NoYes useDateCode;
@@ -40,11 +40,11 @@ namespace Dynamics.AX.Application
         public static partial class MPCalculateOvertimePeriodCoCHelper
         {
             public static List<Delegate> updateHeaderInRangeList = new List<Delegate>();
-            [DebuggerHidden] public static void hhg(MPCalculateOvertimePeriod instance, Date _fromDate, Date _toDate) { instance.ccd(_fromDate, _toDate); }
+            [DebuggerHidden] public static void updateHeaderInRange(MPCalculateOvertimePeriod instance, Date _fromDate, Date _toDate) { instance.updateHeaderInRange_for_interception(_fromDate, _toDate); }
         }
 
         [DebuggerHidden]
-        public Stack<int> ccq(string _member)
+        public Stack<int> getCallStack(string _member)
         {
             callStacks = callStacks ?? new Dictionary<string, Stack<int>>();
             if (!callStacks.TryGetValue(_member, out Stack<int> stack))
@@ -55,11 +55,11 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public void ccr(string _member) { callStacks?.Remove(_member); }
+        public void removeCallStack(string _member) { callStacks?.Remove(_member); }
 
         public void calculaterOvertimeForWorker(long _worker, MPOvertimeGroup _overtimeGroup, Date _fromDate, Date _toDate)
         {
-            this.ccc(_worker, _overtimeGroup, _fromDate, _toDate);
+            this.calculaterOvertimeForWorker_for_interception(_worker, _overtimeGroup, _fromDate, _toDate);
         }
 
         public NoYes parmUseDateCode() => useDateCode;

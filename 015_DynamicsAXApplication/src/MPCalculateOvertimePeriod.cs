@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class MPCalculateOvertimePeriod : RunBaseBatch
 	{
-		public void ccc([In] long _worker, [In] MPOvertimeGroup _overtimeGroup, [In] Date _fromDate, [In] Date _toDate)
+		public void calculaterOvertimeForWorker_for_interception([In] long _worker, [In] MPOvertimeGroup _overtimeGroup, [In] Date _fromDate, [In] Date _toDate)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			int defaultWorkingHours = 8;
@@ -20,17 +20,17 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPCalculateOvertimePeriod.xpp", "Dynamics.AX.Application.MPCalculateOvertimePeriod::calculaterOvertimeForWorker", 471u);
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:MPCalculateOvertimePeriod.calculaterOvertimeForWorker", 1, "Brivanor");
-				if (cam != null || can != null)
+				if (calculaterOvertimeForWorkerPreHandler != null || calculaterOvertimeForWorkerPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(this);
-					bool hasPreHandler = cam != null;
+					bool hasPreHandler = calculaterOvertimeForWorkerPreHandler != null;
 					if (hasPreHandler)
 					{
 						prePostArgs.addArg("_worker", (object)_worker);
 						prePostArgs.addArg("_overtimeGroup", (object)_overtimeGroup);
 						prePostArgs.addArg("_fromDate", (object)_fromDate);
 						prePostArgs.addArg("_toDate", (object)_toDate);
-						cam(prePostArgs);
+						calculaterOvertimeForWorkerPreHandler(prePostArgs);
 						// Pre handlers may replace the arguments, so all four are read back. An
 						// overtime group that is not a mapped record becomes an empty buffer with
 						// a null cursor.
@@ -74,13 +74,13 @@ namespace Dynamics.AX.Application
 				decimal totalAllowedHours = new decimal(0);
 				EventHandlerResult eventHandlerResult = new EventHandlerResult();
 				MPCalculateOvertimePeriod mpcalculateOvertimePeriod = this;
-				bool handlerNotSubscribed = !this.cbl;
+				bool handlerNotSubscribed = !this.isOvertimePeriodRequestExistsForWorkerSubscribed;
 				if (handlerNotSubscribed)
 				{
 					// The static handler is added to the delegate once per instance. The flag
 					// stops later calls from subscribing it again and running it twice.
-					mpcalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorker = (MPCalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorkerType)Delegate.Combine(mpcalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorker, MPCalculateOvertimePeriod.cbk);
-					mpcalculateOvertimePeriod.cbl = true;
+					mpcalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorker = (MPCalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorkerType)Delegate.Combine(mpcalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorker, MPCalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorkerSubscribers);
+					mpcalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorkerSubscribed = true;
 				}
 				bool hasRequestHandler = mpcalculateOvertimePeriod.isOvertimePeriodRequestExistsForWorker != null;
 				if (hasRequestHandler)
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
 					// they see the final period rows.
 					this.updateHeaderInRange(_fromDate, _toDate);
 				}
-				bool hasPostHandler = can != null;
+				bool hasPostHandler = calculaterOvertimeForWorkerPostHandler != null;
 				if (hasPostHandler)
 				{
 					prePostArgs.setArg("_worker", (object)_worker);
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
 					prePostArgs.setArg("_fromDate", (object)_fromDate);
 					prePostArgs.setArg("_toDate", (object)_toDate);
 					prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					can(prePostArgs);
+					calculaterOvertimeForWorkerPostHandler(prePostArgs);
 				}
 			}
 			finally
@@ -352,16 +352,16 @@ namespace Dynamics.AX.Application
 			bool noExtensions = MPCalculateOvertimePeriod.MPCalculateOvertimePeriodCoCHelper.updateHeaderInRangeList.Count <= 0;
 			if (noExtensions)
 			{
-				this.ccd(_fromDate, _toDate);
+				this.updateHeaderInRange_for_interception(_fromDate, _toDate);
 			}
 			else
 			{
 				Stack<int> stack = default(Stack<int>);
 				try
 				{
-					stack = this.ccq("updateHeaderInRange");
+					stack = this.getCallStack("updateHeaderInRange");
 					stack.Push(0);
-					MPCalculateOvertimePeriod.MPCalculateOvertimePeriodCoCHelper.hhg(this, _fromDate, _toDate);
+					MPCalculateOvertimePeriod.MPCalculateOvertimePeriodCoCHelper.updateHeaderInRange(this, _fromDate, _toDate);
 				}
 				finally
 				{
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
 					bool lastCall = stack.Count <= 0;
 					if (lastCall)
 					{
-						this.ccr("updateHeaderInRange");
+						this.removeCallStack("updateHeaderInRange");
 					}
 				}
 			}
