@@ -1,7 +1,7 @@
 // A piece of the project's data contract RALRANORRecruitment_ApplicantDC (a recruitment applicant's profile):
 // its data contract attribute (its data members carry their names, the class had none), its backing fields, the parm methods that only its data members name (plain accessors: parmX() reads,
 // parmX(v) stores), the overloads the compiler makes for the optional flag of the other parm methods,
-// the body of parmCurrentSalary (awq) and the generated plumbing its pieces call (pre/post handler
+// the body of parmCurrentSalary (parmCurrentSalaryImpl) and the generated plumbing its pieces call (pre/post handler
 // fields, the CoC helper's lists and dispatch, the call stacks).
 namespace Dynamics.AX.Application
 {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
         private string lastNameAr = "";
         // Pre/post handlers of the parm methods of the second piece, in their order.
         public static XppPrePostDelegate parmAboutMePreHandler, parmAboutMePostHandler, parmIdentificationNumberPreHandler, parmIdentificationNumberPostHandler, parmIpAddressPreHandler, parmIpAddressPostHandler, parmApplicantImagePreHandler, parmApplicantImagePostHandler, parmAttachmentfilePreHandler, parmAttachmentfilePostHandler, parmAttachmentWebPreHandler, parmAttachmentWebPostHandler, parmReasonCodePreHandler, parmReasonCodePostHandler, parmCurrentSalaryPreHandler, parmCurrentSalaryPostHandler, parmLoginTypePreHandler, parmLoginTypePostHandler, parmIdentificationTypeIdPreHandler, parmIdentificationTypeIdPostHandler;
-        private Dictionary<string, Stack<int>> avb;
+        private Dictionary<string, Stack<int>> callStacks;
 
         public static RALRANORRecruitment_ApplicantDC construct() => new RALRANORRecruitment_ApplicantDC();
 
@@ -270,16 +270,16 @@ namespace Dynamics.AX.Application
         public string parmIdentificationTypeId() => this.parmIdentificationTypeId(default(string), true);
         public string parmIdentificationTypeId(string _value) => this.parmIdentificationTypeId(_value, false);
 
-        public decimal awq(decimal _currentSalary, bool _isDefaulted)
+        public decimal parmCurrentSalaryImpl(decimal _currentSalary, bool _isDefaulted)
         {
             currentSalary = _currentSalary;
             return currentSalary;
         }
 
-        private Stack<int> awt(string _member) => this.getChainStack(_member);
-        private void awu(string _member) { avb?.Remove(_member); }
+        private Stack<int> getCallStack(string _member) => this.getChainStack(_member);
+        private void removeCallStack(string _member) { callStacks?.Remove(_member); }
         private Stack<int> CoC(string _member) => this.getChainStack(_member);
-        private void EndCoC(string _member) { avb?.Remove(_member); }
+        private void EndCoC(string _member) { callStacks?.Remove(_member); }
 
         public delegate object ParmDelegate(RALRANORRecruitment_ApplicantDC _this, object _value, bool _useDefault);
 
@@ -303,16 +303,16 @@ namespace Dynamics.AX.Application
             public static List<ParmDelegate> parmPasswordList = new List<ParmDelegate>();
             public static List<ParmDelegate> parmReasonCodeList = new List<ParmDelegate>();
             public static List<ParmDelegate> parmRecidList = new List<ParmDelegate>();
-            public static string hhh(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmAboutMeCore(_value, _useDefault);
-            public static string hhi(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmIdentificationNumberCore(_value, _useDefault);
-            public static string hhj(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmIpAddressCore(_value, _useDefault);
-            public static string hhk(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmApplicantImageCore(_value, _useDefault);
-            public static string hhl(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmAttachmentfileCore(_value, _useDefault);
-            public static MPAttachmentWeb hhm(RALRANORRecruitment_ApplicantDC _this, MPAttachmentWeb _value, bool _useDefault) => _this.parmAttachmentWebCore(_value, _useDefault);
-            public static string hhn(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmReasonCodeCore(_value, _useDefault);
-            public static decimal hho(RALRANORRecruitment_ApplicantDC _this, decimal _value, bool _useDefault) => _this.awq(_value, _useDefault);
-            public static MPLoginType hhp(RALRANORRecruitment_ApplicantDC _this, MPLoginType _value, bool _useDefault) => _this.parmLoginTypeCore(_value, _useDefault);
-            public static string hhq(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmIdentificationTypeIdCore(_value, _useDefault);
+            public static string parmAboutMe(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmAboutMeCore(_value, _useDefault);
+            public static string parmIdentificationNumber(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmIdentificationNumberCore(_value, _useDefault);
+            public static string parmIpAddress(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmIpAddressCore(_value, _useDefault);
+            public static string parmApplicantImage(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmApplicantImageCore(_value, _useDefault);
+            public static string parmAttachmentfile(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmAttachmentfileCore(_value, _useDefault);
+            public static MPAttachmentWeb parmAttachmentWeb(RALRANORRecruitment_ApplicantDC _this, MPAttachmentWeb _value, bool _useDefault) => _this.parmAttachmentWebCore(_value, _useDefault);
+            public static string parmReasonCode(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmReasonCodeCore(_value, _useDefault);
+            public static decimal parmCurrentSalary(RALRANORRecruitment_ApplicantDC _this, decimal _value, bool _useDefault) => _this.parmCurrentSalaryImpl(_value, _useDefault);
+            public static MPLoginType parmLoginType(RALRANORRecruitment_ApplicantDC _this, MPLoginType _value, bool _useDefault) => _this.parmLoginTypeCore(_value, _useDefault);
+            public static string parmIdentificationTypeId(RALRANORRecruitment_ApplicantDC _this, string _value, bool _useDefault) => _this.parmIdentificationTypeIdCore(_value, _useDefault);
             public static HcmPersonGender parmGender(RALRANORRecruitment_ApplicantDC _this, HcmPersonGender _value, bool _doApply) { _this.gender = _value; return _value; }
             public static string parmNationality(RALRANORRecruitment_ApplicantDC _this, string _value, bool _doApply) { _this.nationality = _value; return _value; }
             public static string parmNativeLanguageId(RALRANORRecruitment_ApplicantDC _this, string _value, bool _doApply) { _this.nativeLanguageId = _value; return _value; }

@@ -39,9 +39,9 @@ namespace Dynamics.AX.Application
                 // The stack is fetched per method name, so nested or re-entrant calls to the same
                 // accessor share one depth counter. The push records this level before control
                 // passes to the extension chain.
-                chainStack = awt("parmAboutMe");
+                chainStack = getCallStack("parmAboutMe");
                 chainStack.Push(0);
-                return RALRANORRecruitment_ApplicantDCCoCHelper.hhh(this, _aboutMe, _isDefaulted);
+                return RALRANORRecruitment_ApplicantDCCoCHelper.parmAboutMe(this, _aboutMe, _isDefaulted);
             }
             finally
             {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                 // on.
                 if (chainStack.Count <= 0)
                 {
-                    awu("parmAboutMe");
+                    removeCallStack("parmAboutMe");
                 }
             }
         }
@@ -133,16 +133,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = awt("parmIdentificationNumber");
+                chainStack = getCallStack("parmIdentificationNumber");
                 chainStack.Push(0);
-                return RALRANORRecruitment_ApplicantDCCoCHelper.hhi(this, _identificationNumber, _isDefaulted);
+                return RALRANORRecruitment_ApplicantDCCoCHelper.parmIdentificationNumber(this, _identificationNumber, _isDefaulted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    awu("parmIdentificationNumber");
+                    removeCallStack("parmIdentificationNumber");
                 }
             }
         }
@@ -207,16 +207,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = awt("parmIpAddress");
+                chainStack = getCallStack("parmIpAddress");
                 chainStack.Push(0);
-                return RALRANORRecruitment_ApplicantDCCoCHelper.hhj(this, _ipAddress, _isDefaulted);
+                return RALRANORRecruitment_ApplicantDCCoCHelper.parmIpAddress(this, _ipAddress, _isDefaulted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    awu("parmIpAddress");
+                    removeCallStack("parmIpAddress");
                 }
             }
         }
@@ -280,16 +280,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = awt("parmApplicantImage");
+                chainStack = getCallStack("parmApplicantImage");
                 chainStack.Push(0);
-                return RALRANORRecruitment_ApplicantDCCoCHelper.hhk(this, _applicantImage, _isDefaulted);
+                return RALRANORRecruitment_ApplicantDCCoCHelper.parmApplicantImage(this, _applicantImage, _isDefaulted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    awu("parmApplicantImage");
+                    removeCallStack("parmApplicantImage");
                 }
             }
         }
@@ -358,16 +358,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = awt("parmAttachmentfile");
+                chainStack = getCallStack("parmAttachmentfile");
                 chainStack.Push(0);
-                return RALRANORRecruitment_ApplicantDCCoCHelper.hhl(this, _attachmentfile, _isDefaulted);
+                return RALRANORRecruitment_ApplicantDCCoCHelper.parmAttachmentfile(this, _attachmentfile, _isDefaulted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    awu("parmAttachmentfile");
+                    removeCallStack("parmAttachmentfile");
                 }
             }
         }
@@ -442,16 +442,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = awt("parmAttachmentWeb");
+                chainStack = getCallStack("parmAttachmentWeb");
                 chainStack.Push(0);
-                return RALRANORRecruitment_ApplicantDCCoCHelper.hhm(this, _attachmentWeb, _isDefaulted);
+                return RALRANORRecruitment_ApplicantDCCoCHelper.parmAttachmentWeb(this, _attachmentWeb, _isDefaulted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    awu("parmAttachmentWeb");
+                    removeCallStack("parmAttachmentWeb");
                 }
             }
         }
@@ -519,16 +519,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = awt("parmReasonCode");
+                chainStack = getCallStack("parmReasonCode");
                 chainStack.Push(0);
-                return RALRANORRecruitment_ApplicantDCCoCHelper.hhn(this, _reasonCode, _isDefaulted);
+                return RALRANORRecruitment_ApplicantDCCoCHelper.parmReasonCode(this, _reasonCode, _isDefaulted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    awu("parmReasonCode");
+                    removeCallStack("parmReasonCode");
                 }
             }
         }
@@ -593,21 +593,21 @@ namespace Dynamics.AX.Application
             {
                 // The salary has no length rule and no range check in this accessor. Zero or
                 // negative amounts are passed on unchanged.
-                return awq(_currentSalary, _isDefaulted);
+                return parmCurrentSalaryImpl(_currentSalary, _isDefaulted);
             }
             Stack<int> chainStack = null;
             try
             {
-                chainStack = awt("parmCurrentSalary");
+                chainStack = getCallStack("parmCurrentSalary");
                 chainStack.Push(0);
-                return RALRANORRecruitment_ApplicantDCCoCHelper.hho(this, _currentSalary, _isDefaulted);
+                return RALRANORRecruitment_ApplicantDCCoCHelper.parmCurrentSalary(this, _currentSalary, _isDefaulted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    awu("parmCurrentSalary");
+                    removeCallStack("parmCurrentSalary");
                 }
             }
         }

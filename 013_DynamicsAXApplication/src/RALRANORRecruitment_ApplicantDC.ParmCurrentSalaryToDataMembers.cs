@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                 // Each entry into the chain pushes once and the finally block pops once. Nested or
                 // reentrant calls on the same instance stack up and unwind in order.
                 callStack.Push( 0 );
-                return RALRANORRecruitment_ApplicantDC.RALRANORRecruitment_ApplicantDCCoCHelper.hhp( this, _loginType, useDefault );
+                return RALRANORRecruitment_ApplicantDC.RALRANORRecruitment_ApplicantDCCoCHelper.parmLoginType( this, _loginType, useDefault );
             }
             finally
             {
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getChainStack( "parmIdentificationTypeId" );
                 callStack.Push( 0 );
-                return RALRANORRecruitment_ApplicantDC.RALRANORRecruitment_ApplicantDCCoCHelper.hhq( this, _identificationTypeId, useDefault );
+                return RALRANORRecruitment_ApplicantDC.RALRANORRecruitment_ApplicantDCCoCHelper.parmIdentificationTypeId( this, _identificationTypeId, useDefault );
             }
             finally
             {
@@ -287,27 +287,27 @@ namespace Dynamics.AX.Application
         {
             // The dictionary is created lazily, so instances that never enter a chain do not
             // allocate it.
-            if ( this.avb == null )
+            if ( this.callStacks == null )
             {
-                this.avb = new System.Collections.Generic.Dictionary<string,System.Collections.Generic.Stack<int>>();
+                this.callStacks = new System.Collections.Generic.Dictionary<string,System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> stack;
-            if ( this.avb.TryGetValue( methodName, out stack ) )
+            if ( this.callStacks.TryGetValue( methodName, out stack ) )
             {
                 return stack;
             }
             stack = new System.Collections.Generic.Stack<int>();
-            this.avb.Add( methodName, stack );
+            this.callStacks.Add( methodName, stack );
             return stack;
         }
 
         /// <summary>
         /// Callers must reach this only after getChainStack has run for this instance, because it
-        /// assumes avb is already set.
+        /// assumes callStacks is already set.
         /// </summary>
         private void removeChainStack( string methodName )
         {
-            this.avb.Remove( methodName );
+            this.callStacks.Remove( methodName );
         }
 
         [SpecialName]
