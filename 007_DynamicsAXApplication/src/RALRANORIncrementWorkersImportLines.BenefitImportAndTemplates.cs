@@ -42,9 +42,9 @@ namespace Dynamics.AX.Application
                 // Nothing is imported unless the dialog runs and is closed with OK, and the upload
                 // control reports a successful upload. Otherwise only the summary message at line
                 // 226 is shown.
-                if (der.run() && der.closedOk())
+                if (importDialog.run() && importDialog.closedOk())
                 {
-                    FileUpload uploadControl = (FileUpload)((xFormRun)der.formRun()).control(((xFormRun)der.formRun()).controlId("Upload"));
+                    FileUpload uploadControl = (FileUpload)((xFormRun)importDialog.formRun()).control(((xFormRun)importDialog.formRun()).controlId("Upload"));
                     FileUploadTemporaryStorageResult tempResult = (FileUploadTemporaryStorageResult)uploadControl.getFileUploadResult();
                     if (tempResult != null && tempResult.getUploadStatus())
                     {

@@ -95,12 +95,12 @@ namespace Dynamics.AX.Application
 
         private Stack<int> __createInCallStack(string _member)
         {
-            if (dfx == null) dfx = new Dictionary<string, Stack<int>>();
-            if (!dfx.TryGetValue(_member, out var stack)) dfx[_member] = stack = new Stack<int>();
+            if (callStacks == null) callStacks = new Dictionary<string, Stack<int>>();
+            if (!callStacks.TryGetValue(_member, out var stack)) callStacks[_member] = stack = new Stack<int>();
             return stack;
         }
 
-        private void __removeFromCallStank(string _member) { dfx?.Remove(_member); }
+        private void __removeFromCallStank(string _member) { callStacks?.Remove(_member); }
 
         public delegate void ImportLinesDelegate(RALRANORIncrementWorkersImportLines _this);
 
@@ -112,15 +112,15 @@ namespace Dynamics.AX.Application
                 initList = new List<ImportLinesDelegate>(), packList = new List<ImportLinesDelegate>(), runList = new List<ImportLinesDelegate>(),
                 runsImpersonatedList = new List<ImportLinesDelegate>();
 
-            public static bool ias(RALRANORIncrementWorkersImportLines _this) => _this.canGoBatch_Origin();
-            public static MPIncrementHeader iat(RALRANORIncrementWorkersImportLines _this, MPIncrementHeader _header, bool _calledFromOverload) => _this.parmIncrementHeader_Origin(_header, _calledFromOverload);
-            public static bool iau(RALRANORIncrementWorkersImportLines _this) => _this.canGoBatchJournal_Origin();
-            public static XppObjectBase iav(RALRANORIncrementWorkersImportLines _this) => _this.dialog_Origin();
-            public static bool iaw(RALRANORIncrementWorkersImportLines _this) => _this.getFromDialog_Origin();
-            public static bool iax(RALRANORIncrementWorkersImportLines _this) => _this.init_Origin();
-            public static object[] iay(RALRANORIncrementWorkersImportLines _this) => _this.pack_Origin();
-            public static void iaz(RALRANORIncrementWorkersImportLines _this) => _this.run_Origin();
-            public static bool iba(RALRANORIncrementWorkersImportLines _this) => _this.runsImpersonated_Origin();
+            public static bool canGoBatch(RALRANORIncrementWorkersImportLines _this) => _this.canGoBatch_Origin();
+            public static MPIncrementHeader parmIncrementHeader(RALRANORIncrementWorkersImportLines _this, MPIncrementHeader _header, bool _calledFromOverload) => _this.parmIncrementHeader_Origin(_header, _calledFromOverload);
+            public static bool canGoBatchJournal(RALRANORIncrementWorkersImportLines _this) => _this.canGoBatchJournal_Origin();
+            public static XppObjectBase dialog(RALRANORIncrementWorkersImportLines _this) => _this.dialog_Origin();
+            public static bool getFromDialog(RALRANORIncrementWorkersImportLines _this) => _this.getFromDialog_Origin();
+            public static bool init(RALRANORIncrementWorkersImportLines _this) => _this.init_Origin();
+            public static object[] pack(RALRANORIncrementWorkersImportLines _this) => _this.pack_Origin();
+            public static void run(RALRANORIncrementWorkersImportLines _this) => _this.run_Origin();
+            public static bool runsImpersonated(RALRANORIncrementWorkersImportLines _this) => _this.runsImpersonated_Origin();
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
         
         public Stream stream;
 
-        public Dialog der;
+        public Dialog importDialog;
 
         public MPIncrementHeader incrementHeader;
 
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate dfw = null;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> dfx;
+        private Dictionary<string, Stack<int>> callStacks;
 
         [DebuggerHidden]
         protected RALRANORIncrementWorkersImportLines()
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("canGoBatch");
                     _inCallStack.Push(0);
-                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ias(this);
+                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.canGoBatch(this);
                 }
                 finally
                 {
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("parmIncrementHeader");
                     _inCallStack.Push(0);
-                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.iat(this, _incrementHeader, _calledFromOverload);
+                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.parmIncrementHeader(this, _incrementHeader, _calledFromOverload);
                 }
                 finally
                 {
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("canGoBatchJournal");
                     _inCallStack.Push(0);
-                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.iau(this);
+                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.canGoBatchJournal(this);
                 }
                 finally
                 {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("dialog");
                     _inCallStack.Push(0);
-                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.iav(this);
+                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.dialog(this);
                 }
                 finally
                 {
@@ -417,19 +417,19 @@ namespace Dynamics.AX.Application
                 }
 
                 FormBuildButtonControl genarate_template = null;
-                der = new Dialog(LabelHelper.GetLabel("MPL", "@MPL4076"));
-                der = (Dialog)(object)base.dialog();
+                importDialog = new Dialog(LabelHelper.GetLabel("MPL", "@MPL4076"));
+                importDialog = (Dialog)(object)base.dialog();
                 var label = LabelHelper.GetLabel("MPL", "@MPL3033");
-                this.dialogFilename = der.addFieldValue("MPIncrementType", (object)this.incrementType, label);
+                this.dialogFilename = importDialog.addFieldValue("MPIncrementType", (object)this.incrementType, label);
                 this.dialogFilename.enabled(false);
                 this.dialogFilename.value((object)this.incrementHeader.IncrementTransType);
 
-                this.dialogIncreament = der.addFieldValue("MPIncrementHeaderIncrementEffect", (object)this.incrementEffect, "Increment effect");
+                this.dialogIncreament = importDialog.addFieldValue("MPIncrementHeaderIncrementEffect", (object)this.incrementEffect, "Increment effect");
                 this.dialogIncreament.value((object)this.incrementHeader.IncrementEffect);
                 this.dialogIncreament.visible(this.incrementHeader.IncrementTransType == ExtensibleEnumValues.MPIncrementType_Values.AllBenefit || this.incrementHeader.IncrementTransType == ExtensibleEnumValues.MPIncrementType_Values.Benefit);
                 this.dialogIncreament.enabled(false);
-                dlgUploadGroup = der.addGroup(LabelHelper.GetLabel("SYS", "@SYS54759"));
-                this.formBuildControl = (FormBuildControl)der.formBuildDesign().control((object)dlgUploadGroup.name());
+                dlgUploadGroup = importDialog.addGroup(LabelHelper.GetLabel("SYS", "@SYS54759"));
+                this.formBuildControl = (FormBuildControl)importDialog.formBuildDesign().control((object)dlgUploadGroup.name());
                 genarate_template = (FormBuildButtonControl)this.formBuildControl.addControl(FormControlType.Button, "Genarate_template");
                 genarate_template.text(LabelHelper.GetLabel("SYS", "@SYS339537"));
                 this.fileUploadBuild = (FileUploadBuild)this.formBuildControl.addControlEx("FileUpload", "Upload");
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                 this.fileUploadBuild.fileTypesAccepted(".xlsx");
                 this.fileUploadBuild.fileNameLabel(LabelHelper.GetLabel("SYS", "@SYS308842"));
                 genarate_template.registerOverrideMethod("clicked", "generateTemplate_clicked", this);
-                result = der;
+                result = importDialog;
                 if ((object)dialogPostDelegate != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("getFromDialog");
                     _inCallStack.Push(0);
-                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.iaw(this);
+                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.getFromDialog(this);
                 }
                 finally
                 {
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("init");
                     _inCallStack.Push(0);
-                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.iax(this);
+                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.init(this);
                 }
                 finally
                 {
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("pack");
                     _inCallStack.Push(0);
-                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.iay(this);
+                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.pack(this);
                 }
                 finally
                 {
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("run");
                     _inCallStack.Push(0);
-                    RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.iaz(this);
+                    RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.run(this);
                 }
                 finally
                 {
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application
                 {
                     _inCallStack = __createInCallStack("runsImpersonated");
                     _inCallStack.Push(0);
-                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.iba(this);
+                    return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.runsImpersonated(this);
                 }
                 finally
                 {
