@@ -1,7 +1,7 @@
 // A piece of the project's class DRABETROParameters: the generated plumbing its pieces call and no
 // piece held (the pre/post handler fields, the call-track stacks, the CoC helper with its lists and
 // next calls), the overload the compiler makes for getTeamWorkers' left-out arguments, and the body
-// of getAlternativeWorkersList (ksg), written from its name and its wrapper.
+// of getAlternativeWorkersList (getAlternativeWorkersListOriginal), written from its name and its wrapper.
 namespace Dynamics.AX.Application
 {
     using System;
@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
             numLeaveReqIdExtCallTrack, numLoanReqIdExtCallTrack, numNotificationIdExtCallTrack, numPeriodicReqTransIdExtCallTrack,
             numModifyReqIdExtCallTrack, numShiftRequestIdExtCallTrack, getAlternativeWorkersListCallTrack;
 
-        private static Stack<int> ktv() => getAlternativeWorkersListCallTrack;
-        private static void ktw(Stack<int> _stack) { getAlternativeWorkersListCallTrack = _stack; }
+        private static Stack<int> getAlternativeWorkersListStack() => getAlternativeWorkersListCallTrack;
+        private static void setAlternativeWorkersListStack(Stack<int> _stack) { getAlternativeWorkersListCallTrack = _stack; }
 
         // getTeamWorkers(consumer, inquiryFor): the current user's worker, and the configured kind of team.
         public static List getTeamWorkers(DRABETROTeamWorkersListConsumer consumer, DRABETROInquiryFor inqueryFrom)
@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
 
         // The workers who may stand in for _refWorker: the others reporting to the same manager (the
         // team of the worker in the parent position), by the position hierarchy.
-        private static List ksg(DRABETROTeamWorkersListConsumer consumer, DRABETROInquiryFor inqueryFrom, long _refWorker, bool e)
+        private static List getAlternativeWorkersListOriginal(DRABETROTeamWorkersListConsumer consumer, DRABETROInquiryFor inqueryFrom, long _refWorker, bool e)
         {
             List res = new List(Types.Int64);
             HcmPositionHierarchy hierarchy = new HcmPositionHierarchy();
@@ -86,8 +86,8 @@ namespace Dynamics.AX.Application
             public static NumberSequenceReference numPeriodicReqTransIdChainNext(object _this) => Next(numPeriodicReqTransIdExtCallTrack, numPeriodicReqTransIdList, d => d(), numPeriodicReqTransIdOriginal);
             public static NumberSequenceReference numModifyReqIdChainNext(object _this) => Next(numModifyReqIdExtCallTrack, numModifyReqIdList, d => d(), numModifyReqIdOriginal);
             public static NumberSequenceReference numShiftRequestIdChainNext(object _this) => Next(numShiftRequestIdExtCallTrack, numShiftRequestIdList, d => d(), numShiftRequestIdOriginal);
-            public static List nkr(object _this, DRABETROTeamWorkersListConsumer consumer, DRABETROInquiryFor inqueryFrom, long _refWorker, bool e)
-                => Next(ktv(), getAlternativeWorkersListList, d => d(consumer, inqueryFrom, _refWorker, e), () => ksg(consumer, inqueryFrom, _refWorker, e));
+            public static List getAlternativeWorkersListChainNext(object _this, DRABETROTeamWorkersListConsumer consumer, DRABETROInquiryFor inqueryFrom, long _refWorker, bool e)
+                => Next(getAlternativeWorkersListStack(), getAlternativeWorkersListList, d => d(consumer, inqueryFrom, _refWorker, e), () => getAlternativeWorkersListOriginal(consumer, inqueryFrom, _refWorker, e));
         }
     }
 }

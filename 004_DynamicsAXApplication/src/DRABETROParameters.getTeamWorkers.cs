@@ -435,26 +435,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (ktv() == null)
+                    if (getAlternativeWorkersListStack() == null)
                     {
-                        ktw(new System.Collections.Generic.Stack<int>());
+                        setAlternativeWorkersListStack(new System.Collections.Generic.Stack<int>());
                     }
-                    ktv().Push(0);
-                    return DRABETROParametersCoCHelper.nkr(
+                    getAlternativeWorkersListStack().Push(0);
+                    return DRABETROParametersCoCHelper.getAlternativeWorkersListChainNext(
                         null, consumer, inqueryFrom, _refWorker, e);
                 }
                 finally
                 {
                     // The counter is popped even on exceptions; when the outermost call ends it is
                     // cleared so no state carries over to the next call.
-                    ktv().Pop();
-                    if (ktv().Count <= 0)
+                    getAlternativeWorkersListStack().Pop();
+                    if (getAlternativeWorkersListStack().Count <= 0)
                     {
-                        ktw(null);
+                        setAlternativeWorkersListStack(null);
                     }
                 }
             }
-            return ksg(consumer, inqueryFrom, _refWorker, e);
+            return getAlternativeWorkersListOriginal(consumer, inqueryFrom, _refWorker, e);
 
         }
         #pragma warning restore
