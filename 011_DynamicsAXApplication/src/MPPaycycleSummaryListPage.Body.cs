@@ -14,8 +14,8 @@ namespace Dynamics.AX.Application
         private static Stack<int> _counter, earningStack, totalEarningStack;
         private static Stack<int> getCoCCallStack() => earningStack;
         private static void setCoCCallStack(Stack<int> _stack) { earningStack = _stack; }
-        private static Stack<int> esk() => totalEarningStack;
-        private static void esl(Stack<int> _stack) { totalEarningStack = _stack; }
+        private static Stack<int> getTotalEarningStack() => totalEarningStack;
+        private static void setTotalEarningStack(Stack<int> _stack) { totalEarningStack = _stack; }
 
         // Each pay line of a cycle in the range, with its worker and the cycle's pay group.
         private static void forEachLine(Date _fromDate, Date _toDate, Action<long, string, MPPayCycleLines> _add)
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private static void esb(RALRANORPayCycleTotalEarningSummaryTmp _tmp, Date fromDate, Date toDate)
+        private static void _populateTempTable_TotalEarning(RALRANORPayCycleTotalEarningSummaryTmp _tmp, Date fromDate, Date toDate)
         {
             var sums = new Dictionary<long, decimal>();
             forEachLine(fromDate, toDate, (worker, payGroup, line) =>
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
 
             public static void invokePopulateTempTable_Accrual(MPPaycycleSummaryListPage _this, RALRANORPayCycleAccrualSummaryTmp _tmp, Date _fromDate, Date _toDate) => __populateTempTable_Accrual(_tmp, _fromDate, _toDate);
             public static void populateTempTable_EarningNext(MPPaycycleSummaryListPage _this, RALRANORPayCycleSummaryTmp _tmp, Date _fromDate, Date _toDate) => _populateTempTable_Earning(_tmp, _fromDate, _toDate);
-            public static void jdu(MPPaycycleSummaryListPage _this, RALRANORPayCycleTotalEarningSummaryTmp _tmp, Date _fromDate, Date _toDate) => esb(_tmp, _fromDate, _toDate);
+            public static void populateTempTable_TotalEarningNext(MPPaycycleSummaryListPage _this, RALRANORPayCycleTotalEarningSummaryTmp _tmp, Date _fromDate, Date _toDate) => _populateTempTable_TotalEarning(_tmp, _fromDate, _toDate);
         }
     }
 }

@@ -14,22 +14,22 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (esk() == null)
-                        esl(new Stack<int>());
+                    if (getTotalEarningStack() == null)
+                        setTotalEarningStack(new Stack<int>());
                     // The stack is created lazily and shared across nested calls; the finally
                     // always pops, clearing it once empty.
-                    esk().Push(0);
-                    MPPaycycleSummaryListPage.MPPaycycleSummaryListPageCoCHelper.jdu(null, _tmp, fromDate, toDate);
+                    getTotalEarningStack().Push(0);
+                    MPPaycycleSummaryListPage.MPPaycycleSummaryListPageCoCHelper.populateTempTable_TotalEarningNext(null, _tmp, fromDate, toDate);
                 }
                 finally
                 {
-                    esk().Pop();
-                    if (esk().Count <= 0)
-                        esl(null);
+                    getTotalEarningStack().Pop();
+                    if (getTotalEarningStack().Count <= 0)
+                        setTotalEarningStack(null);
                 }
             }
             else
-                esb(_tmp, fromDate, toDate);
+                _populateTempTable_TotalEarning(_tmp, fromDate, toDate);
         }
     }
 }
