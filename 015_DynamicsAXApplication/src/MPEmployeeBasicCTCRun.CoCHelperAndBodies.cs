@@ -16,18 +16,18 @@ namespace Dynamics.AX.Application
         [ThreadStatic] private static Stack<int> populateTempTableCallStack;
         [ThreadStatic] public static Stack<int> populateTempTableForWorkerDistributionsStatsCallStack;
 
-        [DebuggerHidden] public static Stack<int> bkp() => populateTempTableCallStack;
-        [DebuggerHidden] public static void bkq(Stack<int> _stack) { populateTempTableCallStack = _stack; }
+        [DebuggerHidden] public static Stack<int> getPopulateTempTableCallStack() => populateTempTableCallStack;
+        [DebuggerHidden] public static void setPopulateTempTableCallStack(Stack<int> _stack) { populateTempTableCallStack = _stack; }
 
         public static partial class MPEmployeeBasicCTCRunCoCHelper
         {
             public static List<Delegate> populateTempTableList = new List<Delegate>();
             public static List<Delegate> populateTempTableForWorkerDistributionsStatsList = new List<Delegate>();
-            [DebuggerHidden] public static object[] hda(MPEmployeeBasicCTCRun instance, object[] conTmp) => MPEmployeeBasicCTCRun.bkl(conTmp);
+            [DebuggerHidden] public static object[] executePopulateTempTable(MPEmployeeBasicCTCRun instance, object[] conTmp) => MPEmployeeBasicCTCRun.originalPopulateTempTable(conTmp);
             [DebuggerHidden] public static object[] executePopulateTempTableForWorkerDistributionsStats(MPEmployeeBasicCTCRun instance, object[] conTmp) => MPEmployeeBasicCTCRun.originalPopulateTempTableForWorkerDistributionsStats(conTmp);
         }
 
-        public static object[] bkl(object[] conTmp)
+        public static object[] originalPopulateTempTable(object[] conTmp)
         {
             var lines = new List<object>();
             foreach (object worker in conTmp ?? new object[0])
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 
         public static object[] originalPopulateTempTableForWorkerDistributionsStats(object[] conTmp)
         {
-            List<decimal> amounts = bkl(conTmp).Select(line => CastHelper.ObjectToReal(((object[])line)[1])).ToList();
+            List<decimal> amounts = originalPopulateTempTable(conTmp).Select(line => CastHelper.ObjectToReal(((object[])line)[1])).ToList();
             if (amounts.Count == 0)
             {
                 return new object[] { 0, 0m, 0m, 0m, 0m };

@@ -53,24 +53,24 @@ namespace Dynamics.AX.Application
 		{
 			if (MPEmployeeBasicCTCRun.MPEmployeeBasicCTCRunCoCHelper.populateTempTableList.Count <= 0)
 			{
-				return MPEmployeeBasicCTCRun.bkl(conTmp);
+				return MPEmployeeBasicCTCRun.originalPopulateTempTable(conTmp);
 			}
 			object[] result;
 			try
 			{
-				if (MPEmployeeBasicCTCRun.bkp() == null)
+				if (MPEmployeeBasicCTCRun.getPopulateTempTableCallStack() == null)
 				{
-					MPEmployeeBasicCTCRun.bkq(new Stack<int>());
+					MPEmployeeBasicCTCRun.setPopulateTempTableCallStack(new Stack<int>());
 				}
-				MPEmployeeBasicCTCRun.bkp().Push(0);
-				result = MPEmployeeBasicCTCRun.MPEmployeeBasicCTCRunCoCHelper.hda(null, conTmp);
+				MPEmployeeBasicCTCRun.getPopulateTempTableCallStack().Push(0);
+				result = MPEmployeeBasicCTCRun.MPEmployeeBasicCTCRunCoCHelper.executePopulateTempTable(null, conTmp);
 			}
 			finally
 			{
-				MPEmployeeBasicCTCRun.bkp().Pop();
-				if (MPEmployeeBasicCTCRun.bkp().Count <= 0)
+				MPEmployeeBasicCTCRun.getPopulateTempTableCallStack().Pop();
+				if (MPEmployeeBasicCTCRun.getPopulateTempTableCallStack().Count <= 0)
 				{
-					MPEmployeeBasicCTCRun.bkq(null);
+					MPEmployeeBasicCTCRun.setPopulateTempTableCallStack(null);
 				}
 			}
 			return result;
