@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROInquiryServices
 	{
-		private sealed partial class bnk
+		private sealed partial class WorkerDayClosure
 		{
 			/// <summary>
 			/// The PresentType blocks run in sequence and later ones overwrite earlier ones. The
@@ -16,16 +16,16 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			public void insertWorkerList([In] MPAttendanceSummary _summaryLocal)
 			{
-				nlu.workerList1.Clear();
+				services.workerList1.Clear();
 				if (_attStatus == MPAttStatus.Planned || _attStatus == MPAttStatus.RemoteWork)
 				{
-					nlu.workerList1.IsPresent = NoYes.Yes;
-					nlu.workerList1.PresentType = DRABETROWorkerStatusPresentType.Normal;
+					services.workerList1.IsPresent = NoYes.Yes;
+					services.workerList1.PresentType = DRABETROWorkerStatusPresentType.Normal;
 					if (GreaterThanHelper.GreaterThan(OT, 0))
 					{
-						nlu.workerList1.PresentType = DRABETROWorkerStatusPresentType.Overtime;
-						nlu.workerList1.FromTime = toTime;
-						nlu.workerList1.ToTime = _summaryLocal.logouttime();
+						services.workerList1.PresentType = DRABETROWorkerStatusPresentType.Overtime;
+						services.workerList1.FromTime = toTime;
+						services.workerList1.ToTime = _summaryLocal.logouttime();
 					}
 
 					if (GreaterThanHelper.GreaterThan(EL, 0))
@@ -43,12 +43,12 @@ namespace Dynamics.AX.Application
 						// leave or late marks the row as excused.
 						if (TrueFalseHelper.TrueFalse(excuseLog))
 						{
-							nlu.workerList1.Excused = NoYes.Yes;
+							services.workerList1.Excused = NoYes.Yes;
 						}
 
-						nlu.workerList1.PresentType = DRABETROWorkerStatusPresentType.EarlyBreak;
-						nlu.workerList1.FromTime = _summaryLocal.logouttime();
-						nlu.workerList1.ToTime = toTime;
+						services.workerList1.PresentType = DRABETROWorkerStatusPresentType.EarlyBreak;
+						services.workerList1.FromTime = _summaryLocal.logouttime();
+						services.workerList1.ToTime = toTime;
 					}
 
 					if (GreaterThanHelper.GreaterThan(late, 0))
@@ -63,41 +63,41 @@ namespace Dynamics.AX.Application
 
 						if (TrueFalseHelper.TrueFalse(excuseLog))
 						{
-							nlu.workerList1.Excused = NoYes.Yes;
+							services.workerList1.Excused = NoYes.Yes;
 						}
 
-						nlu.workerList1.PresentType = DRABETROWorkerStatusPresentType.LateOnset;
-						nlu.workerList1.FromTime = frTime;
-						nlu.workerList1.ToTime = _summaryLocal.loginTime();
+						services.workerList1.PresentType = DRABETROWorkerStatusPresentType.LateOnset;
+						services.workerList1.FromTime = frTime;
+						services.workerList1.ToTime = _summaryLocal.loginTime();
 					}
 
 					if (_summaryLocal.MPAttStatus == MPAttStatus.LeftBreak)
 					{
-						nlu.workerList1.PresentType = DRABETROWorkerStatusPresentType.LeftBreak;
-						nlu.workerList1.FromTime = _summaryLocal.loginTime();
-						nlu.workerList1.ToTime = _summaryLocal.logouttime();
+						services.workerList1.PresentType = DRABETROWorkerStatusPresentType.LeftBreak;
+						services.workerList1.FromTime = _summaryLocal.loginTime();
+						services.workerList1.ToTime = _summaryLocal.logouttime();
 					}
 
 					if (_summaryLocal.MPAttStatus == MPAttStatus.RemoteWork)
 					{
-						nlu.workerList1.PresentType = DRABETROWorkerStatusPresentType.InternetEmployee;
+						services.workerList1.PresentType = DRABETROWorkerStatusPresentType.InternetEmployee;
 					}
 				}
 
-				nlu.workerList1.Worker = _worker.RecId;
-				nlu.workerList1.MPAttStatus = _attStatus;
-				nlu.workerList1.ShowSecondLevel = NoYes.Yes;
-				nlu.workerList1.TransType = EdtHelper.GetEdtStringTruncated(_transType, "Description");
-				nlu.workerList1.ShiftId = EdtHelper.GetEdtStringTruncated(_shiftId, "Description");
+				services.workerList1.Worker = _worker.RecId;
+				services.workerList1.MPAttStatus = _attStatus;
+				services.workerList1.ShowSecondLevel = NoYes.Yes;
+				services.workerList1.TransType = EdtHelper.GetEdtStringTruncated(_transType, "Description");
+				services.workerList1.ShiftId = EdtHelper.GetEdtStringTruncated(_shiftId, "Description");
 				// Only Planned and Absent rows get the Transaction workflow status.
 				if (_attStatus == MPAttStatus.Planned || _attStatus == MPAttStatus.Absent)
 				{
-					nlu.workerList1.SDSWFStatusTmp = SDSWFStatusTmp.Transaction;
+					services.workerList1.SDSWFStatusTmp = SDSWFStatusTmp.Transaction;
 				}
 
-				nlu.workerList1.TransDate = _trDate;
-				nlu.workerList1.TransactionNumber = EdtHelper.GetEdtStringTruncated(_transactionNumber, "MPWorkerTransID");
-				nlu.workerList1.Insert();
+				services.workerList1.TransDate = _trDate;
+				services.workerList1.TransactionNumber = EdtHelper.GetEdtStringTruncated(_transactionNumber, "MPWorkerTransID");
+				services.workerList1.Insert();
 			}
 
 			public void loadSummaryHours()

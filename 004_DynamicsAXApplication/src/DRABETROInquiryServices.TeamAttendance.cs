@@ -1,6 +1,6 @@
 // A piece of the project's class DRABETROInquiryServices: what its other pieces call and no piece held,
 // written from the names and the callers (DRABETROInquiryServices.AttendanceDayProcessor.cs, .body.cs):
-// the team attendance buffers and the builders of their two levels, the other half of the nested bnk,
+// the team attendance buffers and the builders of their two levels, the other half of the nested WorkerDayClosure,
 // the remote-work closure, the overloads for left-out flags, and the public operations that fill the
 // team attendance and hand it to the list builders.
 namespace Dynamics.AX.Application
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
         // The second-level row of the worker's day, with the hours of the day's attendance summary.
         public void prepareDateList_Lvl2(HcmWorker _worker, Date _trDate, MPAttendanceSummary _summary, MPAttStatus _attStatus, string _transType, string _concatTimes, string _transactionNumber)
         {
-            bnk day = new bnk(this);
+            WorkerDayClosure day = new WorkerDayClosure(this);
             day._worker = _worker;
             day._trDate = _trDate;
             day._attStatus = _attStatus;
@@ -60,9 +60,9 @@ namespace Dynamics.AX.Application
             day.insertWorkerList(_summary);
         }
 
-        private sealed partial class bnk
+        private sealed partial class WorkerDayClosure
         {
-            public DRABETROInquiryServices nlu;
+            public DRABETROInquiryServices services;
             public HcmWorker _worker;
             public Date _trDate;
             public MPAttStatus _attStatus;
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
             public decimal OT, EL, late;
             public int frTime, toTime;
 
-            public bnk(DRABETROInquiryServices _services) { nlu = _services; }
+            public WorkerDayClosure(DRABETROInquiryServices _services) { services = _services; }
         }
 
         private sealed class RemoteWorkListClosure

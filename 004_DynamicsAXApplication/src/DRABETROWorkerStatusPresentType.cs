@@ -1,5 +1,5 @@
 // The project's enum DRABETROWorkerStatusPresentType (missing from the repo): how a worker was present
-// on a day (DRABETROInquiryServices.bnk.insertWorkerList).
+// on a day (DRABETROInquiryServices.WorkerDayClosure.insertWorkerList).
 namespace Dynamics.AX.Application
 {
     public enum DRABETROWorkerStatusPresentType

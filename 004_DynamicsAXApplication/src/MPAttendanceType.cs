@@ -1,5 +1,5 @@
 // The project's enum MPAttendanceType (missing from the repo): the kind of an attendance excuse log
-// (DRABETROInquiryServices.bnk.insertWorkerList).
+// (DRABETROInquiryServices.WorkerDayClosure.insertWorkerList).
 namespace Dynamics.AX.Application
 {
     public enum MPAttendanceType

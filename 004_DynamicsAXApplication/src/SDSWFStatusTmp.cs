@@ -1,5 +1,5 @@
 // The project's enum SDSWFStatusTmp (missing from the repo): the kind of an absence line of the team
-// attendance (DRABETROInquiryServices.bnk.insertWorkerList).
+// attendance (DRABETROInquiryServices.WorkerDayClosure.insertWorkerList).
 namespace Dynamics.AX.Application
 {
     public enum SDSWFStatusTmp

@@ -1,5 +1,5 @@
 // A piece of the project's table MPAttendanceExcusesLog: the kind of the logged late arrival or early
-// leave (excused or not), and the find by it that DRABETROInquiryServices.bnk.insertWorkerList calls.
+// leave (excused or not), and the find by it that DRABETROInquiryServices.WorkerDayClosure.insertWorkerList calls.
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
