@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     {
         /// <summary>
         /// When chain-of-command extensions are registered for close, the call goes through the
-        /// helper chain. Otherwise csn runs directly. cst and csu track nesting so the chain state
+        /// helper chain. Otherwise close_for_interception runs directly. getCallStack and removeCallStack track nesting so the chain state
         /// is cleared only when the outermost call returns.
         /// </summary>
         [DebuggerHidden]
@@ -22,22 +22,22 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStack = new Stack<int>();
                 try
                 {
-                    callStack = cst("close");
+                    callStack = getCallStack("close");
                     callStack.Push(0);
-                    MPIncrementTransactionCoCHelper.eri(this);
+                    MPIncrementTransactionCoCHelper.close(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        csu("close");
+                        removeCallStack("close");
                     }
                 }
             }
             else
             {
-                csn();
+                close_for_interception();
             }
         }
 
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
         /// Runs the pre handler, then closes the number sequence handler, then the base close, then
         /// the post handler. The handler has to close before the base close.
         /// </summary>
-        public void csn()
+        public void close_for_interception()
         {
             bool publisherScope = false;
             XppPrePostArgs prePostArgs = null;
@@ -61,9 +61,9 @@ namespace Dynamics.AX.Application.Forms
                         closePreHandler(prePostArgs);
                     }
                 }
-                if (TrueFalseHelper.TrueFalse(csg))
+                if (TrueFalseHelper.TrueFalse(numberSeqHandler))
                 {
-                    csg.formMethodClose();
+                    numberSeqHandler.formMethodClose();
                 }
                 base.close();
                 if (closePostHandler != null)
@@ -90,22 +90,22 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStack = new Stack<int>();
                 try
                 {
-                    callStack = cst("init");
+                    callStack = getCallStack("init");
                     callStack.Push(0);
-                    MPIncrementTransactionCoCHelper.erj(this);
+                    MPIncrementTransactionCoCHelper.init(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        csu("init");
+                        removeCallStack("init");
                     }
                 }
             }
             else
             {
-                cso();
+                init_for_interception();
             }
         }
 
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
         /// setup, then the post handler. The base init has to run before controls and data sources
         /// are used.
         /// </summary>
-        public void cso()
+        public void init_for_interception()
         {
             bool publisherScope = false;
             XppPrePostArgs prePostArgs = null;
@@ -214,26 +214,26 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStack = new Stack<int>();
                 try
                 {
-                    callStack = cst("numberSeqFormHandler");
+                    callStack = getCallStack("numberSeqFormHandler");
                     callStack.Push(0);
-                    return MPIncrementTransactionCoCHelper.erk(this);
+                    return MPIncrementTransactionCoCHelper.numberSeqFormHandler(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        csu("numberSeqFormHandler");
+                        removeCallStack("numberSeqFormHandler");
                     }
                 }
             }
             else
             {
-                return csp();
+                return numberSeqFormHandler_for_interception();
             }
         }
 
-        public NumberSeqFormHandler csp()
+        public NumberSeqFormHandler numberSeqFormHandler_for_interception()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScope = false;
@@ -250,17 +250,17 @@ namespace Dynamics.AX.Application.Forms
                         numberSeqFormHandlerPreHandler(prePostArgs);
                     }
                 }
-                // The handler is created once and kept in csg. close only calls formMethodClose
-                // when csg was created.
-                if (!TrueFalseHelper.TrueFalse(csg))
+                // The handler is created once and kept in numberSeqHandler. close only calls formMethodClose
+                // when numberSeqHandler was created.
+                if (!TrueFalseHelper.TrueFalse(numberSeqHandler))
                 {
                     // New increment headers take their MPIncrementId from the number sequence set
                     // in MPParameters.
-                    csg = NumberSeqFormHandler.newForm(Dynamics.AX.Application.MPParameters.numRefMPIncrementId().NumberSequenceId,this,MPIncrementHeader_ds,Dynamics.AX.Application.MPIncrementHeader.__k_MPIncrementId_ID);
+                    numberSeqHandler = NumberSeqFormHandler.newForm(Dynamics.AX.Application.MPParameters.numRefMPIncrementId().NumberSequenceId,this,MPIncrementHeader_ds,Dynamics.AX.Application.MPIncrementHeader.__k_MPIncrementId_ID);
                 }
                 // A post handler may replace the returned handler, and the replacement is what
                 // gets returned.
-                result = csg;
+                result = numberSeqHandler;
                 if (numberSeqFormHandlerPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -288,26 +288,26 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStack = new Stack<int>();
                 try
                 {
-                    callStack = cst("canSubmitToWorkflow");
+                    callStack = getCallStack("canSubmitToWorkflow");
                     callStack.Push(0);
-                    return MPIncrementTransactionCoCHelper.erl(this);
+                    return MPIncrementTransactionCoCHelper.canSubmitToWorkflow(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        csu("canSubmitToWorkflow");
+                        removeCallStack("canSubmitToWorkflow");
                     }
                 }
             }
             else
             {
-                return csq();
+                return canSubmitToWorkflow_for_interception();
             }
         }
 
-        public bool csq()
+        public bool canSubmitToWorkflow_for_interception()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScope = false;
@@ -382,26 +382,26 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStack = new Stack<int>();
                 try
                 {
-                    callStack = cst("task");
+                    callStack = getCallStack("task");
                     callStack.Push(0);
-                    return MPIncrementTransactionCoCHelper.erm(this,_p1);
+                    return MPIncrementTransactionCoCHelper.task(this,_p1);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        csu("task");
+                        removeCallStack("task");
                     }
                 }
             }
             else
             {
-                return csr(_p1);
+                return task_for_interception(_p1);
             }
         }
 
-        public int csr(int _p1)
+        public int task_for_interception(int _p1)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScope = false;
@@ -460,22 +460,22 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStack = new Stack<int>();
                 try
                 {
-                    callStack = cst("updateCalcNewAmts");
+                    callStack = getCallStack("updateCalcNewAmts");
                     callStack.Push(0);
-                    MPIncrementTransactionCoCHelper.ern(this);
+                    MPIncrementTransactionCoCHelper.updateCalcNewAmts(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        csu("updateCalcNewAmts");
+                        removeCallStack("updateCalcNewAmts");
                     }
                 }
             }
             else
             {
-                css();
+                updateCalcNewAmts_for_interception();
             }
         }
 
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application.Forms
         /// worker and the header's EffectiveFrom. Lines with an empty CalculationId are skipped and
         /// keep their NewAmt.
         /// </summary>
-        public void css()
+        public void updateCalcNewAmts_for_interception()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScope = false;

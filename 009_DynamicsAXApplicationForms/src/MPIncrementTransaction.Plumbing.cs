@@ -1,7 +1,7 @@
 // Generated plumbing of the form MPIncrementTransaction that its pieces call and none declares: the data
 // sources (two of them, benefits and contract, over MPIncrementTrans) and their buffers, the controls the
 // code shows, hides and captions (assigned as the generated __InitMember does), the pre/post handler and
-// number-sequence fields of .2.cs (closePreHandler..updateCalcNewAmtsPostHandler, csg), its call-stack helpers (cst/csu) and the chain-of-command
+// number-sequence fields of .2.cs (closePreHandler..updateCalcNewAmtsPostHandler, numberSeqHandler), its call-stack helpers (getCallStack/removeCallStack) and the chain-of-command
 // helper whose lists the dispatchers test.
 namespace Dynamics.AX.Application.Forms
 {
@@ -82,18 +82,18 @@ namespace Dynamics.AX.Application.Forms
         FormTabControl IncrementDtls;
 
         static XppPrePostDelegate closePreHandler, closePostHandler, initPreHandler, initPostHandler, numberSeqFormHandlerPreHandler, numberSeqFormHandlerPostHandler, canSubmitToWorkflowPreHandler, canSubmitToWorkflowPostHandler, taskPreHandler, taskPostHandler, updateCalcNewAmtsPreHandler, updateCalcNewAmtsPostHandler;
-        NumberSeqFormHandler csg;
+        NumberSeqFormHandler numberSeqHandler;
         Dynamics.AX.Application.MPParameters parameters;
         HcmWorkerLookup workerLookup;
         int prevTab;
         Dictionary<string, Stack<int>> callStacks = new Dictionary<string, Stack<int>>();
 
-        Stack<int> cst(string _method)
+        Stack<int> getCallStack(string _method)
         {
             if (!callStacks.TryGetValue(_method, out Stack<int> stack)) callStacks[_method] = stack = new Stack<int>();
             return stack;
         }
-        void csu(string _method) => callStacks.Remove(_method);
+        void removeCallStack(string _method) => callStacks.Remove(_method);
 
         public override void __InitMember()
         {
@@ -171,12 +171,12 @@ namespace Dynamics.AX.Application.Forms
             public static List<System.Delegate> taskList = new List<System.Delegate>();
             public static List<System.Delegate> updateCalcNewAmtsList = new List<System.Delegate>();
 
-            public static void eri(MPIncrementTransaction _form) => _form.csn();
-            public static void erj(MPIncrementTransaction _form) => _form.cso();
-            public static NumberSeqFormHandler erk(MPIncrementTransaction _form) => _form.csp();
-            public static bool erl(MPIncrementTransaction _form) => _form.csq();
-            public static int erm(MPIncrementTransaction _form, int _p1) => _form.csr(_p1);
-            public static void ern(MPIncrementTransaction _form) => _form.css();
+            public static void close(MPIncrementTransaction _form) => _form.close_for_interception();
+            public static void init(MPIncrementTransaction _form) => _form.init_for_interception();
+            public static NumberSeqFormHandler numberSeqFormHandler(MPIncrementTransaction _form) => _form.numberSeqFormHandler_for_interception();
+            public static bool canSubmitToWorkflow(MPIncrementTransaction _form) => _form.canSubmitToWorkflow_for_interception();
+            public static int task(MPIncrementTransaction _form, int _p1) => _form.task_for_interception(_p1);
+            public static void updateCalcNewAmts(MPIncrementTransaction _form) => _form.updateCalcNewAmts_for_interception();
         }
     }
 }
