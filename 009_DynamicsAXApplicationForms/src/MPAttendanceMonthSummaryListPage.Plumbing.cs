@@ -1,10 +1,10 @@
 // Generated plumbing of the form MPAttendanceMonthSummaryListPage that its three pieces call and none
 // defines: the constructor and __SetupArgs, the data-source and control fields __InitMember assigns (and
 // the names the pieces read them by), the show flags and pre/post handler fields, the call stacks
-// (getChainOfCommandStack/eco/ecp), the chain-of-command helper's delegate types and entry points
-// (ezs..ezw and the next calls of the methods below), the AbsenceDays field's constructor, and the
+// (getChainOfCommandStack/getCallStack/removeCallStack), the chain-of-command helper's delegate types and entry points
+// (lastValueDataAreaIdNext..initNext and the next calls of the methods below), the AbsenceDays field's constructor, and the
 // missing bodies written from their use: getCurrentList/setCurrentList/pack (the show flags, as unpack
-// reads them), init (eck), getCutoffDates, refresh and populateTempTable(_local) (the counts of the
+// reads them), init (init_hig), getCutoffDates, refresh and populateTempTable(_local) (the counts of the
 // workers' attendance days within the dates, per worker, or per dimension value with its workers' lines).
 namespace Dynamics.AX.Application.Forms
 {
@@ -25,14 +25,14 @@ namespace Dynamics.AX.Application.Forms
         public NoYes showEarlyLeave;
         public NoYes showPunchIssue;
         public NoYes showDisciplinary;
-        public static XppPrePostDelegate eba, ebb, ebc, ebd, ebe, ebf, ebg, ebh, ebi, ebj;
+        public static XppPrePostDelegate unpackPreHandler, unpackPostHandler, lastValueDataAreaIdPreHandler, lastValueDataAreaIdPostHandler, initParmDefaultPreHandler, initParmDefaultPostHandler, closePreHandler, closePostHandler, displayDimensionValueColumnsPreHandler, displayDimensionValueColumnsPostHandler;
         private Dictionary<string, Stack<int>> callStacks;
 
         FormDataSource MPAttendanceMonthSummaryTmp_ds;
         GroupBy groupBy;
         GroupByPaygroup groupByPaygroup;
         DimensionAttributeRecId DisplayDimensionValue;
-        DisplayDimensionValues ebt;
+        DisplayDimensionValues displayDimensionValues;
         ReferenceDateFilter referenceDateFilter;
         FromDateCtrl fromDateCtrl;
         ToDateCtrl toDateCtrl;
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
             groupBy = (GroupBy)base.control(this.controlId("GroupBy"));
             groupByPaygroup = (GroupByPaygroup)base.control(this.controlId("GroupByPaygroup"));
             DisplayDimensionValue = (DimensionAttributeRecId)base.control(this.controlId("DimensionAttributeRecId"));
-            ebt = (DisplayDimensionValues)base.control(this.controlId("DisplayDimensionValues"));
+            displayDimensionValues = (DisplayDimensionValues)base.control(this.controlId("DisplayDimensionValues"));
             referenceDateFilter = (ReferenceDateFilter)base.control(this.controlId("ReferenceDateFilter"));
             fromDateCtrl = (FromDateCtrl)base.control(this.controlId("FromDateCtrl"));
             toDateCtrl = (ToDateCtrl)base.control(this.controlId("ToDateCtrl"));
@@ -89,8 +89,8 @@ namespace Dynamics.AX.Application.Forms
             return callStack;
         }
 
-        Stack<int> eco(string _method) => getChainOfCommandStack(_method);
-        void ecp(string _method) => callStacks.Remove(_method);
+        Stack<int> getCallStack(string _method) => getChainOfCommandStack(_method);
+        void removeCallStack(string _method) => callStacks.Remove(_method);
 
         // The dispatch of the methods below, as the pieces' dispatchers do it: the body itself with no
         // chain-of-command extension registered, else the helper's next call on the method's call stack.
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> callStack = null;
             try
             {
-                callStack = this.eco(_method);
+                callStack = this.getCallStack(_method);
                 callStack.Push(0);
                 return _next();
             }
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application.Forms
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.ecp(_method);
+                    this.removeCallStack(_method);
                 }
             }
         }
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application.Forms
 
         // The user's last show flags, the standard init, then the period of today's reference date,
         // grouping by worker (no dimension to choose) and the summary filled.
-        public void eck()
+        public void init_hig()
         {
             xSysLastValue.getLast(this);
             base.init();
@@ -296,11 +296,11 @@ namespace Dynamics.AX.Application.Forms
             static T next<D, T>(MPAttendanceMonthSummaryListPage _instance, string _method, List<D> _list, List<Type> _types, Func<D, T> _call, Func<T> _body)
                 => ChainOfCommandWalker.Next(_instance, _instance.getChainOfCommandStack(_method), _list, _types, _call, _body);
 
-            public static string ezs(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "lastValueDataAreaId", lastValueDataAreaIdList, lastValueDataAreaIdTypeList, d => d(_instance), _instance.lastValueDataAreaId_hig);
-            public static void ezt(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "initParmDefault", initParmDefaultList, initParmDefaultTypeList, d => { d(_instance); return true; }, () => { _instance.initParmDefault_hig(); return true; });
-            public static void ezu(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "close", closeList, closeTypeList, d => { d(_instance); return true; }, () => { _instance.close_hig(); return true; });
-            public static void ezv(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "displayDimensionValueColumns", displayDimensionValueColumnsList, displayDimensionValueColumnsTypeList, d => { d(_instance); return true; }, () => { _instance.displayDimensionValueColumns_hig(); return true; });
-            public static void ezw(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "init", initList, initTypeList, d => { d(_instance); return true; }, () => { _instance.eck(); return true; });
+            public static string lastValueDataAreaIdNext(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "lastValueDataAreaId", lastValueDataAreaIdList, lastValueDataAreaIdTypeList, d => d(_instance), _instance.lastValueDataAreaId_hig);
+            public static void initParmDefaultNext(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "initParmDefault", initParmDefaultList, initParmDefaultTypeList, d => { d(_instance); return true; }, () => { _instance.initParmDefault_hig(); return true; });
+            public static void closeNext(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "close", closeList, closeTypeList, d => { d(_instance); return true; }, () => { _instance.close_hig(); return true; });
+            public static void displayDimensionValueColumnsNext(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "displayDimensionValueColumns", displayDimensionValueColumnsList, displayDimensionValueColumnsTypeList, d => { d(_instance); return true; }, () => { _instance.displayDimensionValueColumns_hig(); return true; });
+            public static void initNext(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "init", initList, initTypeList, d => { d(_instance); return true; }, () => { _instance.init_hig(); return true; });
             public static object[] packNext(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "pack", packList, packTypeList, d => d(_instance), _instance.packBase);
             public static object[] getCutoffDatesNext(MPAttendanceMonthSummaryListPage _instance, Date _transDate) => next(_instance, "getCutoffDates", getCutoffDatesList, getCutoffDatesTypeList, d => d(_instance, _transDate), () => _instance.getCutoffDatesBase(_transDate));
             public static bool refreshNext(MPAttendanceMonthSummaryListPage _instance) => next(_instance, "refresh", refreshList, refreshTypeList, d => { d(_instance); return true; }, () => { _instance.refreshBase(); return true; });

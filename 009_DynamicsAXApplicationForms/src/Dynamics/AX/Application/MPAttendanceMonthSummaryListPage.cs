@@ -27,15 +27,15 @@ namespace Dynamics.AX.Application
                     XppPrePostEvent_result = ManagedSessionState.EnterPublisherScope("form:MPAttendanceMonthSummaryListPage.unpack", 1, "Brivanor");
                     // The argument object is created only when a pre or post handler exists. A
                     // post handler therefore always finds it already set up.
-                    if ((eba != null || ebb != null))
+                    if ((unpackPreHandler != null || unpackPostHandler != null))
                     {
                         eventArgs__ = new XppPrePostArgs(this);
                         // A pre handler may replace the container, so the version and all values
                         // are read from whatever it put back.
-                        if (eba != null)
+                        if (unpackPreHandler != null)
                         {
                             eventArgs__.addArg("packedClass", packedClass);
-                            eba(eventArgs__);
+                            unpackPreHandler(eventArgs__);
                             packedClass = CastHelper.ObjectToContainer(eventArgs__.getArg("packedClass"));
                         }
                     }
@@ -62,12 +62,12 @@ namespace Dynamics.AX.Application
                     }
                     // A post handler sees the final container and can override the true or false
                     // result returned to the caller.
-                    if (ebb != null)
+                    if (unpackPostHandler != null)
                     {
                         eventArgs__.setArg("packedClass", packedClass);
                         eventArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         eventArgs__.setReturnValue(XppPrePostEvent_eventReturnValue__);
-                        ebb(eventArgs__);
+                        unpackPostHandler(eventArgs__);
                         XppPrePostEvent_eventReturnValue__ = CastHelper.ToBoolean(eventArgs__.getReturnValue());
                     }
                 }
@@ -99,16 +99,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this.eco("lastValueDataAreaId");
+                    callStack = this.getCallStack("lastValueDataAreaId");
                     callStack.Push(0);
-                    return MPAttendanceMonthSummaryListPageCoCHelper.ezs(this);
+                    return MPAttendanceMonthSummaryListPageCoCHelper.lastValueDataAreaIdNext(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.ecp("lastValueDataAreaId");
+                        this.removeCallStack("lastValueDataAreaId");
                     }
                 }
             }
@@ -126,22 +126,22 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAttendanceMonthSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPAttendanceMonthSummaryListPage::lastValueDataAreaId", 85U);
                     XppPrePostEvent_result = ManagedSessionState.EnterPublisherScope("form:MPAttendanceMonthSummaryListPage.lastValueDataAreaId", 1, "Brivanor");
-                    if ((ebc != null || ebd != null))
+                    if ((lastValueDataAreaIdPreHandler != null || lastValueDataAreaIdPostHandler != null))
                     {
                         eventArgs__ = new XppPrePostArgs(this);
-                        if (ebc != null)
+                        if (lastValueDataAreaIdPreHandler != null)
                         {
-                            ebc(eventArgs__);
+                            lastValueDataAreaIdPreHandler(eventArgs__);
                         }
                     }
                     // Saved choices are keyed by the current company, so the same user keeps
                     // separate filter settings in each company.
                     XppPrePostEvent_eventReturnValue__ = PredefinedFunctions.curext();
-                    if (ebd != null)
+                    if (lastValueDataAreaIdPostHandler != null)
                     {
                         eventArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         eventArgs__.setReturnValue(XppPrePostEvent_eventReturnValue__);
-                        ebd(eventArgs__);
+                        lastValueDataAreaIdPostHandler(eventArgs__);
                         XppPrePostEvent_eventReturnValue__ = CastHelper.ObjectToString(eventArgs__.getReturnValue());
                     }
                 }
@@ -243,16 +243,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this.eco("initParmDefault");
+                    callStack = this.getCallStack("initParmDefault");
                     callStack.Push(0);
-                    MPAttendanceMonthSummaryListPageCoCHelper.ezt(this);
+                    MPAttendanceMonthSummaryListPageCoCHelper.initParmDefaultNext(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.ecp("initParmDefault");
+                        this.removeCallStack("initParmDefault");
                     }
                 }
             }
@@ -268,12 +268,12 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAttendanceMonthSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPAttendanceMonthSummaryListPage::initParmDefault", 115U);
                     XppPrePostEvent_result = ManagedSessionState.EnterPublisherScope("form:MPAttendanceMonthSummaryListPage.initParmDefault", 1, "Brivanor");
-                    if ((ebe != null || ebf != null))
+                    if ((initParmDefaultPreHandler != null || initParmDefaultPostHandler != null))
                     {
                         eventArgs__ = new XppPrePostArgs(this);
-                        if (ebe != null)
+                        if (initParmDefaultPreHandler != null)
                         {
-                            ebe(eventArgs__);
+                            initParmDefaultPreHandler(eventArgs__);
                         }
                     }
                     this.showAbsences = NoYes.Yes;
@@ -281,10 +281,10 @@ namespace Dynamics.AX.Application
                     this.showEarlyLeave = NoYes.Yes;
                     this.showPunchIssue = NoYes.Yes;
                     this.showDisciplinary = NoYes.Yes;
-                    if (ebf != null)
+                    if (initParmDefaultPostHandler != null)
                     {
                         eventArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        ebf(eventArgs__);
+                        initParmDefaultPostHandler(eventArgs__);
                     }
                 }
                 finally
@@ -310,16 +310,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this.eco("close");
+                    callStack = this.getCallStack("close");
                     callStack.Push(0);
-                    MPAttendanceMonthSummaryListPageCoCHelper.ezu(this);
+                    MPAttendanceMonthSummaryListPageCoCHelper.closeNext(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.ecp("close");
+                        this.removeCallStack("close");
                     }
                 }
             }
@@ -336,22 +336,22 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAttendanceMonthSummaryListPage.xpp", "Dynamics.AX.Application.Forms.MPAttendanceMonthSummaryListPage::close", 121U);
                     XppPrePostEvent_result = ManagedSessionState.EnterPublisherScope("form:MPAttendanceMonthSummaryListPage.close", 1, "Brivanor");
-                    if ((ebg != null || ebh != null))
+                    if ((closePreHandler != null || closePostHandler != null))
                     {
                         eventArgs__ = new XppPrePostArgs(this);
-                        if (ebg != null)
+                        if (closePreHandler != null)
                         {
-                            ebg(eventArgs__);
+                            closePreHandler(eventArgs__);
                         }
                     }
                     // The form closes first, and the filter values it holds at that point are then
                     // stored for the user and company.
                     base.close();
                     xSysLastValue.saveLast(this);
-                    if (ebh != null)
+                    if (closePostHandler != null)
                     {
                         eventArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        ebh(eventArgs__);
+                        closePostHandler(eventArgs__);
                     }
                 }
                 finally
@@ -376,16 +376,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this.eco("displayDimensionValueColumns");
+                    callStack = this.getCallStack("displayDimensionValueColumns");
                     callStack.Push(0);
-                    MPAttendanceMonthSummaryListPageCoCHelper.ezv(this);
+                    MPAttendanceMonthSummaryListPageCoCHelper.displayDimensionValueColumnsNext(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.ecp("displayDimensionValueColumns");
+                        this.removeCallStack("displayDimensionValueColumns");
                     }
                 }
             }
@@ -404,12 +404,12 @@ namespace Dynamics.AX.Application
                     XppPrePostEvent_result = ManagedSessionState.EnterPublisherScope("form:MPAttendanceMonthSummaryListPage.displayDimensionValueColumns", 1, "Brivanor");
                     // The argument object is created here only if a handler exists, and the post
                     // handler below reuses it.
-                    if ((ebi != null || ebj != null))
+                    if ((displayDimensionValueColumnsPreHandler != null || displayDimensionValueColumnsPostHandler != null))
                     {
                         eventArgs__ = new XppPrePostArgs(this);
-                        if (ebi != null)
+                        if (displayDimensionValueColumnsPreHandler != null)
                         {
-                            ebi(eventArgs__);
+                            displayDimensionValueColumnsPreHandler(eventArgs__);
                         }
                     }
                     DimensionAttribute dimension = new DimensionAttribute();
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                     System.Int32 i = 0;
                     // Visibility and labels are recomputed on every call. Each column ends up
                     // either labelled and shown, or hidden.
-                    if (TrueFalseHelper.TrueFalse(ebt.value()))
+                    if (TrueFalseHelper.TrueFalse(displayDimensionValues.value()))
                     {
                         // The ledger's attribute set id limits the first join, so only attributes
                         // belonging to that set are listed.
@@ -536,10 +536,10 @@ namespace Dynamics.AX.Application
                         }
 
                     }
-                    if (ebj != null)
+                    if (displayDimensionValueColumnsPostHandler != null)
                     {
                         eventArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        ebj(eventArgs__);
+                        displayDimensionValueColumnsPostHandler(eventArgs__);
                     }
                 }
                 finally
@@ -591,22 +591,22 @@ namespace Dynamics.AX.Application
                 // Same dispatch for form initialisation.
                 if (MPAttendanceMonthSummaryListPageCoCHelper.initList.Count <= 0)
                 {
-                    this.eck();
+                    this.init_hig();
                     return;
                 }
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this.eco("init");
+                    callStack = this.getCallStack("init");
                     callStack.Push(0);
-                    MPAttendanceMonthSummaryListPageCoCHelper.ezw(this);
+                    MPAttendanceMonthSummaryListPageCoCHelper.initNext(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.ecp("init");
+                        this.removeCallStack("init");
                     }
                 }
             }
