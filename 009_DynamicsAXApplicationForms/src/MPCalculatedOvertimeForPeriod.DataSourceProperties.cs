@@ -138,25 +138,25 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        private Stack<int> alx(string key)
+        private Stack<int> getCallStack(string key)
         {
-            if (ali == null)
+            if (callStacks == null)
             {
-                ali = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> result;
-            if (ali.TryGetValue(key, out result))
+            if (callStacks.TryGetValue(key, out result))
             {
                 return result;
             }
             result = new Stack<int>();
-            ali.Add(key, result);
+            callStacks.Add(key, result);
             return result;
         }
 
-        private void aly(string key)
+        private void removeCallStack(string key)
         {
-            ali.Remove(key);
+            callStacks.Remove(key);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.MPCalculatedOvertimeForPeriod faf
+        private Dynamics.AX.Application.MPCalculatedOvertimeForPeriod calculatedOvertimeForPeriod
         {
             get
             {

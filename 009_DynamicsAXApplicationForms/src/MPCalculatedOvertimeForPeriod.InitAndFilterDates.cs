@@ -293,13 +293,13 @@ namespace Dynamics.AX.Application.Forms
                         __InitializeExtDesign(this);
                     }
 
-                    if ((alc != null) || (ald != null))
+                    if ((initPre != null) || (initPost != null))
                     {
                         arg = new XppPrePostArgs(this);
 
-                        if (alc != null)
+                        if (initPre != null)
                         {
-                            alc(arg);
+                            initPre(arg);
                         }
                     }
 
@@ -321,11 +321,11 @@ namespace Dynamics.AX.Application.Forms
 
                     this.CutOffToDate1Control.dateValue(toDate);
 
-                    if (ald != null)
+                    if (initPost != null)
                     {
                         arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
-                        ald(arg);
+                        initPost(arg);
                     }
                 }
                 finally
@@ -395,13 +395,13 @@ namespace Dynamics.AX.Application.Forms
                         1,
                         "Brivanor");
 
-                if ((ale != null) || (alf != null))
+                if ((getFilterDateValuesPre != null) || (getFilterDateValuesPost != null))
                 {
                     arg = new XppPrePostArgs(this);
 
-                    if (ale != null)
+                    if (getFilterDateValuesPre != null)
                     {
-                        ale(arg);
+                        getFilterDateValuesPre(arg);
                     }
                 }
 
@@ -413,12 +413,12 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.AddToContainer(toDate, 1, _fromOut);
                 PredefinedFunctions.AddToContainer(fromDate, 0, _fromOut);
 
-                if (alf != null)
+                if (getFilterDateValuesPost != null)
                 {
                     arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     arg.setReturnValue(_fromOut);
 
-                    alf(arg);
+                    getFilterDateValuesPost(arg);
 
                     _fromOut = CastHelper.ObjectToContainer(arg.getReturnValue());
                 }
@@ -490,15 +490,15 @@ namespace Dynamics.AX.Application.Forms
                         1,
                         "Brivanor");
 
-                if ((alg != null) || (alh != null))
+                if ((getCutoffDatesPre != null) || (getCutoffDatesPost != null))
                 {
                     arg = new XppPrePostArgs(this);
 
-                    if (alg != null)
+                    if (getCutoffDatesPre != null)
                     {
                         arg.addArg("_transDate", _transDate);
 
-                        alg(arg);
+                        getCutoffDatesPre(arg);
 
                         _transDate = CastHelper.ObjectToDate(arg.getArg("_transDate"));
                     }
@@ -516,13 +516,13 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.AddToContainer(lastMonthlyCutoffToDate, 1, _fromOut);
                 PredefinedFunctions.AddToContainer(lastMonthlyCutoffFromDate, 0, _fromOut);
 
-                if (alh != null)
+                if (getCutoffDatesPost != null)
                 {
                     arg.setArg("_transDate", _transDate);
                     arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     arg.setReturnValue(_fromOut);
 
-                    alh(arg);
+                    getCutoffDatesPost(arg);
 
                     _fromOut = CastHelper.ObjectToContainer(arg.getReturnValue());
                 }

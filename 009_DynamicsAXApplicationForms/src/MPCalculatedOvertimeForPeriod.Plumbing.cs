@@ -1,6 +1,6 @@
 // Generated plumbing of the form MPCalculatedOvertimeForPeriod that its pieces call and none defines: the
 // data-source and control fields __InitMember assigns, the names the pieces give the period buffer and the
-// filter controls, the pre/post handler and call-stack names of .2/.3/.4/.8 (joined to the fields of .cs),
+// filter controls, the call-stack names of .2/.3/.4/.8 (joined to the fields of .cs),
 // and the overloads the compiler makes for getAttendanceSummCountLines' optional status.
 namespace Dynamics.AX.Application.Forms
 {
@@ -24,8 +24,8 @@ namespace Dynamics.AX.Application.Forms
         CompanyInfoFilter CompanyInfoFilterControl;
 
         // The current worker period (the MPCalculatedOvertimeForPeriod data source's cursor).
-        Dynamics.AX.Application.MPCalculatedOvertimeForPeriod periodHeader => faf;
-        Dynamics.AX.Application.MPCalculatedOvertimeForPeriod OvertimeForPeriodRecord => faf;
+        Dynamics.AX.Application.MPCalculatedOvertimeForPeriod periodHeader => calculatedOvertimeForPeriod;
+        Dynamics.AX.Application.MPCalculatedOvertimeForPeriod OvertimeForPeriodRecord => calculatedOvertimeForPeriod;
 
         // The filter group under the names the data sources and handlers read it by: the reference date,
         // the cut-off period it gives, the show-zero check box and the company.
@@ -40,26 +40,13 @@ namespace Dynamics.AX.Application.Forms
         ShowZeroFilter IncludeZeroAmounts => ShowZeroFilterControl;
         CompanyInfoFilter LegalEntityFilter => CompanyInfoFilterControl;
 
-        // Pre/post handlers of getAttendanceSummCountLines and of the four methods .cs numbers 5 to 8
-        // (numberSeqFormHandlerx, init, getFilterDateValues, getCutoffDates, in their source order).
-        static XppPrePostDelegate aky => getAttendanceSummCountLinesPre;
-        static XppPrePostDelegate akz => getAttendanceSummCountLinesPost;
-        static XppPrePostDelegate ala => method5Pre;
-        static XppPrePostDelegate alb => method5Post;
-        static XppPrePostDelegate alc => method6Pre;
-        static XppPrePostDelegate ald => method6Post;
-        static XppPrePostDelegate ale => method7Pre;
-        static XppPrePostDelegate alf => method7Post;
-        static XppPrePostDelegate alg => method8Pre;
-        static XppPrePostDelegate alh => method8Post;
-
         // One call stack per method for the chain of command, under each name the pieces use.
-        Dictionary<string, Stack<int>> ali { get => _x_evenOddActivator; set => _x_evenOddActivator = value; }
-        Stack<int> getInstanceActivator(string _method) => alx(_method);
-        void removeInstanceActivator(string _method) => aly(_method);
-        Stack<int> enterChainOfCommand(string _method) => alx(_method);
-        void leaveChainOfCommand(string _method) => aly(_method);
-        public Stack<int> getCoCCallStack(string _method) => ali != null && ali.TryGetValue(_method, out Stack<int> stack) ? stack : null;
+        Dictionary<string, Stack<int>> callStacks { get => _x_evenOddActivator; set => _x_evenOddActivator = value; }
+        Stack<int> getInstanceActivator(string _method) => getCallStack(_method);
+        void removeInstanceActivator(string _method) => removeCallStack(_method);
+        Stack<int> enterChainOfCommand(string _method) => getCallStack(_method);
+        void leaveChainOfCommand(string _method) => removeCallStack(_method);
+        public Stack<int> getCoCCallStack(string _method) => callStacks != null && callStacks.TryGetValue(_method, out Stack<int> stack) ? stack : null;
 
         public int getAttendanceSummCountLines(bool _showAll, MPAttStatus _attStatus) => getAttendanceSummCountLines(_showAll, _attStatus, false);
         public int getAttendanceSummCountLines(bool _showAll) => getAttendanceSummCountLines(_showAll, MPAttStatus.Absence, true);

@@ -20,14 +20,14 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate getRangeTextPost;
         public static XppPrePostDelegate getAttendanceSummCountLinesPre;
         public static XppPrePostDelegate getAttendanceSummCountLinesPost;
-        public static XppPrePostDelegate method5Pre;
-        public static XppPrePostDelegate method5Post;
-        public static XppPrePostDelegate method6Pre;
-        public static XppPrePostDelegate method6Post;
-        public static XppPrePostDelegate method7Pre;
-        public static XppPrePostDelegate method7Post;
-        public static XppPrePostDelegate method8Pre;
-        public static XppPrePostDelegate method8Post;
+        public static XppPrePostDelegate numberSeqFormHandlerxPre;
+        public static XppPrePostDelegate numberSeqFormHandlerxPost;
+        public static XppPrePostDelegate initPre;
+        public static XppPrePostDelegate initPost;
+        public static XppPrePostDelegate getFilterDateValuesPre;
+        public static XppPrePostDelegate getFilterDateValuesPost;
+        public static XppPrePostDelegate getCutoffDatesPre;
+        public static XppPrePostDelegate getCutoffDatesPost;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> _x_evenOddActivator;
         public NumberSeqFormHandler numberSeqFormHandler;

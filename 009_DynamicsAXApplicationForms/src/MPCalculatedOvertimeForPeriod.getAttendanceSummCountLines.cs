@@ -19,14 +19,14 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod::getAttendanceSummCountLines", 86u);
                 inPublisherScope = Xpp.ManagedSessionState.EnterPublisherScope("form:MPCalculatedOvertimeForPeriod.getAttendanceSummCountLines", 1, Publisher);
-                if (aky != null || akz != null)
+                if (getAttendanceSummCountLinesPre != null || getAttendanceSummCountLinesPost != null)
                 {
                     eventArgs = new Xpp.XppPrePostArgs(this);
-                    if (aky != null)
+                    if (getAttendanceSummCountLinesPre != null)
                     {
                         eventArgs.addArg("_showAll", _showAll);
                         eventArgs.addArg("_attStatus", _attStatus);
-                        aky.Invoke(eventArgs);
+                        getAttendanceSummCountLinesPre.Invoke(eventArgs);
                         // Pre handlers may rewrite the arguments; they are read back so the query
                         // uses the changed values.
                         _showAll = Xpp.CastHelper.ToBoolean(eventArgs.getArg("_showAll"));
@@ -66,14 +66,14 @@ namespace Dynamics.AX.Application.Forms
                 countLines = (int)((Xpp.Common)attendanceSummary).RecId;
 
                 // eventArgs is only created when a pre or post handler exists, so it is non-null
-                // here whenever akz is set.
-                if (akz != null)
+                // here whenever getAttendanceSummCountLinesPost is set.
+                if (getAttendanceSummCountLinesPost != null)
                 {
                     eventArgs.setArg("_showAll", _showAll);
                     eventArgs.setArg("_attStatus", _attStatus);
                     eventArgs.setCalledWhen(Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(countLines);
-                    akz.Invoke(eventArgs);
+                    getAttendanceSummCountLinesPost.Invoke(eventArgs);
                     // A post handler may replace the returned count.
                     countLines = Xpp.CastHelper.ObjectToInt(eventArgs.getReturnValue());
                 }
@@ -105,13 +105,13 @@ namespace Dynamics.AX.Application.Forms
             aggregation.Add(recIdField, 121);
             summaryBuffer.AggregationList(aggregation);
 
-            Xpp.binNode workerCondition = Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(summaryBuffer, Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID), new Xpp.valueNode(faf.Worker), 18);
+            Xpp.binNode workerCondition = Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(summaryBuffer, Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID), new Xpp.valueNode(calculatedOvertimeForPeriod.Worker), 18);
             // Lower bound of the period: TransDate is compared to the form's FromDate and joined
             // to the worker test with the same connective used for the upper bound.
-            Xpp.binNode fromCondition = Xpp.PredefinedFunctions.newBinNode(workerCondition, Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(summaryBuffer, Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID), new Xpp.valueNode(faf.FromDate), 21), 13);
+            Xpp.binNode fromCondition = Xpp.PredefinedFunctions.newBinNode(workerCondition, Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(summaryBuffer, Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID), new Xpp.valueNode(calculatedOvertimeForPeriod.FromDate), 21), 13);
             // Upper bound against ToDate; together with the lower bound this keeps only summaries
             // of the worker dated inside the period.
-            Xpp.binNode periodCondition = Xpp.PredefinedFunctions.newBinNode(fromCondition, Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(summaryBuffer, Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID), new Xpp.valueNode(faf.ToDate), 17), 13);
+            Xpp.binNode periodCondition = Xpp.PredefinedFunctions.newBinNode(fromCondition, Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(summaryBuffer, Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID), new Xpp.valueNode(calculatedOvertimeForPeriod.ToDate), 17), 13);
             Xpp.binNode showAllCondition = Xpp.PredefinedFunctions.newBinNode(new Xpp.valueNode(_showAll ? 1 : 0), new Xpp.valueNode(1), 18);
             // _statusOperator chooses the comparison: the Absent branch uses the same operator as
             // the worker equality test, the hour-based branches use another operator against zero,
@@ -137,8 +137,8 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 // The per-method stack tracks nesting of extension calls; the entry is popped in
-                // finally, and when the stack empties the method's chain state is released by aly.
-                callStack = alx("numberSeqFormHandlerx");
+                // finally, and when the stack empties the method's chain state is released by removeCallStack.
+                callStack = getCallStack("numberSeqFormHandlerx");
                 callStack.Push(0);
                 return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.callNumberSeqFormHandlerx(this);
             }
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application.Forms
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    aly("numberSeqFormHandlerx");
+                    removeCallStack("numberSeqFormHandlerx");
                 }
             }
         }
@@ -165,22 +165,22 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod::numberSeqFormHandlerx", 96u);
                 inPublisherScope = Xpp.ManagedSessionState.EnterPublisherScope("form:MPCalculatedOvertimeForPeriod.numberSeqFormHandlerx", 1, Publisher);
-                if (ala != null || alb != null)
+                if (numberSeqFormHandlerxPre != null || numberSeqFormHandlerxPost != null)
                 {
                     eventArgs = new Xpp.XppPrePostArgs(this);
-                    if (ala != null)
+                    if (numberSeqFormHandlerxPre != null)
                     {
-                        ala.Invoke(eventArgs);
+                        numberSeqFormHandlerxPre.Invoke(eventArgs);
                     }
                 }
 
                 handler = numberSeqFormHandler;
 
-                if (alb != null)
+                if (numberSeqFormHandlerxPost != null)
                 {
                     eventArgs.setCalledWhen(Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(handler);
-                    alb.Invoke(eventArgs);
+                    numberSeqFormHandlerxPost.Invoke(eventArgs);
                     // The post handler's return value replaces the handler, which may therefore
                     // differ from the form field.
                     handler = (NumberSeqFormHandler)eventArgs.getReturnValue();
