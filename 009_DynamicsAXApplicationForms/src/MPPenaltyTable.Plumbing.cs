@@ -1,6 +1,6 @@
 // Generated plumbing of the form MPPenaltyTable that its pieces call and none defines: the data-source
 // and control fields __InitMember assigns, the names the pieces give the header buffer and the hours
-// matrix, the pre/post handler and call-stack names of .2.cs, the chain-of-command entry points the
+// matrix, the call-stack names of .2.cs, the chain-of-command entry points the
 // dispatchers call, and the enableDisable body (from its callers: after approve, reject, reset, create).
 namespace Dynamics.AX.Application.Forms
 {
@@ -29,17 +29,7 @@ namespace Dynamics.AX.Application.Forms
         Dynamics.AX.Application.MPPenaltyTable penaltyTable => MPPenaltyTableRecord;
         Dynamics.AX.Application.MPPenaltyTable penaltyTableRecord => MPPenaltyTableRecord;
         Dynamics.AX.Application.MPPenaltyTable penaltyTableBuffer => MPPenaltyTableRecord;
-        Dynamics.AX.Application.MPPenaltyTable fcz => MPPenaltyTableRecord;
 
-        static XppPrePostDelegate duk => getPenaltyCountLinesPreHandler;
-        static XppPrePostDelegate dul => getPenaltyCountLinesPostHandler;
-        static XppPrePostDelegate dum => sixthMethodPreHandler;
-        static XppPrePostDelegate dun => sixthMethodPostHandler;
-        static XppPrePostDelegate duo => seventhMethodPreHandler;
-        static XppPrePostDelegate dup => seventhMethodPostHandler;
-
-        Stack<int> dve(string _method) => registeredOverrideMethods(_method);
-        void dvf(string _method) => removeRegisteredOverrideMethods(_method);
         Stack<int> __getCallStack(string _method) => registeredOverrideMethods(_method);
         Stack<int> getReflectionCallStackGuard(string _method) => registeredOverrideMethods(_method);
         void relRCsGuard(string _method) => removeRegisteredOverrideMethods(_method);
@@ -48,10 +38,9 @@ namespace Dynamics.AX.Application.Forms
         public void enableDisableOriginal() => enableDisableCore();
         public string getRangeTextOriginal(string _penaltyCode, int _time) => getRangeTextCore(_penaltyCode, _time);
         public void buildHrsMatrixOriginal(MPWorkerPenaltyLines _penaltyLine) => buildHrsMatrixCore(_penaltyLine);
-        public int getPenaltyCountLinesOriginal(bool _showAll, MPPenaltyType _penaltyType, bool _useDefault) => dvb(_showAll, _penaltyType, _useDefault);
-        public int getPenaltyCountLinesCore(bool _showAll, MPPenaltyType _penaltyType, bool _useDefault) => dvb(_showAll, _penaltyType, _useDefault);
-        public NumberSeqFormHandler numberSeqFormHandlerOriginal() => dvc();
-        public void initOriginal() => dvd();
+        public int getPenaltyCountLinesOriginal(bool _showAll, MPPenaltyType _penaltyType, bool _useDefault) => getPenaltyCountLinesCore(_showAll, _penaltyType, _useDefault);
+        public NumberSeqFormHandler numberSeqFormHandlerOriginal() => numberSeqFormHandlerCore();
+        public void initOriginal() => initCore();
 
         // The sheet's buttons follow its workflow state: approve, reject and recalculation while it is
         // not submitted, reset once it is approved or rejected.
@@ -72,8 +61,8 @@ namespace Dynamics.AX.Application.Forms
             public static string getRangeTextChain(MPPenaltyTable _instance, string _penaltyCode, int _time) => wrapGetRangeText(_instance, _penaltyCode, _time);
             public static void buildHrsMatrixChain(MPPenaltyTable _instance, MPWorkerPenaltyLines _penaltyLine) => wrapBuildHrsMatrix(_instance, _penaltyLine);
             public static int getPenaltyCountLinesChain(MPPenaltyTable _instance, bool _showAll, MPPenaltyType _penaltyType, bool _useDefault) => wrapGetPenaltyCountLines(_instance, _showAll, _penaltyType, _useDefault);
-            public static NumberSeqFormHandler eyd(MPPenaltyTable _instance) => wrapNumberSeqFormHandler(_instance);
-            public static void eye(MPPenaltyTable _instance) => wrapInit(_instance);
+            public static NumberSeqFormHandler numberSeqFormHandlerChain(MPPenaltyTable _instance) => wrapNumberSeqFormHandler(_instance);
+            public static void initChain(MPPenaltyTable _instance) => wrapInit(_instance);
         }
     }
 }

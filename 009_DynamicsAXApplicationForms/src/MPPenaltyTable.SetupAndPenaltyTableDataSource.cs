@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application.Forms
                     // Saving is gated: when canEdit(true) returns false, neither base.write nor
                     // the number sequence write step runs, so the record is not stored and the
                     // handler is never told about it. No message is raised here.
-                    if (this.form.fcz.canEdit(true))
+                    if (this.form.MPPenaltyTableRecord.canEdit(true))
                     {
                         base.write();
                         this.element.numberSeqFormHandler().formMethodDataSourceWrite();

@@ -23,13 +23,13 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate buildHrsMatrixPostHandler;
         public static XppPrePostDelegate getPenaltyCountLinesPreHandler;
         public static XppPrePostDelegate getPenaltyCountLinesPostHandler;
-        public static XppPrePostDelegate sixthMethodPreHandler;
-        public static XppPrePostDelegate sixthMethodPostHandler;
-        public static XppPrePostDelegate seventhMethodPreHandler;
-        public static XppPrePostDelegate seventhMethodPostHandler;
+        public static XppPrePostDelegate numberSeqFormHandlerPreHandler;
+        public static XppPrePostDelegate numberSeqFormHandlerPostHandler;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> reflectionCallStackGuards;
-        public NumberSeqFormHandler dur;
+        public NumberSeqFormHandler numberSeqHandler;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.MPPenaltyTable _MPPenaltyTable;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -197,9 +197,9 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                if (TrueFalseHelper.TrueFalse(this.dur))
+                if (TrueFalseHelper.TrueFalse(this.numberSeqHandler))
                 {
-                    this.dur.formMethodClose();
+                    this.numberSeqHandler.formMethodClose();
                 }
 
                 base.close();

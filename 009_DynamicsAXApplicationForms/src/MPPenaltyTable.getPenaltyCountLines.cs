@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Get Penalty Count Lines
         /// </summary>
-        public int dvb([In] bool _showAll, [In] MPPenaltyType _penaltyType, [In][DefaultParameterValue(true)] bool c)
+        public int getPenaltyCountLinesCore([In] bool _showAll, [In] MPPenaltyType _penaltyType, [In][DefaultParameterValue(true)] bool c)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = default(bool);
@@ -22,14 +22,14 @@ namespace Dynamics.AX.Application.Forms
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTable.getPenaltyCountLines", 1, "Brivanor");
                 // Pre and post handlers are wrapped only when at least one is subscribed; the pre
                 // handler may change both arguments before the query uses them.
-                if ((object)duk != null || dul != null)
+                if ((object)getPenaltyCountLinesPreHandler != null || getPenaltyCountLinesPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if ((object)duk != null)
+                    if ((object)getPenaltyCountLinesPreHandler != null)
                     {
                         prePostArgs.addArg("_showAll", (object)_showAll);
                         prePostArgs.addArg("_penaltyType", (object)_penaltyType);
-                        duk(prePostArgs);
+                        getPenaltyCountLinesPreHandler(prePostArgs);
                         _showAll = CastHelper.ToBoolean(prePostArgs.getArg("_showAll"));
                         _penaltyType = (MPPenaltyType)CastHelper.ObjectToInt(prePostArgs.getArg("_penaltyType"));
                     }
@@ -177,13 +177,13 @@ namespace Dynamics.AX.Application.Forms
 
                 // The post handler sees the final arguments and count and may replace the returned
                 // count.
-                if ((object)dul != null)
+                if ((object)getPenaltyCountLinesPostHandler != null)
                 {
                     prePostArgs.setArg("_showAll", (object)_showAll);
                     prePostArgs.setArg("_penaltyType", (object)_penaltyType);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue((object)lineCount);
-                    dul(prePostArgs);
+                    getPenaltyCountLinesPostHandler(prePostArgs);
                     lineCount = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -209,28 +209,28 @@ namespace Dynamics.AX.Application.Forms
             // wrapper state is released only when the outermost call ends.
             if (MPPenaltyTable.MPPenaltyTableCoCHelper.numberSeqFormHandlerList.Count > 0)
             {
-                Stack<int> stack = this.dve("numberSeqFormHandler");
+                Stack<int> stack = this.registeredOverrideMethods("numberSeqFormHandler");
                 try
                 {
                     // The pushed frame is popped in finally even when a wrapper throws.
                     stack.Push(0);
-                    return MPPenaltyTable.MPPenaltyTableCoCHelper.eyd(this);
+                    return MPPenaltyTable.MPPenaltyTableCoCHelper.numberSeqFormHandlerChain(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.dvf("numberSeqFormHandler");
+                        this.removeRegisteredOverrideMethods("numberSeqFormHandler");
                     }
                 }
             }
 
             // Without wrappers the base logic runs directly.
-            return this.dvc();
+            return this.numberSeqFormHandlerCore();
         }
 
-        public NumberSeqFormHandler dvc()
+        public NumberSeqFormHandler numberSeqFormHandlerCore()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = default(bool);
@@ -240,29 +240,29 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPPenaltyTable.xpp", "Dynamics.AX.Application.Forms.MPPenaltyTable::numberSeqFormHandler", 184);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTable.numberSeqFormHandler", 1,
                     "Brivanor");
-                if ((object)dum != null || dun != null)
+                if ((object)numberSeqFormHandlerPreHandler != null || numberSeqFormHandlerPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if ((object)dum != null)
+                    if ((object)numberSeqFormHandlerPreHandler != null)
                     {
-                        dum(prePostArgs);
+                        numberSeqFormHandlerPreHandler(prePostArgs);
                     }
                 }
-                // The handler is created once and cached in dur, so later calls reuse the same
+                // The handler is created once and cached in numberSeqHandler, so later calls reuse the same
                 // number sequence binding.
-                if (!TrueFalseHelper.TrueFalse((XppObjectBase)dur))
+                if (!TrueFalseHelper.TrueFalse((XppObjectBase)numberSeqHandler))
                 {
                     // New penalty records get their TransactionNumber from the penalty transaction
                     // number sequence set in the parameters.
-                    dur = NumberSeqFormHandler.newForm(Dynamics.AX.Application.MPParameters.numRefMPPentalyTransactionNumber().NumberSequenceId, (ObjectRun)this, (FormDataSource)MPPenaltyTable_ds,Dynamics.AX.Application.MPPenaltyTable.__k_TransactionNumber_ID);
+                    numberSeqHandler = NumberSeqFormHandler.newForm(Dynamics.AX.Application.MPParameters.numRefMPPentalyTransactionNumber().NumberSequenceId, (ObjectRun)this, (FormDataSource)MPPenaltyTable_ds,Dynamics.AX.Application.MPPenaltyTable.__k_TransactionNumber_ID);
                 }
-                handler = dur;
+                handler = numberSeqHandler;
 
-                if ((object)dun != null)
+                if ((object)numberSeqFormHandlerPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue((object)handler);
-                    dun(prePostArgs);
+                    numberSeqFormHandlerPostHandler(prePostArgs);
                     // A post handler may replace the handler that is returned.
                     handler = (NumberSeqFormHandler)prePostArgs.getReturnValue();
                 }
@@ -286,11 +286,11 @@ namespace Dynamics.AX.Application.Forms
             // Same wrapper dispatch as numberSeqFormHandler; the wrappers then take over init.
             if (MPPenaltyTable.MPPenaltyTableCoCHelper.initList.Count > 0)
             {
-                Stack<int> stack = this.dve("init");
+                Stack<int> stack = this.registeredOverrideMethods("init");
                 try
                 {
                     stack.Push(0);
-                    MPPenaltyTable.MPPenaltyTableCoCHelper.eye(this);
+                    MPPenaltyTable.MPPenaltyTableCoCHelper.initChain(this);
                     return;
                 }
                 finally
@@ -298,15 +298,15 @@ namespace Dynamics.AX.Application.Forms
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.dvf("init");
+                        this.removeRegisteredOverrideMethods("init");
                     }
                 }
             }
 
-            this.dvd();
+            this.initCore();
         }
 
-        public void dvd()
+        public void initCore()
         {
             bool publisherScopeEntered = default(bool);
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
@@ -326,12 +326,12 @@ namespace Dynamics.AX.Application.Forms
                         __InitializeExtDesign(this);
                     }
 
-                    if ((object)duo != null || dup != null)
+                    if ((object)initPreHandler != null || initPostHandler != null)
                     {
                         prePostArgs = new XppPrePostArgs(this);
-                        if ((object)duo != null)
+                        if ((object)initPreHandler != null)
                         {
-                            duo(prePostArgs);
+                            initPreHandler(prePostArgs);
                         }
                     }
                     // Parameters are read before base init; the flag is checked only after the
@@ -362,10 +362,10 @@ namespace Dynamics.AX.Application.Forms
 
                     // The post handler runs after the lock, so it can loosen or tighten the data
                     // source permissions.
-                    if ((object)dup != null)
+                    if ((object)initPostHandler != null)
                     {
                         prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        dup(prePostArgs);
+                        initPostHandler(prePostArgs);
                     }
                 }
                 finally
