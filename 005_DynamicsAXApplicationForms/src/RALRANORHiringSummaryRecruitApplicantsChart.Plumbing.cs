@@ -1,6 +1,6 @@
 // Generated plumbing of the chart RALRANORHiringSummaryRecruitApplicantsChart that its dispatcher calls and
 // none defines (chain-of-command list and helper, call-stack guards), and the body of populatePrevYearData
-// (ciy): the applicants of each month of the year before the current one, one chart row a month.
+// (populatePrevYearDataOriginal): the applicants of each month of the year before the current one, one chart row a month.
 namespace Dynamics.AX.Application.Forms
 {
     using System;
@@ -11,10 +11,10 @@ namespace Dynamics.AX.Application.Forms
     {
         private readonly Dictionary<string, Stack<int>> callStacks = new Dictionary<string, Stack<int>>();
 
-        private Stack<int> cjf(string _method) => callStacks.TryGetValue(_method, out var s) ? s : callStacks[_method] = new Stack<int>();
-        private void cjg(string _method) => callStacks.Remove(_method);
+        private Stack<int> getCallStack(string _method) => callStacks.TryGetValue(_method, out var s) ? s : callStacks[_method] = new Stack<int>();
+        private void removeCallStack(string _method) => callStacks.Remove(_method);
 
-        private RALRANORHiringSummaryPrevYearChartDataTmp ciy()
+        private RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearDataOriginal()
             => RALRANORHiringSummaryPrevYearChartDataTmp = RALRANORHiringSummaryPrevYearChartDataTmp.populatePrevYearData(new RALRANORHiringSummaryPrevYearChartDataTmp(), new HcmApplicant());
 
         public class RALRANORHiringSummaryRecruitApplicantsChartCoCHelper
@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
             public static readonly List<Func<RALRANORHiringSummaryRecruitApplicantsChart, RALRANORHiringSummaryPrevYearChartDataTmp>> populatePrevYearDataList
                 = new List<Func<RALRANORHiringSummaryRecruitApplicantsChart, RALRANORHiringSummaryPrevYearChartDataTmp>>();
 
-            public static RALRANORHiringSummaryPrevYearChartDataTmp dww(RALRANORHiringSummaryRecruitApplicantsChart _form) => populatePrevYearDataList[populatePrevYearDataList.Count - 1](_form);
+            public static RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData(RALRANORHiringSummaryRecruitApplicantsChart _form) => populatePrevYearDataList[populatePrevYearDataList.Count - 1](_form);
         }
     }
 }

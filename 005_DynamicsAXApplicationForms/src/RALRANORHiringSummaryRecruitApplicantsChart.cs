@@ -15,15 +15,15 @@ namespace Dynamics.AX.Application.Forms
             // call-stack bookkeeping below is skipped entirely.
             if (RALRANORHiringSummaryRecruitApplicantsChart.RALRANORHiringSummaryRecruitApplicantsChartCoCHelper.populatePrevYearDataList.Count <= 0)
             {
-                return this.ciy();
+                return this.populatePrevYearDataOriginal();
             }
             Stack<int> xppDebugJmp = default;
             try
             {
-                xppDebugJmp = this.cjf("populatePrevYearData");
+                xppDebugJmp = this.getCallStack("populatePrevYearData");
                 xppDebugJmp.Push(0);
                 // Registered extensions run through the helper, which receives this form instance.
-                return RALRANORHiringSummaryRecruitApplicantsChartCoCHelper.dww(this);
+                return RALRANORHiringSummaryRecruitApplicantsChartCoCHelper.populatePrevYearData(this);
             }
             finally
             {
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
                 // nested or reentrant calls just pop their own entry.
                 if (xppDebugJmp.Count <= 0)
                 {
-                    this.cjg("populatePrevYearData");
+                    this.removeCallStack("populatePrevYearData");
                 }
             }
         }
