@@ -1,4 +1,4 @@
-// The body of the post handler of HcmDiscussionEmployeeFormProvider.modifyControlsOnForm (agr), which the
+// The body of the post handler of HcmDiscussionEmployeeFormProvider.modifyControlsOnForm (doModifyControlsOnForm), which the
 // handler and its chain call and no file defines: with the MELRATOR key, the discussion controls of the
 // form that the appraisal parameters show or hide.
 namespace Dynamics.AX.Application
@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 
     public partial class HcmDiscussionEmployeeFormProviderMELRATOR_EventHandler
     {
-        public static void agr(XppPrePostArgs args)
+        public static void doModifyControlsOnForm(XppPrePostArgs args)
         {
             if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("MELRATOR")))
             {

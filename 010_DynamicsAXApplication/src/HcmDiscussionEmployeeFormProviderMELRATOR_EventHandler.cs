@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
             // The chain stack is only created and used when at least one wrapping handler is
             // registered; otherwise the body runs directly.
             if (HcmDiscussionEmployeeFormProviderMELRATOR_EventHandlerCoCHelper.HcmDiscussionEmployeeFormProvider_Post_modifyControlsOnFormList.Count <= 0)
-                agr(args);
+                doModifyControlsOnForm(args);
             else
             {
                 try
@@ -521,14 +521,14 @@ namespace Dynamics.AX.Application
                 // With no chain in progress (null or empty stack), the call goes straight to the
                 // base logic and no handler is consulted.
                 if (chain == null || HcmDiscussionEmployeeFormProvider_Post_modifyControlsOnFormList == null || chain.Count == 0)
-                    { agr(arg0); return; }
+                    { doModifyControlsOnForm(arg0); return; }
                 // The top of the stack is the position within the current call; lower entries
                 // belong to outer, re-entrant calls of the same method in this session.
                 int position = chain.Peek();
                 // Once every registered handler has been consumed, the chain ends in the base
                 // implementation, so the base logic runs exactly once per top-level call.
                 if (position >= HcmDiscussionEmployeeFormProvider_Post_modifyControlsOnFormList.Count)
-                    { agr(arg0); return; }
+                    { doModifyControlsOnForm(arg0); return; }
                 ModifyControlsOnFormHandler next = HcmDiscussionEmployeeFormProvider_Post_modifyControlsOnFormList[position];
                 chain.Pop();
                 // The slot on top of the stack is advanced before the handler runs, so a handler
