@@ -1278,7 +1278,7 @@ namespace Dynamics.AX.Application.Forms
                     scopeEntered = ManagedSessionState.EnterPublisherScope("form:RALRANORPromotionHeader.executeQuery", 1, "Brivanor");
 
                     QueryBuildRange queryBuildRange = null;
-                    RALRANORPromotionHeaderGradeChangeWF cwf = new RALRANORPromotionHeaderGradeChangeWF();
+                    RALRANORPromotionHeaderGradeChangeWF gradeChangeWF = new RALRANORPromotionHeaderGradeChangeWF();
                     if (this.element.args().dataset() == Dynamics.AX.Application.RALRANORPromotionHeader.__k_RALRANORPromotionHeaderId)
                     {
                         queryBuildRange = this.queryBuildDataSource().addRange(65534);
@@ -1301,16 +1301,16 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (callerRecord.GetType() != typeof(Common))
                         {
-                            cwf = (RALRANORPromotionHeaderGradeChangeWF)callerRecord.GetMapTable();
+                            gradeChangeWF = (RALRANORPromotionHeaderGradeChangeWF)callerRecord.GetMapTable();
                         }
                         else
                         {
-                            cwf = new RALRANORPromotionHeaderGradeChangeWF();
-                            cwf.SetNullCursor();
+                            gradeChangeWF = new RALRANORPromotionHeaderGradeChangeWF();
+                            gradeChangeWF.SetNullCursor();
                         }
                         queryBuildRange = this.queryBuildDataSource().addRange(65534);
                         queryBuildRange.status(1);
-                        queryBuildRange.value(Global.queryValue(cwf.RefRecId));
+                        queryBuildRange.value(Global.queryValue(gradeChangeWF.RefRecId));
                     }
                     base.executeQuery();
                 }
