@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class RALRANORWorkerBankInquiryListPage : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int dgp;
+        public static readonly int formRunClassId;
         public FormFunctionButtonControl CreateCase;
         public FormFunctionButtonControl CaseButton;
         public Form form;
@@ -46,12 +46,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return dgp;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return dgp;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                dgp = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.RALRANORWorkerBankInquiryListPage");
             }
             catch (Exception exception1)

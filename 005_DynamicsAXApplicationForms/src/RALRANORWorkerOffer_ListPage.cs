@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     public class RALRANORWorkerOffer_ListPage : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int czk;
+        public static readonly int formRunClassId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private RALRANORWorkerOffer _RALRANORWorkerOffer_1;
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                czk = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.RALRANORWorkerOffer_ListPage");
             }
             catch (System.Exception innerException)
@@ -115,12 +115,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return czk;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return czk;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 	public partial class STSWFWorkerPendingList : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public new static readonly int bvi;
+		public new static readonly int formRunClassId;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private WorkflowWorkItemTable _WorkflowWorkItemTable;
@@ -497,12 +497,12 @@ namespace Dynamics.AX.Application.Forms
 
 		public override int handle()
 		{
-			return bvi;
+			return formRunClassId;
 		}
 
 		public override int kernelhandle()
 		{
-			return bvi;
+			return formRunClassId;
 		}
 
 		[GeneratedCode("xppc", "7.0.0.0")]
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			try
 			{
-				bvi = PredefinedFunctions.ClassName2Id("FormRun");
+				formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
 				ReflectionCallHelper.InitializeXppType("Form.STSWFWorkerPendingList");
 			}
 			catch (global::System.Exception exception)

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPOvertimeGroup : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int bxt;
+        public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.MPOvertimeGroup _MPOvertimeGroup;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -40,13 +40,13 @@ namespace Dynamics.AX.Application.Forms
         /// <exclude />
         public override int handle()
         {
-            return bxt;
+            return formRunClassId;
         }
 
         /// <exclude />
         public override int kernelhandle()
         {
-            return bxt;
+            return formRunClassId;
         }
 
         [GeneratedCode ( "xppc", "7.0.0.0" )]
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try 
             {
-                bxt = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.MPOvertimeGroup");
             } 
             catch (Exception exception)
