@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// This sets the default display options: every penalty kind is switched on.
         /// </summary>
-        public void drb()
+        public void initParmDefaultOriginal()
         {
             bool flag = false;
             XppPrePostArgs args = null;

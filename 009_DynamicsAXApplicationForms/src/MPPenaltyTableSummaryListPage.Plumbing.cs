@@ -43,9 +43,9 @@ namespace Dynamics.AX.Application.Forms
         void DynamicInvokeCacheStackClear(string _method) => removePrivCallsStack(_method);
         internal Stack<int> __Get_hash_Seq(string _method) => getPrivCallsStack(_method);
 
-        public object[] doGetCurrentList() => dqw();
-        public void doSetCurrentList(object[] _currentList) => dqx(_currentList);
-        public object[] doPack() => dqy();
+        public object[] doGetCurrentList() => getCurrentListOriginal();
+        public void doSetCurrentList(object[] _currentList) => setCurrentListOriginal(_currentList);
+        public object[] doPack() => packOriginal();
 
         // The penalty kinds the user shows (initParmDefault, pack/unpack) decide which amount groups
         // the grid shows; the per-code columns added earlier are removed first.
@@ -163,9 +163,9 @@ namespace Dynamics.AX.Application.Forms
             public static object[] getCurrentListInvoke(MPPenaltyTableSummaryListPage _instance) => getCurrentList(_instance);
             public static void setCurrentListInvoke(MPPenaltyTableSummaryListPage _instance, object[] _currentList) => setCurrentList(_instance, _currentList);
             public static object[] packInvoke(MPPenaltyTableSummaryListPage _instance) => pack(_instance);
-            public static bool unpackInvoke(MPPenaltyTableSummaryListPage _instance, object[] _packedClass) => _instance.dqz(_packedClass);
-            public static string lastValueDataAreaIdInvoke(MPPenaltyTableSummaryListPage _instance) => _instance.dra();
-            public static void initParmDefaultInvoke(MPPenaltyTableSummaryListPage _instance) => _instance.drb();
+            public static bool unpackInvoke(MPPenaltyTableSummaryListPage _instance, object[] _packedClass) => _instance.unpackOriginal(_packedClass);
+            public static string lastValueDataAreaIdInvoke(MPPenaltyTableSummaryListPage _instance) => _instance.lastValueDataAreaIdOriginal();
+            public static void initParmDefaultInvoke(MPPenaltyTableSummaryListPage _instance) => _instance.initParmDefaultOriginal();
             public static void callRefresh(MPPenaltyTableSummaryListPage _instance) => _instance.refreshCore();
             public static void MPPenaltyTableSummaryListPageCoCHelper_Insertclose9_Client(MPPenaltyTableSummaryListPage _instance) => _instance.closeOriginal();
             public static void MPPenaltyTableSummaryListPageCoCHelper_InsertdisplayDimensionValueColumns11_Client(MPPenaltyTableSummaryListPage _instance) => _instance.displayDimensionValueColumnsOriginal();

@@ -152,25 +152,25 @@ namespace Dynamics.AX.Application.Forms
 
         private Stack<int> getPrivCallsStack(string callId)
         {
-            if (dqp == null)
+            if (privCallsStacks == null)
             {
-                dqp = new Dictionary<string, Stack<int>>();
+                privCallsStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> privCallsStack;
-            if (dqp.TryGetValue(callId, out privCallsStack))
+            if (privCallsStacks.TryGetValue(callId, out privCallsStack))
             {
                 return privCallsStack;
             }
 
             privCallsStack = new Stack<int>();
-            dqp.Add(callId, privCallsStack);
+            privCallsStacks.Add(callId, privCallsStack);
             return privCallsStack;
         }
 
         private void removePrivCallsStack(string callId)
         {
-            dqp.Remove(callId);
+            privCallsStacks.Remove(callId);
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]

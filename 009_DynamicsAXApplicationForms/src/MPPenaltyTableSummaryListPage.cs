@@ -31,12 +31,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return dpo;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return dpo;
+            return formRunClassId;
         }
 
         #pragma warning disable 1591
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                dpo = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.MPPenaltyTableSummaryListPage");
             }
             catch (System.Exception ex)
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int dpo;
+        public static readonly int formRunClassId;
 
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getCurrentListPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getCurrentListPostHandler;
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.getCurrentListList.Count <= 0)
             {
-                return this.dqw();
+                return this.getCurrentListOriginal();
             }
             Stack<int> _recursion = null;
             try
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public object[] dqw()
+        public object[] getCurrentListOriginal()
         {
             XppPrePostArgs xppPrePostArgs_getCurrentList = null;
             
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.setCurrentListList.Count <= 0)
             {
-                this.dqx(c);
+                this.setCurrentListOriginal(c);
                 return;
             }
             Stack<int> _recursion = null;
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        public void dqx(
+        public void setCurrentListOriginal(
             [System.Runtime.InteropServices.InAttribute()]
             object[] c)
         {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.packList.Count <= 0)
             {
-                return this.dqy();
+                return this.packOriginal();
             }
             Stack<int> _recursion = null;
             try
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public object[] dqy()
+        public object[] packOriginal()
         {
             XppPrePostArgs xppPrePostArgs_pack = null;
             
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.unpackList.Count <= 0)
             {
-                return this.dqz(packedClass);
+                return this.unpackOriginal(packedClass);
             }
             Stack<int> _recursion = null;
             try
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public bool dqz(
+        public bool unpackOriginal(
             [System.Runtime.InteropServices.InAttribute()]
             object[] packedClass)
         {
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.lastValueDataAreaIdList.Count <= 0)
             {
-                return this.dra();
+                return this.lastValueDataAreaIdOriginal();
             }
             Stack<int> _recursion = null;
             try
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public string dra()
+        public string lastValueDataAreaIdOriginal()
         {
             XppPrePostArgs xppPrePostArgs_lastValueDataAreaId = null;
         
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPenaltyTableSummaryListPageCoCHelper.initParmDefaultList.Count <= 0)
             {
-                this.drb();
+                this.initParmDefaultOriginal();
                 return;
             }
             Stack<int> _recursion = null;
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application.Forms
         public FormGroupControl DisciplineGroup;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> dqp;
+        private Dictionary<string, Stack<int>> privCallsStacks;
         
         public Form form;
         
