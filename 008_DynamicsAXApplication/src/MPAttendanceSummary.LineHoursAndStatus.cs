@@ -66,9 +66,9 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> moduleMap = null;
             try
             {
-                moduleMap = this.egg("netOverTime");
+                moduleMap = this.getCoCStack("netOverTime");
                 moduleMap.Push(0);
-                return MPAttendanceSummaryCoCHelper.gdp(this);
+                return MPAttendanceSummaryCoCHelper.invokeNetOverTime(this);
             }
             finally
             {
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
                 // same record share one entry.
                 if (moduleMap.Count <= 0)
                 {
-                    this.egh("netOverTime");
+                    this.releaseCoCStack("netOverTime");
                 }
             }
         }
@@ -134,16 +134,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> moduleMap = null;
             try
             {
-                moduleMap = this.egg("approvedExcuseHours");
+                moduleMap = this.getCoCStack("approvedExcuseHours");
                 moduleMap.Push(0);
-                return MPAttendanceSummaryCoCHelper.gdq(this);
+                return MPAttendanceSummaryCoCHelper.invokeApprovedExcuseHours(this);
             }
             finally
             {
                 moduleMap.Pop();
                 if (moduleMap.Count <= 0)
                 {
-                    this.egh("approvedExcuseHours");
+                    this.releaseCoCStack("approvedExcuseHours");
                 }
             }
         }
@@ -198,16 +198,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> moduleMap = null;
                 try
                 {
-                    moduleMap = this.egg("reCalculateLine");
+                    moduleMap = this.getCoCStack("reCalculateLine");
                     moduleMap.Push(0);
-                    MPAttendanceSummaryCoCHelper.gdr(this);
+                    MPAttendanceSummaryCoCHelper.invokeReCalculateLine(this);
                 }
                 finally
                 {
                     moduleMap.Pop();
                     if (moduleMap.Count <= 0)
                     {
-                        this.egh("reCalculateLine");
+                        this.releaseCoCStack("reCalculateLine");
                     }
                 }
             }
@@ -482,16 +482,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> moduleMap = null;
             try
             {
-                moduleMap = this.egg("totalhr");
+                moduleMap = this.getCoCStack("totalhr");
                 moduleMap.Push(0);
-                return MPAttendanceSummaryCoCHelper.gds(this);
+                return MPAttendanceSummaryCoCHelper.invokeTotalhr(this);
             }
             finally
             {
                 moduleMap.Pop();
                 if (moduleMap.Count <= 0)
                 {
-                    this.egh("totalhr");
+                    this.releaseCoCStack("totalhr");
                 }
             }
         }
@@ -556,16 +556,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> moduleMap = null;
                 try
                 {
-                    moduleMap = this.egg("update");
+                    moduleMap = this.getCoCStack("update");
                     moduleMap.Push(0);
-                    MPAttendanceSummaryCoCHelper.gdt(this);
+                    MPAttendanceSummaryCoCHelper.invokeUpdate(this);
                 }
                 finally
                 {
                     moduleMap.Pop();
                     if (moduleMap.Count <= 0)
                     {
-                        this.egh("update");
+                        this.releaseCoCStack("update");
                     }
                 }
             }

@@ -192,8 +192,6 @@ namespace Dynamics.AX.Application
         }
 
         private void releaseCoCStack(string _member) { callStacks?.Remove(_member); }
-        public Stack<int> egg(string _member) => this.getCoCStack(_member);
-        public void egh(string _member) => this.releaseCoCStack(_member);
 
         public delegate void MPAttendanceSummaryDelegate(MPAttendanceSummary _this);
 
@@ -206,11 +204,11 @@ namespace Dynamics.AX.Application
                 overtimeList = new List<MPAttendanceSummaryDelegate>(), reCalculateLineList = new List<MPAttendanceSummaryDelegate>(), totalhrList = new List<MPAttendanceSummaryDelegate>(),
                 updateList = new List<MPAttendanceSummaryDelegate>(), validateFieldList = new List<MPAttendanceSummaryDelegate>();
 
-            public static string gdp(MPAttendanceSummary _this) => _this.netOverTimeCore();
-            public static string gdq(MPAttendanceSummary _this) => _this.approvedExcuseHoursCore();
-            public static void gdr(MPAttendanceSummary _this) => _this.reCalculateLineCore();
-            public static string gds(MPAttendanceSummary _this) => _this.totalhrCore();
-            public static void gdt(MPAttendanceSummary _this) => _this.updateCore();
+            public static string invokeNetOverTime(MPAttendanceSummary _this) => _this.netOverTimeCore();
+            public static string invokeApprovedExcuseHours(MPAttendanceSummary _this) => _this.approvedExcuseHoursCore();
+            public static void invokeReCalculateLine(MPAttendanceSummary _this) => _this.reCalculateLineCore();
+            public static string invokeTotalhr(MPAttendanceSummary _this) => _this.totalhrCore();
+            public static void invokeUpdate(MPAttendanceSummary _this) => _this.updateCore();
             public static string invokeDelay(MPAttendanceSummary _this) => _this.delayCore();
             public static string invokeEarlyLLeave(MPAttendanceSummary _this) => _this.earlyLLeaveCore();
             public static void invokeInsert(MPAttendanceSummary _this, MPWorkflowState _state, bool _useDefault) => _this.insertCore(_state, _useDefault);
