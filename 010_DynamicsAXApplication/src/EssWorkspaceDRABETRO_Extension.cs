@@ -12,10 +12,10 @@ namespace Dynamics.AX.Application
 
         public static readonly int __k_EssWorkspaceDRABETRO_ExtensionId;
         private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.Forms.EssWorkspace, EssWorkspaceDRABETRO_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate cfr;
-        public static XppPrePostDelegate cfs;
-        public static XppPrePostDelegate cft;
-        public static XppPrePostDelegate cfu;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         [System.Diagnostics.DebuggerHidden()]
         public EssWorkspaceDRABETRO_Extension()
@@ -68,12 +68,12 @@ namespace Dynamics.AX.Application
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EssWorkspaceDRABETRO_Extension.init", 1, "Brivanor");
 				// Pre and post handler arguments are built only when a handler is attached, so
 				// prePostArgs stays unassigned when neither delegate is set.
-				if (EssWorkspaceDRABETRO_Extension.cfr != null || EssWorkspaceDRABETRO_Extension.cfs != null)
+				if (EssWorkspaceDRABETRO_Extension.initPreHandler != null || EssWorkspaceDRABETRO_Extension.initPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(@this);
-					if (EssWorkspaceDRABETRO_Extension.cfr != null)
+					if (EssWorkspaceDRABETRO_Extension.initPreHandler != null)
 					{
-						EssWorkspaceDRABETRO_Extension.cfr(prePostArgs);
+						EssWorkspaceDRABETRO_Extension.initPreHandler(prePostArgs);
 					}
 				}
 				DRABETROParameters _para = DRABETROParameters.find();
@@ -116,10 +116,10 @@ namespace Dynamics.AX.Application
 				}
 				// Post handlers run only when no exception was thrown; the trace exit and the
 				// publisher scope exit in finally run either way.
-				if (EssWorkspaceDRABETRO_Extension.cfs != null)
+				if (EssWorkspaceDRABETRO_Extension.initPostHandler != null)
 				{
 					prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					EssWorkspaceDRABETRO_Extension.cfs(prePostArgs);
+					EssWorkspaceDRABETRO_Extension.initPostHandler(prePostArgs);
 				}
 			}
 			finally
@@ -145,12 +145,12 @@ namespace Dynamics.AX.Application
 			try
 			{
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EssWorkspaceDRABETRO_Extension.run", 1, "Brivanor");
-				if (EssWorkspaceDRABETRO_Extension.cft != null || EssWorkspaceDRABETRO_Extension.cfu != null)
+				if (EssWorkspaceDRABETRO_Extension.runPreHandler != null || EssWorkspaceDRABETRO_Extension.runPostHandler != null)
 				{
 					prePostArgs = new XppPrePostArgs(@this);
-					if (EssWorkspaceDRABETRO_Extension.cft != null)
+					if (EssWorkspaceDRABETRO_Extension.runPreHandler != null)
 					{
-						EssWorkspaceDRABETRO_Extension.cft(prePostArgs);
+						EssWorkspaceDRABETRO_Extension.runPreHandler(prePostArgs);
 					}
 				}
 				// The lookups go worker to primary position, then to the position detail, then to
@@ -174,10 +174,10 @@ namespace Dynamics.AX.Application
 					((FormStaticTextControl)((xFormRun)@this).design().controlName("PrimaryPosition")).text(_positionDetail.Description);
 					((FormStaticTextControl)((xFormRun)@this).design().controlName("Department")).text(department.Name);
 				}
-				if (EssWorkspaceDRABETRO_Extension.cfu != null)
+				if (EssWorkspaceDRABETRO_Extension.runPostHandler != null)
 				{
 					prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					EssWorkspaceDRABETRO_Extension.cfu(prePostArgs);
+					EssWorkspaceDRABETRO_Extension.runPostHandler(prePostArgs);
 				}
 			}
 			finally
