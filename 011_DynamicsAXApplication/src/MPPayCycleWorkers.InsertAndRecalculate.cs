@@ -84,11 +84,11 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::insert", 281);
                 lockmpayY = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.insert", 1, "Brivanor");
-                if (fdk != null || insertPostHandler != null)
+                if (insertPreHandler != null || insertPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     //---- Pre Event Delegate MPPayCycleWorkers => insert; Event type: PublisherScope
-                    fdk?.Invoke(prePostArgs);
+                    insertPreHandler?.Invoke(prePostArgs);
                 }
                 // Insert and line calculation share one transaction, so a failure while building
                 // lines also rolls back the new record.
@@ -394,11 +394,11 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::name", 376);
                 lockmpayY = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.name", 1, "Brivanor");
-                if (fdq != null || namePostHandler != null)
+                if (namePreHandler != null || namePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     //---- Pre Event Delegate MPPayCycleWorkers => name; Event type: PublisherScope
-                    fdq?.Invoke(prePostArgs);
+                    namePreHandler?.Invoke(prePostArgs);
                 }
 
                 // The display name is always taken from the worker record, not from a field on
@@ -458,11 +458,11 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::recalculateDetails", 403);
                 lockmpayY = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.recalculateDetails", 1, "Brivanor");
-                if (fds != null || recalculateDetailsPostHandler != null)
+                if (recalculateDetailsPreHandler != null || recalculateDetailsPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     //---- Pre Event Delegate MPPayCycleWorkers => recalculateDetails; Event type: PublisherScope
-                    fds?.Invoke(prePostArgs);
+                    recalculateDetailsPreHandler?.Invoke(prePostArgs);
                 }
                 pars = MPParameters.find();
 

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
 
         // Pre/post handlers of delete, DeleteDetails, resetTotals, fullyPaid, insert, modifiedField,
         // MPPaycycles, name and recalculateDetails, in that order.
-        public static XppPrePostDelegate fdc, fdd, fde, fdf, fdg, fdh, fdi, fdj, fdk, insertPostHandler, modifiedFieldPreHandler, modifiedFieldPostHandler, MPPaycyclesPreHandler, MPPaycyclesPostHandler, fdq, namePostHandler, fds, recalculateDetailsPostHandler;
+        public static XppPrePostDelegate deletePreHandler, deletePostHandler, DeleteDetailsPreHandler, DeleteDetailsPostHandler, resetTotalsPreHandler, resetTotalsPostHandler, fullyPaidPreHandler, fullyPaidPostHandler, insertPreHandler, insertPostHandler, modifiedFieldPreHandler, modifiedFieldPostHandler, MPPaycyclesPreHandler, MPPaycyclesPostHandler, namePreHandler, namePostHandler, recalculateDetailsPreHandler, recalculateDetailsPostHandler;
         // Post handlers of ValidateWorker (EventHandlersInitializeClass adds DRABETRO_MPPaycycleWorkerEventHandler's).
         [PrePostHandlerField("ValidateWorker", XppEventHandlerCalledWhen.Post)]
         public static XppPrePostDelegate __ncf750946aae04217779a1bf7;

@@ -148,24 +148,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::delete", 173u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.delete", 1, "Brivanor");
-                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdc != null || global::Dynamics.AX.Application.MPPayCycleWorkers.fdd != null)
+                if (global::Dynamics.AX.Application.MPPayCycleWorkers.deletePreHandler != null || global::Dynamics.AX.Application.MPPayCycleWorkers.deletePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdc != null)
+                    if (global::Dynamics.AX.Application.MPPayCycleWorkers.deletePreHandler != null)
                     {
-                        global::Dynamics.AX.Application.MPPayCycleWorkers.fdc(prePostArgs);
+                        global::Dynamics.AX.Application.MPPayCycleWorkers.deletePreHandler(prePostArgs);
                     }
                 }
                 // Details go first so that no lines, distributions, leave, ticket or slot rows are
                 // left pointing at the removed entry.
                 this.DeleteDetails();
                 base.Delete();
-                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdd != null)
+                if (global::Dynamics.AX.Application.MPPayCycleWorkers.deletePostHandler != null)
                 {
                     // prePostArgs is created whenever a pre or post handler exists, so it is set
                     // by the time a post handler runs here.
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    global::Dynamics.AX.Application.MPPayCycleWorkers.fdd(prePostArgs);
+                    global::Dynamics.AX.Application.MPPayCycleWorkers.deletePostHandler(prePostArgs);
                 }
             }
             finally
@@ -212,12 +212,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::DeleteDetails", 215u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.DeleteDetails", 1, "Brivanor");
-                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fde != null || global::Dynamics.AX.Application.MPPayCycleWorkers.fdf != null)
+                if (global::Dynamics.AX.Application.MPPayCycleWorkers.DeleteDetailsPreHandler != null || global::Dynamics.AX.Application.MPPayCycleWorkers.DeleteDetailsPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (global::Dynamics.AX.Application.MPPayCycleWorkers.fde != null)
+                    if (global::Dynamics.AX.Application.MPPayCycleWorkers.DeleteDetailsPreHandler != null)
                     {
-                        global::Dynamics.AX.Application.MPPayCycleWorkers.fde(prePostArgs);
+                        global::Dynamics.AX.Application.MPPayCycleWorkers.DeleteDetailsPreHandler(prePostArgs);
                     }
                 }
                 Dynamics.AX.Application.MPPayCycleLines payCycleLines = new Dynamics.AX.Application.MPPayCycleLines();
@@ -263,10 +263,10 @@ namespace Dynamics.AX.Application
                 // keeps the record must update it; delete removes the record right after.
                 this.resetTotals();
                 PredefinedFunctions.ttscommit();
-                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdf != null)
+                if (global::Dynamics.AX.Application.MPPayCycleWorkers.DeleteDetailsPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    global::Dynamics.AX.Application.MPPayCycleWorkers.fdf(prePostArgs);
+                    global::Dynamics.AX.Application.MPPayCycleWorkers.DeleteDetailsPostHandler(prePostArgs);
                 }
             }
             finally
@@ -314,12 +314,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::resetTotals", 234u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.resetTotals", 1, "Brivanor");
-                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdg != null || global::Dynamics.AX.Application.MPPayCycleWorkers.fdh != null)
+                if (global::Dynamics.AX.Application.MPPayCycleWorkers.resetTotalsPreHandler != null || global::Dynamics.AX.Application.MPPayCycleWorkers.resetTotalsPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdg != null)
+                    if (global::Dynamics.AX.Application.MPPayCycleWorkers.resetTotalsPreHandler != null)
                     {
-                        global::Dynamics.AX.Application.MPPayCycleWorkers.fdg(prePostArgs);
+                        global::Dynamics.AX.Application.MPPayCycleWorkers.resetTotalsPreHandler(prePostArgs);
                     }
                 }
                 // After a reset the entry counts as payable again, with every amount and the
@@ -341,10 +341,10 @@ namespace Dynamics.AX.Application
                 // The sub pay group is cleared by truncating an empty value to the MPPayGroup
                 // field length.
                 this.SubPayGroup = EdtHelper.GetEdtStringTruncated("", "MPPayGroup");
-                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdh != null)
+                if (global::Dynamics.AX.Application.MPPayCycleWorkers.resetTotalsPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    global::Dynamics.AX.Application.MPPayCycleWorkers.fdh(prePostArgs);
+                    global::Dynamics.AX.Application.MPPayCycleWorkers.resetTotalsPostHandler(prePostArgs);
                 }
             }
             finally
@@ -390,12 +390,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPPayCycleWorkers.xpp", "Dynamics.AX.Application.MPPayCycleWorkers::fullyPaid", 254u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPPayCycleWorkers.fullyPaid", 1, "Brivanor");
-                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdi != null || global::Dynamics.AX.Application.MPPayCycleWorkers.fdj != null)
+                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fullyPaidPreHandler != null || global::Dynamics.AX.Application.MPPayCycleWorkers.fullyPaidPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdi != null)
+                    if (global::Dynamics.AX.Application.MPPayCycleWorkers.fullyPaidPreHandler != null)
                     {
-                        global::Dynamics.AX.Application.MPPayCycleWorkers.fdi(prePostArgs);
+                        global::Dynamics.AX.Application.MPPayCycleWorkers.fullyPaidPreHandler(prePostArgs);
                     }
                 }
                 NoYes paidStatus = NoYes.No;
@@ -417,11 +417,11 @@ namespace Dynamics.AX.Application
                     paidStatus = NoYes.Yes;
                 }
                 result = paidStatus;
-                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fdj != null)
+                if (global::Dynamics.AX.Application.MPPayCycleWorkers.fullyPaidPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    global::Dynamics.AX.Application.MPPayCycleWorkers.fdj(prePostArgs);
+                    global::Dynamics.AX.Application.MPPayCycleWorkers.fullyPaidPostHandler(prePostArgs);
                     // A post handler may replace the result, so the value it sets through
                     // prePostArgs is what gets returned.
                     result = (NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
