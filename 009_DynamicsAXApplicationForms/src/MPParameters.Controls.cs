@@ -130,9 +130,9 @@ namespace Dynamics.AX.Application.Forms{
                     // back to No, so the two options are never both on after this handler runs.
                     // Turning it off leaves the other flag as it was. Any value other than No
                     // counts as on.
-                    if (form.fct.DisablePaycyclePostingDate != NoYes.No)
+                    if (form.MPParametersRecord.DisablePaycyclePostingDate != NoYes.No)
                     {
-                        form.fct.AllowPostingOutPaycyclePeriod = NoYes.No;
+                        form.MPParametersRecord.AllowPostingOutPaycyclePeriod = NoYes.No;
                     }
                     
                     // updateDes runs after the flag is cleared, so the dependent fields are
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms{
                     // field. Code that reads EmployeeOffBoardingChecklist must split on the same
                     // separator. An empty selection gives whatever con2Str yields for an empty
                     // container.
-                    form.fct.EmployeeOffBoardingChecklist = (Global.con2Str((System.Object[])multiSelCtrl.getSelectedFieldValues(), ";"));
+                    form.MPParametersRecord.EmployeeOffBoardingChecklist = (Global.con2Str((System.Object[])multiSelCtrl.getSelectedFieldValues(), ";"));
                 }
                 finally
                 {
@@ -369,10 +369,10 @@ namespace Dynamics.AX.Application.Forms{
                     // The single-setup group (SI) and the multi-setup group (SI_MultiSetup) are
                     // driven from the same flag with opposite conditions. Exactly one of them is
                     // visible after a change.
-                    form.SI.visible(form.fct.EnableMultiSI == NoYes.No);
+                    form.SI.visible(form.MPParametersRecord.EnableMultiSI == NoYes.No);
                     // The enum is cast to int and then to bool, so any nonzero value shows the
                     // multi-setup group. The line above hides SI only when the value equals No.
-                    form.SI_MultiSetup.visible(CastHelper.ToBoolean((int)form.fct.EnableMultiSI));
+                    form.SI_MultiSetup.visible(CastHelper.ToBoolean((int)form.MPParametersRecord.EnableMultiSI));
                 }
                 finally
                 {
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application.Forms{
                     // The rescheduled deduction transaction type is shown only for
                     // StopAndReschedule. Other actions hide it, but any value already stored in it
                     // is left as is.
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_RescheduledDeductionTransType_ID).visible(form.fct.MaxPayDeductionAction == MPMaxPayDeductionAction.StopAndReschedule);                
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_RescheduledDeductionTransType_ID).visible(form.MPParametersRecord.MaxPayDeductionAction == MPMaxPayDeductionAction.StopAndReschedule);                
                 }
                 finally
                 {
@@ -858,7 +858,7 @@ namespace Dynamics.AX.Application.Forms{
                     base.modified();
                     // The retro transactions profile is shown only when RetroActive is Yes.
                     // Turning it off hides the field without clearing its value.
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_RetroTransctionsProfileId_ID).visible(form.fct.RetroActive == NoYes.Yes);
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_RetroTransctionsProfileId_ID).visible(form.MPParametersRecord.RetroActive == NoYes.Yes);
 
                 }
                 finally
@@ -935,13 +935,13 @@ namespace Dynamics.AX.Application.Forms{
                     base.modified();
                     // The report name is required and shown only for ThirdPartyReport. Keep the
                     // mandatory and visible calls in step, so a hidden field is never required.
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_SalaryReportName_ID).mandatory(form.fct.SalaryReportDesignSource == MPReportDesignSource_Values.ThirdPartyReport);
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_SalaryReportName_ID).visible(form.fct.SalaryReportDesignSource == MPReportDesignSource_Values.ThirdPartyReport);    
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_SalaryReportName_ID).mandatory(form.MPParametersRecord.SalaryReportDesignSource == MPReportDesignSource_Values.ThirdPartyReport);
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_SalaryReportName_ID).visible(form.MPParametersRecord.SalaryReportDesignSource == MPReportDesignSource_Values.ThirdPartyReport);    
                     // The custom design field is required and shown for every source except
                     // Default, and that includes ThirdPartyReport. A third-party source therefore
                     // needs both a report name and a design.
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_SalaryCustomDesign_ID).mandatory(! (form.fct.SalaryReportDesignSource == MPReportDesignSource_Values.Default));
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_SalaryCustomDesign_ID).visible(! (form.fct.SalaryReportDesignSource == MPReportDesignSource_Values.Default));                
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_SalaryCustomDesign_ID).mandatory(! (form.MPParametersRecord.SalaryReportDesignSource == MPReportDesignSource_Values.Default));
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_SalaryCustomDesign_ID).visible(! (form.MPParametersRecord.SalaryReportDesignSource == MPReportDesignSource_Values.Default));                
                 }
                 finally
                 {
@@ -1018,10 +1018,10 @@ namespace Dynamics.AX.Application.Forms{
                     // This mirrors the salary report rules for the third-party design source. The
                     // name is needed only for ThirdPartyReport, and the design for anything but
                     // Default.
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_ThirdPartyReportName_ID).mandatory(form.fct.ThirpartyReportDesignSource == MPReportDesignSource_Values.ThirdPartyReport);
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_ThirdPartyReportName_ID).visible(form.fct.ThirpartyReportDesignSource == MPReportDesignSource_Values.ThirdPartyReport);    
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_ThirdPartyCustomDesign_ID).mandatory(! (form.fct.ThirpartyReportDesignSource == MPReportDesignSource_Values.Default));
-                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_ThirdPartyCustomDesign_ID).visible(! (form.fct.ThirpartyReportDesignSource == MPReportDesignSource_Values.Default));                
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_ThirdPartyReportName_ID).mandatory(form.MPParametersRecord.ThirpartyReportDesignSource == MPReportDesignSource_Values.ThirdPartyReport);
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_ThirdPartyReportName_ID).visible(form.MPParametersRecord.ThirpartyReportDesignSource == MPReportDesignSource_Values.ThirdPartyReport);    
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_ThirdPartyCustomDesign_ID).mandatory(! (form.MPParametersRecord.ThirpartyReportDesignSource == MPReportDesignSource_Values.Default));
+                    form.MPParameters_ds.@object(Dynamics.AX.Application.MPParameters.__k_ThirdPartyCustomDesign_ID).visible(! (form.MPParametersRecord.ThirpartyReportDesignSource == MPReportDesignSource_Values.Default));                
                 }
                 finally
                 {

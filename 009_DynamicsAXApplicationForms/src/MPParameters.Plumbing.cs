@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         Dynamics.AX.Application.MPSharedParameters _MPSharedParameters;
         Dynamics.AX.Application.MPWPSFileAmountAdjustmentsOrder _MPWPSFileAmountAdjustmentsOrder;
 
-        Dynamics.AX.Application.MPParameters fct => (Dynamics.AX.Application.MPParameters)MPParameters_ds.cursor();
+        Dynamics.AX.Application.MPParameters MPParametersRecord => (Dynamics.AX.Application.MPParameters)MPParameters_ds.cursor();
         Dynamics.AX.Application.NumberSequenceReference NumberSequenceReference => (Dynamics.AX.Application.NumberSequenceReference)NumberSequenceReference_ds.cursor();
         Dynamics.AX.Application.MPSharedParameters MPSharedParameters => (Dynamics.AX.Application.MPSharedParameters)MPSharedParameters_ds.cursor();
         Dynamics.AX.Application.NumberSequenceTable numberSequenceTableBuffer = new Dynamics.AX.Application.NumberSequenceTable();
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application.Forms
         // The fields that depend on other parameters, as the handlers that call it describe them.
         public void updateDes()
         {
-            Dynamics.AX.Application.MPParameters parameters = fct;
+            Dynamics.AX.Application.MPParameters parameters = MPParametersRecord;
             FormDataSource ds = MPParameters_ds;
             ds.@object(Dynamics.AX.Application.MPParameters.__k_AllowPostingOutPaycyclePeriod_ID).enabled(parameters.DisablePaycyclePostingDate == NoYes.No);
             ds.@object(Dynamics.AX.Application.MPParameters.__k_EOSBridgeAccount_ID).enabled(parameters.EnableEosBridgeAccount == NoYes.Yes);

@@ -172,8 +172,8 @@ namespace Dynamics.AX.Application.Forms
 					element.setColors();
 					// SI and SI_MultiSetup are shown by the same flag with opposite sense, so
 					// exactly one of the two is visible for any value of EnableMultiSI.
-					form.SI.visible(form.fct.EnableMultiSI == NoYes.No);
-					form.SI_MultiSetup.visible(CastHelper.ToBoolean((int)form.fct.EnableMultiSI));
+					form.SI.visible(form.MPParametersRecord.EnableMultiSI == NoYes.No);
+					form.SI_MultiSetup.visible(CastHelper.ToBoolean((int)form.MPParametersRecord.EnableMultiSI));
 					result = num;
 				}
 				finally
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application.Forms
 
 					// The account lookup follows the payment method: the Ledger method lists main
 					// accounts, and every other method lists bank accounts.
-					if (form.fct.AccrualPaymentMethod == MPPaymentMethod.Ledger)
+					if (form.MPParametersRecord.AccrualPaymentMethod == MPPaymentMethod.Ledger)
 					{
 						MainAccount.lookupMainAccount(_formControl);
 					}
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
 					base.modified();
 					// The stored account is cleared whenever the method changes, because an
 					// account picked for one method does not belong to the other lookup.
-					form.fct.AccrualPaymentLedgerAccount = EdtHelper.GetEdtStringTruncated("", "LedgerAccount");
+					form.MPParametersRecord.AccrualPaymentLedgerAccount = EdtHelper.GetEdtStringTruncated("", "LedgerAccount");
 				}
 				finally
 				{
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application.Forms
 					// shows them as soon as the option is turned on.
 					Application.MPWPSFileAmountAdjustmentsOrder.insertDefaults();
 					// The sort order section is visible only while rounding adjustment is enabled.
-					form.WPSSortOrder.visible(CastHelper.ToBoolean((int)form.fct.AdjustWPSAmountsForRounding));
+					form.WPSSortOrder.visible(CastHelper.ToBoolean((int)form.MPParametersRecord.AdjustWPSAmountsForRounding));
 					form.MPWPSFileAmountAdjustmentsOrder_ds.executeQuery();
 				}
 				finally
@@ -587,9 +587,9 @@ namespace Dynamics.AX.Application.Forms
 
 					// Turning automatic pay-cycle rounding on resets MaxRoundOff to zero; turning
 					// it off leaves the stored value untouched.
-					if (form.fct.ApplyPayCycleAutoRoundOff != NoYes.No)
+					if (form.MPParametersRecord.ApplyPayCycleAutoRoundOff != NoYes.No)
 					{
-						form.fct.MaxRoundOff = (decimal)maxRoundOff;
+						form.MPParametersRecord.MaxRoundOff = (decimal)maxRoundOff;
 					}
 
 					// Descriptions are refreshed after the change so the screen text matches the

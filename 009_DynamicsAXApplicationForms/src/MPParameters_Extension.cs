@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // The group is shown only while the flag is non-zero; this runs only on
                 // modification, so the initial visibility depends on other code.
-                form.SpecificMonthBaseCalculationsGrp.visible((int)form.fct.UseSpecificMonthBaseCalculation != 0);
+                form.SpecificMonthBaseCalculationsGrp.visible((int)form.MPParametersRecord.UseSpecificMonthBaseCalculation != 0);
             }
         }
 
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // Paycycle validation can be edited only while worker validation is enabled;
                 // existing values are left untouched when it is switched off.
-                form.PaycycleValidation.allowEdit((int)form.fct.ValidateWorkerInPaycycle != 0);
+                form.PaycycleValidation.allowEdit((int)form.MPParametersRecord.ValidateWorkerInPaycycle != 0);
             }
         }
 
