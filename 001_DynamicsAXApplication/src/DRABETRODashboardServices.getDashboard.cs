@@ -41,21 +41,21 @@ namespace Dynamics.AX.Application
             if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboardList.Count > 0)) {
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try {
-                    callStack = this.getCoCStack((string)("getDashboard"));
+                    callStack = this.getCoCStack("getDashboard");
                     // Each call pushes onto the per-method stack so that nested calls through the
                     // chain are counted. releaseCoCStack runs only after the outermost call pops and the stack
                     // becomes empty.
                     callStack.Push(0);
-                    return (Dynamics.AX.Application.DRABETRODashboardDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
+                    return DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard(this, _workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _LanguageId, e, @as, by, @do, id);
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
-                        this.releaseCoCStack((string)("getDashboard"));
+                        this.releaseCoCStack("getDashboard");
                     }
                 }
             }
             else {
-                return (Dynamics.AX.Application.DRABETRODashboardDC)(this.getDashboardImpl((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id)));
+                return this.getDashboardImpl(_workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _LanguageId, e, @as, by, @do, id);
             }
         }
 
@@ -69,65 +69,65 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             DRABETRODashboardDC result = default(DRABETRODashboardDC);
             try {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getDashboard"), 716u);
-                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope((string)("class:DRABETRODashboardServices.getDashboard"), (int)(1), (string)("Brivanor"));
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp", "Dynamics.AX.Application.DRABETRODashboardServices::getDashboard", 716u);
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETRODashboardServices.getDashboard", 1, "Brivanor");
                 // args is created only when at least one handler exists. The post block relies on
                 // this, because it runs only when getDashboardPostHandler is non-null.
                 if (((getDashboardPreHandler != null) 
                             || (getDashboardPostHandler != null))) {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)(this));
                     if ((getDashboardPreHandler != null)) {
-                        args.addArg((string)("_workerRecid"), (object)(_workerRecid));
+                        args.addArg("_workerRecid", _workerRecid);
                         // Strings are cut to their extended data type length before the pre
                         // handler sees them.
-                        args.addArg((string)("_dataAreaId"), (object)(EdtHelper.GetEdtStringTruncated((string)(_dataAreaId), (string)("DataAreaId"))));
-                        args.addArg((string)("_deviceId"), (object)(EdtHelper.GetEdtStringTruncated((string)(_deviceId), (string)("DRABETRODeviceId"))));
-                        args.addArg((string)("_appToken"), (object)(EdtHelper.GetEdtStringTruncated((string)(_appToken), (string)("DRABETROAppToken"))));
-                        args.addArg((string)("_devicePlatform"), (object)(_devicePlatform));
-                        args.addArg((string)("_modelName"), (object)(EdtHelper.GetEdtStringTruncated((string)(_modelName), (string)("String255"))));
-                        args.addArg((string)("_OSVersion"), (object)(EdtHelper.GetEdtStringTruncated((string)(_OSVersion), (string)("String255"))));
-                        args.addArg((string)("_appVersion"), (object)(EdtHelper.GetEdtStringTruncated((string)(_appVersion), (string)("String255"))));
-                        args.addArg((string)("_deviceName"), (object)(EdtHelper.GetEdtStringTruncated((string)(_deviceName), (string)("String255"))));
-                        args.addArg((string)("_LanguageId"), (object)(EdtHelper.GetEdtStringTruncated((string)(_LanguageId), (string)("LanguageId"))));
+                        args.addArg("_dataAreaId", EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId"));
+                        args.addArg("_deviceId", EdtHelper.GetEdtStringTruncated(_deviceId, "DRABETRODeviceId"));
+                        args.addArg("_appToken", EdtHelper.GetEdtStringTruncated(_appToken, "DRABETROAppToken"));
+                        args.addArg("_devicePlatform", _devicePlatform);
+                        args.addArg("_modelName", EdtHelper.GetEdtStringTruncated(_modelName, "String255"));
+                        args.addArg("_OSVersion", EdtHelper.GetEdtStringTruncated(_OSVersion, "String255"));
+                        args.addArg("_appVersion", EdtHelper.GetEdtStringTruncated(_appVersion, "String255"));
+                        args.addArg("_deviceName", EdtHelper.GetEdtStringTruncated(_deviceName, "String255"));
+                        args.addArg("_LanguageId", EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
                         // The pre handler may rewrite any argument. Every value is read back, so
                         // changes made by the handler take effect in the build below.
                         getDashboardPreHandler.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
-                        _workerRecid = (long)(CastHelper.ObjectToInt64((object)(args.getArg((string)("_workerRecid")))));
-                        _dataAreaId = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_dataAreaId")))));
-                        _deviceId = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_deviceId")))));
-                        _appToken = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_appToken")))));
-                        _devicePlatform = (DRABETRODevicePlatform)(CastHelper.ObjectToInt((object)(args.getArg((string)("_devicePlatform")))));
-                        _modelName = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_modelName")))));
-                        _OSVersion = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_OSVersion")))));
-                        _appVersion = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_appVersion")))));
-                        _deviceName = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_deviceName")))));
-                        _LanguageId = (string)(CastHelper.ObjectToString((object)(args.getArg((string)("_LanguageId")))));
+                        _workerRecid = CastHelper.ObjectToInt64(args.getArg("_workerRecid"));
+                        _dataAreaId = CastHelper.ObjectToString(args.getArg("_dataAreaId"));
+                        _deviceId = CastHelper.ObjectToString(args.getArg("_deviceId"));
+                        _appToken = CastHelper.ObjectToString(args.getArg("_appToken"));
+                        _devicePlatform = (DRABETRODevicePlatform)(CastHelper.ObjectToInt(args.getArg("_devicePlatform")));
+                        _modelName = CastHelper.ObjectToString(args.getArg("_modelName"));
+                        _OSVersion = CastHelper.ObjectToString(args.getArg("_OSVersion"));
+                        _appVersion = CastHelper.ObjectToString(args.getArg("_appVersion"));
+                        _deviceName = CastHelper.ObjectToString(args.getArg("_deviceName"));
+                        _LanguageId = CastHelper.ObjectToString(args.getArg("_LanguageId"));
                     }
                 }
                 DRABETRODashboardDC dashboard = DRABETRODashboardDC.construct();
                 // Truncation is repeated because the pre handler may have set values longer than
                 // their type allows. This is also the only truncation applied when there is no
                 // handler.
-                _dataAreaId = (string)(EdtHelper.GetEdtStringTruncated((string)(_dataAreaId), (string)("DataAreaId")));
-                _deviceId = (string)(EdtHelper.GetEdtStringTruncated((string)(_deviceId), (string)("DRABETRODeviceId")));
-                _appToken = (string)(EdtHelper.GetEdtStringTruncated((string)(_appToken), (string)("DRABETROAppToken")));
-                _modelName = (string)(EdtHelper.GetEdtStringTruncated((string)(_modelName), (string)("String255")));
-                _OSVersion = (string)(EdtHelper.GetEdtStringTruncated((string)(_OSVersion), (string)("String255")));
-                _appVersion = (string)(EdtHelper.GetEdtStringTruncated((string)(_appVersion), (string)("String255")));
-                _deviceName = (string)(EdtHelper.GetEdtStringTruncated((string)(_deviceName), (string)("String255")));
-                _LanguageId = (string)(EdtHelper.GetEdtStringTruncated((string)(_LanguageId), (string)("LanguageId")));
-                ((xInfo)(Info)(XppObjectBase.GetInfologVar())).language((string)(_LanguageId));
+                _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
+                _deviceId = EdtHelper.GetEdtStringTruncated(_deviceId, "DRABETRODeviceId");
+                _appToken = EdtHelper.GetEdtStringTruncated(_appToken, "DRABETROAppToken");
+                _modelName = EdtHelper.GetEdtStringTruncated(_modelName, "String255");
+                _OSVersion = EdtHelper.GetEdtStringTruncated(_OSVersion, "String255");
+                _appVersion = EdtHelper.GetEdtStringTruncated(_appVersion, "String255");
+                _deviceName = EdtHelper.GetEdtStringTruncated(_deviceName, "String255");
+                _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
+                ((xInfo)(Info)(XppObjectBase.GetInfologVar())).language(_LanguageId);
                 // Everything until the finally block runs under _dataAreaId. Disposing the scope
                 // in finally restores the previous company even if one of the sub-dashboards
                 // throws.
-                System.IDisposable companyScope = PredefinedFunctions.changecompany((string)(_dataAreaId));
+                System.IDisposable companyScope = PredefinedFunctions.changecompany(_dataAreaId);
                 try {
                     // Task counts are fetched once and shared by the employee and home dashboards,
                     // so both show the same figures.
                     var addClr = Dynamics.AX.Application.DRABETROGlobal.getTaskCounts();
-                    dashboard.parmEmployeeDashboard((this.getEmployeeDashboard((long)(_workerRecid), (object[])(addClr))));
-                    dashboard.parmManagerDashboard((this.getManagerDashboard((long)(_workerRecid))));
-                    dashboard.parmHomeDashboard((Dynamics.AX.Application.DRABETRODashboard_HomeDC)(this.getDashboard_Home((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), "", "", (object[])(addClr), (string)(_LanguageId))));
+                    dashboard.parmEmployeeDashboard((this.getEmployeeDashboard(_workerRecid, addClr)));
+                    dashboard.parmManagerDashboard((this.getManagerDashboard(_workerRecid)));
+                    dashboard.parmHomeDashboard(this.getDashboard_Home(_workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, "", "", addClr, _LanguageId));
                 } finally {
                     if (((System.IDisposable)(companyScope) != null)) {
                         companyScope.Dispose();
@@ -139,16 +139,16 @@ namespace Dynamics.AX.Application
                 if ((getDashboardPostHandler != null)) {
                     // The post handler receives the final parameter values, meaning those after
                     // truncation and any rewrite by the pre handler, not the raw inputs.
-                    args.setArg((string)("_workerRecid"), (object)(_workerRecid));
-                    args.setArg((string)("_dataAreaId"), (object)(_dataAreaId));
-                    args.setArg((string)("_deviceId"), (object)(_deviceId));
-                    args.setArg((string)("_appToken"), (object)(_appToken));
-                    args.setArg((string)("_devicePlatform"), (object)(_devicePlatform));
-                    args.setArg((string)("_modelName"), (object)(_modelName));
-                    args.setArg((string)("_OSVersion"), (object)(_OSVersion));
-                    args.setArg((string)("_appVersion"), (object)(_appVersion));
-                    args.setArg((string)("_deviceName"), (object)(_deviceName));
-                    args.setArg((string)("_LanguageId"), (object)(_LanguageId));
+                    args.setArg("_workerRecid", _workerRecid);
+                    args.setArg("_dataAreaId", _dataAreaId);
+                    args.setArg("_deviceId", _deviceId);
+                    args.setArg("_appToken", _appToken);
+                    args.setArg("_devicePlatform", _devicePlatform);
+                    args.setArg("_modelName", _modelName);
+                    args.setArg("_OSVersion", _OSVersion);
+                    args.setArg("_appVersion", _appVersion);
+                    args.setArg("_deviceName", _deviceName);
+                    args.setArg("_LanguageId", _LanguageId);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)(result));
                     getDashboardPostHandler.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
@@ -157,9 +157,9 @@ namespace Dynamics.AX.Application
             } finally {
                 // The exit trace is always written. The publisher scope is left only if entering
                 // it succeeded, which keeps enter and leave paired.
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getDashboard"), 716u);
-                if ((bool)(inPublisherScope)) {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope((string)("class:DRABETRODashboardServices.getDashboard"), (int)(1), (string)("Brivanor"));
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp", "Dynamics.AX.Application.DRABETRODashboardServices::getDashboard", 716u);
+                if (inPublisherScope) {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETRODashboardServices.getDashboard", 1, "Brivanor");
                 }
             }
             return (Dynamics.AX.Application.DRABETRODashboardDC)(result);
@@ -173,18 +173,18 @@ namespace Dynamics.AX.Application
             if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getWorkerPresentList.Count > 0)) {
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try {
-                    callStack = this.getCoCStack((string)("getWorkerPresent"));
+                    callStack = this.getCoCStack("getWorkerPresent");
                     callStack.Push(0);
-                    return (bool)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getWorkerPresent((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid)));
+                    return DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getWorkerPresent(this, _workerRecid);
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
-                        this.releaseCoCStack((string)("getWorkerPresent"));
+                        this.releaseCoCStack("getWorkerPresent");
                     }
                 }
             }
             else {
-                return (bool)(this.getWorkerPresentBase((long)(_workerRecid)));
+                return this.getWorkerPresentBase(_workerRecid);
             }
         }
 
@@ -198,17 +198,17 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             bool result = default(bool);
             try {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getWorkerPresent"), 731u);
-                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope((string)("class:DRABETRODashboardServices.getWorkerPresent"), (int)(1), (string)("Brivanor"));
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp", "Dynamics.AX.Application.DRABETRODashboardServices::getWorkerPresent", 731u);
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETRODashboardServices.getWorkerPresent", 1, "Brivanor");
                 if (((getWorkerPresentPreHandler != null) 
                             || (getWorkerPresentPostHandler != null))) {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)(this));
                     if ((getWorkerPresentPreHandler != null)) {
-                        args.addArg((string)("_workerRecid"), (object)(_workerRecid));
+                        args.addArg("_workerRecid", _workerRecid);
                         // The pre handler may substitute a different worker record id, which is
                         // then used for the absence check.
                         getWorkerPresentPreHandler.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
-                        _workerRecid = (long)(CastHelper.ObjectToInt64((object)(args.getArg((string)("_workerRecid")))));
+                        _workerRecid = CastHelper.ObjectToInt64(args.getArg("_workerRecid"));
                     }
                 }
                 // The empty container is only a placeholder. It is always overwritten by the
@@ -218,29 +218,29 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.DRABETROInquiryServices drabeTroInquiryServices = new Dynamics.AX.Application.DRABETROInquiryServices();
                 // Only absences on today's date are checked. Absences on other dates do not affect
                 // the result.
-                absentProcessClr = (object[])(drabeTroInquiryServices.checkAbsentProcesses((long)(_workerRecid), PredefinedFunctions.Today()));
+                absentProcessClr = (object[])(drabeTroInquiryServices.checkAbsentProcesses(_workerRecid, PredefinedFunctions.Today()));
                 // Containers are 1-based, so index 1 is the first element of the returned
                 // container. That element is treated as the flag saying an absence was found.
-                checkProlongList = (bool)(CastHelper.ToBoolean((object)(PredefinedFunctions.qpeek((object)(absentProcessClr), (int)(1)))));
+                checkProlongList = CastHelper.ToBoolean((object)(PredefinedFunctions.qpeek((object)(absentProcessClr), 1)));
                 // The flag is inverted. A found absence means not present, and no absence means
                 // present.
                 result = (bool)(!(checkProlongList));
                 if ((getWorkerPresentPostHandler != null)) {
-                    args.setArg((string)("_workerRecid"), (object)(_workerRecid));
+                    args.setArg("_workerRecid", _workerRecid);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)(result));
                     getWorkerPresentPostHandler.Invoke((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)(args));
                     // The post handler can override the present/absent answer. Its return value is
                     // converted back to a boolean.
-                    result = (bool)(CastHelper.ToBoolean((object)(args.getReturnValue())));
+                    result = CastHelper.ToBoolean(args.getReturnValue());
                 }
             } finally {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit((string)("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp"), (string)("Dynamics.AX.Application.DRABETRODashboardServices::getWorkerPresent"), 731u);
-                if ((bool)(inPublisherScope)) {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope((string)("class:DRABETRODashboardServices.getWorkerPresent"), (int)(1), (string)("Brivanor"));
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp", "Dynamics.AX.Application.DRABETRODashboardServices::getWorkerPresent", 731u);
+                if (inPublisherScope) {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETRODashboardServices.getWorkerPresent", 1, "Brivanor");
                 }
             }
-            return (bool)(result);
+            return result;
         }
 
         /// <summary>Get the home dashboard information.</summary>
@@ -292,18 +292,18 @@ namespace Dynamics.AX.Application
             if ((DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard_HomeList.Count > 0)) {
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try {
-                    callStack = this.getCoCStack((string)("getDashboard_Home"));
+                    callStack = this.getCoCStack("getDashboard_Home");
                     callStack.Push(0);
-                    return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard_HomeNext((Dynamics.AX.Application.DRABETRODashboardServices)(this), (long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
+                    return DRABETRODashboardServices.DRABETRODashboardServicesCoCHelper.getDashboard_HomeNext(this, _workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _city, _country, (object[])(_counts), _LanguageId, e, @as, by, @do, id, @if, @in, @is);
                 } finally {
                     callStack.Pop();
                     if ((callStack.Count <= 0)) {
-                        this.releaseCoCStack((string)("getDashboard_Home"));
+                        this.releaseCoCStack("getDashboard_Home");
                     }
                 }
             }
             else {
-                return (Dynamics.AX.Application.DRABETRODashboard_HomeDC)(this.getDashboard_Home_for_interception((long)(_workerRecid), (string)(_dataAreaId), (string)(_deviceId), (string)(_appToken), (Dynamics.AX.Application.DRABETRODevicePlatform)(_devicePlatform), (string)(_modelName), (string)(_OSVersion), (string)(_appVersion), (string)(_deviceName), (string)(_city), (string)(_country), (object[])(_counts), (string)(_LanguageId), (bool)(e), (bool)(@as), (bool)(by), (bool)(@do), (bool)(id), (bool)(@if), (bool)(@in), (bool)(@is)));
+                return this.getDashboard_Home_for_interception(_workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _city, _country, (object[])(_counts), _LanguageId, e, @as, by, @do, id, @if, @in, @is);
             }
         }
     }
