@@ -543,7 +543,6 @@ namespace Dynamics.AX.Application.Forms
 
             qbds = query.addDataSource(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId);
             qbds.addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(dateInterval.dateValue(), dateInterval_2.dateValue()));
-            QueryBuildDataSource summaryQbds = qbds;
 
             fromDate = DateTimeUtil.newDateTime(dateInterval.dateValue(), 0);
             toDate = DateTimeUtil.newDateTime(dateInterval_2.dateValue(), 0);
@@ -576,7 +575,7 @@ namespace Dynamics.AX.Application.Forms
                 // department branch. The worker range is therefore placed on the
                 // `MPAttendanceSummary` data source.
                 if (MPWorker.value() != 0)
-                    summaryQbds.addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(MPWorker.value()));
+                    query.dataSourceTable(Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId).addRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID).value(Global.queryValue(MPWorker.value()));
 
                 if (!string.IsNullOrEmpty(mpLocation.valueStr()))
                 {
