@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date
-			hmx([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date
+			setArrivalDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date
 				_arrivalDate, [In] bool
 				e = true)
 		{
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
 			}
 			if (global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmBusinessTripShowTravelDatesList.Count <= 0)
 			{
-				return hnc(_businessTripShowTravelDates: _businessTripShowTravelDates, e: e);
+				return parmBusinessTripShowTravelDatesImpl(_businessTripShowTravelDates: _businessTripShowTravelDates, e: e);
 			}
 			Stack<int>
 				notCalledCoCCount = null;
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public Microsoft.Dynamics.Ax.Xpp.NoYes
-			hnc([In] Microsoft.Dynamics.Ax.Xpp.NoYes _businessTripShowTravelDates,
+			parmBusinessTripShowTravelDatesImpl([In] Microsoft.Dynamics.Ax.Xpp.NoYes _businessTripShowTravelDates,
 				[In] bool e = true)
 		{
 			global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
 			}
 			if (global::Dynamics.AX.Application.DRABETROBusinessTripRequestDC.DRABETROBusinessTripRequestDCCoCHelper.parmBusinessTripMandatoryTravelDatesList.Count <= 0)
 			{
-				return hnd(_businessTripMandatoryTravelDates: _businessTripMandatoryTravelDates, e: e);
+				return parmBusinessTripMandatoryTravelDatesImpl(_businessTripMandatoryTravelDates: _businessTripMandatoryTravelDates, e: e);
 			}
 			Stack<int>
 				notCalledCoCCount = null;
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public Microsoft.Dynamics.Ax.Xpp.NoYes
-			hnd([In] Microsoft.Dynamics.Ax.Xpp.NoYes _businessTripMandatoryTravelDates,
+			parmBusinessTripMandatoryTravelDatesImpl([In] Microsoft.Dynamics.Ax.Xpp.NoYes _businessTripMandatoryTravelDates,
 				[In] bool e = true)
 		{
 			global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs

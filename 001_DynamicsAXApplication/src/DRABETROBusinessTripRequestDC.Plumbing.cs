@@ -234,7 +234,6 @@ namespace Dynamics.AX.Application
         public string parmWorkflowCommentImpl(string _workflowComment, bool e) { return this.parmWorkflowCommentCore(_workflowComment, e); }
         public NoYes parmShowReportPrintSecondaryImpl(NoYes _showReportPrintSecondary, bool useCurrentValue) { if (!useCurrentValue) { this.showReportPrintSecondary = _showReportPrintSecondary; } return this.showReportPrintSecondary; }
         public string originalParmFromDestination(string _fromdestination, bool e) { if (!e) { this.fromdestination = _fromdestination; } return this.fromdestination; }
-        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date setArrivalDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _arrivalDate, bool e) { return this.hmx(_arrivalDate, e); }
 
         // The element types of the CoC helper lists that no piece declared.
         public delegate int parmdaysBeforeTravelDelegate(DRABETROBusinessTripRequestDC _this, int _value);
@@ -644,10 +643,10 @@ namespace Dynamics.AX.Application
                 => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmPickUpToAirport", parmPickUpToAirportList, new object[] { instance, arg0 }, () => instance.parmPickUpToAirportImpl(arg0, arg1));
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripShowTravelDates(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
-                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmBusinessTripShowTravelDates", parmBusinessTripShowTravelDatesList, new object[] { instance, arg0 }, () => instance.hnc(arg0, arg1));
+                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmBusinessTripShowTravelDates", parmBusinessTripShowTravelDatesList, new object[] { instance, arg0 }, () => instance.parmBusinessTripShowTravelDatesImpl(arg0, arg1));
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripMandatoryTravelDates(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool arg1)
-                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmBusinessTripMandatoryTravelDates", parmBusinessTripMandatoryTravelDatesList, new object[] { instance, arg0 }, () => instance.hnd(arg0, arg1));
+                => (Microsoft.Dynamics.Ax.Xpp.NoYes)Next(instance, "parmBusinessTripMandatoryTravelDates", parmBusinessTripMandatoryTravelDatesList, new object[] { instance, arg0 }, () => instance.parmBusinessTripMandatoryTravelDatesImpl(arg0, arg1));
             [DebuggerHidden]
             public static string parmWorkflowComment(DRABETROBusinessTripRequestDC instance, string arg0, bool arg1)
                 => (string)Next(instance, "parmWorkflowComment", parmWorkflowCommentList, new object[] { instance, arg0 }, () => instance.parmWorkflowCommentCore(arg0, arg1));
