@@ -26,15 +26,15 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmDiscussionMELRATOR_Extension.xpp", "Dynamics.AX.Application.HcmDiscussionMELRATOR_Extension::GetCurrWorkerCompetencyScore", 720u);
 				flag = ManagedSessionState.EnterPublisherScope("class:HcmDiscussionMELRATOR_Extension.GetCurrWorkerCompetencyScore", 1, "Brivanor");
-				// The pre handler ui runs before any query and receives only the discussion; args
+				// The pre handler runs before any query and receives only the discussion; args
 				// is built only when a pre or post handler is attached, so the post block below
-				// relies on uj being non-null whenever args is used.
-				if (ui != null || uj != null)
+				// relies on the post handler being non-null whenever args is used.
+				if (GetCurrWorkerCompetencyScorePreHandler != null || GetCurrWorkerCompetencyScorePostHandler != null)
 				{
 					args = new XppPrePostArgs(_this);
-					if (ui != null)
+					if (GetCurrWorkerCompetencyScorePreHandler != null)
 					{
-						ui(args);
+						GetCurrWorkerCompetencyScorePreHandler(args);
 					}
 				}
 				HcmTopicRef topicRef = new HcmTopicRef();
@@ -69,11 +69,11 @@ namespace Dynamics.AX.Application
 				// Example: team scores 4, 3 and 5 give 12 / 3 = 4; the decimal division keeps
 				// fractions, so 7 / 2 = 3.5.
 				result = totalScore / totalCount;
-				if (uj != null)
+				if (GetCurrWorkerCompetencyScorePostHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					uj(args);
+					GetCurrWorkerCompetencyScorePostHandler(args);
 					// A post handler may replace the computed average through the return value.
 					result = CastHelper.ObjectToReal(args.getReturnValue());
 				}
@@ -98,12 +98,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmDiscussionMELRATOR_Extension.xpp", "Dynamics.AX.Application.HcmDiscussionMELRATOR_Extension::getReviewRatingStage", 762u);
 				flag = ManagedSessionState.EnterPublisherScope("class:HcmDiscussionMELRATOR_Extension.getReviewRatingStage", 1, "Brivanor");
-				if (uk != null || ul != null)
+				if (getReviewRatingStagePreHandler != null || getReviewRatingStagePostHandler != null)
 				{
 					args = new XppPrePostArgs(_this);
-					if (uk != null)
+					if (getReviewRatingStagePreHandler != null)
 					{
-						uk(args);
+						getReviewRatingStagePreHandler(args);
 					}
 				}
 				// Order matters: NotStarted is checked first, then the pre-approval element, then
@@ -161,11 +161,11 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				if (ul != null)
+				if (getReviewRatingStagePostHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					ul(args);
+					getReviewRatingStagePostHandler(args);
 					// The enum travels through the post handler as an int and is cast back.
 					result = (MELRATORRatingStage)CastHelper.ObjectToInt(args.getReturnValue());
 				}
@@ -196,14 +196,14 @@ namespace Dynamics.AX.Application
 				{
 					_forEmployee = false;
 				}
-				if (um != null || un != null)
+				if (showHideGeneralCommentsCtrlsPreHandler != null || showHideGeneralCommentsCtrlsPostHandler != null)
 				{
 					args = new XppPrePostArgs(_this);
-					if (um != null)
+					if (showHideGeneralCommentsCtrlsPreHandler != null)
 					{
 						args.addArg("_formRun", _formRun);
 						args.addArg("_forEmployee", _forEmployee);
-						um(args);
+						showHideGeneralCommentsCtrlsPreHandler(args);
 						_formRun = (FormRun)args.getArg("_formRun");
 						_forEmployee = CastHelper.ToBoolean(args.getArg("_forEmployee"));
 					}
@@ -267,12 +267,12 @@ namespace Dynamics.AX.Application
 						FSC_discussion.visible(false);
 					}
 				}
-				if (un != null)
+				if (showHideGeneralCommentsCtrlsPostHandler != null)
 				{
 					args.setArg("_formRun", _formRun);
 					args.setArg("_forEmployee", _forEmployee);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					un(args);
+					showHideGeneralCommentsCtrlsPostHandler(args);
 				}
 			}
 			finally
@@ -307,14 +307,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmDiscussionMELRATOR_Extension.xpp", "Dynamics.AX.Application.HcmDiscussionMELRATOR_Extension::validateGeneralComments", 861u);
 				flag = ManagedSessionState.EnterPublisherScope("class:HcmDiscussionMELRATOR_Extension.validateGeneralComments", 1, "Brivanor");
-				if (uo != null || up != null)
+				if (validateGeneralCommentsPreHandler != null || validateGeneralCommentsPostHandler != null)
 				{
 					args = new XppPrePostArgs(_this);
-					if (uo != null)
+					if (validateGeneralCommentsPreHandler != null)
 					{
 						args.addArg("_worker", _worker);
 						args.addArg("_formRun", _formRun);
-						uo(args);
+						validateGeneralCommentsPreHandler(args);
 						_worker = CastHelper.ObjectToInt64(args.getArg("_worker"));
 						_formRun = (FormRun)args.getArg("_formRun");
 					}
@@ -372,13 +372,13 @@ namespace Dynamics.AX.Application
 					}
 				}
 				result = ret;
-				if (up != null)
+				if (validateGeneralCommentsPostHandler != null)
 				{
 					args.setArg("_worker", _worker);
 					args.setArg("_formRun", _formRun);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					up(args);
+					validateGeneralCommentsPostHandler(args);
 					// A post handler can override the validation result.
 					result = CastHelper.ToBoolean(args.getReturnValue());
 				}
