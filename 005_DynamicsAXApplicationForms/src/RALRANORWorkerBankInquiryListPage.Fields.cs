@@ -1,9 +1,8 @@
-// The data source field of RALRANORWorkerBankInquiryListPage that __InitMember assigns and none declares
-// (its nested class is named aai).
+// The data source field of RALRANORWorkerBankInquiryListPage that __InitMember assigns and none declares.
 namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORWorkerBankInquiryListPage
     {
-        private aai HcmWorkerBankAccount_1_ds;
+        private HcmWorkerBankAccount_1DataSource HcmWorkerBankAccount_1_ds;
     }
 }

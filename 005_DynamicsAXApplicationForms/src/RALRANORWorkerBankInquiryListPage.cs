@@ -76,8 +76,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerBankInquiryListPage.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerBankInquiryListPage::__InitMember", 0U);
                 _flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerBankInquiryListPage.__InitMember", 1, "Brivanor");
-                RALRANORWorkerBankInquiryListPage.aai _aai1 = (RALRANORWorkerBankInquiryListPage.aai)this.dataSource((object)"HcmWorkerBankAccount_1");
-                this.HcmWorkerBankAccount_1_ds = _aai1;
+                RALRANORWorkerBankInquiryListPage.HcmWorkerBankAccount_1DataSource _hcmWorkerBankAccount_1DataSource1 = (RALRANORWorkerBankInquiryListPage.HcmWorkerBankAccount_1DataSource)this.dataSource((object)"HcmWorkerBankAccount_1");
+                this.HcmWorkerBankAccount_1_ds = _hcmWorkerBankAccount_1DataSource1;
                 int _int1 = this.controlId((object)"CreateCase");
                 FormFunctionButtonControl _formFunctionButtonControl1 = (FormFunctionButtonControl)this.control(_int1);
                 this.CreateCase = _formFunctionButtonControl1;
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private class aai : FormDataSource
+        private class HcmWorkerBankAccount_1DataSource : FormDataSource
         {
             private const int RecIdFieldId = 65534;
 
@@ -304,17 +304,17 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public aai(IntPtr _param1, object _param2) : base(_param1)
+            public HcmWorkerBankAccount_1DataSource(IntPtr _param1, object _param2) : base(_param1)
             {
                 this.form = (RALRANORWorkerBankInquiryListPage)_param2;
                 this.element = this.form;
             }
 
-            public aai()
+            public HcmWorkerBankAccount_1DataSource()
             {
             }
 
-            public aai(IntPtr _param1) : base(_param1)
+            public HcmWorkerBankAccount_1DataSource(IntPtr _param1) : base(_param1)
             {
             }
 

@@ -3,6 +3,6 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPOvertimeGroup
     {
         // The data source that __InitMember looks up by name and updateDesign uses.
-        private nr MPOvertimeGroup_ds;
+        private MPOvertimeGroupDataSource MPOvertimeGroup_ds;
     }
 }

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPOvertimeGroup.xpp", "Dynamics.AX.Application.Forms.MPOvertimeGroup::__InitMember", 0u);
                 flag = ManagedSessionState.EnterPublisherScope("form:MPOvertimeGroup.__InitMember", 1, "Brivanor");
-                MPOvertimeGroup_ds = (nr) (object) base.dataSource("MPOvertimeGroup");
+                MPOvertimeGroup_ds = (MPOvertimeGroupDataSource) (object) base.dataSource("MPOvertimeGroup");
             } 
             finally
             {
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application.Forms
             return result;
         }
 
-        private class nr : FormDataSource
+        private class MPOvertimeGroupDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MPOvertimeGroup _form;
@@ -312,17 +312,17 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public nr(nint c, object i) : base( c)
+            public MPOvertimeGroupDataSource(nint c, object i) : base( c)
             {
                 this.form = (MPOvertimeGroup) i;
                 this.element = this.form;
             }
 
-            public nr()
+            public MPOvertimeGroupDataSource()
             {
             }
 
-            public nr(nint c) : base( c)
+            public MPOvertimeGroupDataSource(nint c) : base( c)
             {
             }
 

@@ -1,5 +1,5 @@
-// Plumbing of the form MPParameters that its pieces call and none declares: the data sources (the parameters,
-// written `yg`; the number sequence references; the shared parameters; the WPS adjustment order) and their
+// Plumbing of the form MPParameters that its pieces call and none declares: the data sources (the parameters;
+// the number sequence references; the shared parameters; the WPS adjustment order) and their
 // buffers, the controls the code shows and hides, the number-sequence fields, and the form methods the
 // handlers call (init, updateDes, setColors, lookupDim, parmEmployeeOffBoardChecklistMultiselCtrl), written
 // from their callers.
@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MPParameters
     {
-        yg MPParameters_ds;
+        MPParametersDataSource MPParameters_ds;
         NumberSequenceReference_DS NumberSequenceReference_ds;
         MPSharedParameters_DS MPSharedParameters_ds;
         FormDataSource MPWPSFileAmountAdjustmentsOrder_ds;
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application.Forms
 
         public override void __InitMember()
         {
-            MPParameters_ds = (yg)base.dataSource("MPParameters");
+            MPParameters_ds = (MPParametersDataSource)base.dataSource("MPParameters");
             NumberSequenceReference_ds = (NumberSequenceReference_DS)base.dataSource("NumberSequenceReference");
             MPSharedParameters_ds = (MPSharedParameters_DS)base.dataSource("MPSharedParameters");
             MPWPSFileAmountAdjustmentsOrder_ds = (FormDataSource)base.dataSource("MPWPSFileAmountAdjustmentsOrder");

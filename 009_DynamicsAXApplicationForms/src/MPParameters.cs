@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Data source handlers for the parameters table: each row display, activation and save
 		/// keeps dependent controls and the adjustment order grid in step.
 		/// </summary>
-		private class yg : FormDataSource
+		private class MPParametersDataSource : FormDataSource
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			private MPParameters _form;
@@ -46,17 +46,17 @@ namespace Dynamics.AX.Application.Forms
 			/// The form run is stored as both form and element so handlers can reach controls and
 			/// form methods by either name.
 			/// </summary>
-			public yg(IntPtr handle, object formRun) : base(handle)
+			public MPParametersDataSource(IntPtr handle, object formRun) : base(handle)
 			{
 				form = (MPParameters)formRun;
 				element = form;
 			}
 
-			public yg()
+			public MPParametersDataSource()
 			{
 			}
 
-			public yg(IntPtr handle) : base(handle)
+			public MPParametersDataSource(IntPtr handle) : base(handle)
 			{
 			}
 

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     // design methods the data sources call. The current trip request is named three ways in the pieces
     // (businessTripRequest, tripRequest): both are the DRABETROBusinessTripRequest data source's
     // record. The pending-names data source's body (MPWFPendingNameTmpDataSource.initCore) is reached
-    // through its init here.
+    // through the generated init body here.
     public partial class DRABETROBusinessTripRequest
     {
         private BusinessTripRequestDataSource DRABETROBusinessTripRequest_ds;
@@ -85,13 +85,7 @@ namespace Dynamics.AX.Application.Forms
 
         private partial class MPWFPendingNameTmpDataSource
         {
-            private DRABETROBusinessTripRequest form { get; set; }
-            public MPWFPendingNameTmpDataSource() { }
-            public MPWFPendingNameTmpDataSource(IntPtr _p, object _caller) : base(_p)
-            {
-                form = (DRABETROBusinessTripRequest)_caller;
-            }
-            public override void init() => initCore();
+            public override void __nedf5550e2b3a412e32b4d4bc() => initCore();
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class DRABETROParameters : FormRun
     {
-        private partial class nv : FormDataSource
+        private partial class DRABETROParametersDataSource : FormDataSource
         {
             /// <summary>
             /// The base activation runs first, so updateDesign sees the newly active record. Its

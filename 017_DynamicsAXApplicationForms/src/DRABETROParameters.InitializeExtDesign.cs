@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
             return ret;
         }
 
-        private partial class nv : FormDataSource
+        private partial class DRABETROParametersDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private DRABETROParameters _form;
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application.Forms
             /// Both form and element point at the same form run. If ptr is not DRABETROParameters, the
             /// cast throws InvalidCastException.
             /// </summary>
-            public nv(nint _hookCount, object ptr) : base(_hookCount)
+            public DRABETROParametersDataSource(nint _hookCount, object ptr) : base(_hookCount)
             {
                 form = (DRABETROParameters)ptr;
                 element = form;
@@ -165,11 +165,11 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>
             /// This constructor and the hook-count-only constructor leave form and element null.
             /// </summary>
-            public nv()
+            public DRABETROParametersDataSource()
             {
             }
 
-            public nv(nint _hookCount) : base(_hookCount)
+            public DRABETROParametersDataSource(nint _hookCount) : base(_hookCount)
             {
             }
 

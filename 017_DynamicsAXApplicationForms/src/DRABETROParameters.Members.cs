@@ -20,19 +20,10 @@ namespace Dynamics.AX.Application.Forms
         private DRABETROParameters_EnableCustomUIFields DRABETROParameters_EnableCustomUIFieldsControl;
         private color colorControl;
         private WorkerName WorkerNameControl;
-        private Dictionary<string, Stack<int>> stacksByName;
 
         private Dynamics.AX.Application.DRABETROParameters parameters => (Dynamics.AX.Application.DRABETROParameters)DRABETROParameters_ds.cursor();
 
         internal void removeCoCExecStack(string _name) => this.removeStack(_name);
         internal Stack<int> getCoCExecStack(string _name) => this.getStack(_name);
-
-        // The parameters' data source: its body is the nested class nv.
-        private class DRABETROParametersDataSource : nv
-        {
-            public DRABETROParametersDataSource() { }
-            public DRABETROParametersDataSource(nint _p, object _caller) : base(_p, _caller) { }
-            public DRABETROParametersDataSource(nint _p) : base(_p) { }
-        }
     }
 }

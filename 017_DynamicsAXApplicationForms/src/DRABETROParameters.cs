@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate showLogoPreHandler;
         public static XppPrePostDelegate showLogoPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> cdb;
+        private Dictionary<string, Stack<int>> stacksByName;
         public bool runExecuteDirect;
         public object[] numberSequenceModules;
         public NumberSeqApplicationModule numberSeqApplicationModule;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 	
 	public partial class DRABETROBusinessTripRequest : FormRun
 	{
-		private partial class pl : FormDataSource
+		private partial class MPWFPendingNameTmpDataSource : FormDataSource
 		{
 			[DebuggerHidden]
 			public override void init()
@@ -61,17 +61,17 @@ namespace Dynamics.AX.Application.Forms
 			/// Binds the data source to its owning form; form and element refer to the same
 			/// instance.
 			/// </summary>
-			public pl(IntPtr _p1, object _p2) : base(_p1)
+			public MPWFPendingNameTmpDataSource(IntPtr _p1, object _p2) : base(_p1)
 			{
 				this.form = (DRABETROBusinessTripRequest)_p2;
 				this.element = form;
 			}
 
-			public pl()
+			public MPWFPendingNameTmpDataSource()
 			{
 			}
 
-			public pl(IntPtr _p1) : base(_p1)
+			public MPWFPendingNameTmpDataSource(IntPtr _p1) : base(_p1)
 			{
 			}
 
