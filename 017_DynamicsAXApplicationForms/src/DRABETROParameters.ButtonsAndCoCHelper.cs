@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms {
   [CompilerTypeAttribute(CompilerElementType.Form)]
   public partial class DRABETROParameters : FormRun {
     private partial class GenerateNumberSeq : FormCommandButtonControl {
-      internal sealed partial class oe {
+      internal sealed partial class ClickedLocals {
         public void generateNumberSeq(int _edt, string _numberseq, string _format, bool resetWizardDefaults) {
           NumberSequenceReference  numberSeqRef = new NumberSequenceReference();
           NumberSequenceTable      numberSequenceTable = new NumberSequenceTable();

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
                     flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.clicked", (byte) 1, "Brivanor");
                     // Holds the query buffer and the ten suffixes, so the existence check and the
                     // creation read the same values.
-                    var locals = new oe(this);
+                    var locals = new ClickedLocals(this);
                     locals.number_SequenceTable = new NumberSequenceTable();
                     // Each suffix feeds both the code searched for and the code created. Changing
                     // one here changes both consistently, but the matching mask literal below is
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            internal sealed partial class oe
+            internal sealed partial class ClickedLocals
             {
                 /// <summary>
                 /// Buffer for the existence query. After EndFind its RecId holds the aggregate, not
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application.Forms
                 /// Stores the owning button. The other fields are filled by the caller before the
                 /// query is built.
                 /// </summary>
-                public oe(DRABETROParameters.GenerateNumberSeq button)
+                public ClickedLocals(DRABETROParameters.GenerateNumberSeq button)
                 {
                     generateNumberSeqButton = button;
                 }
