@@ -21,9 +21,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string parmBusinessTripTypeIdImpl([In()] string _businessTripTypeId, [In()] [DefaultParameterValue(true)] bool e)
         {
-            // dp stays null unless parmBusinessTripTypeIdPreHandler or parmBusinessTripTypeIdPostHandler is set; the post block only runs when parmBusinessTripTypeIdPostHandler is set,
-            // and in that case dp was created here.
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
+            // prePostArgs stays null unless parmBusinessTripTypeIdPreHandler or parmBusinessTripTypeIdPostHandler is set; the post block only runs when parmBusinessTripTypeIdPostHandler is set,
+            // and in that case prePostArgs was created here.
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool ds = false;
             string result;
             try
@@ -36,16 +36,16 @@ namespace Dynamics.AX.Application
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmBusinessTripTypeId", 1, "Brivanor");
                 if (((object)(parmBusinessTripTypeIdPreHandler) != null || (object)(parmBusinessTripTypeIdPostHandler) != null))
                 {
-                    dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (((object)(parmBusinessTripTypeIdPreHandler) != null))
                     {
                         // The pre hook sees the value already cut to the DRABETROBusinessTripTypeId
                         // length, not the raw input.
-                        dp.addArg("_businessTripTypeId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_businessTripTypeId, "DRABETROBusinessTripTypeId"));
-                        parmBusinessTripTypeIdPreHandler.Invoke(dp);
-                        // The pre hook may replace the argument, and whatever it leaves in dp
+                        prePostArgs.addArg("_businessTripTypeId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_businessTripTypeId, "DRABETROBusinessTripTypeId"));
+                        parmBusinessTripTypeIdPreHandler.Invoke(prePostArgs);
+                        // The pre hook may replace the argument, and whatever it leaves in prePostArgs
                         // becomes the value to store.
-                        _businessTripTypeId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_businessTripTypeId"));
+                        _businessTripTypeId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_businessTripTypeId"));
                     }
                 }
                 // Truncate again because the value from the pre hook can be longer than the type
@@ -58,13 +58,13 @@ namespace Dynamics.AX.Application
                 {
                     // The post hook receives the final truncated argument, not the caller's
                     // original one.
-                    dp.setArg("_businessTripTypeId", _businessTripTypeId);
-                    dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    dp.setReturnValue(result);
-                    parmBusinessTripTypeIdPostHandler.Invoke(dp);
+                    prePostArgs.setArg("_businessTripTypeId", _businessTripTypeId);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    parmBusinessTripTypeIdPostHandler.Invoke(prePostArgs);
                     // The post hook can change what this call returns, but the stored field keeps
                     // the value assigned above.
-                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -131,9 +131,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string parmCityImpl([In()] string _city, [In()] [DefaultParameterValue(true)] bool e)
         {
-            // dp is created only when parmCityPreHandler or parmCityPostHandler is set, and the post block depends on parmCityPostHandler being
+            // prePostArgs is created only when parmCityPreHandler or parmCityPostHandler is set, and the post block depends on parmCityPostHandler being
             // set.
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool ds = false;
             string result;
             try
@@ -142,13 +142,13 @@ namespace Dynamics.AX.Application
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCity", 1, "Brivanor");
                 if (((object)(parmCityPreHandler) != null || (object)(parmCityPostHandler) != null))
                 {
-                    dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (((object)(parmCityPreHandler) != null))
                     {
                         // The pre hook sees the already truncated value.
-                        dp.addArg("_city", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_city, "LogisticsAddressCityKey"));
-                        parmCityPreHandler.Invoke(dp);
-                        _city = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_city"));
+                        prePostArgs.addArg("_city", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_city, "LogisticsAddressCityKey"));
+                        parmCityPreHandler.Invoke(prePostArgs);
+                        _city = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_city"));
                     }
                 }
                 // Truncate again because the pre hook may have returned a longer string.
@@ -157,13 +157,13 @@ namespace Dynamics.AX.Application
                 result = city;
                 if (((object)(parmCityPostHandler) != null))
                 {
-                    dp.setArg("_city", _city);
-                    dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    dp.setReturnValue(result);
-                    parmCityPostHandler.Invoke(dp);
+                    prePostArgs.setArg("_city", _city);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    parmCityPostHandler.Invoke(prePostArgs);
                     // The post hook's return value replaces the result, while the field city keeps
                     // what was stored.
-                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmClosedImpl([In()] Microsoft.Dynamics.Ax.Xpp.NoYes _closed, [In()] [DefaultParameterValue(true)] bool e)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool ds = false;
             Microsoft.Dynamics.Ax.Xpp.NoYes result;
             try
@@ -234,28 +234,28 @@ namespace Dynamics.AX.Application
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmClosed", 1, "Brivanor");
                 if (((object)(parmClosedPreHandler) != null || (object)(parmClosedPostHandler) != null))
                 {
-                    dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (((object)(parmClosedPreHandler) != null))
                     {
-                        // The enum is boxed into dp as is, with no length rule applied.
-                        dp.addArg("_closed", _closed);
-                        parmClosedPreHandler.Invoke(dp);
+                        // The enum is boxed into prePostArgs as is, with no length rule applied.
+                        prePostArgs.addArg("_closed", _closed);
+                        parmClosedPreHandler.Invoke(prePostArgs);
                         // The hook's value is read back as an int and cast to NoYes. Any int the
                         // hook leaves is accepted by the cast without a range check.
-                        _closed = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(dp.getArg("_closed"))));
+                        _closed = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg("_closed"))));
                     }
                 }
                 closed = _closed;
                 result = closed;
                 if (((object)(parmClosedPostHandler) != null))
                 {
-                    dp.setArg("_closed", _closed);
-                    dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    dp.setReturnValue(result);
-                    parmClosedPostHandler.Invoke(dp);
+                    prePostArgs.setArg("_closed", _closed);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    parmClosedPostHandler.Invoke(prePostArgs);
                     // The post hook's return value is likewise read as an int and cast back to
                     // NoYes.
-                    result = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(dp.getReturnValue())));
+                    result = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue())));
                 }
             }
             finally
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string parmCommentsImpl([In()] string _comments, [In()] [DefaultParameterValue(true)] bool e)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool ds = false;
             string result;
             try
@@ -323,13 +323,13 @@ namespace Dynamics.AX.Application
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmComments", 1, "Brivanor");
                 if (((object)(parmCommentsPreHandler) != null || (object)(parmCommentsPostHandler) != null))
                 {
-                    dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (((object)(parmCommentsPreHandler) != null))
                     {
                         // The pre hook gets the value already truncated to the Comments_JP length.
-                        dp.addArg("_comments", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_comments, "Comments_JP"));
-                        parmCommentsPreHandler.Invoke(dp);
-                        _comments = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_comments"));
+                        prePostArgs.addArg("_comments", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_comments, "Comments_JP"));
+                        parmCommentsPreHandler.Invoke(prePostArgs);
+                        _comments = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_comments"));
                     }
                 }
                 // Truncate again since the hook can lengthen the value.
@@ -338,12 +338,12 @@ namespace Dynamics.AX.Application
                 result = this.Comments;
                 if (((object)(parmCommentsPostHandler) != null))
                 {
-                    dp.setArg("_comments", _comments);
-                    dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    dp.setReturnValue(result);
-                    parmCommentsPostHandler.Invoke(dp);
+                    prePostArgs.setArg("_comments", _comments);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    parmCommentsPostHandler.Invoke(prePostArgs);
                     // The post hook may alter the returned text, but not the stored Comments.
-                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string parmCourseLocationIdImpl([In()] string _courseLocationId, [In()] [DefaultParameterValue(true)] bool e)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool ds = false;
             string result;
             try
@@ -411,12 +411,12 @@ namespace Dynamics.AX.Application
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCourseLocationId", 1, "Brivanor");
                 if (((object)(parmCourseLocationIdPreHandler) != null || (object)(parmCourseLocationIdPostHandler) != null))
                 {
-                    dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (((object)(parmCourseLocationIdPreHandler) != null))
                     {
-                        dp.addArg("_courseLocationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseLocationId, "HrmCourseLocationId"));
-                        parmCourseLocationIdPreHandler.Invoke(dp);
-                        _courseLocationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_courseLocationId"));
+                        prePostArgs.addArg("_courseLocationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseLocationId, "HrmCourseLocationId"));
+                        parmCourseLocationIdPreHandler.Invoke(prePostArgs);
+                        _courseLocationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_courseLocationId"));
                     }
                 }
                 // Truncate after the pre hook because its result is not length checked.
@@ -425,13 +425,13 @@ namespace Dynamics.AX.Application
                 result = courseLocationId;
                 if (((object)(parmCourseLocationIdPostHandler) != null))
                 {
-                    dp.setArg("_courseLocationId", _courseLocationId);
-                    dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    dp.setReturnValue(result);
-                    parmCourseLocationIdPostHandler.Invoke(dp);
+                    prePostArgs.setArg("_courseLocationId", _courseLocationId);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    parmCourseLocationIdPostHandler.Invoke(prePostArgs);
                     // The post hook can change the return value, while the field keeps the stored
                     // one.
-                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string parmCourseNameImpl([In()] string _courseName, [In()] [DefaultParameterValue(true)] bool e)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool ds = false;
             string result;
             try
@@ -499,12 +499,12 @@ namespace Dynamics.AX.Application
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCourseName", 1, "Brivanor");
                 if (((object)(parmCourseNamePreHandler) != null || (object)(parmCourseNamePostHandler) != null))
                 {
-                    dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (((object)(parmCourseNamePreHandler) != null))
                     {
-                        dp.addArg("_courseName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseName, "Name"));
-                        parmCourseNamePreHandler.Invoke(dp);
-                        _courseName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_courseName"));
+                        prePostArgs.addArg("_courseName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseName, "Name"));
+                        parmCourseNamePreHandler.Invoke(prePostArgs);
+                        _courseName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_courseName"));
                     }
                 }
                 // Truncate again in case the pre hook produced a longer name.
@@ -513,12 +513,12 @@ namespace Dynamics.AX.Application
                 result = courseName;
                 if (((object)(parmCourseNamePostHandler) != null))
                 {
-                    dp.setArg("_courseName", _courseName);
-                    dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    dp.setReturnValue(result);
-                    parmCourseNamePostHandler.Invoke(dp);
+                    prePostArgs.setArg("_courseName", _courseName);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    parmCourseNamePostHandler.Invoke(prePostArgs);
                     // The post hook can override the returned name, but not the stored field.
-                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string parmCourseTypeIdImpl([In()] string _courseTypeId, [In()] [DefaultParameterValue(true)] bool e)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs dp = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool ds = false;
             string result;
             try
@@ -586,12 +586,12 @@ namespace Dynamics.AX.Application
                 ds = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripRequestDC.parmCourseTypeId", 1, "Brivanor");
                 if (((object)(parmCourseTypeIdPreHandler) != null || (object)(parmCourseTypeIdPostHandler) != null))
                 {
-                    dp = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (((object)(parmCourseTypeIdPreHandler) != null))
                     {
-                        dp.addArg("_courseTypeId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseTypeId, "HcmCourseTypeId"));
-                        parmCourseTypeIdPreHandler.Invoke(dp);
-                        _courseTypeId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getArg("_courseTypeId"));
+                        prePostArgs.addArg("_courseTypeId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_courseTypeId, "HcmCourseTypeId"));
+                        parmCourseTypeIdPreHandler.Invoke(prePostArgs);
+                        _courseTypeId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_courseTypeId"));
                     }
                 }
                 // Truncate again after the pre hook, since its value is not length checked.
@@ -600,13 +600,13 @@ namespace Dynamics.AX.Application
                 result = courseTypeId;
                 if (((object)(parmCourseTypeIdPostHandler) != null))
                 {
-                    dp.setArg("_courseTypeId", _courseTypeId);
-                    dp.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    dp.setReturnValue(result);
-                    parmCourseTypeIdPostHandler.Invoke(dp);
+                    prePostArgs.setArg("_courseTypeId", _courseTypeId);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    parmCourseTypeIdPostHandler.Invoke(prePostArgs);
                     // The post hook can change the returned id, while courseTypeId keeps the
                     // stored value.
-                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dp.getReturnValue());
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public NoYes parmReasonCode_Original([In()] NoYes _reasonCode, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [In()] bool _set)
         {
-            XppPrePostArgs pair0 = null;
+            XppPrePostArgs prePostArgs = null;
             bool enterPublisherScope = false;
             NoYes forceday0;
             try
@@ -80,14 +80,14 @@ namespace Dynamics.AX.Application
                 // it, so it must exist even when only the post handler is set.
                 if ((parmReasonCodePostHandler != null) || (parmReasonCodePreHandler != null))
                 {
-                    pair0 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (parmReasonCodePreHandler != null)
                     {
-                        pair0.addArg("_reasonCode", _reasonCode);
-                        parmReasonCodePreHandler(pair0);
+                        prePostArgs.addArg("_reasonCode", _reasonCode);
+                        parmReasonCodePreHandler(prePostArgs);
                         // The pre handler may replace the incoming value. The stored value is
                         // whatever the handler leaves in the args, cast back to NoYes.
-                        _reasonCode = ((NoYes)CastHelper.ObjectToInt(pair0.getArg("_reasonCode")));
+                        _reasonCode = ((NoYes)CastHelper.ObjectToInt(prePostArgs.getArg("_reasonCode")));
                     }
                 }
                 this.reasonCode = _reasonCode;
@@ -96,13 +96,13 @@ namespace Dynamics.AX.Application
                 {
                     // The post handler is given the value that was actually stored, not the
                     // caller's original. It sees any change the pre handler made.
-                    pair0.setArg("_reasonCode", _reasonCode);
-                    pair0.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pair0.setReturnValue(forceday0);
-                    parmReasonCodePostHandler(pair0);
+                    prePostArgs.setArg("_reasonCode", _reasonCode);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(forceday0);
+                    parmReasonCodePostHandler(prePostArgs);
                     // The post handler may override what the caller receives. The field itself
                     // keeps the value stored above.
-                    forceday0 = ((NoYes)CastHelper.ObjectToInt(pair0.getReturnValue()));
+                    forceday0 = ((NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue()));
                 }
             }
             finally
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public NoYes parmMandatoryComment_Original([In()] NoYes _mandatoryComment, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [In()] bool _set)
         {
-            XppPrePostArgs pair1 = null;
+            XppPrePostArgs prePostArgs = null;
             bool enterPublisherScope = false;
             NoYes forceday1;
             try
@@ -181,14 +181,14 @@ namespace Dynamics.AX.Application
                 // them as well.
                 if ((parmMandatoryCommentPostHandler != null) || (parmMandatoryCommentPreHandler != null))
                 {
-                    pair1 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (parmMandatoryCommentPreHandler != null)
                     {
-                        pair1.addArg("_mandatoryComment", _mandatoryComment);
-                        parmMandatoryCommentPreHandler(pair1);
+                        prePostArgs.addArg("_mandatoryComment", _mandatoryComment);
+                        parmMandatoryCommentPreHandler(prePostArgs);
                         // The value stored is the one the pre handler returns, not necessarily the
                         // caller's.
-                        _mandatoryComment = ((NoYes)CastHelper.ObjectToInt(pair1.getArg("_mandatoryComment")));
+                        _mandatoryComment = ((NoYes)CastHelper.ObjectToInt(prePostArgs.getArg("_mandatoryComment")));
                     }
                 }
                 this.mandatoryComment = _mandatoryComment;
@@ -196,13 +196,13 @@ namespace Dynamics.AX.Application
                 if (parmMandatoryCommentPostHandler != null)
                 {
                     // The stored value is passed on so the post handler sees the final input.
-                    pair1.setArg("_mandatoryComment", _mandatoryComment);
-                    pair1.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pair1.setReturnValue(forceday1);
-                    parmMandatoryCommentPostHandler(pair1);
+                    prePostArgs.setArg("_mandatoryComment", _mandatoryComment);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(forceday1);
+                    parmMandatoryCommentPostHandler(prePostArgs);
                     // The caller receives the post handler's return value, which can differ from
                     // the field.
-                    forceday1 = ((NoYes)CastHelper.ObjectToInt(pair1.getReturnValue()));
+                    forceday1 = ((NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue()));
                 }
             }
             finally
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public NoYes parmAlternativeWorkers_Original([In()] NoYes _alternativeWorkers, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [In()] bool _set)
         {
-            XppPrePostArgs pair2 = null;
+            XppPrePostArgs prePostArgs = null;
             bool enterPublisherScope = false;
             NoYes forceday2;
             try
@@ -276,13 +276,13 @@ namespace Dynamics.AX.Application
                 // One args object serves both handlers, so it is built when either exists.
                 if ((parmAlternativeWorkersPostHandler != null) || (parmAlternativeWorkersPreHandler != null))
                 {
-                    pair2 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (parmAlternativeWorkersPreHandler != null)
                     {
-                        pair2.addArg("_alternativeWorkers", _alternativeWorkers);
-                        parmAlternativeWorkersPreHandler(pair2);
+                        prePostArgs.addArg("_alternativeWorkers", _alternativeWorkers);
+                        parmAlternativeWorkersPreHandler(prePostArgs);
                         // The pre handler's value replaces the caller's before it is stored.
-                        _alternativeWorkers = ((NoYes)CastHelper.ObjectToInt(pair2.getArg("_alternativeWorkers")));
+                        _alternativeWorkers = ((NoYes)CastHelper.ObjectToInt(prePostArgs.getArg("_alternativeWorkers")));
                     }
                 }
                 this.alternativeWorkers = _alternativeWorkers;
@@ -290,13 +290,13 @@ namespace Dynamics.AX.Application
                 if (parmAlternativeWorkersPostHandler != null)
                 {
                     // The post handler receives the value that was stored.
-                    pair2.setArg("_alternativeWorkers", _alternativeWorkers);
-                    pair2.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pair2.setReturnValue(forceday2);
-                    parmAlternativeWorkersPostHandler(pair2);
+                    prePostArgs.setArg("_alternativeWorkers", _alternativeWorkers);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(forceday2);
+                    parmAlternativeWorkersPostHandler(prePostArgs);
                     // The return value can be overridden by the post handler while the field keeps
                     // the stored value.
-                    forceday2 = ((NoYes)CastHelper.ObjectToInt(pair2.getReturnValue()));
+                    forceday2 = ((NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue()));
                 }
             }
             finally
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public NoYes parmMandatoryConfirmation_Original([In()] NoYes _confirmation, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [In()] bool _set)
         {
-            XppPrePostArgs pair3 = null;
+            XppPrePostArgs prePostArgs = null;
             bool enterPublisherScope = false;
             NoYes forceday3;
             try
@@ -368,13 +368,13 @@ namespace Dynamics.AX.Application
                 // The args are shared by both handlers, so they exist if either handler is set.
                 if ((parmMandatoryConfirmationPostHandler != null) || (parmMandatoryConfirmationPreHandler != null))
                 {
-                    pair3 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (parmMandatoryConfirmationPreHandler != null)
                     {
-                        pair3.addArg("_confirmation", _confirmation);
-                        parmMandatoryConfirmationPreHandler(pair3);
+                        prePostArgs.addArg("_confirmation", _confirmation);
+                        parmMandatoryConfirmationPreHandler(prePostArgs);
                         // The pre handler can replace the value before it is stored.
-                        _confirmation = ((NoYes)CastHelper.ObjectToInt(pair3.getArg("_confirmation")));
+                        _confirmation = ((NoYes)CastHelper.ObjectToInt(prePostArgs.getArg("_confirmation")));
                     }
                 }
                 this.confirmation = _confirmation;
@@ -382,12 +382,12 @@ namespace Dynamics.AX.Application
                 if (parmMandatoryConfirmationPostHandler != null)
                 {
                     // The post handler sees the stored value.
-                    pair3.setArg("_confirmation", _confirmation);
-                    pair3.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pair3.setReturnValue(forceday3);
-                    parmMandatoryConfirmationPostHandler(pair3);
+                    prePostArgs.setArg("_confirmation", _confirmation);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(forceday3);
+                    parmMandatoryConfirmationPostHandler(prePostArgs);
                     // The post handler decides the returned value.
-                    forceday3 = ((NoYes)CastHelper.ObjectToInt(pair3.getReturnValue()));
+                    forceday3 = ((NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue()));
                 }
             }
             finally
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public string parmConfirmationEnglish_Original([In()] string _confirmationEnglish, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [In()] bool _set)
         {
-            XppPrePostArgs pair4 = null;
+            XppPrePostArgs prePostArgs = null;
             bool enterPublisherScope = false;
             string forceday4;
             try
@@ -459,15 +459,15 @@ namespace Dynamics.AX.Application
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmConfirmationEnglish", 1, "Brivanor");
                 if ((parmConfirmationEnglishPostHandler != null) || (parmConfirmationEnglishPreHandler != null))
                 {
-                    pair4 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (parmConfirmationEnglishPreHandler != null)
                     {
                         // The pre handler receives an already truncated copy, so it never sees
                         // text longer than the field allows.
-                        pair4.addArg("_confirmationEnglish", EdtHelper.GetEdtStringTruncated(_confirmationEnglish, "Str1260"));
-                        parmConfirmationEnglishPreHandler(pair4);
+                        prePostArgs.addArg("_confirmationEnglish", EdtHelper.GetEdtStringTruncated(_confirmationEnglish, "Str1260"));
+                        parmConfirmationEnglishPreHandler(prePostArgs);
                         // The pre handler may return text of any length.
-                        _confirmationEnglish = CastHelper.ObjectToString(pair4.getArg("_confirmationEnglish"));
+                        _confirmationEnglish = CastHelper.ObjectToString(prePostArgs.getArg("_confirmationEnglish"));
                     }
                 }
                 // The length is cut again after the handler, so anything the handler lengthened
@@ -478,13 +478,13 @@ namespace Dynamics.AX.Application
                 if (parmConfirmationEnglishPostHandler != null)
                 {
                     // The post handler gets the truncated input.
-                    pair4.setArg("_confirmationEnglish", _confirmationEnglish);
-                    pair4.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pair4.setReturnValue(forceday4);
-                    parmConfirmationEnglishPostHandler(pair4);
+                    prePostArgs.setArg("_confirmationEnglish", _confirmationEnglish);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(forceday4);
+                    parmConfirmationEnglishPostHandler(prePostArgs);
                     // The post handler's return value is not truncated. It can be longer than the
                     // stored field.
-                    forceday4 = CastHelper.ObjectToString(pair4.getReturnValue());
+                    forceday4 = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public string parmConfirmationArabic_Original([In()] string _confirmationArabic, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [In()] bool _set)
         {
-            XppPrePostArgs pair5 = null;
+            XppPrePostArgs prePostArgs = null;
             bool enterPublisherScope = false;
             string forceday5;
             try
@@ -555,13 +555,13 @@ namespace Dynamics.AX.Application
                 enterPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROBusinessTripTypeDC.parmConfirmationArabic", 1, "Brivanor");
                 if ((parmConfirmationArabicPostHandler != null) || (parmConfirmationArabicPreHandler != null))
                 {
-                    pair5 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (parmConfirmationArabicPreHandler != null)
                     {
                         // The pre handler sees text already cut to the Str1260 length.
-                        pair5.addArg("_confirmationArabic", EdtHelper.GetEdtStringTruncated(_confirmationArabic, "Str1260"));
-                        parmConfirmationArabicPreHandler(pair5);
-                        _confirmationArabic = CastHelper.ObjectToString(pair5.getArg("_confirmationArabic"));
+                        prePostArgs.addArg("_confirmationArabic", EdtHelper.GetEdtStringTruncated(_confirmationArabic, "Str1260"));
+                        parmConfirmationArabicPreHandler(prePostArgs);
+                        _confirmationArabic = CastHelper.ObjectToString(prePostArgs.getArg("_confirmationArabic"));
                     }
                 }
                 // The text is truncated again because the pre handler may have returned a longer
@@ -571,13 +571,13 @@ namespace Dynamics.AX.Application
                 forceday5 = this.confirmationArabic;
                 if (parmConfirmationArabicPostHandler != null)
                 {
-                    pair5.setArg("_confirmationArabic", _confirmationArabic);
-                    pair5.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pair5.setReturnValue(forceday5);
-                    parmConfirmationArabicPostHandler(pair5);
+                    prePostArgs.setArg("_confirmationArabic", _confirmationArabic);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(forceday5);
+                    parmConfirmationArabicPostHandler(prePostArgs);
                     // The value returned from the post handler is passed back as is, without
                     // truncation.
-                    forceday5 = CastHelper.ObjectToString(pair5.getReturnValue());
+                    forceday5 = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public DRABETROProjAllocationType parmProjAllocationType_Original([In()] DRABETROProjAllocationType _projAllocationType, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [In()] bool _set)
         {
-            XppPrePostArgs pair6 = null;
+            XppPrePostArgs prePostArgs = null;
             bool enterPublisherScope = false;
             DRABETROProjAllocationType forceday6;
             try
@@ -652,14 +652,14 @@ namespace Dynamics.AX.Application
                 // them.
                 if ((parmProjAllocationTypePostHandler != null) || (parmProjAllocationTypePreHandler != null))
                 {
-                    pair6 = new XppPrePostArgs(this );
+                    prePostArgs = new XppPrePostArgs(this );
                     if (parmProjAllocationTypePreHandler != null)
                     {
-                        pair6.addArg("_projAllocationType", _projAllocationType);
-                        parmProjAllocationTypePreHandler(pair6);
+                        prePostArgs.addArg("_projAllocationType", _projAllocationType);
+                        parmProjAllocationTypePreHandler(prePostArgs);
                         // The cast from int does not check that the value is a defined enum
                         // member. Whatever the pre handler returns is stored as it is.
-                        _projAllocationType = ((DRABETROProjAllocationType)CastHelper.ObjectToInt(pair6.getArg("_projAllocationType")));
+                        _projAllocationType = ((DRABETROProjAllocationType)CastHelper.ObjectToInt(prePostArgs.getArg("_projAllocationType")));
                     }
                 }
                 this.projAllocationType = _projAllocationType;
@@ -667,13 +667,13 @@ namespace Dynamics.AX.Application
                 if (parmProjAllocationTypePostHandler != null)
                 {
                     // The post handler sees the stored value.
-                    pair6.setArg("_projAllocationType", _projAllocationType);
-                    pair6.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    pair6.setReturnValue(forceday6);
-                    parmProjAllocationTypePostHandler(pair6);
+                    prePostArgs.setArg("_projAllocationType", _projAllocationType);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(forceday6);
+                    parmProjAllocationTypePostHandler(prePostArgs);
                     // The post handler's integer result becomes the returned enum value, while the
                     // field keeps the stored one.
-                    forceday6 = ((DRABETROProjAllocationType)CastHelper.ObjectToInt(pair6.getReturnValue()));
+                    forceday6 = ((DRABETROProjAllocationType)CastHelper.ObjectToInt(prePostArgs.getReturnValue()));
                 }
             }
             finally

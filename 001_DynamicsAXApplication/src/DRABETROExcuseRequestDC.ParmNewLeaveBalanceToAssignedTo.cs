@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public decimal parmNewLeaveBalanceImpl([System.Runtime.InteropServices.In] decimal _NewLeaveBalance, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
                 System.Boolean sig = false;
                 try
                 {
@@ -290,25 +290,25 @@ namespace Dynamics.AX.Application
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmNewLeaveBalance", 1, "Brivanor");
                     if (parmNewLeaveBalancePreHandler != null || parmNewLeaveBalancePostHandler != null)
                     {
-                        lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                         if (parmNewLeaveBalancePreHandler != null)
                         {
-                            lif.addArg("_NewLeaveBalance", _NewLeaveBalance);
-                            parmNewLeaveBalancePreHandler(lif);
-                            _NewLeaveBalance = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getArg("_NewLeaveBalance"));
+                            prePostArgs.addArg("_NewLeaveBalance", _NewLeaveBalance);
+                            parmNewLeaveBalancePreHandler(prePostArgs);
+                            _NewLeaveBalance = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(prePostArgs.getArg("_NewLeaveBalance"));
                         }
                     }
                     this.newLeaveBalance = _NewLeaveBalance;
-                    System.Decimal collectionclass = this.newLeaveBalance;
+                    System.Decimal returnValue = this.newLeaveBalance;
                     if (parmNewLeaveBalancePostHandler != null)
                     {
-                        lif.setArg("_NewLeaveBalance", _NewLeaveBalance);
-                        lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        lif.setReturnValue(collectionclass);
-                        parmNewLeaveBalancePostHandler(lif);
-                        collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getReturnValue());
+                        prePostArgs.setArg("_NewLeaveBalance", _NewLeaveBalance);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        prePostArgs.setReturnValue(returnValue);
+                        parmNewLeaveBalancePostHandler(prePostArgs);
+                        returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(prePostArgs.getReturnValue());
                     }
-                    return collectionclass;
+                    return returnValue;
                 }
                 finally
                 {
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public decimal parmcalcHrsImpl([System.Runtime.InteropServices.In] decimal _calcHrs, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
                 System.Boolean sig = false;
                 try
                 {
@@ -334,25 +334,25 @@ namespace Dynamics.AX.Application
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmcalcHrs", 1, "Brivanor");
                     if (parmcalcHrsPreHandler != null || parmcalcHrsPostHandler != null)
                     {
-                        lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                         if (parmcalcHrsPreHandler != null)
                         {
-                            lif.addArg("_calcHrs", _calcHrs);
-                            parmcalcHrsPreHandler(lif);
-                            _calcHrs = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getArg("_calcHrs"));
+                            prePostArgs.addArg("_calcHrs", _calcHrs);
+                            parmcalcHrsPreHandler(prePostArgs);
+                            _calcHrs = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(prePostArgs.getArg("_calcHrs"));
                         }
                     }
                     this.calcHrs = _calcHrs;
-                    System.Decimal collectionclass = this.calcHrs;
+                    System.Decimal returnValue = this.calcHrs;
                     if (parmcalcHrsPostHandler != null)
                     {
-                        lif.setArg("_calcHrs", _calcHrs);
-                        lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        lif.setReturnValue(collectionclass);
-                        parmcalcHrsPostHandler(lif);
-                        collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getReturnValue());
+                        prePostArgs.setArg("_calcHrs", _calcHrs);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        prePostArgs.setReturnValue(returnValue);
+                        parmcalcHrsPostHandler(prePostArgs);
+                        returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(prePostArgs.getReturnValue());
                     }
-                    return collectionclass;
+                    return returnValue;
                 }
                 finally
                 {
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public decimal parmcalcNoOfUnitsImpl([System.Runtime.InteropServices.In] decimal _calcNoOfUnits, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
                 System.Boolean sig = false;
                 try
                 {
@@ -379,25 +379,25 @@ namespace Dynamics.AX.Application
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmcalcNoOfUnits", 1, "Brivanor");
                     if (parmcalcNoOfUnitsPreHandler != null || parmcalcNoOfUnitsPostHandler != null)
                     {
-                        lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                         if (parmcalcNoOfUnitsPreHandler != null)
                         {
-                            lif.addArg("_calcNoOfUnits", _calcNoOfUnits);
-                            parmcalcNoOfUnitsPreHandler(lif);
-                            _calcNoOfUnits = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getArg("_calcNoOfUnits"));
+                            prePostArgs.addArg("_calcNoOfUnits", _calcNoOfUnits);
+                            parmcalcNoOfUnitsPreHandler(prePostArgs);
+                            _calcNoOfUnits = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(prePostArgs.getArg("_calcNoOfUnits"));
                         }
                     }
                     this.calcNoOfUnits = _calcNoOfUnits;
-                    System.Decimal collectionclass = this.calcNoOfUnits;
+                    System.Decimal returnValue = this.calcNoOfUnits;
                     if (parmcalcNoOfUnitsPostHandler != null)
                     {
-                        lif.setArg("_calcNoOfUnits", _calcNoOfUnits);
-                        lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        lif.setReturnValue(collectionclass);
-                        parmcalcNoOfUnitsPostHandler(lif);
-                        collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(lif.getReturnValue());
+                        prePostArgs.setArg("_calcNoOfUnits", _calcNoOfUnits);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        prePostArgs.setReturnValue(returnValue);
+                        parmcalcNoOfUnitsPostHandler(prePostArgs);
+                        returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(prePostArgs.getReturnValue());
                     }
-                    return collectionclass;
+                    return returnValue;
                 }
                 finally
                 {
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public string parmWorkerPhotoImpl([System.Runtime.InteropServices.In] string _workerPhoto, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
                 System.Boolean sig = false;
                 try
                 {
@@ -424,25 +424,25 @@ namespace Dynamics.AX.Application
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkerPhoto", 1, "Brivanor");
                     if (parmWorkerPhotoPreHandler != null || parmWorkerPhotoPostHandler != null)
                     {
-                        lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                         if (parmWorkerPhotoPreHandler != null)
                         {
-                            lif.addArg("_workerPhoto", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_workerPhoto, "ImageDataString"));
-                            parmWorkerPhotoPreHandler(lif);
-                            _workerPhoto = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(lif.getArg("_workerPhoto"));
+                            prePostArgs.addArg("_workerPhoto", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_workerPhoto, "ImageDataString"));
+                            parmWorkerPhotoPreHandler(prePostArgs);
+                            _workerPhoto = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_workerPhoto"));
                         }
                     }
                     this.workerPhoto = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_workerPhoto, "ImageDataString");
-                    System.String collectionclass = this.workerPhoto;
+                    System.String returnValue = this.workerPhoto;
                     if (parmWorkerPhotoPostHandler != null)
                     {
-                        lif.setArg("_workerPhoto", _workerPhoto);
-                        lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        lif.setReturnValue(collectionclass);
-                        parmWorkerPhotoPostHandler(lif);
-                        collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(lif.getReturnValue());
+                        prePostArgs.setArg("_workerPhoto", _workerPhoto);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        prePostArgs.setReturnValue(returnValue);
+                        parmWorkerPhotoPostHandler(prePostArgs);
+                        returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                     }
-                    return collectionclass;
+                    return returnValue;
                 }
                 finally
                 {
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public DRABETROWorkflowState parmWorkflowStateImpl([System.Runtime.InteropServices.In] DRABETROWorkflowState _workflowState, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
                 System.Boolean sig = false;
                 try
                 {
@@ -469,25 +469,25 @@ namespace Dynamics.AX.Application
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkflowState", 1, "Brivanor");
                     if (parmWorkflowStatePreHandler != null || parmWorkflowStatePostHandler != null)
                     {
-                        lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                         if (parmWorkflowStatePreHandler != null)
                         {
-                            lif.addArg("_workflowState", _workflowState);
-                            parmWorkflowStatePreHandler(lif);
-                            _workflowState = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(lif.getArg("_workflowState"));
+                            prePostArgs.addArg("_workflowState", _workflowState);
+                            parmWorkflowStatePreHandler(prePostArgs);
+                            _workflowState = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg("_workflowState"));
                         }
                     }
                     this.workflowState = _workflowState;
-                    Dynamics.AX.Application.DRABETROWorkflowState collectionclass = this.workflowState;
+                    Dynamics.AX.Application.DRABETROWorkflowState returnValue = this.workflowState;
                     if (parmWorkflowStatePostHandler != null)
                     {
-                        lif.setArg("_workflowState", _workflowState);
-                        lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        lif.setReturnValue(collectionclass);
-                        parmWorkflowStatePostHandler(lif);
-                        collectionclass = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(lif.getReturnValue());
+                        prePostArgs.setArg("_workflowState", _workflowState);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        prePostArgs.setReturnValue(returnValue);
+                        parmWorkflowStatePostHandler(prePostArgs);
+                        returnValue = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                     }
-                    return collectionclass;
+                    return returnValue;
                 }
                 finally
                 {
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public System.Guid parmWorkItemInstanceIdImpl([System.Runtime.InteropServices.In] System.Guid _workItemInstanceId, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
                 System.Boolean sig = false;
                 try
                 {
@@ -514,25 +514,25 @@ namespace Dynamics.AX.Application
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmWorkItemInstanceId", 1, "Brivanor");
                     if (parmWorkItemInstanceIdPreHandler != null || parmWorkItemInstanceIdPostHandler != null)
                     {
-                        lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                         if (parmWorkItemInstanceIdPreHandler != null)
                         {
-                            lif.addArg("_workItemInstanceId", _workItemInstanceId);
-                            parmWorkItemInstanceIdPreHandler(lif);
-                            _workItemInstanceId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(lif.getArg("_workItemInstanceId"));
+                            prePostArgs.addArg("_workItemInstanceId", _workItemInstanceId);
+                            parmWorkItemInstanceIdPreHandler(prePostArgs);
+                            _workItemInstanceId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(prePostArgs.getArg("_workItemInstanceId"));
                         }
                     }
                     this.workItemInstanceId = _workItemInstanceId;
-                    System.Guid collectionclass = this.workItemInstanceId;
+                    System.Guid returnValue = this.workItemInstanceId;
                     if (parmWorkItemInstanceIdPostHandler != null)
                     {
-                        lif.setArg("_workItemInstanceId", _workItemInstanceId);
-                        lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        lif.setReturnValue(collectionclass);
-                        parmWorkItemInstanceIdPostHandler(lif);
-                        collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(lif.getReturnValue());
+                        prePostArgs.setArg("_workItemInstanceId", _workItemInstanceId);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        prePostArgs.setReturnValue(returnValue);
+                        parmWorkItemInstanceIdPostHandler(prePostArgs);
+                        returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(prePostArgs.getReturnValue());
                     }
-                    return collectionclass;
+                    return returnValue;
                 }
                 finally
                 {
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public string parmAssignedToImpl([System.Runtime.InteropServices.In] string _assignedTo, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
             {
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs lif = null;
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
                 System.Boolean sig = false;
                 try
                 {
@@ -559,26 +559,26 @@ namespace Dynamics.AX.Application
                     sig = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROExcuseRequestDC.parmAssignedTo", 1, "Brivanor");
                     if (parmAssignedToPreHandler != null || parmAssignedToPostHandler != null)
                     {
-                        lif = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                         if (parmAssignedToPreHandler != null)
                         {
-                            lif.addArg("_assignedTo", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, "Description255"));
-                            parmAssignedToPreHandler(lif);
-                            _assignedTo = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(lif.getArg("_assignedTo"));
+                            prePostArgs.addArg("_assignedTo", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, "Description255"));
+                            parmAssignedToPreHandler(prePostArgs);
+                            _assignedTo = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_assignedTo"));
                         }
                     }
                     _assignedTo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, "Description255");
                     this.assignedTo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assignedTo, "Description255");
-                    System.String collectionclass = this.assignedTo;
+                    System.String returnValue = this.assignedTo;
                     if (parmAssignedToPostHandler != null)
                     {
-                        lif.setArg("_assignedTo", _assignedTo);
-                        lif.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        lif.setReturnValue(collectionclass);
-                        parmAssignedToPostHandler(lif);
-                        collectionclass = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(lif.getReturnValue());
+                        prePostArgs.setArg("_assignedTo", _assignedTo);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        prePostArgs.setReturnValue(returnValue);
+                        parmAssignedToPostHandler(prePostArgs);
+                        returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                     }
-                    return collectionclass;
+                    return returnValue;
                 }
                 finally
                 {
