@@ -2,7 +2,7 @@
 // and no piece held: the members' values under the names the bodies store them in, the pre/post
 // handler fields, the call-stack accessors, the bodies and CoC helpers called under other names than
 // they are written under (a member with no body stores and returns its value), the element types of
-// the CoC helper lists (DRABETROBusinessTripRequestDC.altcover.cs), and the overloads the compiler
+// the CoC helper lists (DRABETROBusinessTripRequestDC.CoCHelperLists.cs), and the overloads the compiler
 // makes for the optional flag.
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // The project's class RALRANORCalculateAttendanceMultiThread (missing from the repo): the attendance
 // calculation that the attendance summary form's button of that name runs (its menu item) before the form
-// re-reads its lines (MPAttendanceSummary.le_MPAttendanceSummary.cs, RALRANORCalculateAttendanceMultiThread
+// re-reads its lines (MPAttendanceSummary.DataSourcesAndControls.cs, RALRANORCalculateAttendanceMultiThread
 // .clicked). It recalculates the summary lines the user picked in the calling form (the marked lines, or
 // the current one) from their punches, one task per worker as the batch's threads would take them; here
 // the tasks run one after the other.

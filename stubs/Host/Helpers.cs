@@ -184,7 +184,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // A time of day (seconds since midnight) as text. The code shows one layout for the
         // (separator 1, format 2) it always passes: "00:00:00" is its empty value
-        // (MPAttendanceSummary.le_MPAttendanceSummary.cs), so hours, minutes and seconds with ':'.
+        // (MPAttendanceSummary.DataSourcesAndControls.cs), so hours, minutes and seconds with ':'.
         public static string Time2str(int _time, int _separator, int _format)
         {
             TimeSpan t = TimeSpan.FromSeconds(_time);
