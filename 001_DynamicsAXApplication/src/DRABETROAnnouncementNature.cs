@@ -1,5 +1,5 @@
 // The project's extensible enum DRABETROAnnouncementNature (missing from the repo): the natures of the
-// announcements the dashboard counts (DRABETRODashboardServices.6), with the values it names.
+// announcements the dashboard counts (DRABETRODashboardServices.getDashboard_Home), with the values it names.
 namespace Dynamics.AX.Application
 {
     public enum DRABETROAnnouncementNature

@@ -1,5 +1,5 @@
 // A piece of the project's table DRABETROBusinessTripRequest (its other pieces: DRABETROBusinessTripRequest.cs,
-// .2.cs): the table plumbing and the fields the code uses, following
+// .modifiedField.cs): the table plumbing and the fields the code uses, following
 // 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs; the bodies the wrappers call
 // (nextCheckNoOverLap, modifiedFieldOriginal) and the statics the services call (getPerdiemPerDay,
 // getPerdiemPerDayForTravelDates, findRecId); validateWrite, where the platform runs the overlap

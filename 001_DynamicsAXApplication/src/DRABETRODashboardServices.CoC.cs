@@ -1,6 +1,6 @@
 // Generated plumbing of DRABETRODashboardServices that its pieces call and none defines (the call-stack
-// helpers under the names DRABETRODashboardServices.5/.13 use, the getWorkerPresent delegate, the
-// *_for_interception bodies), and the counters DRABETRODashboardServices.6 calls that no piece holds,
+// helpers under the names DRABETRODashboardServices.getDashboard/.CoCHelper use, the getWorkerPresent delegate, the
+// *_for_interception bodies), and the counters DRABETRODashboardServices.getDashboard_Home calls that no piece holds,
 // written from their names and the counters beside them.
 namespace Dynamics.AX.Application
 {

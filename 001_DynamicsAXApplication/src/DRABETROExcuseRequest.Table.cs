@@ -1,5 +1,5 @@
 // A piece of the project's table DRABETROExcuseRequest (its other pieces: DRABETROExcuseRequest.cs,
-// .2.cs): the table plumbing and the fields the code uses, following
+// .OvertimePeriodHandlers.cs): the table plumbing and the fields the code uses, following
 // 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs; the generated chain-of-command plumbing
 // the pieces call; the methods DRABETROExcuseRequestDC.newTableFromRecord calls that no piece holds;
 // and the bodies of the rules checkMaxHoursPerMonth and checkCrossWithLeaveAndBusinessTripRequest,

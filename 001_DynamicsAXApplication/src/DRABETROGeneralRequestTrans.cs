@@ -1,7 +1,7 @@
 // The project's table DRABETROGeneralRequestTrans (missing from the repo): a worker's general requests
 // (letter, grievance, medical, transport, visa, event, visitor ... by GeneralNature), following
 // 008_DynamicsAXApplication/src/MPAttGrpDynamicShiftLines.cs, with the fields the code uses
-// (DRABETRODashboardServices.2/3/7/9/11/12, 004 and 019).
+// (DRABETRODashboardServices, 004 and 019).
 namespace Dynamics.AX.Application
 {
     using System;

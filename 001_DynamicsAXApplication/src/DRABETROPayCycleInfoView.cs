@@ -1,5 +1,5 @@
 // The project's view DRABETROPayCycleInfoView (missing from the repo): a worker's pay cycle periods,
-// with the fields DRABETRODashboardServices.4 (employeePayslip, employeePayslipPrev) uses.
+// with the fields DRABETRODashboardServices (employeePayslip, employeePayslipPrev) uses.
 namespace Dynamics.AX.Application
 {
     using System;

@@ -1,5 +1,6 @@
 // The project's table DRABETROShiftRequestTable (missing from the repo): shift change requests, with the
-// fields DRABETRODashboardServices.3/.11/.12 use.
+// fields DRABETRODashboardServices.EmployeeRemoteWorkToMedicalInsurance/.employeePendingRequests/
+// .CompletedRequestsAndEosServicePeriod use.
 namespace Dynamics.AX.Application
 {
     using System;

@@ -1,5 +1,5 @@
 // The project's table MPAttendanceLog (missing from the repo): attendance punches, with the fields the code
-// uses (DRABETRODashboardServices.6, 004 DRABETROInquiryServices, 008 MPAttendanceSummary, 019).
+// uses (DRABETRODashboardServices.getDashboard_Home, 004 DRABETROInquiryServices, 008 MPAttendanceSummary, 019).
 namespace Dynamics.AX.Application
 {
     using System;

@@ -1,4 +1,4 @@
-// The project's enum MPEoSTypes (missing from the repo): the end-of-service type (DRABETRODashboardServices.12 passes its default).
+// The project's enum MPEoSTypes (missing from the repo): the end-of-service type (DRABETRODashboardServices.CompletedRequestsAndEosServicePeriod passes its default).
 // The code names no value; it is carried through as a number.
 namespace Dynamics.AX.Application
 {

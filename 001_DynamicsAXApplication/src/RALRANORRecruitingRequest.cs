@@ -1,5 +1,5 @@
 // The project's table RALRANORRecruitingRequest (missing from the repo): recruiting requests, with the
-// fields DRABETRODashboardServices.7 (managerRecruit) uses.
+// fields DRABETRODashboardServices (managerRecruit) uses.
 namespace Dynamics.AX.Application
 {
     using System;

@@ -1,5 +1,5 @@
 // The table part of the project's class DRABETROModifyRequest (missing from the repo; its methods are in
-// DRABETROModifyRequest.cs, .2.cs and .3.cs): the fields the code reads and writes.
+// DRABETROModifyRequest.cs, .Update.cs and .Delete.cs): the fields the code reads and writes.
 namespace Dynamics.AX.Application
 {
     using System;

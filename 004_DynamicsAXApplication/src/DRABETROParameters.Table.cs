@@ -1,5 +1,5 @@
 // The table part of the project's class DRABETROParameters (missing from the repo; its methods are in
-// DRABETROParameters.cs and .2.cs): the fields the code reads, and find(), the company's one record.
+// DRABETROParameters.cs and .getTeamWorkers.cs): the fields the code reads, and find(), the company's one record.
 namespace Dynamics.AX.Application
 {
     using System;

@@ -1,5 +1,5 @@
 // Generated plumbing of the chart RALRANORHiringSummaryRecruitmentReqChart that its pieces call and none
-// defines (fields of .2.cs, chain-of-command list and helper, call-stack guards), and the body of
+// defines (fields of .Constructor.cs, chain-of-command list and helper, call-stack guards), and the body of
 // populatePrevYearData: the recruiting requests (RALRANORRecruitingRequest) of each month of the year
 // before the current one, one row a month in the chart's data source RALRANORHiringSummaryPrevYearChartDataTmp.
 namespace Dynamics.AX.Application.Forms

@@ -1,6 +1,7 @@
 // Generated plumbing of the form MPCalculatedOvertimeForPeriod that its pieces call and none defines: the
 // data-source and control fields __InitMember assigns, the names the pieces give the period buffer and the
-// filter controls, the call-stack names of .2/.3/.4/.8 (joined to the fields of .cs),
+// filter controls, the call-stack names of .getAttendanceSummCountLines/.InitAndFilterDates/
+// .DataSourceProperties/.CompanyFilterAndCoCHelper (joined to the fields of .cs),
 // and the overloads the compiler makes for getAttendanceSummCountLines' optional status.
 namespace Dynamics.AX.Application.Forms
 {

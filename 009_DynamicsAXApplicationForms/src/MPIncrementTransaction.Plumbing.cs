@@ -1,7 +1,7 @@
 // Generated plumbing of the form MPIncrementTransaction that its pieces call and none declares: the data
 // sources (two of them, benefits and contract, over MPIncrementTrans) and their buffers, the controls the
 // code shows, hides and captions (assigned as the generated __InitMember does), the pre/post handler and
-// number-sequence fields of .2.cs (closePreHandler..updateCalcNewAmtsPostHandler, numberSeqHandler), its call-stack helpers (getCallStack/removeCallStack) and the chain-of-command
+// number-sequence fields of .FormMethods.cs (closePreHandler..updateCalcNewAmtsPostHandler, numberSeqHandler), its call-stack helpers (getCallStack/removeCallStack) and the chain-of-command
 // helper whose lists the dispatchers test.
 namespace Dynamics.AX.Application.Forms
 {

@@ -1,6 +1,6 @@
 // Generated plumbing of the form MPPenaltyTable that its pieces call and none defines: the data-source
 // and control fields __InitMember assigns, the names the pieces give the header buffer and the hours
-// matrix, the call-stack names of .2.cs, the chain-of-command entry points the
+// matrix, the call-stack names of .getPenaltyCountLines.cs, the chain-of-command entry points the
 // dispatchers call, and the enableDisable body (from its callers: after approve, reject, reset, create).
 namespace Dynamics.AX.Application.Forms
 {

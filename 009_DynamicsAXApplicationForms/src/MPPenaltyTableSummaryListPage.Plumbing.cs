@@ -1,5 +1,5 @@
 // Generated plumbing of the form MPPenaltyTableSummaryListPage that its pieces call and none defines: the
-// data-source and control fields __InitMember assigns and the names .4.cs reads them by, the delegate
+// data-source and control fields __InitMember assigns and the names .ControlsAndCoCHelper.cs reads them by, the delegate
 // types of the chain-of-command helper and the entry points the dispatchers call, the call-stack names,
 // and the two bodies refresh() calls (initializeControl, populateTempTable), written from their use.
 namespace Dynamics.AX.Application.Forms

@@ -1,5 +1,5 @@
 // The project's table MELRATORParameters (missing from the repo; only its form is in 018): the company's
-// appraisal parameters, with find() and the field the dashboard reads (HideWFInApp, DRABETRODashboardServices.8);
+// appraisal parameters, with find() and the field the dashboard reads (HideWFInApp, DRABETRODashboardServices);
 // the other parts add the fields they read.
 namespace Dynamics.AX.Application
 {
