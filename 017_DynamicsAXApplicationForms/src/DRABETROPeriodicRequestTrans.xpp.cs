@@ -92,7 +92,8 @@ namespace Dynamics.AX.Application.Forms
                     // A grade is looked up only for the Coop and Bond natures, using the worker's
                     // commitment as of the request date. For any other nature gradeId stays null,
                     // and no grade join is applied.
-                    if (form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
+                    bool gradeLimitedNature = form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond;
+                    if (gradeLimitedNature)
                     {
                         if (form.periodicRequestTrans.Worker == 0)
                         {
@@ -166,7 +167,7 @@ namespace Dynamics.AX.Application.Forms
                                                                                  this.additionFilter(drabetroPeriodicRequest, OperatorNotEqual),
                                                                                  OperatorAnd),
                                                   drabetroPeriodicRequest);
-                        if (form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
+                        if (gradeLimitedNature)
                         {
                             this.joinGradeBenefits(drabetroPeriodicRequest, mpBenefits, mpGradeBenefits, gradeId);
                         }
@@ -193,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
                     sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_RequestId_ID);
                     // The benefit group column is shown only for the natures whose list is tied to
                     // grade benefits.
-                    if (form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Coop || form.periodicRequestTrans.PeriodicNature == (int)DRABETROPeriodicRequestNature.Bond)
+                    if (gradeLimitedNature)
                     {
                         sysTableLookup.addLookupfield(DRABETROPeriodicRequestView.__k_MPBenefitGroupId_ID);
                     }
