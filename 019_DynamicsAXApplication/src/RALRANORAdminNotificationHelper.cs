@@ -72,8 +72,8 @@ namespace Dynamics.AX.Application
                 // reach the V1 call as given.
                 workAnniversary_V1(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines);
 
-                // args is created above whenever workAnniversaryPostHandler is set, so it is never null here, even when
-                // workAnniversaryPreHandler was not set.
+                // args is created above whenever workAnniversaryPostHandler is set, so it is never
+                // null here, even when workAnniversaryPreHandler was not set.
                 if (workAnniversaryPostHandler != null)
                 {
                     // The post handler sees the values that were passed into the body, including
