@@ -62,6 +62,15 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AReturnCyclePaysTheReturnPercentOfTheTotalAndOfTheTravelDayAmounts()
+        {
+            JToken r = Service("getPerdiemAmount_V2", "{'_workerRecid':" + W1 + ",'_fromDestination':'USA','_destinationGrpId':'EU','_destination':'FRA','_city':'Paris','_noOfDays':10,'_isAccomodation':'No','_isMeals':'No','_isTransport':'No','_dataAreaid':'usmf','_cycyleCategory':'Return','_perdieemCover':'Company','_fromDate':'2026-06-01','_toDate':'2026-06-10'}");
+            Assert.Equal(1200m, (decimal)r["TotalPerDiemAmount"]);
+            Assert.Equal(120m, (decimal)r["AmountBeforeTravel"]);
+            Assert.Equal(120m, (decimal)r["AmountAfterReturn"]);
+        }
+
+        [Fact]
         public void ACompleteCyclePaysAllOnReturnWithTheTravelDaysAtTheBaseRateWhenTheSetupLeavesOutTheServices()
         {
             JToken r = Service("getPerdiemAmount_V2", "{'_workerRecid':" + W1 + ",'_fromDestination':'SAU','_destinationGrpId':'GCC','_destination':'ARE','_city':'Dubai','_noOfDays':4,'_isAccomodation':'Yes','_isMeals':'No','_isTransport':'No','_dataAreaid':'dat','_cycyleCategory':'Complete','_perdieemCover':'Company','_fromDate':'2026-06-01','_toDate':'2026-06-04'}");

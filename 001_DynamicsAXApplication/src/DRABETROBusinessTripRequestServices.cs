@@ -331,10 +331,9 @@ namespace Dynamics.AX.Application
                         // Example: 10 days at 100 per day with a 60% return gives 600.
                         totalPerdiemAmount *= ((decimal) perdiem.ReturnPercent) / 100M;
                         travelDayAmount = (_perdieemCover == DRABETROPerdieemCover.Company && GreaterThanHelper.GreaterThan(perdiem.AmountBeforeTravel, 0)) ? perdiem.AmountBeforeTravel : travelDayAmount;
-                        // These amounts are scaled by the advance percent, not by the return
-                        // percent.
-                        amountBeforeTravel = MultiplyHelper.Multiply(travelDayAmount * (((decimal) perdiem.AdvancePercent) / 100M), perdiem.DaysBeforeTravel);
-                        amountAfterReturn = MultiplyHelper.Multiply(travelDayAmount * (((decimal) perdiem.AdvancePercent) / 100M), perdiem.DaysAfterReturn);
+                        // The return percent also scales the travel-day amounts.
+                        amountBeforeTravel = MultiplyHelper.Multiply(travelDayAmount * (((decimal) perdiem.ReturnPercent) / 100M), perdiem.DaysBeforeTravel);
+                        amountAfterReturn = MultiplyHelper.Multiply(travelDayAmount * (((decimal) perdiem.ReturnPercent) / 100M), perdiem.DaysAfterReturn);
                     }
                     // Conversion runs only when a training currency is given and the training
                     // amount is non-zero. Otherwise the training amount stays 0.
