@@ -26,10 +26,12 @@ namespace Backend.Tests
  'HcmPersonEducation': [{'RecId': 601, 'DataAreaId': 'usmf', 'Person': 11}],
  'HcmGoal': [
   {'RecId': 701, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'StartDate': '2020-01-01', 'EndDate': '2099-12-31', 'PercentComplete': 40},
-  {'RecId': 702, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'StartDate': '2020-01-01', 'EndDate': '2021-12-31'}],
+  {'RecId': 702, 'DataAreaId': 'usmf', 'Worker': 5637144576, 'StartDate': '2020-01-01', 'EndDate': '2021-12-31'},
+  {'RecId': 703, 'DataAreaId': 'usmf', 'Worker': 5637144577, 'StartDate': '2020-01-01', 'EndDate': '2099-12-31', 'PercentComplete': 90}],
  'HcmDiscussion': [{'DataAreaId': 'usmf', 'Worker': 5637144576, 'StartDate': '2020-01-01', 'EndDate': '2099-12-31', 'Description': 'Annual review'}],
- 'HcmPerfJournal': [{'RecId': 801, 'DataAreaId': 'usmf', 'Person': 11, 'Title': 'Sales target'}],
- 'HcmPerfJournalLinks': [{'DataAreaId': 'usmf', 'PerfJournalRecId': 801, 'RelatedRecId': 701, 'LinkType': 2, 'Description': 'Sales goal'}],
+ 'HcmPerfJournal': [{'RecId': 801, 'DataAreaId': 'usmf', 'Person': 11, 'Title': 'Sales target'}, {'RecId': 802, 'DataAreaId': 'usmf', 'Person': 12, 'Title': 'Other target'}],
+ 'HcmPerfJournalLinks': [{'DataAreaId': 'usmf', 'PerfJournalRecId': 801, 'RelatedRecId': 701, 'LinkType': 2, 'Description': 'Sales goal'},
+  {'DataAreaId': 'usmf', 'PerfJournalRecId': 802, 'RelatedRecId': 703, 'LinkType': 2, 'Description': 'Other goal'}],
  'HRMCourseTable': [
   {'DataAreaId': 'usmf', 'hrmCourseId': 'C-01', 'description': 'Safety', 'lastDateOfSignUp': '2099-06-30', 'status': 1},
   {'DataAreaId': 'usmf', 'hrmCourseId': 'C-02', 'status': 2}],

@@ -236,7 +236,8 @@ namespace Dynamics.AX.Application
 
                     hcmGoal.Join(0, hcmPerfJournalLinks, hcmGoal.__tablehandle());
                     binNode relatedNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmGoal, PredefinedFunctions.Fieldname2id(hcmGoal.__tablehandle(), @"RecId")), PredefinedFunctions.newFieldExpr(hcmPerfJournalLinks, HcmPerfJournalLinks.__k_RelatedRecId_ID), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(relatedNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmPerfJournalLinks, HcmPerfJournalLinks.__k_LinkType_ID), new valueNode(2), 18), 13), hcmGoal);
+                    binNode linkTypeNode = PredefinedFunctions.newBinNode(relatedNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmPerfJournalLinks, HcmPerfJournalLinks.__k_LinkType_ID), new valueNode(2), 18), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(linkTypeNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmGoal, HcmGoal.__k_Worker_ID), new valueNode(_workerRecid), 18), 13), hcmGoal);
 
                     Dictionary<Common, FieldList> fieldQList = PredefinedFunctions.GetFieldQCollection();
 
@@ -337,7 +338,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmPerfJournalFind, HcmPerfJournal.__k_Person_ID), new valueNode(HcmWorker.find(_workerRecid).Person), 18), hcmPerfJournalFind);
                     hcmPerfJournalFind.EndFind();
 
-                    retAns = DRABETROJournalDC.newTableFromRecord((int)hcmPerfJournalFind.RecId, this.getPerformancejournal(_dataAreaId));
+                    retAns = DRABETROJournalDC.newTableFromRecord((int)hcmPerfJournalFind.RecId, this.getPerformancejournal(_workerRecid, _dataAreaId));
                 }
                 ret = retAns;
             }
@@ -352,9 +353,10 @@ namespace Dynamics.AX.Application
         /// <summary>
         ///    Gets PerformanceJournal Data
         /// </summary>
+        /// <param name="_workerRecid">Worker Record Id</param>
         /// <param name="_dataAreaId">Data Area Id</param>
         /// <returns>Performance Journal List Data Contract</returns>
-        private DRABETROJournalPerformanceDCList getPerformancejournal(string _dataAreaId = @"")
+        private DRABETROJournalPerformanceDCList getPerformancejournal(long _workerRecid = 0, string _dataAreaId = @"")
         {
             DRABETROJournalPerformanceDCList ret;
             try
@@ -374,7 +376,8 @@ namespace Dynamics.AX.Application
 
                     hcmPerfJournal.Join(0, hcmPerfJournalLinks, hcmPerfJournal.__tablehandle());
 
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmPerfJournal, PredefinedFunctions.Fieldname2id(hcmPerfJournal.__tablehandle(), @"RecId")), PredefinedFunctions.newFieldExpr(hcmPerfJournalLinks, HcmPerfJournalLinks.__k_PerfJournalRecId_ID), 18), hcmPerfJournal);
+                    binNode journalNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmPerfJournal, PredefinedFunctions.Fieldname2id(hcmPerfJournal.__tablehandle(), @"RecId")), PredefinedFunctions.newFieldExpr(hcmPerfJournalLinks, HcmPerfJournalLinks.__k_PerfJournalRecId_ID), 18);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(journalNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmPerfJournal, HcmPerfJournal.__k_Person_ID), new valueNode(HcmWorker.find(_workerRecid).Person), 18), 13), hcmPerfJournal);
                     FieldList fieldList = new FieldList();
                     int fieldid = PredefinedFunctions.Fieldname2id(hcmPerfJournalLinks.__tablehandle(), @"RecId");
                     fieldList.Add(fieldid, 0);
