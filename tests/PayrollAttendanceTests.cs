@@ -332,6 +332,14 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void APayCycleWorkerIsFullyPaidOnlyWhenNoneOfItsLinesIsUnpaid()
+        {
+            string[] args = { "--company", "usmf", "MPPayCycleWorkers", "findRecId", "{\"_recId\":500}", "fullyPaid" };
+            Assert.Equal("\"No\"", Start(PayCycleWorkers, args).output.Trim());
+            Assert.Equal("\"Yes\"", Start(PayCycleWorkers.Replace("'PayCode': 'OLD'", "'Paid': 1, 'PayCode': 'OLD'"), args).output.Trim());
+        }
+
+        [Fact]
         public void AWorkerWithDaysOfNoAttendanceGetsNoPayLinesAndAnErrorLogged()
         {
             LoadPayCycles();

@@ -410,11 +410,11 @@ namespace Dynamics.AX.Application
                 payCycleLines.EndFind();
                 if (EqualHelper.Equal(payCycleLines.RecId, 0))
                 {
-                    paidStatus = NoYes.No;
+                    paidStatus = NoYes.Yes;
                 }
                 else
                 {
-                    paidStatus = NoYes.Yes;
+                    paidStatus = NoYes.No;
                 }
                 result = paidStatus;
                 if (global::Dynamics.AX.Application.MPPayCycleWorkers.fullyPaidPostHandler != null)
