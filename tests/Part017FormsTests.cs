@@ -58,6 +58,13 @@ namespace Backend.Tests
             Assert.Equal(new[] { "US-BT-01" }, usmf["dataSources"]["DRABETROBusinessTripRequest"]["rows"].Select(r => (string)r["BusinessReqid"]));
         }
         [Fact]
+        public void AColoursBluePartSetOnTheGanttGridIsSavedWithTheColourOfItsParts()
+        {
+            var (_, data, _) = Open("017-parameters.json", "DRABETROParameters", "{'actions':[{'modified':'DRABETROGanttColorTable.B','value':255}]}");
+            JToken colour = data["DRABETROGanttColorTable"].Single();
+            Assert.Equal(255 | 255 << 16, (int)colour["color"]);
+        }
+        [Fact]
         public void LeaveRequestsTakeTheAnnualLeaveForAMaternityAndRefuseReturnAsANature()
         {
             var (form, _, _) = Open("017-leave-requests.json", "DRABETROLeaveRequest",

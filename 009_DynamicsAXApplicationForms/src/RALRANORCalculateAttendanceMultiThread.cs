@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                 return;
             }
             FormDataSource dataSource = caller.dataSource(PredefinedFunctions.Tableid2name(_args.dataset())) as FormDataSource;
-            for (Common line = dataSource?.getFirst(1); line != null; line = dataSource.getNext())
+            for (Common line = dataSource?.getFirst(1); TrueFalseHelper.TrueFalse(line); line = dataSource.getNext())
             {
                 if (line is MPAttendanceSummary summary && summary.RecId != 0)
                 {

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         public static int attachmentSync(int _tableId, FormDataSource _dataSource, string _keyFieldName, string _recIdFieldName, string _attachmentNameFieldName, string _attachmentWebFieldName)
         {
             int synced = 0;
-            for (Common record = _dataSource.getFirst(); record != null; record = _dataSource.getNext())
+            for (Common record = _dataSource.getFirst(); TrueFalseHelper.TrueFalse(record); record = _dataSource.getNext())
             {
                 string attachmentName = CastHelper.ObjectToString(record.getFieldValue(_attachmentNameFieldName));
                 if (string.IsNullOrEmpty(attachmentName))

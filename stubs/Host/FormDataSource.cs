@@ -205,19 +205,20 @@ namespace Dynamics.AX.Application
 
         private List<Common> Walked() => walkMarked ? (marked.Count > 0 ? rows.Where(marked.Contains).ToList() : rows.Skip(current).Take(current >= 0 ? 1 : 0).ToList()) : rows;
 
+        // Past the last row: an empty buffer of the table (RecId 0), which the callers test as false.
         public Common getFirst(int _marked = 0, bool _fetchAhead = true)
         {
             walkMarked = _marked != 0;
             walk = 0;
             var list = Walked();
-            return list.Count > 0 ? Copy(list[0]) : null;
+            return list.Count > 0 ? Copy(list[0]) : NewRecord();
         }
 
         public Common getNext()
         {
             var list = Walked();
             walk++;
-            return walk < list.Count ? Copy(list[walk]) : null;
+            return walk < list.Count ? Copy(list[walk]) : NewRecord();
         }
 
         public void clearDisplayOption(Common _record) { }
