@@ -538,9 +538,9 @@ namespace Dynamics.AX.Application.Forms
                     MPAttendanceSummaryFilter MPAttendanceSummaryFilter;
         
                     MPAttendanceSummaryFilter = new MPAttendanceSummaryFilter();
-                    // The filter passes the missing punch status for the current worker and the
+                    // The filter passes the punch issue status for the current worker and the
                     // dates in the form controls.
-                    MPAttendanceSummaryFilter.attStatus = MPAttStatus.MissingPunch;
+                    MPAttendanceSummaryFilter.attStatus = MPAttStatus.PunchIssue;
                     MPAttendanceSummaryFilter.worker = form.MPAttendanceMonthSummaryTmp.Worker;
                     MPAttendanceSummaryFilter.fromDate = form.fromDate.dateValue();
                     MPAttendanceSummaryFilter.toDate = form.toDate.dateValue();
