@@ -15,8 +15,8 @@ namespace Dynamics.AX.Application
     [DebuggerTypeProxy(typeof(MPAttGrpDynamicShiftLines.MPAttGrpDynamicShiftLinesDebuggerProxy))]
     public class MPAttGrpDynamicShiftLines : Common
     {
-        private const int innerJoin = 1;
-        private const int outerJoin = 2;
+        private const int outerJoin = 1;
+        private const int existsJoin = 2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_MPAttGrpDynamicShiftLinesId;
@@ -253,11 +253,11 @@ namespace Dynamics.AX.Application
 
                 if (TrueFalseHelper.TrueFalse(dynamicShiftLines))
                 {
-                    queryBuildLink.joinMode(outerJoin);
+                    queryBuildLink.joinMode(existsJoin);
                 }
                 else
                 {
-                    queryBuildLink.joinMode(innerJoin);
+                    queryBuildLink.joinMode(outerJoin);
                 }
 
                 queryBuildLink.addRange(MPAttGrpDynamicShiftLines.__k_MPAttendanceGroupId_ID).value(Global.queryValue(attendanceGroup.AttendanceGroupId));
