@@ -11,9 +11,8 @@ namespace Dynamics.AX.Application
     public partial class DRABETRODashboardServices : XppObjectBase
     {
         /// <summary>
-        /// Returns the RecId of an excuse request for the worker whose ExcuseNature equals 2, or 0
-        /// when no row matches, because an unfilled buffer keeps RecId 0. Callers should treat 0 as
-        /// "nothing on file".
+        /// Returns the number of the worker's excuse requests whose ExcuseNature equals 2, or 0
+        /// when no row matches. The count comes back in the RecId field of the buffer.
         /// </summary>
         private int employeeExcuseRequest(
                         [In] long _workerRecid)
@@ -34,18 +33,17 @@ namespace Dynamics.AX.Application
                 reqTable.Find(reqTable.__tablehandle());
 
                 FieldList selectFields = new FieldList();
-                // The RecId field id is resolved from its name at run time, so the select list
-                // only fetches the record id and no other columns.
+                // The RecId field id is resolved from its name at run time; 0x79 counts it, so the
+                // select gives one row that holds the count.
                 int reqTableFldId = PredefinedFunctions.Fieldname2id(reqTable.__tablehandle(), "RecId");
                 selectFields.Add(reqTableFldId, 0x79);
                 reqTable.AggregationList(selectFields);
 
                 // Two conditions sit under one node: Worker must equal the argument and
-                // ExcuseNature must equal 2. No ordering is set, so if several rows match, this
-                // code does not fix which RecId comes back.
+                // ExcuseNature must equal 2.
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reqTable, DRABETROExcuseRequest.__k_Worker_ID), new valueNode(_workerRecid), 0x12), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reqTable, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode(2), 0x12), 13), reqTable);
                 reqTable.EndFind();
-                // The RecId is converted to int for the return type. The value 0 means no row was
+                // The count is converted to int for the return type. The value 0 means no row was
                 // found.
                 requestId = CastHelper.ObjectToInt(reqTable.RecId);
                 RET_VAL = requestId;
@@ -83,8 +81,7 @@ namespace Dynamics.AX.Application
                 ((Common)reqTable).AggregationList(selectFields);
 
                 // Worker and GeneralNature are both constrained, with GeneralNature set to 0 for
-                // this category. With no ordering, the row picked among several matches is not
-                // fixed here.
+                // this category.
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reqTable, DRABETROGeneralRequestTrans.__k_Worker_ID), new valueNode(_workerRecid), 0x12), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reqTable, DRABETROGeneralRequestTrans.__k_GeneralNature_ID), new valueNode(0), 0x12), 13), reqTable);
                 ((Common)reqTable).EndFind();
                 requestId = CastHelper.ObjectToInt(((Common)reqTable).RecId);
