@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
             FormDataSource dataSource = caller.dataSource(PredefinedFunctions.Tableid2name(_args.dataset())) as FormDataSource;
             for (Common line = dataSource?.getFirst(1); TrueFalseHelper.TrueFalse(line); line = dataSource.getNext())
             {
-                if (line is MPAttendanceSummary summary && summary.RecId != 0)
+                if (line is MPAttendanceSummary summary)
                 {
                     lines.Add(summary);
                 }

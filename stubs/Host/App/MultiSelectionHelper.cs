@@ -9,8 +9,7 @@ namespace Dynamics.AX.Application
         public static MultiSelectionHelper construct() => new MultiSelectionHelper();
         public FormDataSource parmDatasource(FormDataSource _dataSource) => dataSource = _dataSource;
         public FormDataSource parmDatasource() => dataSource;
-        public Microsoft.Dynamics.Ax.Xpp.Common getFirst() => dataSource.getFirst(1) ?? Empty();
-        public Microsoft.Dynamics.Ax.Xpp.Common getNext() => dataSource.getNext() ?? Empty();
-        private Microsoft.Dynamics.Ax.Xpp.Common Empty() => Microsoft.Dynamics.Ax.Xpp.Database.Prototype(Microsoft.Dynamics.Ax.Xpp.Ids.TableName(dataSource.table()), dataSource.table());
+        public Microsoft.Dynamics.Ax.Xpp.Common getFirst() => dataSource.getFirst(1);
+        public Microsoft.Dynamics.Ax.Xpp.Common getNext() => dataSource.getNext();
     }
 }
